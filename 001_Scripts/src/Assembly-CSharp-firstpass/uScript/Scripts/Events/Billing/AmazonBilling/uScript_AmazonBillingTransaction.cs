@@ -1,0 +1,115 @@
+using System;
+using UnityEngine;
+
+[NodePath("Events/Amazon Billing Events")]
+[FriendlyNameAttribute( "Amazon Billing Transaction Events", "Fires an event signal on Amazon Billing Transaction related events handled by the Amazon Billing Event Manager." )]
+[NodeCopyright("Copyright 2014 by Example Makers Inc")]
+[NodeToolTip( "Fires an event signal on Amazon Billing Transaction related events handled by the Amazon Billing Event Manager." )]
+public class uScript_AmazonBillingTransaction : uScriptEvent
+{
+	// Constructor.
+	public uScript_AmazonBillingTransaction() {}
+	
+	// Events to signal.
+	[FriendlyNameAttribute("Transaction In Progress")]
+	public event uScriptEventHandler TransactionInProgressEvent;
+
+	[FriendlyNameAttribute("Transaction Succeeded")]
+	public event uScriptEventHandler TransactionSucceededEvent;
+
+	[FriendlyNameAttribute("Transaction Failed")]
+	public event uScriptEventHandler TransactionFailedEvent;
+
+	[FriendlyNameAttribute("Restored Transaction")]
+	public event uScriptEventHandler RestoredTransactionEvent;
+	
+	// These Unity event functions can be edited, but if the marked
+	// lines are removed uScript will no longer function correctly.
+	public void Start()
+	{
+
+	}
+	
+	public void OnDestroy()
+	{
+
+	}
+	
+	private void HandleTransactionInProgressEvent(string productId, int quantity)
+	{
+		if (TransactionInProgressEvent != null)
+		{
+			TransactionInProgressEvent(this, new TriggerEventArgs(productId, quantity, string.Empty));
+		}
+	}
+	
+	private void HandleTransactionCompletedEvent(string productId, int quantity, bool success, string receipt)
+	{
+		if (success)
+		{
+			if (TransactionSucceededEvent != null)
+			{
+				TransactionSucceededEvent(this, new TriggerEventArgs(productId, quantity, receipt));
+			}
+		}
+		else 
+		{
+			if (TransactionFailedEvent != null)
+			{
+				TransactionFailedEvent(this, new TriggerEventArgs(productId, quantity, receipt));
+			}
+		}
+	}
+	
+	private void HandleTransactionRestoredEvent(string productId, int quantity, string receipt)
+	{
+		if (RestoredTransactionEvent != null)
+		{
+			RestoredTransactionEvent(this, new TriggerEventArgs(productId, quantity, receipt));
+		}
+	}
+	
+	// The prototype for the event handler that you must implement.
+	public delegate void uScriptEventHandler(object sender, TriggerEventArgs args);
+	
+	public class TriggerEventArgs : EventArgs
+	{
+		private string productId;
+		private int purchaseQuantity;
+		private string receiptData;
+
+		public TriggerEventArgs(string product, int quantity, string receipt)
+		{
+			productId = product;
+			purchaseQuantity = quantity;
+			receiptData = receipt;
+		}
+
+		///<summary>
+		///The Product Identifier associated with the product on the Amazon market.
+		///</summary>
+		[FriendlyNameAttribute("Product Identifier")]
+		public string ProductId
+		{
+			get { return productId; }
+		}
+
+		///<summary>
+		///The amount of product purchased during the transaction.
+		///</summary>
+		[FriendlyNameAttribute("Purchase Quantity")]
+		public int PurchaseQuantity
+		{
+			get { return purchaseQuantity; }
+		}
+
+		///<summary>
+		///The receipt data associated with the transaction. Only applicable on Complete or Restored events.
+		///</summary>
+		[FriendlyNameAttribute("Receipt", "The receipt data associated with the transaction. Only applicable on Complete or Restored events.")]
+		public string Receipt
+		{
+			get { return receiptData; }
+		}
+	}
+}

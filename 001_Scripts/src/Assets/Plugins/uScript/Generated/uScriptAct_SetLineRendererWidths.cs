@@ -1,0 +1,40 @@
+using System;
+using UnityEngine;
+using Random = UnityEngine.Random;
+using System.Runtime;
+using UnityEngine.Sprites;
+using UnityEngine.UI;
+
+[NodeToolTip("Sets the start and end widths of a Line Renderer component on a Target Game Object.")]
+[NodeCopyright("Copyright 2016 by Sample Tools Inc.")]
+[NodePath("Actions/Rendering/Line Renderer")]
+[FriendlyNameAttribute("Set Widths", "Sets the start and end widths of a Line Renderer component on a Target Game Object.")]
+public class uScriptAct_SetLineRendererWidths : uScriptLogic
+{
+	private GameObject cachedObj = null;
+	private LineRenderer cachedComp = null;
+	
+	
+	
+	public bool Out { get { return true; } }
+	
+	public void In([FriendlyNameAttribute("Target", "The Target Game Object that must contain a Line Renderer component.")] GameObject lineObject, [FriendlyNameAttribute("Start Width", "The start width to be assigned to the Target Game Object's Line Renderer.")] float start, [FriendlyNameAttribute("End Width", "The end width to be assigned to the Target Game Object's Line Renderer.")] float end)
+	{
+		if (lineObject == null)
+        {
+            return;
+        }
+
+		LineRenderer  lineRenderer  = (lineObject == cachedObj) ? cachedComp : lineObject.GetComponent<LineRenderer>();
+		if (lineRenderer == null)
+        {
+            return;
+        }
+
+		cachedObj = lineObject;
+		cachedComp = lineRenderer;
+
+		lineRenderer.startWidth = start;
+		lineRenderer.endWidth   = end;
+	}
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+[FriendlyName("Load Interstitial", "Attempts to load an interstitial ad with the Google Mobile Ads SDK.")]
+[NodePath("Actions/Google Mobile Ads")]
+[NodeCopyright("Copyright 2015 by Example Games Inc.")]
+[NodeToolTip("Attempts to load an interstitial ad with the Google Mobile Ads SDK.")]
+public class uScriptAct_GMA_LoadInterstitial : uScriptLogic
+{
+    public bool Out { get { return true; } }
+    
+    public void In([FriendlyName("Ad Unit (iOS)", "An iOS specific string identifier (defined in the Google AdMob dashboard) for the ad unit to load.")] string iOSAdUnitId, [FriendlyName("Ad Unit (Google)", "A Google Android specific string identifier (defined in the Google AdMob dashboard) for the ad unit to load.")] string googleAdUnitId, [FriendlyName("Ad Unit Id", "The actual platform specific ad string identifier (defined in the Google AdMob dashboard) that will be loaded.")] [SocketState(false, false)] out string adUnitId)
+    {
+        adUnitId = string.Empty;
+        
+        adUnitId = googleAdUnitId;
+        
+        if (!string.IsNullOrEmpty(adUnitId))
+        {
+            if (!WELTAREXNativeUtilities.IsTelevisionDevice() && GoogleMobileAdsManager.Instance != null)
+            {
+                GoogleMobileAdsManager.Instance.LoadInterstitial(adUnitId);
+            }
+        }
+    }
+}

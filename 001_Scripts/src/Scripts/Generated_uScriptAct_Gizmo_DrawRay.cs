@@ -1,0 +1,31 @@
+using UnityEngine;
+using System;
+using System.ComponentModel;
+
+[FriendlyName("Draw Ray", "Draws an editor scene view only ray for visual debugging.")]
+[NodePath("Actions/Editor Only/Gizmos")]
+[NodeCopyright("Copyright 2016 by Example Games Inc.")]
+[NodeToolTip("Draws an editor scene view only ray for visual debugging.")]
+public class uScriptAct_Gizmo_DrawRay : uScriptLogic
+{
+
+    public bool Out { get { return true; } }
+
+    [FriendlyName("Add Draw Call")]
+    public void AddDrawCall([FriendlyName("From", "The origin for the gizmo ray.")] Vector3 From, [FriendlyName("Direction", "The direction of the gizmo ray.")] Vector3 Direction, [FriendlyName("Color", "The color to be applied to the gizmo.")] Color GizmoColor, [FriendlyName("Color Final", "If a lifetime is defined for this gizmo draw call then the actual gizmo color will interpolate from Color to this color by the end of its life.")] [SocketState(false, false)] Color GizmoColorEndOfLife, [FriendlyName("Lifetime", "The amount of time for which the gizmo will be displayed. 0 for unlimited.")] [SocketState(false, false)] float Lifetime, [FriendlyName("Owner", "An optional owner Game Object for the gizmo. If specified it will act as the local space origin for the gizmo.")] [SocketState(false, false)] GameObject Owner)
+    {
+    }
+
+    [FriendlyName("Remove Draw Call")]
+    public void RemoveDrawCall([FriendlyName("From", "The origin for the gizmo ray.")] Vector3 From, [FriendlyName("Direction", "The direction of the gizmo ray.")] Vector3 Direction, [FriendlyName("Color", "The color to be applied to the gizmo.")] Color GizmoColor, [FriendlyName("Color Final", "If a lifetime is defined for this gizmo draw call then the actual gizmo color will interpolate from Color to this color by the end of its life.")] [SocketState(false, false)] Color GizmoColorEndOfLife, [FriendlyName("Lifetime", "The amount of time for which the gizmo will be displayed. 0 for unlimited.")] [SocketState(false, false)] float Lifetime, [FriendlyName("Owner", "An optional owner Game Object for the gizmo. If specified it will act as the local space origin for the gizmo.")] [SocketState(false, false)] GameObject Owner)
+    {
+    }
+
+    public override void SetParent(GameObject parent)
+    {
+    }
+
+    public void OnDisable()
+    {
+    }
+}

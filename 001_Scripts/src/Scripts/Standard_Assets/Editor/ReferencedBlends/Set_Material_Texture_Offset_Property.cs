@@ -1,0 +1,42 @@
+using UnityEngine;
+using System.ComponentModel;
+
+/// <summary>
+/// Sets a Texture's UV offset property of a Target Material.
+/// </summary>
+[NodePath("Actions/Rendering")]
+[NodeCopyright("Copyright 2020 by Example Games Inc.")]
+[NodeToolTip("Sets a Texture's UV offset value property of the Target Material using the Texture property's name.")]
+[FriendlyName("Set Material Property (Texture Offset)", "Sets a Texture's UV offset value property of the Target Material using the Texture property's name.")]
+public class uScriptAct_SetMaterialTextureOffsetProperty : uScriptLogic
+{
+	public bool Out
+	{
+        get { return true; }
+	}
+
+	public void In([FriendlyNameAttribute("Target", "The Target Material to which the Texture value will be assigned.")] Material target, 
+                   [FriendlyNameAttribute("Name", "The string property name of the Material's Texture value to be modified.")] string propertyName, 
+                   [FriendlyNameAttribute("Offset", "The Texture's offset value to be assigned to the Material's named Texture property.")] Vector2 propertyValue,
+                   [FriendlyNameAttribute("Id", "The integer property id of the Target Material's Texture property to be modified. NOTE - This value should be -1 unless assigned by the Out Id of this action given that property ids are not consistent between sessions.")][SocketState(false, false)][DefaultValue(-1)]  int propertyId,
+                   [FriendlyNameAttribute("Out Id", "The integer property id of the Texture property for the current session as looked up by the specified name.")][SocketState(false, false)] out int outId )
+    {
+	outId = propertyId;
+	
+	
+	if ( target == null )
+		return;
+
+	//		Check for empty or null propertyName…
+	#if UNITY_EDITOR
+	if  ( Debug.isDebugBuild  &&  string.IsNullOrEmpty(propertyName) )
+		return;
+	#endif//UNITY_EDITOR
+
+	if ( outId == -1 )
+		outId = Shader.PropertyToID(propertyName);
+	
+	if ( outId != -1 )
+		target.SetTextureOffset(outId, propertyValue);
+    }
+}

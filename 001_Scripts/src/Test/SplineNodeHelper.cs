@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[RequireComponent(typeof(SplineNode))]
+public class SplineNodeHelper:MonoBehaviour
+{
+	public Spline ownerSpline;
+}

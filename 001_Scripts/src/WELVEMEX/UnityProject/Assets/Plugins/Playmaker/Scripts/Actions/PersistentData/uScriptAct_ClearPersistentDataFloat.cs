@@ -1,0 +1,36 @@
+[FriendlyNameAttribute("Clear Persistent Float", "Clears persistent data in memory associated with the specified Key(s) from a given Collection.")]
+[NodePath("Actions/Persistent Data/Float")]
+[NodeCopyright("Copyright 2013 by Placeholder Games")]
+[NodeToolTip("Clears persistent data in memory associated with the specified Key(s) from a given Collection.")]
+public class uScriptAct_ClearPersistentDataFloat : uScriptLogic
+{
+   public uScriptAct_ClearPersistentDataFloat()
+{
+}
+   public bool Out { get { return true; } }
+   public void In([FriendlyNameAttribute("Key(s)", "The string Key associated with the data to be cleared.")]
+   System.String[] keyNames, [DefaultValue("Default")][FriendlyNameAttribute("Collection", "The Persistent Data Collection associated with the desired data.")][SocketStateAttribute(false, false)]
+   System.String collection, [SocketStateAttribute(false, false)][FriendlyNameAttribute("Data Type", "The Persistent Data Type of the desired data.")]
+   PersistentData.DataType type, [SocketStateAttribute(false, false)][FriendlyNameAttribute("Remove Values", "(optional) Indicates that the values associated with the Key(s) should be removed from Persistent Data.")]
+   System.Boolean removeValues, [DefaultValue(0f)][FriendlyNameAttribute("Reset Value", "(optional) Allows for a specific reset value for the data associate with the Key(s).")][SocketStateAttribute(false, false)]
+   System.Single resetValue)
+   {
+      // custom call for method clear persistent data float
+      if ((!PersistentData.InstanceExists) || (keyNames == null))
+      {
+         return;
+      }
+
+      for (int i = 0; i < keyNames.Length; i++)
+      {
+         if (removeValues)
+         {
+            PersistentData.Instance.RemoveFloat(keyNames[i], collection, type);
+         }
+         else
+         {
+            PersistentData.Instance.SetFloat(keyNames[i], collection, type, resetValue);
+         }
+      }
+   }
+}

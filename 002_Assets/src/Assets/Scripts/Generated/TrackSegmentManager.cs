@@ -1,0 +1,105 @@
+using System;
+using UnityEngine;
+
+/*uScript Generated Code - Build 1.0.2902*/
+#pragma warning disable 162
+[System.Serializable]
+[FriendlyName("Track Segment Manager","")]
+[NodePath("Graphs")]
+public partial class TrackSegmentManager : uScriptLogic
+{
+    private GameObject parentGameObject = null; 
+    private uScript_GUI thisScriptsOnGuiListener = null; 
+    private bool m_RegisteredForEvents = false; 
+    public GameObject Hovercraft = default(GameObject);
+    private GameObject Hovercraft_previous = default(GameObject);
+    private float local_AccumTotal_System_Single = (float)0;
+    private GameObject local_Current_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Current_UnityEngine_GameObject_previous = default(GameObject);
+    private bool local_CurrentUpdating_System_Boolean = default(bool);
+    private float local_Distance_System_Single = (float)2.6;
+    private float local_DistanceAccum_System_Single = (float)0;
+    private float local_DistanceAccumBase_System_Single = (float)0;
+    private GameObject local_EndNode_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_EndNode_UnityEngine_GameObject_previous = default(GameObject);
+    private int local_FoundIndex_System_Int32 = (int)0;
+    private GameObject local_FoundSegment_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_FoundSegment_UnityEngine_GameObject_previous = default(GameObject);
+    private int local_Iteration_System_Int32 = (int)0;
+    private GameObject local_Last_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Last_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_LayoutIterator_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_LayoutIterator_UnityEngine_GameObject_previous = default(GameObject);
+    private int local_LoopCount_System_Int32 = (int)16;
+    private GameObject local_Manager_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Manager_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_NewSurface_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_NewSurface_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_ObjectToRecenter_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_ObjectToRecenter_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_Origin_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Origin_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_Previous_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Previous_UnityEngine_GameObject_previous = default(GameObject);
+    private int local_PreviousCount_System_Int32 = (int)0;
+    private GameObject[/* */] local_PreviousSurfaces_UnityEngine_GameObjectArray = {};
+    private int local_QueriedIndex_System_Int32 = (int)0;
+    private GameObject local_RepositionIterator_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_RepositionIterator_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_SegSpline_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_SegSpline_UnityEngine_GameObject_previous = default(GameObject);
+    private bool local_SessionStarted_System_Boolean = default(bool);
+    private GameObject local_ShuffleIterator_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_ShuffleIterator_UnityEngine_GameObject_previous = default(GameObject);
+    private float local_SignalFloat_System_Single = (float)0;
+    private int local_SignalInt_System_Int32 = (int)0;
+    private GameObject local_SignalObj_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_SignalObj_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject[/* */] local_SourceList_UnityEngine_GameObjectArray = {};
+    private float local_SplineLength_System_Single = (float)0;
+    private GameObject local_StartNode_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_StartNode_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_Surface_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Surface_UnityEngine_GameObject_previous = default(GameObject);
+    private bool local_SurfaceChanged_System_Boolean = default(bool);
+    private int local_SurfaceIndex_System_Int32 = (int)0;
+    private GameObject local_SurfaceParent_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_SurfaceParent_UnityEngine_GameObject_previous = default(GameObject);
+    private GameObject local_Swap_UnityEngine_GameObject = default(GameObject);
+    private GameObject local_Swap_UnityEngine_GameObject_previous = default(GameObject);
+    private int local_SwapIndex_System_Int32 = (int)0;
+    private int local_TrackCount_System_Int32 = (int)0;
+    private int local_TrackMax_System_Int32 = (int)0;
+    public GameObject[/* */] RecenterOnLoop = {};
+    public int ShuffleStartIndex = (int)5;
+    public GameObject[/* */] TrackSegments = {};
+    GameObject owner_Connection_13 = null;
+    bool logic_uScriptAct_Delay_DrivenDelay_186 = true;
+    System.Int32 event_UnityEngine_GameObject_Iteration_28 = (int)0;
+    GameObject owner_Connection_22 = null;
+    GameObject event_UnityEngine_GameObject_CurrentObject_28 = default(GameObject);
+    GameObject owner_Connection_106 = null;
+    GameObject owner_Connection_127 = null;
+    System.Int32 event_UnityEngine_GameObject_Iteration_63 = (int)0;
+    GameObject owner_Connection_141 = null;
+    GameObject event_UnityEngine_GameObject_EventData_107 = default(GameObject);
+    float event_UnityEngine_GameObject_EventData_110 = (float)0;
+    GameObject owner_Connection_169 = null;
+    GameObject owner_Connection_170 = null;
+    GameObject owner_Connection_208 = null;
+    GameObject owner_Connection_225 = null;
+    GameObject owner_Connection_252 = null;
+    GameObject owner_Connection_311 = null;
+    GameObject owner_Connection_393 = null;
+    GameObject owner_Connection_436 = null;
+    GameObject owner_Connection_439 = null;
+    GameObject event_UnityEngine_GameObject_Sender_140 = default(GameObject);
+    System.Boolean event_UnityEngine_GameObject_EventData_140 = (bool)false;
+    GameObject event_UnityEngine_GameObject_Sender_204 = default(GameObject);
+    GameObject event_UnityEngine_GameObject_Sender_222 = default(GameObject);
+    System.Int32 event_UnityEngine_GameObject_Iteration_304 = (int)0;
+    GameObject event_UnityEngine_GameObject_CurrentObject_304 = default(GameObject);
+    System.Int32 event_UnityEngine_GameObject_EventData_394 = (int)0;
+    GameObject event_UnityEngine_GameObject_Sender_433 = default(GameObject);
+    float event_UnityEngine_GameObject_EventData_442 = (float)0;
+}

@@ -1,0 +1,417 @@
+#pragma warning disable 162
+#pragma warning disable 108
+
+using System;
+using UnityEngine;
+using UnityEngine.SocialPlatforms;
+
+using Random = UnityEngine.Random;
+
+public partial class HovercraftNetworkInstance : uScriptLogic {
+   public  LayerMask VoxelHovercraftLayer = ((LayerMask)(512));
+   public  float InvulnerableDelay = 2f;
+   [MultilineAttribute(1)]
+   public  string PowerCoreSignalRegister = "Special4_Register";
+   [MultilineAttribute(1)]
+   public  string PowerCoreSignalUnRegister = "Special4_Unregister";
+   private bool local_108_System_Boolean = (bool)true;
+   private string local_128_System_String = "Update";
+   private string local_148_System_String = "RemotePlayer{0}";
+   private string local_16_System_String = " Local";
+   private string local_200_System_String = "Stats";
+   private string local_333_System_String = "Team{0}";
+   private string local_368_System_String = "BaseModel";
+   private string local_373_System_String = "SelectedVariant";
+   private string local_377_System_String = "BaseModel";
+   private string local_480_System_String = "Respawn";
+   private string local_AddToTeam_System_String = "AddPlayerToTeam";
+   private string local_ApplyUpgrades_System_String = "ApplyUpgradeValues";
+   private string local_BaseModelCollection_System_String = ((string)(""));
+   private UnityEngine.Vector3 local_CenterOfMass_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, (float)0, (float)0);
+   private System.Object local_CollectionData_System_Object = (string)"";
+   private UnityEngine.Vector3 local_ColliderCenter_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, (float)0, (float)0);
+   private string local_CoresOnlineKey_System_String = "PowerCoresOnline";
+   private string local_CurrentInstance_System_String = "CurrentInstanceName";
+   private string local_CurrentModel_System_String = "CurrentModelCollection";
+   private string local_Event_System_String = ((string)(""));
+   private int local_FragmentedChannel_System_Int32 = (int)2;
+   private string local_GameLiftKey_System_String = "AmazonGameLift";
+   private string local_GameLiftPlayerId_System_String = "GameLiftPlayerId";
+   private string local_GetGameLiftId_System_String = "GetGameLiftPlayerId";
+   private string local_GetInstance_System_String = "GetInstance";
+   private string local_GetModelCollection_System_String = "GetModelCollection";
+   private string local_GetNetworkId_System_String = "GetNetworkId";
+   private string local_GetPlayer_System_String = "GetLocalPlayer";
+   private string local_GetReceiver_System_String = "GetDamageReceiver";
+   private string local_GetTeam_System_String = "GetPlayerTeam";
+   private string local_GetTeamName_System_String = "GetTeamName";
+   private System.Object local_GLIDData_System_Object = (string)"";
+   private string local_GLPlayerId_System_String = ((string)(""));
+   private string local_GLPlayerSessionId_System_String = ((string)(""));
+   private string local_HovercraftMoving_System_String = "HovercraftMoving";
+   private UnityEngine.Vector3 local_HovercraftScale_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, (float)0, (float)0);
+   private string local_HoverEnd_System_String = "HoverEnd";
+   private string local_HoverReady_System_String = "HoverReady";
+   private string local_HoverResume_System_String = "HoverResume";
+   private string local_HoverStart_System_String = "HoverStart";
+   private string local_ImmediateUpdate_System_String = "ImmediateUpdate";
+   private string local_InstanceCollection_System_String = ((string)(""));
+   private string local_InstanceInvalid_System_String = "InstanceInvalid";
+   private string local_InstanceValid_System_String = "InstanceValid";
+   private string local_LevelKey_System_String = "Level";
+   private bool local_LocalHovercraftReady_System_Boolean = (bool)true;
+   private string local_LocalInstance_System_String = ((string)(""));
+   private string local_LocalPlayer_System_String = "LocalPlayer";
+   private string local_MeshFadeOut_System_String = "MeshFadeOut";
+   private string local_MeshPostUpdate_System_String = "MeshPostUpdate";
+   private string local_MeshValid_System_String = "MeshValid";
+   private System.Object local_MessageData_System_Object = (string)"";
+   private UnityEngine.Bounds local_ModelBounds_UnityEngine_Bounds = new UnityEngine.Bounds( Vector3.zero, new Vector3(0f, (float)0, (float)0));
+   private UnityEngine.Vector3 local_ModelCenter_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, (float)0, (float)0);
+   private string local_ModelCollection_System_String = ((string)(""));
+   private System.Object local_ModelData_System_Object = (string)"";
+   private UnityEngine.Vector3 local_ModelExtent_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, (float)0, (float)0);
+   private UnityEngine.Quaternion local_ModelRotation_UnityEngine_Quaternion = new UnityEngine.Quaternion(0f, (float)0, (float)0, (float)0);
+   private UnityEngine.Vector3 local_ModelSize_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, (float)0, (float)0);
+   private string local_MoveToStart_System_String = "MoveToStartOrigin";
+   private string local_MPCollection_System_String = "Multiplayer";
+   private string local_Name_System_String = ((string)(""));
+   private string local_NetInstance_System_String = ((string)(""));
+   private string local_NewTeamName_System_String = ((string)(""));
+   private string local_OverrideAuthority_System_String = "OverrideDamageAuthority";
+   private UnityEngine.Bounds local_PaddedModelBounds_UnityEngine_Bounds = new UnityEngine.Bounds( Vector3.zero, new Vector3(0f, (float)0, (float)0));
+   private string local_PlayerTeam_System_String = "PlayerTeam";
+   private string local_PlayerTeamName_System_String = "TeamName";
+   private string local_RecallAll_System_String = "RecallAllVoxels";
+   private string local_RestoreLost_System_String = "RestoreLostVoxels";
+   private string local_SendUpdate_System_String = "SendUpdateToTarget";
+   private string local_SessionActiveKey_System_String = "SessionActive";
+   private string local_SetBoundsCenter_System_String = "SetBoundsCenter";
+   private string local_SetBoundsSize_System_String = "SetBoundsSize";
+   private string local_SetGameLiftId_System_String = "SetGameLiftPlayerId";
+   private string local_SetInstanceCollection_System_String = "SetInstanceCollection";
+   private string local_SetOwner_System_String = "SetOwner";
+   private string local_SetPlayer_System_String = "SetLocalPlayer";
+   private string local_SetStartIndex_System_String = "SetStartSpawnIndex";
+   private string local_SetStartOrigin_System_String = "SetStartOrigin";
+   private string local_SetTargetTeam_System_String = "SetTargetTeam";
+   private string local_SetTeam_System_String = "SetPlayerTeam";
+   private string local_SetTeamName_System_String = "SetTeamName";
+   private string local_Shutdown_System_String = "Shutdown";
+   private string local_Signal_System_String = ((string)(""));
+   private string local_SignalString_System_String = ((string)(""));
+   private System.Object local_SpawnData_System_Object = (string)"";
+   private string local_StarLevelKey_System_String = "StarLevel";
+   private int local_StartIndex_System_Int32 = (int)-1;
+   private string local_StartIndexKey_System_String = "StartSpawnIndex";
+   private System.Object local_StatsData_System_Object = (string)"";
+   private int local_TeamId_System_Int32 = (int)-1;
+   private string local_TeamKey_System_String = "TeamId";
+   private string local_TeamName_System_String = ((string)(""));
+   private int local_VoxelTypeForPowerCore_System_Int32 = (int)4;
+
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_5 = new uScriptAct_SetGameObject( );
+    private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_8 = new uScript_GraphEvents( );
+    private uScriptCon_IsDebugBuild logic_uScriptCon_IsDebugBuild_uScriptCon_IsDebugBuild_10 = new uScriptCon_IsDebugBuild( );
+    private uScriptAct_GetGameObjectName logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_11 = new uScriptAct_GetGameObjectName( );
+    private uScriptAct_SetGameObjectName logic_uScriptAct_SetGameObjectName_uScriptAct_SetGameObjectName_12 = new uScriptAct_SetGameObjectName( );
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_13 = new uScriptAct_Concatenate( );
+    private uScriptAct_ClientSendCustomMessage logic_uScriptAct_ClientSendCustomMessage_uScriptAct_ClientSendCustomMessage_21 = new uScriptAct_ClientSendCustomMessage( );
+    private uScriptAct_GetGameObjectScale logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_26 = new uScriptAct_GetGameObjectScale( );
+
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_28 = new uScriptAct_SetBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_33 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_43 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_44 = new uScriptAct_SetGameObject( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_47 = new uScriptCon_StringSwitchSingleArgument( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_52 = new uScriptAct_SetGameObject( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_56 = new uScriptAct_SetGameObject( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_64 = new uScriptCon_CompareString( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_67 = new uScriptAct_SetBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_70 = new uScriptAct_SetBool( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_74 = new uScriptCon_CompareString( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_79 = new uScriptAct_SendSignalGameObject( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_82 = new uScriptCon_CompareIntEquality( );
+
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_86 = new uScriptAct_SendSignalGameObject( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_89 = new uScriptAct_SetBool( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_93 = new uScriptCon_StringSwitchSingleArgument( );
+
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_103 = new uScriptCon_CompareString( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105 = new uScriptCon_CompareBool( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_106 = new uScriptAct_SendSignalBool( );
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_109 = new uScriptAct_Delay( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_110 = new uScriptCon_CompareBool( );
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_113 = new uScriptAct_SendSignal( );
+    private uScriptAct_SetGameObjectParent logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_116 = new uScriptAct_SetGameObjectParent( );
+    private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_117 = new uScriptAct_SetGameObjectActive( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_118 = new uScriptAct_SendSignalBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_121 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_122 = new uScriptAct_SetBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_126 = new uScriptCon_CompareBool( );
+    private uScriptAct_GetMessageHandlerTypeIdWithName logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_127 = new uScriptAct_GetMessageHandlerTypeIdWithName( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_130 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_131 = new uScriptAct_SetBool( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_133 = new uScriptAct_SendSignalBool( );
+    private uScriptCon_CompareBoolState logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_136 = new uScriptCon_CompareBoolState( );
+
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_139 = new uScriptAct_Delay( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_142 = new uScriptAct_SendSignalBool( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_147 = new uScriptAct_SendSignalString( );
+    private uScriptAct_ClearPersistentDataCollection logic_uScriptAct_ClearPersistentDataCollection_uScriptAct_ClearPersistentDataCollection_150 = new uScriptAct_ClearPersistentDataCollection( );
+    private uScriptAct_StringFormat logic_uScriptAct_StringFormat_uScriptAct_StringFormat_155 = new uScriptAct_StringFormat( );
+    private uScriptAct_GetIdentityInstanceId logic_uScriptAct_GetIdentityInstanceId_uScriptAct_GetIdentityInstanceId_156 = new uScriptAct_GetIdentityInstanceId( );
+
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_159 = new uScriptCon_CompareBool( );
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_160 = new uScriptAct_Delay( );
+
+    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_167 = new uScriptAct_SetString( );
+    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_168 = new uScriptAct_SetString( );
+    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_169 = new uScriptAct_SetString( );
+    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_175 = new uScriptAct_GetPersistentDataInt( );
+    private uScriptAct_StringByteEncode logic_uScriptAct_StringByteEncode_uScriptAct_StringByteEncode_178 = new uScriptAct_StringByteEncode( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_182 = new uScriptCon_SequentialGate3Way( );
+    private uScriptAct_MemoryStreamWriter logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_183 = new uScriptAct_MemoryStreamWriter( );
+    private uScriptAct_MemoryStreamMerger logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_186 = new uScriptAct_MemoryStreamMerger( );
+    private uScriptAct_SetObject logic_uScriptAct_SetObject_uScriptAct_SetObject_190 = new uScriptAct_SetObject( );
+    private uScriptAct_ClientSendCustomMessage logic_uScriptAct_ClientSendCustomMessage_uScriptAct_ClientSendCustomMessage_193 = new uScriptAct_ClientSendCustomMessage( );
+    private uScriptAct_GetMessageHandlerTypeIdWithName logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_199 = new uScriptAct_GetMessageHandlerTypeIdWithName( );
+
+    private uScriptAct_SetObject logic_uScriptAct_SetObject_uScriptAct_SetObject_201 = new uScriptAct_SetObject( );
+    private uScriptAct_MemoryStreamReader logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_204 = new uScriptAct_MemoryStreamReader( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_205 = new uScriptCon_SequentialGate3Way( );
+    private uScriptAct_MemoryStreamSubstream logic_uScriptAct_MemoryStreamSubstream_uScriptAct_MemoryStreamSubstream_206 = new uScriptAct_MemoryStreamSubstream( );
+    private uScriptAct_StringByteDecode logic_uScriptAct_StringByteDecode_uScriptAct_StringByteDecode_212 = new uScriptAct_StringByteDecode( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_216 = new uScriptCon_SequentialGate3Way( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_219 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_226 = new uScriptAct_SetInt( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_228 = new uScriptAct_SetInt( );
+    private uScriptAct_GetGameObjectName logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_232 = new uScriptAct_GetGameObjectName( );
+    private uScriptCon_IsDebugBuild logic_uScriptCon_IsDebugBuild_uScriptCon_IsDebugBuild_234 = new uScriptCon_IsDebugBuild( );
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_237 = new uScriptAct_Concatenate( );
+    private uScriptAct_SetGameObjectName logic_uScriptAct_SetGameObjectName_uScriptAct_SetGameObjectName_239 = new uScriptAct_SetGameObjectName( );
+    private uScriptCon_IdentityIsServer logic_uScriptCon_IdentityIsServer_uScriptCon_IdentityIsServer_243 = new uScriptCon_IdentityIsServer( );
+    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_246 = new uScriptAct_SetPersistentDataInt( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_248 = new uScriptAct_SendSignalString( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_251 = new uScriptAct_SendSignalGameObject( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_257 = new uScriptAct_SendSignalGameObject( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_259 = new uScriptAct_SendSignalString( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_260 = new uScriptAct_SendSignalString( );
+    private uScriptAct_SendSignalInt logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_266 = new uScriptAct_SendSignalInt( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_275 = new uScriptCon_CompareString( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_278 = new uScriptAct_SetInt( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_283 = new uScriptAct_SetInt( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_287 = new uScriptAct_SetInt( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_288 = new uScriptAct_SetInt( );
+
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_290 = new uScriptCon_SequentialGate3Way( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_292 = new uScriptAct_SendSignalGameObject( );
+    private uScriptAct_SendSignalInt logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_295 = new uScriptAct_SendSignalInt( );
+    private uScriptAct_SendSignalInt logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_302 = new uScriptAct_SendSignalInt( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_304 = new uScriptCon_CompareString( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_306 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_312 = new uScriptAct_SetInt( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_313 = new uScriptCon_CompareString( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_315 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_321 = new uScriptAct_SetBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_323 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_325 = new uScriptAct_SetPersistentDataInt( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_331 = new uScriptAct_SendSignalString( );
+    private uScriptAct_StringFormat logic_uScriptAct_StringFormat_uScriptAct_StringFormat_332 = new uScriptAct_StringFormat( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_337 = new uScriptAct_SendSignalString( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_343 = new uScriptAct_SendSignalString( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_348 = new uScriptCon_CompareString( );
+    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_352 = new uScriptAct_SetString( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_356 = new uScriptCon_CompareString( );
+    private uScriptAct_ClearPersistentDataCollection logic_uScriptAct_ClearPersistentDataCollection_uScriptAct_ClearPersistentDataCollection_359 = new uScriptAct_ClearPersistentDataCollection( );
+    private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_360 = new uScriptCon_StringNullOrEmpty( );
+
+
+    private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_367 = new uScriptAct_GetPersistentDataString( );
+    private uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_371 = new uScriptAct_SetPersistentDataString( );
+    private uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_379 = new uScriptAct_GetPersistentDataString( );
+
+    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_383 = new uScriptAct_SetPersistentDataBool( );
+    private uScriptAct_SetPersistentDataListenerTargetProperties logic_uScriptAct_SetPersistentDataListenerTargetProperties_uScriptAct_SetPersistentDataListenerTargetProperties_386 = new uScriptAct_SetPersistentDataListenerTargetProperties( );
+    private uScriptAct_SaveVoxelModelToStreamWithManager logic_uScriptAct_SaveVoxelModelToStreamWithManager_uScriptAct_SaveVoxelModelToStreamWithManager_388 = new uScriptAct_SaveVoxelModelToStreamWithManager( );
+    private uScriptAct_GetBaseVoxelCountsFromManager logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_391 = new uScriptAct_GetBaseVoxelCountsFromManager( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_394 = new uScriptAct_SendSignalString( );
+
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_398 = new uScriptCon_CompareGameObjects( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_401 = new uScriptCon_CompareString( );
+    private uScriptAct_GetMeshFilterMesh logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_402 = new uScriptAct_GetMeshFilterMesh( );
+    private uScriptAct_LoadVoxelModelFromStreamWithManager logic_uScriptAct_LoadVoxelModelFromStreamWithManager_uScriptAct_LoadVoxelModelFromStreamWithManager_405 = new uScriptAct_LoadVoxelModelFromStreamWithManager( );
+    private uScriptAct_SetObject logic_uScriptAct_SetObject_uScriptAct_SetObject_407 = new uScriptAct_SetObject( );
+    private uScriptAct_GetBaseVoxelCountsFromManager logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_411 = new uScriptAct_GetBaseVoxelCountsFromManager( );
+    private uScriptAct_BuildMeshFromBaseVoxelsInManager logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_uScriptAct_BuildMeshFromBaseVoxelsInManager_414 = new uScriptAct_BuildMeshFromBaseVoxelsInManager( );
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_416 = new uScriptAct_SendSignal( );
+    private uScriptAct_SetMeshFilterMesh logic_uScriptAct_SetMeshFilterMesh_uScriptAct_SetMeshFilterMesh_419 = new uScriptAct_SetMeshFilterMesh( );
+
+    private uScriptAct_SetRootNodeTypeForManager logic_uScriptAct_SetRootNodeTypeForManager_uScriptAct_SetRootNodeTypeForManager_423 = new uScriptAct_SetRootNodeTypeForManager( );
+    private uScriptAct_RegisterAllBaseVoxelsInManager logic_uScriptAct_RegisterAllBaseVoxelsInManager_uScriptAct_RegisterAllBaseVoxelsInManager_424 = new uScriptAct_RegisterAllBaseVoxelsInManager( );
+    private uScriptAct_InitAllBaseVoxelsNodeStateInManager logic_uScriptAct_InitAllBaseVoxelsNodeStateInManager_uScriptAct_InitAllBaseVoxelsNodeStateInManager_428 = new uScriptAct_InitAllBaseVoxelsNodeStateInManager( );
+    private UpdateRequestMessageQueue logic_UpdateRequestMessageQueue_UpdateRequestMessageQueue_430 = new UpdateRequestMessageQueue( );
+    private UpdateRequestMessageQueue logic_UpdateRequestMessageQueue_UpdateRequestMessageQueue_436 = new UpdateRequestMessageQueue( );
+    private uScriptAct_AddToListGameObject logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_445 = new uScriptAct_AddToListGameObject( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_448 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_449 = new uScriptAct_SetPersistentDataBool( );
+    private uScriptAct_RemoveFromListGameObject logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_450 = new uScriptAct_RemoveFromListGameObject( );
+
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_455 = new uScriptCon_CompareString( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_458 = new uScriptCon_CompareString( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_459 = new uScriptAct_SetBool( );
+    private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_465 = new uScriptAct_GetPersistentDataBool( );
+
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_466 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_469 = new uScriptAct_SetPersistentDataBool( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_474 = new uScriptCon_CompareString( );
+    private uScriptAct_ClientSendCustomMessage logic_uScriptAct_ClientSendCustomMessage_uScriptAct_ClientSendCustomMessage_475 = new uScriptAct_ClientSendCustomMessage( );
+    private uScriptAct_GetMessageHandlerTypeIdWithName logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_479 = new uScriptAct_GetMessageHandlerTypeIdWithName( );
+
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_483 = new uScriptCon_CompareIntEquality( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_486 = new uScriptCon_CompareBool( );
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_488 = new uScriptAct_SendSignal( );
+    private uScriptCon_IdentityIsServer logic_uScriptCon_IdentityIsServer_uScriptCon_IdentityIsServer_490 = new uScriptCon_IdentityIsServer( );
+    private uScriptAct_ServerSendCustomMessageAll logic_uScriptAct_ServerSendCustomMessageAll_uScriptAct_ServerSendCustomMessageAll_492 = new uScriptAct_ServerSendCustomMessageAll( );
+
+    private uScript_GraphUpdate logic_uScript_GraphUpdate_uScript_GraphUpdate_498 = new uScript_GraphUpdate( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_499 = new uScriptAct_SetInt( );
+    private uScriptAct_RestoreBaseVoxelsToManager logic_uScriptAct_RestoreBaseVoxelsToManager_uScriptAct_RestoreBaseVoxelsToManager_500 = new uScriptAct_RestoreBaseVoxelsToManager( );
+    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_501 = new uScriptCon_CompareInt( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_502 = new uScriptCon_CompareString( );
+
+    private uScriptAct_GetBaseVoxelCountsFromManager logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_505 = new uScriptAct_GetBaseVoxelCountsFromManager( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_516 = new uScriptCon_CompareBool( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_519 = new uScriptAct_SendSignalGameObject( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_522 = new uScriptAct_SendSignalString( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_523 = new uScriptAct_SendSignalGameObject( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_524 = new uScriptCon_CompareBool( );
+
+    private uScriptAct_RegisterAllBaseVoxelsInManager logic_uScriptAct_RegisterAllBaseVoxelsInManager_uScriptAct_RegisterAllBaseVoxelsInManager_526 = new uScriptAct_RegisterAllBaseVoxelsInManager( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_529 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_531 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_537 = new uScriptCon_CompareString( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_539 = new uScriptCon_CompareString( );
+
+    private uScriptAct_SetPersistentDataListenerTargetProperties logic_uScriptAct_SetPersistentDataListenerTargetProperties_uScriptAct_SetPersistentDataListenerTargetProperties_550 = new uScriptAct_SetPersistentDataListenerTargetProperties( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_559 = new uScriptCon_CompareIntEquality( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_567 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_569 = new uScriptAct_SetInt( );
+    private uScriptAct_MemoryStreamWriter logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_571 = new uScriptAct_MemoryStreamWriter( );
+    private uScriptAct_MemoryStreamReader logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572 = new uScriptAct_MemoryStreamReader( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_577 = new uScriptAct_SetInt( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_579 = new uScriptAct_SetInt( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_581 = new uScriptCon_SequentialGate3Way( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_582 = new uScriptAct_SetInt( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_586 = new uScriptAct_SetInt( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_588 = new uScriptCon_SequentialGate3Way( );
+    private uScriptAct_NetworkReaderReadBytes logic_uScriptAct_NetworkReaderReadBytes_uScriptAct_NetworkReaderReadBytes_589 = new uScriptAct_NetworkReaderReadBytes( );
+    private uScriptAct_NetworkWriterWriteBytes logic_uScriptAct_NetworkWriterWriteBytes_uScriptAct_NetworkWriterWriteBytes_591 = new uScriptAct_NetworkWriterWriteBytes( );
+    private uScriptAct_SetNetworkBehaviorDirtyBitMask logic_uScriptAct_SetNetworkBehaviorDirtyBitMask_uScriptAct_SetNetworkBehaviorDirtyBitMask_596 = new uScriptAct_SetNetworkBehaviorDirtyBitMask( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_599 = new uScriptCon_SequentialGate3Way( );
+    private uScriptAct_SendSignalInt logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_603 = new uScriptAct_SendSignalInt( );
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_604 = new uScriptAct_SendSignal( );
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_605 = new uScriptAct_SendSignal( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_610 = new uScriptCon_SequentialGate3Way( );
+
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_611 = new uScriptCon_CompareIntEquality( );
+    private uScriptCon_IdentityIsServer logic_uScriptCon_IdentityIsServer_uScriptCon_IdentityIsServer_614 = new uScriptCon_IdentityIsServer( );
+    private uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_617 = new uScriptAct_SendSignalString( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_621 = new uScriptCon_CompareString( );
+    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_623 = new uScriptAct_SetString( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_625 = new uScriptCon_StringSwitchSingleArgument( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_631 = new uScriptCon_StringSwitchSingleArgument( );
+    private uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_637 = new uScriptAct_GetPersistentDataInt( );
+    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_640 = new uScriptAct_SetPersistentDataInt( );
+    private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_645 = new uScriptAct_SetPersistentDataInt( );
+    private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_648 = new uScriptCon_StringNullOrEmpty( );
+    private uScriptAct_StringByteEncode logic_uScriptAct_StringByteEncode_uScriptAct_StringByteEncode_649 = new uScriptAct_StringByteEncode( );
+    private uScriptAct_StringByteDecode logic_uScriptAct_StringByteDecode_uScriptAct_StringByteDecode_650 = new uScriptAct_StringByteDecode( );
+    private uScriptAct_MemoryStreamMerger logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_652 = new uScriptAct_MemoryStreamMerger( );
+    private uScriptAct_MemoryStreamSubstream logic_uScriptAct_MemoryStreamSubstream_uScriptAct_MemoryStreamSubstream_656 = new uScriptAct_MemoryStreamSubstream( );
+    private uScriptAct_AddTwoInts logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_659 = new uScriptAct_AddTwoInts( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_667 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_669 = new uScriptAct_SetInt( );
+    private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_671 = new uScriptAct_GetPersistentDataBool( );
+
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_676 = new uScriptCon_CompareBool( );
+    private uScriptAct_AGL_ClientGetPlayerId logic_uScriptAct_AGL_ClientGetPlayerId_uScriptAct_AGL_ClientGetPlayerId_677 = new uScriptAct_AGL_ClientGetPlayerId( );
+    private uScriptCon_IdentityIsServer logic_uScriptCon_IdentityIsServer_uScriptCon_IdentityIsServer_683 = new uScriptCon_IdentityIsServer( );
+    private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_684 = new uScriptCon_StringNullOrEmpty( );
+    private uScriptAct_AGL_ServerRemovePlayerSession logic_uScriptAct_AGL_ServerRemovePlayerSession_uScriptAct_AGL_ServerRemovePlayerSession_686 = new uScriptAct_AGL_ServerRemovePlayerSession( );
+    private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_689 = new uScriptCon_StringNullOrEmpty( );
+    private uScriptCon_IdentityIsServer logic_uScriptCon_IdentityIsServer_uScriptCon_IdentityIsServer_691 = new uScriptCon_IdentityIsServer( );
+    private uScriptAct_AGL_ServerAcceptPlayerSession logic_uScriptAct_AGL_ServerAcceptPlayerSession_uScriptAct_AGL_ServerAcceptPlayerSession_693 = new uScriptAct_AGL_ServerAcceptPlayerSession( );
+
+
+    private uScriptAct_MemoryStreamMerger logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_697 = new uScriptAct_MemoryStreamMerger( );
+
+    private uScriptAct_StringByteEncode logic_uScriptAct_StringByteEncode_uScriptAct_StringByteEncode_698 = new uScriptAct_StringByteEncode( );
+    private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_699 = new uScriptCon_StringNullOrEmpty( );
+    private uScriptAct_StringByteDecode logic_uScriptAct_StringByteDecode_uScriptAct_StringByteDecode_706 = new uScriptAct_StringByteDecode( );
+    private uScriptAct_MemoryStreamSubstream logic_uScriptAct_MemoryStreamSubstream_uScriptAct_MemoryStreamSubstream_707 = new uScriptAct_MemoryStreamSubstream( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_710 = new uScriptCon_CompareIntEquality( );
+    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_713 = new uScriptAct_Log( );
+    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_716 = new uScriptAct_Log( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_717 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_719 = new uScriptCon_CompareBool( );
+    private uScriptAct_GetGameObjectRotation logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_723 = new uScriptAct_GetGameObjectRotation( );
+    private uScriptAct_MultiplyQuaternionVector3 logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_725 = new uScriptAct_MultiplyQuaternionVector3( );
+    private uScriptAct_GetBoundsInfo logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_729 = new uScriptAct_GetBoundsInfo( );
+    private uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_730 = new uScriptAct_MultiplyVector3WithFloat( );
+    private uScriptAct_CalculateBoundsForBaseVoxelsInManager logic_uScriptAct_CalculateBoundsForBaseVoxelsInManager_uScriptAct_CalculateBoundsForBaseVoxelsInManager_731 = new uScriptAct_CalculateBoundsForBaseVoxelsInManager( );
+    private uScriptAct_SendSignalVector3 logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_740 = new uScriptAct_SendSignalVector3( );
+    private uScriptAct_SendSignalVector3 logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_741 = new uScriptAct_SendSignalVector3( );
+    private uScriptAct_GetBaseVoxelCountsFromManager logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_747 = new uScriptAct_GetBaseVoxelCountsFromManager( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_749 = new uScriptCon_CompareBool( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_752 = new uScriptAct_SendSignalBool( );
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_753 = new uScriptCon_CompareGameObjects( );
+
+    private uScriptAct_FindChildTransform logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_756 = new uScriptAct_FindChildTransform( );
+    private uScriptAct_LogWarning logic_uScriptAct_LogWarning_uScriptAct_LogWarning_757 = new uScriptAct_LogWarning( );
+    private uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_759 = new uScriptAct_SendSignalGameObject( );
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_765 = new uScriptCon_CompareGameObjects( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_769 = new uScriptCon_CompareString( );
+    private uScriptAct_ClearPersistentDataCollection logic_uScriptAct_ClearPersistentDataCollection_uScriptAct_ClearPersistentDataCollection_772 = new uScriptAct_ClearPersistentDataCollection( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_774 = new uScriptCon_CompareBool( );
+    private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_775 = new uScriptAct_GetPersistentDataBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_779 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_780 = new uScriptAct_SetBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_783 = new uScriptCon_CompareBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_784 = new uScriptAct_SetBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_786 = new uScriptAct_SetBool( );
+    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_788 = new uScriptAct_Log( );
+    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_790 = new uScriptAct_Log( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_794 = new uScriptAct_SendSignalBool( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_797 = new uScriptAct_SendSignalBool( );
+    private uScriptAct_MemoryStreamWriterFlush logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_799 = new uScriptAct_MemoryStreamWriterFlush( );
+    private uScriptAct_MemoryStreamWriterFlush logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_801 = new uScriptAct_MemoryStreamWriterFlush( );
+    private uScriptAct_MemoryStreamReaderClose logic_uScriptAct_MemoryStreamReaderClose_uScriptAct_MemoryStreamReaderClose_803 = new uScriptAct_MemoryStreamReaderClose( );
+    private uScriptAct_MemoryStreamReaderClose logic_uScriptAct_MemoryStreamReaderClose_uScriptAct_MemoryStreamReaderClose_804 = new uScriptAct_MemoryStreamReaderClose( );
+    private uScriptAct_MemoryStreamReaderOpen logic_uScriptAct_MemoryStreamReaderOpen_uScriptAct_MemoryStreamReaderOpen_805 = new uScriptAct_MemoryStreamReaderOpen( );
+    private uScriptAct_MemoryStreamReaderOpen logic_uScriptAct_MemoryStreamReaderOpen_uScriptAct_MemoryStreamReaderOpen_806 = new uScriptAct_MemoryStreamReaderOpen( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_808 = new uScriptAct_SetBool( );
+    private string event_UnityEngine_GameObject_Signal_1 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_58 = (string)"";
+    private string event_UnityEngine_GameObject_EventName_60 = (string)"";
+    private string event_UnityEngine_GameObject_EventName_65 = (string)"";
+
+    private string event_UnityEngine_GameObject_Signal_72 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_97 = (string)"";
+
+    private string event_UnityEngine_GameObject_Signal_165 = (string)"";
+    private string event_UnityEngine_GameObject_EventData_165 = (string)"";
+
+
+    private string event_UnityEngine_GameObject_Signal_271 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_309 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_350 = (string)"";
+    private string event_UnityEngine_GameObject_EventData_350 = (string)"";
+    private System.Object event_UnityEngine_GameObject_Bytes_362 = (string)"";
+    private System.Object event_UnityEngine_GameObject_Bytes_363 = (string)"";
+    private System.Object event_UnityEngine_GameObject_Bytes_364 = (string)"";
+    private System.Object event_UnityEngine_GameObject_Bytes_365 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_452 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_507 = (string)"";
+    private string event_UnityEngine_GameObject_Signal_533 = (string)"";
+}

@@ -1,0 +1,115 @@
+using System;
+using UnityEngine;
+[Serializable]
+[FriendlyName("Garage Menu","")]
+[NodePath("Graphs")]
+public partial class GarageMenu : uScriptLogic
+{
+    private UnityEngine.GameObject parentGameObject;
+    private uScript_GUI thisScriptsOnGuiListener;
+    private bool m_RegisteredForEvents = false;
+    public UnityEngine.GameObject Arrows;
+    UnityEngine.GameObject Arrows_previous;
+    public UnityEngine.GameObject ArrowToFocus;
+    UnityEngine.GameObject ArrowToFocus_previous;
+    public UnityEngine.GameObject BuyGroup;
+    UnityEngine.GameObject BuyGroup_previous;
+    public UnityEngine.GameObject CurrencyHUD;
+    UnityEngine.GameObject CurrencyHUD_previous;
+    public UnityEngine.GameObject DeleteButton;
+    UnityEngine.GameObject DeleteButton_previous;
+    [UnityEngine.MultilineAttribute(1)]
+    public string[] DeleteFilePromptText = new string[]
+    {
+        "Are you sure you want to delete this \nconfiguration? This cannot be undone."
+    };
+    public UnityEngine.GameObject EditButton;
+    UnityEngine.GameObject EditButton_previous;
+    public UnityEngine.GameObject EditFileManager;
+    UnityEngine.GameObject EditFileManager_previous;
+    public UnityEngine.GameObject EditSignalHandler;
+    UnityEngine.GameObject EditSignalHandler_previous;
+    public UnityEngine.GameObject EditSignalParam;
+    UnityEngine.GameObject EditSignalParam_previous;
+    public UnityEngine.GameObject FileList;
+    UnityEngine.GameObject FileList_previous;
+    public UnityEngine.GameObject GameplayEventRoot;
+    UnityEngine.GameObject GameplayEventRoot_previous;
+    public UnityEngine.GameObject LoadFileManager;
+    UnityEngine.GameObject LoadFileManager_previous;
+    public UnityEngine.GameObject LoadoutButton;
+    UnityEngine.GameObject LoadoutButton_previous;
+    public UnityEngine.GameObject LoadSignalHandler;
+    UnityEngine.GameObject LoadSignalHandler_previous;
+    public UnityEngine.GameObject LoadSignalParam;
+    UnityEngine.GameObject LoadSignalParam_previous;
+    private UnityEngine.GameObject local_CameraForTest_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_CameraForTest_UnityEngine_GameObject_previous;
+    private System.Int32 local_CurrentWeps_System_Int32 = (System.Int32)0;
+    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_EventData_UnityEngine_GameObject_previous;
+    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_EventSender_UnityEngine_GameObject_previous;
+    private UnityEngine.GameObject local_HitObject_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_HitObject_UnityEngine_GameObject_previous;
+    private System.Boolean local_InFocus_System_Boolean = (System.Boolean)false;
+    private System.Boolean local_InitialFocusSet_System_Boolean = (System.Boolean)false;
+    private System.Boolean local_IsUserFile_System_Boolean = (System.Boolean)false;
+    private UnityEngine.GameObject local_ModelSignalHandler_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_ModelSignalHandler_UnityEngine_GameObject_previous;
+    private UnityEngine.RuntimePlatform local_Platform_UnityEngine_RuntimePlatform = UnityEngine.RuntimePlatform.WindowsPlayer;
+    private System.Boolean local_Purchased_System_Boolean = (System.Boolean)false;
+    private UnityEngine.GameObject local_SelectedItem_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_SelectedItem_UnityEngine_GameObject_previous;
+    private System.Boolean local_SignalBool_System_Boolean = (System.Boolean)false;
+    private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous;
+    private System.Boolean local_State_System_Boolean = true;
+    private System.Int32 local_TweenGroup_System_Int32 = (System.Int32)0;
+    private System.Boolean local_UserModel_System_Boolean = (System.Boolean)false;
+    public UnityEngine.GameObject MainMenuHUD;
+    UnityEngine.GameObject MainMenuHUD_previous;
+    public UnityEngine.GameObject Name;
+    UnityEngine.GameObject Name_previous;
+    public UnityEngine.GameObject OwnGroup;
+    UnityEngine.GameObject OwnGroup_previous;
+    public UnityEngine.GameObject PromptSignalHandler;
+    UnityEngine.GameObject PromptSignalHandler_previous;
+    public UnityEngine.GameObject SelectionFocusRelay;
+    UnityEngine.GameObject SelectionFocusRelay_previous;
+    public UnityEngine.GameObject VariantCheatButton;
+    UnityEngine.GameObject VariantCheatButton_previous;
+    public UnityEngine.GameObject WeaponGroup;
+    UnityEngine.GameObject WeaponGroup_previous;
+    public UnityEngine.GameObject WeaponLoadoutManager;
+    UnityEngine.GameObject WeaponLoadoutManager_previous;
+    UnityEngine.GameObject owner_Connection_18 = null;
+    UnityEngine.GameObject owner_Connection_79 = null;
+    UnityEngine.GameObject owner_Connection_94 = null;
+    UnityEngine.GameObject owner_Connection_206 = null;
+    UnityEngine.GameObject owner_Connection_241 = null;
+    UnityEngine.GameObject owner_Connection_250 = null;
+    UnityEngine.GameObject owner_Connection_259 = null;
+    UnityEngine.GameObject owner_Connection_269 = null;
+    UnityEngine.GameObject owner_Connection_304 = null;
+    UnityEngine.GameObject owner_Connection_343 = null;
+    UnityEngine.GameObject owner_Connection_432 = null;
+    UnityEngine.GameObject owner_Connection_449 = null;
+    bool logic_uScriptAct_Delay_DrivenDelay_312 = false;
+    UnityEngine.GameObject event_UnityEngine_GameObject_Sender_17;
+    UnityEngine.GameObject event_UnityEngine_GameObject_Sender_78;
+    UnityEngine.GameObject event_UnityEngine_GameObject_Sender_93;
+    UnityEngine.GameObject event_UnityEngine_GameObject_EventData_219;
+    System.Boolean event_UnityEngine_GameObject_EventData_242;
+    System.Boolean event_UnityEngine_GameObject_State_342;
+    UnityEngine.KeyCode event_UnityEngine_GameObject_Code_342;
+    System.Single event_UnityEngine_GameObject_Scroll_342;
+    UnityEngine.GameObject event_UnityEngine_GameObject_TargetObject_342;
+    System.Boolean event_UnityEngine_GameObject_State_354;
+    UnityEngine.KeyCode event_UnityEngine_GameObject_Code_354;
+    System.Single event_UnityEngine_GameObject_Scroll_354;
+    UnityEngine.GameObject event_UnityEngine_GameObject_TargetObject_354;
+    UnityEngine.GameObject event_UnityEngine_GameObject_Sender_408;
+    UnityEngine.GameObject event_UnityEngine_GameObject_EventData_408;
+    UnityEngine.GameObject event_UnityEngine_GameObject_EventData_448;
+}

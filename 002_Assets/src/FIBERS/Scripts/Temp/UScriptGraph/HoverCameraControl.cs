@@ -1,0 +1,468 @@
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+using Random = UnityEngine.Random;
+
+#pragma warning disable 219, 1717
+
+public partial class HoverCameraControl : uScriptLogic
+{
+	private void SyncUnityHooks () {
+		
+
+
+		if (local_Manager_UnityEngine_GameObject_previous != local_Manager_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+			local_Manager_UnityEngine_GameObject_previous = local_Manager_UnityEngine_GameObject;
+
+		}
+
+		
+
+		if (HoverCraftCenterMass_previous != HoverCraftCenterMass || m_RegisteredForEvents == false) {
+			HoverCraftCenterMass_previous = HoverCraftCenterMass;
+
+		}
+
+		
+
+		if (local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+			local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+
+		}
+
+		
+			
+		if (HoverCraft_previous != this.HoverCraft || m_RegisteredForEvents == false) {	
+			if (null != HoverCraft_previous) {
+				uScript_ReceiveSignalQuaternion component_uScript_ReceiveSignalQuaternion = HoverCraft_previous.GetComponent<uScript_ReceiveSignalQuaternion>();
+				if (null != component_uScript_ReceiveSignalQuaternion) {
+				
+					component_uScript_ReceiveSignalQuaternion.OnReceiveSignal -= new uScript_ReceiveSignalQuaternion.uScriptEventHandler(Instance_OnReceiveSignal_6);
+
+				}
+				uScript_ReceiveSignalBool component_uScript_ReceiveSignalBool = HoverCraft_previous.GetComponent<uScript_ReceiveSignalBool>();
+				if (null != component_uScript_ReceiveSignalBool) {
+				
+					component_uScript_ReceiveSignalBool.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_9);
+
+				}
+				uScript_ReceiveSignal component_uScript_ReceiveSignal = HoverCraft_previous.GetComponent<uScript_ReceiveSignal>();
+				if (null != component_uScript_ReceiveSignal) {
+				
+					component_uScript_ReceiveSignal.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_265);
+
+				}
+			}
+			HoverCraft_previous = this.HoverCraft;	
+			if (null != this.HoverCraft) {	
+				uScript_ReceiveSignalQuaternion component_uScript_ReceiveSignalQuaternion = this.HoverCraft.GetComponent<uScript_ReceiveSignalQuaternion>();
+				if (null == component_uScript_ReceiveSignalQuaternion) {
+					component_uScript_ReceiveSignalQuaternion = this.HoverCraft.AddComponent<uScript_ReceiveSignalQuaternion>();
+				}
+				if (null != component_uScript_ReceiveSignalQuaternion) {
+				
+					component_uScript_ReceiveSignalQuaternion.OnReceiveSignal += new uScript_ReceiveSignalQuaternion.uScriptEventHandler(Instance_OnReceiveSignal_6);
+
+				}
+				uScript_ReceiveSignalBool component_uScript_ReceiveSignalBool = this.HoverCraft.GetComponent<uScript_ReceiveSignalBool>();
+				if (null == component_uScript_ReceiveSignalBool) {
+					component_uScript_ReceiveSignalBool = this.HoverCraft.AddComponent<uScript_ReceiveSignalBool>();
+				}
+				if (null != component_uScript_ReceiveSignalBool) {
+				
+					component_uScript_ReceiveSignalBool.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_9);
+
+				}
+				uScript_ReceiveSignal component_uScript_ReceiveSignal = this.HoverCraft.GetComponent<uScript_ReceiveSignal>();
+				if (null == component_uScript_ReceiveSignal) {
+					component_uScript_ReceiveSignal = this.HoverCraft.AddComponent<uScript_ReceiveSignal>();
+				}
+				if (null != component_uScript_ReceiveSignal) {
+				
+					component_uScript_ReceiveSignal.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_265);
+
+				}
+			}
+		}
+		
+
+		if (OrientationNode_previous != OrientationNode || m_RegisteredForEvents == false) {
+			OrientationNode_previous = OrientationNode;
+
+		}
+
+		
+
+		if (BackdropPlane_previous != BackdropPlane || m_RegisteredForEvents == false) {
+			BackdropPlane_previous = BackdropPlane;
+
+		}
+
+		
+
+		if (CameraLight_previous != CameraLight || m_RegisteredForEvents == false) {
+			CameraLight_previous = CameraLight;
+
+		}
+
+		
+
+		if (local_EventSender_UnityEngine_GameObject_previous != local_EventSender_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+			local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
+
+		}
+
+		
+
+		if (Camera_previous != Camera || m_RegisteredForEvents == false) {
+			Camera_previous = Camera;
+
+		}
+
+		
+
+		if (local_EventData_UnityEngine_GameObject_previous != local_EventData_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+			local_EventData_UnityEngine_GameObject_previous = local_EventData_UnityEngine_GameObject;
+
+		}
+
+		
+			
+		if (GameplayEventRoot_previous != GameplayEventRoot || m_RegisteredForEvents == false) {	
+			if (null != GameplayEventRoot_previous) {
+				uScript_CustomEventFloat component_uScript_CustomEventFloat = GameplayEventRoot_previous.GetComponent<uScript_CustomEventFloat>();
+				if (null != component_uScript_CustomEventFloat) {
+				
+					component_uScript_CustomEventFloat.OnCustomEventFloat -= new uScript_CustomEventFloat.uScriptEventHandler(Instance_OnCustomEventFloat_175);
+
+				}
+			}
+			GameplayEventRoot_previous = GameplayEventRoot;	
+			if (null != GameplayEventRoot) {	
+				uScript_CustomEventFloat component_uScript_CustomEventFloat = GameplayEventRoot.GetComponent<uScript_CustomEventFloat>();
+				if (null == component_uScript_CustomEventFloat) {
+					component_uScript_CustomEventFloat = GameplayEventRoot.AddComponent<uScript_CustomEventFloat>();
+				}
+				if (null != component_uScript_CustomEventFloat) {
+				
+					component_uScript_CustomEventFloat.OnCustomEventFloat += new uScript_CustomEventFloat.uScriptEventHandler(Instance_OnCustomEventFloat_175);
+
+				}
+			}
+		}
+		
+		
+		if (null == owner_Connection_69 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_69 = parentGameObject;
+			if (null != owner_Connection_69) {	
+				uScript_MonoBehaviourLateUpdate component = owner_Connection_69.GetComponent<uScript_MonoBehaviourLateUpdate>();
+				if (null == component) {
+					component = owner_Connection_69.AddComponent<uScript_MonoBehaviourLateUpdate>();
+				}
+
+				if (null != component) {
+					
+					component.OnLateUpdate += new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_169);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_118 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_118 = parentGameObject;
+			if (null != owner_Connection_118) {	
+				uScript_CustomEvent component = owner_Connection_118.GetComponent<uScript_CustomEvent>();
+				if (null == component) {
+					component = owner_Connection_118.AddComponent<uScript_CustomEvent>();
+				}
+
+				if (null != component) {
+					
+					component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_117);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_124 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_124 = parentGameObject;
+			if (null != owner_Connection_124) {	
+				uScript_CustomEventBool component = owner_Connection_124.GetComponent<uScript_CustomEventBool>();
+				if (null == component) {
+					component = owner_Connection_124.AddComponent<uScript_CustomEventBool>();
+				}
+
+				if (null != component) {
+					
+					component.OnCustomEventBool += new uScript_CustomEventBool.uScriptEventHandler(Instance_OnCustomEventBool_125);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_135 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_135 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_136 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_136 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_137 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_137 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_138 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_138 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_142 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_142 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_143 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_143 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_152 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_152 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_156 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_156 = parentGameObject;
+			if (null != owner_Connection_156) {	
+				uScript_CustomEvent component = owner_Connection_156.GetComponent<uScript_CustomEvent>();
+				if (null == component) {
+					component = owner_Connection_156.AddComponent<uScript_CustomEvent>();
+				}
+
+				if (null != component) {
+					
+					component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_157);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_221 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_221 = parentGameObject;
+			if (null != owner_Connection_221) {	
+				uScript_ReceiveSignalFloat component = owner_Connection_221.GetComponent<uScript_ReceiveSignalFloat>();
+				if (null == component) {
+					component = owner_Connection_221.AddComponent<uScript_ReceiveSignalFloat>();
+				}
+
+				if (null != component) {
+					
+					component.OnReceiveSignal += new uScript_ReceiveSignalFloat.uScriptEventHandler(Instance_OnReceiveSignal_220);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_260 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_260 = parentGameObject;
+			if (null != owner_Connection_260) {	
+				uScript_ReceiveSignal component = owner_Connection_260.GetComponent<uScript_ReceiveSignal>();
+				if (null == component) {
+					component = owner_Connection_260.AddComponent<uScript_ReceiveSignal>();
+				}
+
+				if (null != component) {
+					
+					component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_251);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_273 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_273 = parentGameObject;
+			if (null != owner_Connection_273) {	
+				uScript_PersistentDataListenerFloat component = owner_Connection_273.GetComponent<uScript_PersistentDataListenerFloat>();
+				if (null == component) {
+					component = owner_Connection_273.AddComponent<uScript_PersistentDataListenerFloat>();
+				}
+
+				if (null != component) {
+					
+					component.ModificationEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_ModificationEvent_272);
+					component.EqualToTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_EqualToTargetEvent_272);
+					component.LessThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_LessThanTargetEvent_272);
+					component.GreaterThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_GreaterThanTargetEvent_272);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_282 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_282 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_288 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_288 = parentGameObject;
+			if (null != owner_Connection_288) {	
+				uScript_ReceiveSignalString component = owner_Connection_288.GetComponent<uScript_ReceiveSignalString>();
+				if (null == component) {
+					component = owner_Connection_288.AddComponent<uScript_ReceiveSignalString>();
+				}
+
+				if (null != component) {
+					
+					component.OnReceiveSignal += new uScript_ReceiveSignalString.uScriptEventHandler(Instance_OnReceiveSignal_285);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_296 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_296 = parentGameObject;
+			if (null != owner_Connection_296) {	
+				uScript_ReceiveSignalGameObject component = owner_Connection_296.GetComponent<uScript_ReceiveSignalGameObject>();
+				if (null == component) {
+					component = owner_Connection_296.AddComponent<uScript_ReceiveSignalGameObject>();
+				}
+
+				if (null != component) {
+					
+					component.OnReceiveSignal += new uScript_ReceiveSignalGameObject.uScriptEventHandler(Instance_OnReceiveSignal_292);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_304 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_304 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_313 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_313 = parentGameObject;
+			if (null != owner_Connection_313) {	
+				uScript_CustomEvent component = owner_Connection_313.GetComponent<uScript_CustomEvent>();
+				if (null == component) {
+					component = owner_Connection_313.AddComponent<uScript_CustomEvent>();
+				}
+
+				if (null != component) {
+					
+					component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_308);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_325 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_325 = parentGameObject;
+		}
+		
+		if (null == owner_Connection_328 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_328 = parentGameObject;
+			if (null != owner_Connection_328) {	
+				uScript_PersistentDataListenerBool component = owner_Connection_328.GetComponent<uScript_PersistentDataListenerBool>();
+				if (null == component) {
+					component = owner_Connection_328.AddComponent<uScript_PersistentDataListenerBool>();
+				}
+
+				if (null != component) {
+					
+					component.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_326);
+					component.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_326);
+					component.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_326);
+					component.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_326);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_345 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_345 = parentGameObject;
+			if (null != owner_Connection_345) {	
+				uScript_ReceiveSignal component = owner_Connection_345.GetComponent<uScript_ReceiveSignal>();
+				if (null == component) {
+					component = owner_Connection_345.AddComponent<uScript_ReceiveSignal>();
+				}
+
+				if (null != component) {
+					
+					component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_342);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_639 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_639 = parentGameObject;
+			if (null != owner_Connection_639) {	
+				uScript_Global component = owner_Connection_639.GetComponent<uScript_Global>();
+				if (null == component) {
+					component = owner_Connection_639.AddComponent<uScript_Global>();
+				}
+
+				if (null != component) {
+					
+					component.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_613);
+					component.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_613);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_656 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_656 = parentGameObject;
+			if (null != owner_Connection_656) {	
+				uScript_MonoBehaviourFixedUpdate component = owner_Connection_656.GetComponent<uScript_MonoBehaviourFixedUpdate>();
+				if (null == component) {
+					component = owner_Connection_656.AddComponent<uScript_MonoBehaviourFixedUpdate>();
+				}
+
+				if (null != component) {
+					
+					component.OnFixedUpdate += new uScript_MonoBehaviourFixedUpdate.uScriptEventHandler(Instance_OnFixedUpdate_659);
+
+				}
+			}
+		}
+		
+		if (null == owner_Connection_662 || m_RegisteredForEvents == false) {
+			//reference getter for parentGameObject
+			owner_Connection_662 = parentGameObject;
+			if (null != owner_Connection_662) {	
+				uScript_CustomEventGameObject component = owner_Connection_662.GetComponent<uScript_CustomEventGameObject>();
+				if (null == component) {
+					component = owner_Connection_662.AddComponent<uScript_CustomEventGameObject>();
+				}
+
+				if (null != component) {
+					
+					component.OnCustomEventGameObject += new uScript_CustomEventGameObject.uScriptEventHandler(Instance_OnCustomEventGameObject_632);
+
+				}
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,118 @@
+using UnityEngine;
+using System;
+using Object = UnityEngine.Object;
+[Serializable]
+[FriendlyName("Attack Projectile","")]
+[NodePath("Graphs")]
+
+public partial class AttackProjectile : uScriptLogic
+{
+   private UnityEngine.GameObject parentGameObject;
+   private uScript_GUI thisScriptsOnGuiListener;
+   private bool m_RegisteredForEvents = false;
+   public bool BlindFire = (bool)false;
+   public bool DebugLoggingVerbose = (bool)false;
+   public UnityEngine.GameObject DebugVisuals = null;
+   private UnityEngine.GameObject DebugVisuals_previous = null;
+   private System.Single local_419_System_Single = (float)0;
+   private System.Boolean local_Activated_System_Boolean = (bool)false;
+   private System.Boolean local_Attacking_System_Boolean = (bool)false;
+   private System.Single local_AWMulti_System_Single = (float)0;
+   private System.Boolean local_CanAttack_System_Boolean = (bool)false;
+   private System.Boolean local_Cooldown_System_Boolean = (bool)false;
+   private UnityEngine.GameObject local_CurrentTarget_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_CurrentTarget_UnityEngine_GameObject_previous = null;
+   private System.Single local_Damage_System_Single = (float)0;
+   private UnityEngine.GameObject local_DamageInstigator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_DamageInstigator_UnityEngine_GameObject_previous = null;
+   private System.Int32 local_DamageLayer_System_Int32 = (int)0;
+   private System.Single local_DamageMulti_System_Single = (float)0;
+   private System.Boolean local_DealingDamage_System_Boolean = (bool)false;
+   private System.Single local_DefaultMulti_System_Single = (float)0;
+   private System.Single local_DelayDelta_System_Single = (float)0;
+   private System.Single local_Dmg_System_Single = (float)0;
+   private System.Single local_DmgMulti_System_Single = (float)0;
+   private System.Boolean local_EffectsLoaded_System_Boolean = (bool)false;
+   private System.Single local_FireDelay_System_Single = (float)0;
+   private System.Single local_Force_System_Single = (float)0;
+   private System.Single local_FrameDelta_System_Single = (float)0;
+   private UnityEngine.GameObject local_LockOn_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_LockOn_UnityEngine_GameObject_previous = null;
+   private UnityEngine.GameObject local_LockOnRoot_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_LockOnRoot_UnityEngine_GameObject_previous = null;
+   private System.Boolean local_ManagedAmmo_System_Boolean = (bool)false;
+   private UnityEngine.GameObject local_MuzzleParticleEffect_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_MuzzleParticleEffect_UnityEngine_GameObject_previous = null;
+   private UnityEngine.GameObject local_Parent_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_Parent_UnityEngine_GameObject_previous = null;
+   private UnityEngine.GameObject local_ParticleInstance_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_ParticleInstance_UnityEngine_GameObject_previous = null;
+   private UnityEngine.Transform local_ParticleParent_UnityEngine_Transform = default(UnityEngine.Transform);
+   private System.Single local_ProjectileDelay_System_Single = (float)0;
+   private UnityEngine.GameObject local_ProjectilePool_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_ProjectilePool_UnityEngine_GameObject_previous = null;
+   private System.Single local_RandomRange_System_Single = (float)0;
+   private System.Single local_RangeMulti_System_Single = (float)0;
+   private System.Boolean local_SignalBool_System_Boolean = (bool)false;
+   private System.Int32 local_SignalInt_System_Int32 = (int)0;
+   private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous = null;
+   private System.Single local_Splash_System_Single = (float)0;
+   private System.Boolean local_TargetChanged_System_Boolean = (bool)false;
+   private UnityEngine.GameObject local_TrackManager_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_TrackManager_UnityEngine_GameObject_previous = null;
+   private System.Boolean local_TrackXOffset_System_Boolean = (bool)false;
+   private System.Single local_UpgradeSpeed_System_Single = (float)0;
+   private System.Boolean local_UpgradeValues_System_Boolean = (bool)false;
+   private System.Int32 local_Variant_System_Int32 = (int)0;
+   private UnityEngine.GameObject local_WarmUpParticleEffect_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject local_WarmUpParticleEffect_UnityEngine_GameObject_previous = null;
+   private System.Single local_WepDmg_System_Single = (float)0;
+   private System.Single local_X_System_Single = (float)0;
+   private System.Single local_XOffset_System_Single = (float)0;
+   private System.Single local_Z_System_Single = (float)0;
+   public UnityEngine.GameObject[] MuzzleParticleEffects = default(UnityEngine.GameObject[]);
+   public UnityEngine.GameObject ProjectileLaunchNode = null;
+   private UnityEngine.GameObject ProjectileLaunchNode_previous = null;
+   public UnityEngine.GameObject ProjectileManager = null;
+   private UnityEngine.GameObject ProjectileManager_previous = null;
+   public UnityEngine.GameObject ProjectilePrefab = null;
+   private UnityEngine.GameObject ProjectilePrefab_previous = null;
+   public bool TargetLeastTargeted = (bool)false;
+   public UnityEngine.GameObject TargetLocationObject = null;
+   private UnityEngine.GameObject TargetLocationObject_previous = null;
+   public bool TrackBasedProjectiles = (bool)false;
+   public float TrackProjectileOffsetMax = (float)2.5;
+   public float TrackProjectileOffsetMin = (float)0.5;
+   public UnityEngine.GameObject[] WarmUpParticleEffects = default(UnityEngine.GameObject[]);
+   //owner nodes
+   UnityEngine.GameObject owner_Connection_8 = null;
+   UnityEngine.GameObject owner_Connection_29 = null;
+   UnityEngine.GameObject owner_Connection_32 = null;
+   UnityEngine.GameObject owner_Connection_58 = null;
+   UnityEngine.GameObject owner_Connection_84 = null;
+   UnityEngine.GameObject owner_Connection_128 = null;
+   UnityEngine.GameObject owner_Connection_141 = null;
+   UnityEngine.GameObject owner_Connection_213 = null;
+   UnityEngine.GameObject owner_Connection_239 = null;
+   UnityEngine.GameObject owner_Connection_243 = null;
+   UnityEngine.GameObject owner_Connection_287 = null;
+   UnityEngine.GameObject owner_Connection_366 = null;
+   UnityEngine.GameObject owner_Connection_455 = null;
+   UnityEngine.GameObject owner_Connection_462 = null;
+   UnityEngine.GameObject owner_Connection_464 = null;
+   UnityEngine.GameObject owner_Connection_589 = null;
+   UnityEngine.GameObject owner_Connection_595 = null;
+   UnityEngine.GameObject owner_Connection_610 = null;
+   //logic node property storage bools
+   bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_145 = (bool)false;
+   bool logic_uScriptAct_InterpolateColorLinearSmooth_Driven_156 = (bool)false;
+   //event storage variables
+   UnityEngine.GameObject event_UnityEngine_GameObject_EventData_31 = (UnityEngine.GameObject)null;
+   System.Int32 event_UnityEngine_GameObject_EventData_240 = (int)0;
+   System.Int32 event_UnityEngine_GameObject_EventData_291 = (int)0;
+   UnityEngine.GameObject event_UnityEngine_GameObject_Sender_359 = (UnityEngine.GameObject)null;
+   System.Boolean event_UnityEngine_GameObject_EventData_461 = (bool)false;
+   System.Boolean event_UnityEngine_GameObject_EventData_465 = (bool)false;
+   UnityEngine.GameObject event_UnityEngine_GameObject_EventData_613 = (UnityEngine.GameObject)null;
+}

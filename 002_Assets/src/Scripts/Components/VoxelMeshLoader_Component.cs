@@ -1,0 +1,88 @@
+using System;
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/VoxelMeshLoader")]
+public class VoxelMeshLoader_Component : uScriptCode
+{
+	public VoxelMeshLoader ExposedVariables = new VoxelMeshLoader( );
+
+	void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(gameObject);
+		if ("1.CMR" != uScript_MasterComponent.Version)
+		{
+			uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+			ExposedVariables = null;
+			Debug.Break();
+		}
+	}
+	
+	void Start()
+	{
+		ExposedVariables.Start();
+	}
+
+	void OnEnable()
+	{
+		ExposedVariables.OnEnable();
+	}
+	
+	void OnDisable()
+	{
+		ExposedVariables.OnDisable();
+	}
+	
+	void Update()
+	{
+		ExposedVariables.Update();
+	}
+	
+	void OnDestroy()
+	{
+		ExposedVariables.OnDestroy();
+	}
+	
+		public UIAtlas VoxelAtlas
+	{
+		get
+		{
+			return ExposedVariables.VoxelAtlas;
+		}
+		
+		set
+		{
+			ExposedVariables.VoxelAtlas = value;
+		}
+	}
+	
+	
+	public int MaxPerTick
+	{
+		get
+		{
+			return ExposedVariables.MaxPerTick;
+		}
+		
+		set
+		{
+			ExposedVariables.MaxPerTick = value;
+		}
+	}
+	
+	public UnityEngine.GameObject RequestEventListener
+	{
+		get
+		{
+			return ExposedVariables.RequestEventListener;
+		}
+		
+		set
+		{
+			ExposedVariables.RequestEventListener = value;
+		}
+	}
+	
+
+}

@@ -1,0 +1,858 @@
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+public partial class SpawnableNPCController : uScriptLogic
+{
+    public void Awake()
+    {
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output1_55);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output2_55);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output3_55);
+        this.logic_uScript_GraphLateUpdate_uScript_GraphLateUpdate_255.OnLateUpdate += new uScript_GraphLateUpdate.uScriptEventHandler(this.uScript_GraphLateUpdate_OnLateUpdate_255);
+        this.logic_uScript_GraphUpdate_uScript_GraphUpdate_301.OnUpdate += new uScript_GraphUpdate.uScriptEventHandler(this.uScript_GraphUpdate_OnUpdate_301);
+        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_339.Finished += new uScriptAct_PlayParticlePooled.uScriptEventHandler(this.uScriptAct_PlayParticlePooled_Finished_339);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_389.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output1_389);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_389.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output2_389);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_389.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output3_389);
+        return;
+    }
+
+    public void Start()
+    {
+        this.SyncUnityHooks();
+        this.m_RegisteredForEvents = true;
+        return;
+    }
+
+    public void OnEnable()
+    {
+        this.RegisterForUnityHooks();
+        this.m_RegisteredForEvents = true;
+        return;
+    }
+
+    public void OnDisable()
+    {
+        this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.OnDisable();
+        this.logic_uScriptAct_Gizmo_DrawRay_uScriptAct_Gizmo_DrawRay_127.OnDisable();
+        this.logic_uScriptAct_Gizmo_DrawSphere_uScriptAct_Gizmo_DrawSphere_170.OnDisable();
+        this.logic_uScriptAct_Delay_uScriptAct_Delay_304.OnDisable();
+        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_339.OnDisable();
+        this.logic_uScriptAct_Delay_uScriptAct_Delay_635.OnDisable();
+        this.logic_uScriptAct_Delay_uScriptAct_Delay_660.OnDisable();
+        this.UnregisterEventListeners();
+        this.m_RegisteredForEvents = false;
+        return;
+    }
+
+    public void Update()
+    {
+        this.logic_uScript_GraphUpdate_uScript_GraphUpdate_301.Update();
+        if (this.logic_uScriptAct_Delay_DrivenDelay_304)
+        {
+            this.Relay_DrivenDelay_304();
+        }
+        if (this.logic_uScriptAct_Delay_DrivenDelay_635)
+        {
+            this.Relay_DrivenDelay_635();
+        }
+        if (this.logic_uScriptAct_Delay_DrivenDelay_660)
+        {
+            this.Relay_DrivenDelay_660();
+        }
+        return;
+    }
+
+    public void OnDestroy()
+    {
+        this.logic_uScriptAct_LoadParticlePooled_uScriptAct_LoadParticlePooled_338.OnDestroy();
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output1_55);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output2_55);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output3_55);
+        this.logic_uScript_GraphLateUpdate_uScript_GraphLateUpdate_255.OnLateUpdate -= new uScript_GraphLateUpdate.uScriptEventHandler(this.uScript_GraphLateUpdate_OnLateUpdate_255);
+        this.logic_uScript_GraphUpdate_uScript_GraphUpdate_301.OnUpdate -= new uScript_GraphUpdate.uScriptEventHandler(this.uScript_GraphUpdate_OnUpdate_301);
+        this.logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_339.Finished -= new uScriptAct_PlayParticlePooled.uScriptEventHandler(this.uScriptAct_PlayParticlePooled_Finished_339);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_389.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output1_389);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_389.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output2_389);
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_389.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(this.uScriptCon_SequentialGate3Way_Output3_389);
+        return;
+    }
+
+    public void LateUpdate()
+    {
+        this.logic_uScript_GraphLateUpdate_uScript_GraphLateUpdate_255.LateUpdate();
+        return;
+    }
+
+    private void Instance_OnReceiveSignal_2(object o, uScript_ReceiveSignalBool.ReceiveSignalEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Signal_2 = e.Signal;
+        this.event_UnityEngine_GameObject_EventData_2 = e.EventData;
+        this.Relay_OnReceiveSignal_2();
+        return;
+    }
+
+    private void Instance_OnReceiveSignal_13(object o, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Signal_13 = e.Signal;
+        this.event_UnityEngine_GameObject_EventData_13 = e.EventData;
+        this.Relay_OnReceiveSignal_13();
+        return;
+    }
+
+    private void Instance_uScriptStart_16(object o, System.EventArgs e)
+    {
+        this.Relay_uScriptStart_16();
+        return;
+    }
+
+    private void Instance_uScriptLateStart_16(object o, System.EventArgs e)
+    {
+        this.Relay_uScriptLateStart_16();
+        return;
+    }
+
+    private void Instance_ModificationEvent_46(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Key_46 = ((PersistentDataEventArgs<System.Boolean>)e).Key;
+        this.event_UnityEngine_GameObject_PreviousValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).PreviousValue;
+        this.event_UnityEngine_GameObject_CurrentValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).CurrentValue;
+        this.Relay_ModificationEvent_46();
+        return;
+    }
+
+    private void Instance_EqualToTargetEvent_46(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Key_46 = ((PersistentDataEventArgs<System.Boolean>)e).Key;
+        this.event_UnityEngine_GameObject_PreviousValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).PreviousValue;
+        this.event_UnityEngine_GameObject_CurrentValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).CurrentValue;
+        this.Relay_EqualToTargetEvent_46();
+        return;
+    }
+
+    private void Instance_LessThanTargetEvent_46(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Key_46 = ((PersistentDataEventArgs<System.Boolean>)e).Key;
+        this.event_UnityEngine_GameObject_PreviousValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).PreviousValue;
+        this.event_UnityEngine_GameObject_CurrentValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).CurrentValue;
+        this.Relay_LessThanTargetEvent_46();
+        return;
+    }
+
+    private void Instance_GreaterThanTargetEvent_46(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Key_46 = ((PersistentDataEventArgs<System.Boolean>)e).Key;
+        this.event_UnityEngine_GameObject_PreviousValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).PreviousValue;
+        this.event_UnityEngine_GameObject_CurrentValue_46 = ((PersistentDataEventArgs<System.Boolean>)e).CurrentValue;
+        this.Relay_GreaterThanTargetEvent_46();
+        return;
+    }
+
+    private void Instance_OnEnterCollision_62(object o, uScript_CollisionWithContactInfo.CollisionEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_RelativeVelocity_62 = e.RelativeVelocity;
+        this.event_UnityEngine_GameObject_ResponseImpulse_62 = e.ResponseImpulse;
+        this.event_UnityEngine_GameObject_RigidBody_62 = e.RigidBody;
+        this.event_UnityEngine_GameObject_Collider_62 = e.Collider;
+        this.event_UnityEngine_GameObject_Transform_62 = e.Transform;
+        this.event_UnityEngine_GameObject_Contact_62 = e.Contact;
+        this.event_UnityEngine_GameObject_ContactNormal_62 = e.ContactNormal;
+        this.event_UnityEngine_GameObject_GameObject_62 = e.GameObject;
+        this.Relay_OnEnterCollision_62();
+        return;
+    }
+
+    private void Instance_OnExitCollision_62(object o, uScript_CollisionWithContactInfo.CollisionEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_RelativeVelocity_62 = e.RelativeVelocity;
+        this.event_UnityEngine_GameObject_ResponseImpulse_62 = e.ResponseImpulse;
+        this.event_UnityEngine_GameObject_RigidBody_62 = e.RigidBody;
+        this.event_UnityEngine_GameObject_Collider_62 = e.Collider;
+        this.event_UnityEngine_GameObject_Transform_62 = e.Transform;
+        this.event_UnityEngine_GameObject_Contact_62 = e.Contact;
+        this.event_UnityEngine_GameObject_ContactNormal_62 = e.ContactNormal;
+        this.event_UnityEngine_GameObject_GameObject_62 = e.GameObject;
+        this.Relay_OnExitCollision_62();
+        return;
+    }
+
+    private void Instance_WhileInsideCollision_62(object o, uScript_CollisionWithContactInfo.CollisionEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_RelativeVelocity_62 = e.RelativeVelocity;
+        this.event_UnityEngine_GameObject_ResponseImpulse_62 = e.ResponseImpulse;
+        this.event_UnityEngine_GameObject_RigidBody_62 = e.RigidBody;
+        this.event_UnityEngine_GameObject_Collider_62 = e.Collider;
+        this.event_UnityEngine_GameObject_Transform_62 = e.Transform;
+        this.event_UnityEngine_GameObject_Contact_62 = e.Contact;
+        this.event_UnityEngine_GameObject_ContactNormal_62 = e.ContactNormal;
+        this.event_UnityEngine_GameObject_GameObject_62 = e.GameObject;
+        this.Relay_WhileInsideCollision_62();
+        return;
+    }
+
+    private void Instance_OnReceiveSignal_247(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Signal_247 = e.Signal;
+        this.Relay_OnReceiveSignal_247();
+        return;
+    }
+
+    private void Instance_OnFixedUpdate_280(object o, System.EventArgs e)
+    {
+        this.Relay_OnFixedUpdate_280();
+        return;
+    }
+
+    private void Instance_OnFixedUpdate_515(object o, System.EventArgs e)
+    {
+        this.Relay_OnFixedUpdate_515();
+        return;
+    }
+
+    private void Instance_OnReceiveSignal_545(object o, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Signal_545 = e.Signal;
+        this.event_UnityEngine_GameObject_EventData_545 = e.EventData;
+        this.Relay_OnReceiveSignal_545();
+        return;
+    }
+
+    private void Instance_OnReceiveSignal_727(object o, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e)
+    {
+        this.event_UnityEngine_GameObject_Signal_727 = e.Signal;
+        this.event_UnityEngine_GameObject_EventData_727 = e.EventData;
+        this.Relay_OnReceiveSignal_727();
+        return;
+    }
+
+    private void uScriptCon_SequentialGate3Way_Output1_55(object o, System.EventArgs e)
+    {
+        this.Relay_Output1_55();
+        return;
+    }
+
+    private void uScriptCon_SequentialGate3Way_Output2_55(object o, System.EventArgs e)
+    {
+        this.Relay_Output2_55();
+        return;
+    }
+
+    private void uScriptCon_SequentialGate3Way_Output3_55(object o, System.EventArgs e)
+    {
+        this.Relay_Output3_55();
+        return;
+    }
+
+    private void uScript_GraphLateUpdate_OnLateUpdate_255(object o, System.EventArgs e)
+    {
+        this.Relay_OnLateUpdate_255();
+        return;
+    }
+
+    private void uScript_GraphUpdate_OnUpdate_301(object o, System.EventArgs e)
+    {
+        this.Relay_OnUpdate_301();
+        return;
+    }
+
+    private void uScriptAct_PlayParticlePooled_Finished_339(object o, System.EventArgs e)
+    {
+        if (this.local_ParticleInstance_UnityEngine_GameObject_previous != this.local_ParticleInstance_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_ParticleInstance_UnityEngine_GameObject_previous = this.local_ParticleInstance_UnityEngine_GameObject;
+        }
+        this.Relay_Finished_339();
+        return;
+    }
+
+    private void uScriptCon_SequentialGate3Way_Output1_389(object o, System.EventArgs e)
+    {
+        this.Relay_Output1_389();
+        return;
+    }
+
+    private void uScriptCon_SequentialGate3Way_Output2_389(object o, System.EventArgs e)
+    {
+        this.Relay_Output2_389();
+        return;
+    }
+
+    private void uScriptCon_SequentialGate3Way_Output3_389(object o, System.EventArgs e)
+    {
+        this.Relay_Output3_389();
+        return;
+    }
+
+    private void Relay_True_1()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_1.True(out local_Boolean);
+        this.local_Active_System_Boolean = (System.Boolean)local_Boolean;
+        System.Boolean test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_1.SetTrue;
+        System.Boolean test_1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_1.SetFalse;
+        if (test_0 == true)
+        {
+            this.Relay_In_55();
+        }
+        if (test_1 == true)
+        {
+            this.Relay_In_138();
+        }
+        return;
+    }
+
+    private void Relay_False_1()
+    {
+        System.Boolean local_Boolean_1 = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_1.False(out local_Boolean_1);
+        this.local_Active_System_Boolean = (System.Boolean)local_Boolean_1;
+        System.Boolean test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_1.SetTrue;
+        System.Boolean test_1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_1.SetFalse;
+        if (test_0 == true)
+        {
+            this.Relay_In_55();
+        }
+        if (test_1 == true)
+        {
+            this.Relay_In_138();
+        }
+        return;
+    }
+
+    private void Relay_OnReceiveSignal_2()
+    {
+        this.local_Signal_System_String = (System.String)this.event_UnityEngine_GameObject_Signal_2;
+        this.local_SignalBool_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_EventData_2;
+        this.Relay_In_8();
+        this.Relay_In_67();
+        this.Relay_In_89();
+        return;
+    }
+
+    private void Relay_In_5()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_SignalBool_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.False;
+        //True
+        if (test_0 == true)
+        {
+            this.Relay_True_1();
+            this.Relay_False_73();
+        }
+        //False
+        if (test_1 == true)
+        {
+            this.Relay_In_101();
+        }
+        return;
+    }
+
+    private void Relay_In_8()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String2 = (System.String)string.Empty;
+        local_String = this.local_Signal_System_String;
+        local_String2 = this.local_SetActive_System_String;
+        this.logic_uScriptCon_CompareString_uScriptCon_CompareString_8.In(local_String, local_String2);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_8.Same;
+        //Same
+        if (test_0 == true)
+        {
+            this.Relay_In_5();
+        }
+        return;
+    }
+
+    private void Relay_OnReceiveSignal_13()
+    {
+        this.local_Signal_System_String = (System.String)this.event_UnityEngine_GameObject_Signal_13;
+        this.local_SignalObj_UnityEngine_GameObject = (UnityEngine.GameObject)this.event_UnityEngine_GameObject_EventData_13;
+        if (this.local_SignalObj_UnityEngine_GameObject_previous != this.local_SignalObj_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_SignalObj_UnityEngine_GameObject_previous = this.local_SignalObj_UnityEngine_GameObject;
+        }
+        this.Relay_In_19();
+        return;
+    }
+
+    private void Relay_uScriptStart_16()
+    {
+        this.Relay_In_77();
+        return;
+    }
+
+    private void Relay_uScriptLateStart_16()
+    {
+        return;
+    }
+
+    private void Relay_In_19()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String2 = (System.String)string.Empty;
+        local_String = this.local_Signal_System_String;
+        local_String2 = this.local_ClosestTarget_System_String;
+        this.logic_uScriptCon_CompareString_uScriptCon_CompareString_19.In(local_String, local_String2);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_19.Same;
+        //Same
+        if (test_0 == true)
+        {
+            this.Relay_In_418();
+        }
+        return;
+    }
+
+    private void Relay_In_21()
+    {
+        UnityEngine.GameObject local_GameObject = (UnityEngine.GameObject)null;
+        UnityEngine.GameObject local_GameObject_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+        local_GameObject = this.local_SignalObj_UnityEngine_GameObject;
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(local_GameObject, out local_GameObject_UnityEngine_GameObject);
+        this.local_CurrentTarget_UnityEngine_GameObject = (UnityEngine.GameObject)local_GameObject_UnityEngine_GameObject;
+        if (this.local_CurrentTarget_UnityEngine_GameObject_previous != this.local_CurrentTarget_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_CurrentTarget_UnityEngine_GameObject_previous = this.local_CurrentTarget_UnityEngine_GameObject;
+        }
+        System.Boolean test_0 = this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.Out;
+        if (this.local_SignalObj_UnityEngine_GameObject_previous != this.local_SignalObj_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_SignalObj_UnityEngine_GameObject_previous = this.local_SignalObj_UnityEngine_GameObject;
+        }
+        //Out
+        if (test_0 == true)
+        {
+            this.Relay_In_421();
+        }
+        return;
+    }
+
+    private void Relay_In_25()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String_2 = (System.String)string.Empty;
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType)((int)1);
+        System.Boolean local_bool = false;
+        System.Boolean local_Boolean_System_Boolean = (System.Boolean)false;
+        local_String = this.local_MPHost_System_String;
+        local_String_2 = this.local_MPCollection_System_String;
+        this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_25.In(local_String, local_String_2, local_DataType_PersistentData_DataType, local_bool, out local_Boolean_System_Boolean);
+        this.local_IsMPHost_System_Boolean = (System.Boolean)local_Boolean_System_Boolean;
+        System.Boolean test_0 = this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_25.Out;
+        //Out
+        if (test_0 == true)
+        {
+            this.Relay_In_192();
+        }
+        return;
+    }
+
+    private void Relay_In_28()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_BoolValue_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.False;
+        //True
+        if (test_0 == true)
+        {
+            this.Relay_True_40();
+        }
+        //False
+        if (test_1 == true)
+        {
+            this.Relay_False_40();
+        }
+        return;
+    }
+
+    private void Relay_True_30()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_30.True(out local_Boolean);
+        this.local_IsMPActive_System_Boolean = (System.Boolean)local_Boolean;
+        return;
+    }
+
+    private void Relay_False_30()
+    {
+        System.Boolean local_Boolean_1 = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_30.False(out local_Boolean_1);
+        this.local_IsMPActive_System_Boolean = (System.Boolean)local_Boolean_1;
+        return;
+    }
+
+    private void Relay_In_36()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String_2 = (System.String)string.Empty;
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType)((int)1);
+        System.Boolean local_bool = false;
+        System.Boolean local_Boolean_System_Boolean = (System.Boolean)false;
+        local_String = this.local_MPActive_System_String;
+        local_String_2 = this.local_MPCollection_System_String;
+        this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_36.In(local_String, local_String_2, local_DataType_PersistentData_DataType, local_bool, out local_Boolean_System_Boolean);
+        this.local_IsMPActive_System_Boolean = (System.Boolean)local_Boolean_System_Boolean;
+        System.Boolean test_0 = this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_36.Out;
+        //Out
+        if (test_0 == true)
+        {
+            this.Relay_In_25();
+        }
+        return;
+    }
+
+    private void Relay_In_37()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_BoolValue_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_37.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_37.False;
+        //False
+        if (test_0 == true)
+        {
+            this.Relay_False_30();
+        }
+        return;
+    }
+
+    private void Relay_True_40()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_40.True(out local_Boolean);
+        this.local_IsMPHost_System_Boolean = (System.Boolean)local_Boolean;
+        return;
+    }
+
+    private void Relay_False_40()
+    {
+        System.Boolean local_Boolean_1 = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_40.False(out local_Boolean_1);
+        this.local_IsMPHost_System_Boolean = (System.Boolean)local_Boolean_1;
+        return;
+    }
+
+    private void Relay_In_41()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String2 = (System.String)string.Empty;
+        local_String = this.local_BoolKey_System_String;
+        local_String2 = this.local_MPHost_System_String;
+        this.logic_uScriptCon_CompareString_uScriptCon_CompareString_41.In(local_String, local_String2);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_41.Same;
+        //Same
+        if (test_0 == true)
+        {
+            this.Relay_In_28();
+        }
+        return;
+    }
+
+    private void Relay_ModificationEvent_46()
+    {
+        this.local_BoolKey_System_String = (System.String)this.event_UnityEngine_GameObject_Key_46;
+        this.local_PrevBoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_PreviousValue_46;
+        this.local_BoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_CurrentValue_46;
+        this.Relay_In_49();
+        return;
+    }
+
+    private void Relay_EqualToTargetEvent_46()
+    {
+        this.local_BoolKey_System_String = (System.String)this.event_UnityEngine_GameObject_Key_46;
+        this.local_PrevBoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_PreviousValue_46;
+        this.local_BoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_CurrentValue_46;
+        return;
+    }
+
+    private void Relay_LessThanTargetEvent_46()
+    {
+        this.local_BoolKey_System_String = (System.String)this.event_UnityEngine_GameObject_Key_46;
+        this.local_PrevBoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_PreviousValue_46;
+        this.local_BoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_CurrentValue_46;
+        return;
+    }
+
+    private void Relay_GreaterThanTargetEvent_46()
+    {
+        this.local_BoolKey_System_String = (System.String)this.event_UnityEngine_GameObject_Key_46;
+        this.local_PrevBoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_PreviousValue_46;
+        this.local_BoolValue_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_CurrentValue_46;
+        return;
+    }
+
+    private void Relay_In_49()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String2 = (System.String)string.Empty;
+        local_String = this.local_BoolKey_System_String;
+        local_String2 = this.local_MPActive_System_String;
+        this.logic_uScriptCon_CompareString_uScriptCon_CompareString_49.In(local_String, local_String2);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_49.Same;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_49.Different;
+        //Same
+        if (test_0 == true)
+        {
+            this.Relay_In_37();
+        }
+        //Different
+        if (test_1 == true)
+        {
+            this.Relay_In_41();
+        }
+        return;
+    }
+
+    private void Relay_In_50()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_IsMPActive_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.False;
+        //True
+        if (test_0 == true)
+        {
+            this.Relay_In_52();
+        }
+        //False
+        if (test_1 == true)
+        {
+            this.Relay_TurnOn_54();
+        }
+        return;
+    }
+
+    private void Relay_In_52()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_IsMPHost_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.False;
+        //True
+        if (test_0 == true)
+        {
+            this.Relay_TurnOn_54();
+        }
+        //False
+        if (test_1 == true)
+        {
+            this.Relay_In_105();
+        }
+        return;
+    }
+
+    private void Relay_TurnOn_54()
+    {
+        UnityEngine.GameObject local_GameObject = (UnityEngine.GameObject)null;
+        System.Boolean local_Boolean_Force = (System.Boolean)false;
+        if (this.NavMeshAgent_previous != this.NavMeshAgent || !this.m_RegisteredForEvents)
+        {
+            this.NavMeshAgent_previous = this.NavMeshAgent;
+        }
+        local_GameObject = this.NavMeshAgent;
+        this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnOn(local_GameObject, local_Boolean_Force);
+        System.Boolean test_0 = this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnedOn;
+        System.Boolean test_1 = this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnedOff;
+        //On
+        if (test_0 == true)
+        {
+            this.Relay_True_103();
+        }
+        //Off
+        if (test_1 == true)
+        {
+            this.Relay_False_103();
+        }
+        return;
+    }
+
+    private void Relay_TurnOff_54()
+    {
+        UnityEngine.GameObject local_GameObject = (UnityEngine.GameObject)null;
+        System.Boolean local_Boolean_Force = (System.Boolean)false;
+        if (this.NavMeshAgent_previous != this.NavMeshAgent || !this.m_RegisteredForEvents)
+        {
+            this.NavMeshAgent_previous = this.NavMeshAgent;
+        }
+        local_GameObject = this.NavMeshAgent;
+        this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnOff(local_GameObject, local_Boolean_Force);
+        System.Boolean test_0 = this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnedOn;
+        System.Boolean test_1 = this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnedOff;
+        //On
+        if (test_0 == true)
+        {
+            this.Relay_True_103();
+        }
+        //Off
+        if (test_1 == true)
+        {
+            this.Relay_False_103();
+        }
+        return;
+    }
+
+    private void Relay_Toggle_54()
+    {
+        UnityEngine.GameObject local_GameObject = (UnityEngine.GameObject)null;
+        System.Boolean local_Boolean_Force = (System.Boolean)false;
+        if (this.NavMeshAgent_previous != this.NavMeshAgent || !this.m_RegisteredForEvents)
+        {
+            this.NavMeshAgent_previous = this.NavMeshAgent;
+        }
+        local_GameObject = this.NavMeshAgent;
+        this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.Toggle(local_GameObject, local_Boolean_Force);
+        System.Boolean test_0 = this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnedOn;
+        System.Boolean test_1 = this.logic_uScriptAct_ToggleNavAgent_uScriptAct_ToggleNavAgent_54.TurnedOff;
+        //On
+        if (test_0 == true)
+        {
+            this.Relay_True_103();
+        }
+        //Off
+        if (test_1 == true)
+        {
+            this.Relay_False_103();
+        }
+        return;
+    }
+
+    private void Relay_Output1_55()
+    {
+        this.Relay_In_115();
+        return;
+    }
+
+    private void Relay_Output2_55()
+    {
+        this.Relay_In_714();
+        return;
+    }
+
+    private void Relay_Output3_55()
+    {
+        this.Relay_In_56();
+        return;
+    }
+
+    private void Relay_In_55()
+    {
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.In();
+        return;
+    }
+
+    private void Relay_Interrupt_55()
+    {
+        this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_55.Interrupt();
+        return;
+    }
+
+    private void Relay_In_56()
+    {
+        UnityEngine.GameObject local_GameObject = (UnityEngine.GameObject)null;
+        UnityEngine.GameObject local_GameObject_2 = (UnityEngine.GameObject)null;
+        System.Boolean local_Boolean_FirstNull = (System.Boolean)false;
+        System.Boolean local_Boolean_SecondNull = (System.Boolean)false;
+        System.Boolean local_Boolean_PT = (System.Boolean)false;
+        if (this.NavMeshAgent_previous != this.NavMeshAgent || !this.m_RegisteredForEvents)
+        {
+            this.NavMeshAgent_previous = this.NavMeshAgent;
+        }
+        local_GameObject = this.NavMeshAgent;
+        this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_56.In(local_GameObject, local_GameObject_2, local_Boolean_FirstNull, local_Boolean_SecondNull, local_Boolean_PT);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_56.Different;
+        //Different
+        if (test_0 == true)
+        {
+            this.Relay_In_50();
+        }
+        return;
+    }
+
+    private void Relay_In_60()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_IsDead_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_60.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_60.False;
+        //False
+        if (test_0 == true)
+        {
+            this.Relay_True_73();
+        }
+        return;
+    }
+
+    private void Relay_OnEnterCollision_62()
+    {
+        this.local_RelativeVelocity_UnityEngine_Vector3 = (UnityEngine.Vector3)this.event_UnityEngine_GameObject_RelativeVelocity_62;
+        this.local_CollisionObj_UnityEngine_GameObject = (UnityEngine.GameObject)this.event_UnityEngine_GameObject_GameObject_62;
+        if (this.local_CollisionObj_UnityEngine_GameObject_previous != this.local_CollisionObj_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_CollisionObj_UnityEngine_GameObject_previous = this.local_CollisionObj_UnityEngine_GameObject;
+        }
+        this.Relay_In_64();
+        return;
+    }
+
+    private void Relay_OnExitCollision_62()
+    {
+        this.local_RelativeVelocity_UnityEngine_Vector3 = (UnityEngine.Vector3)this.event_UnityEngine_GameObject_RelativeVelocity_62;
+        this.local_CollisionObj_UnityEngine_GameObject = (UnityEngine.GameObject)this.event_UnityEngine_GameObject_GameObject_62;
+        if (this.local_CollisionObj_UnityEngine_GameObject_previous != this.local_CollisionObj_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_CollisionObj_UnityEngine_GameObject_previous = this.local_CollisionObj_UnityEngine_GameObject;
+        }
+        return;
+    }
+
+    private void Relay_WhileInsideCollision_62()
+    {
+        this.local_RelativeVelocity_UnityEngine_Vector3 = (UnityEngine.Vector3)this.event_UnityEngine_GameObject_RelativeVelocity_62;
+        this.local_CollisionObj_UnityEngine_GameObject = (UnityEngine.GameObject)this.event_UnityEngine_GameObject_GameObject_62;
+        if (this.local_CollisionObj_UnityEngine_GameObject_previous != this.local_CollisionObj_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_CollisionObj_UnityEngine_GameObject_previous = this.local_CollisionObj_UnityEngine_GameObject;
+        }
+        return;
+    }
+
+    private void Relay_In_64()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_IsDead_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_64.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_64.False;
+        //False
+        if (test_0 == true)
+        {
+            this.Relay_In_66();
+        }
+        return;
+    }
+
+    private void Relay_In_66()
+    {
+        UnityEngine.GameObject local_GameObject = (UnityEngine.GameObject)null;
+        UnityEngine.LayerMask local_UnityEngine_LayerMask = (UnityEngine.LayerMask)0;
+        if (this.local_CollisionObj_UnityEngine_GameObject_previous != this.local_CollisionObj_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+        {
+            this.local_CollisionObj_UnityEngine_GameObject_previous = this.local_CollisionObj_UnityEngine_GameObject;
+        }
+        local_GameObject = this.local_CollisionObj_UnityEngine_GameObject;
+        local_UnityEngine_LayerMask = ((UnityEngine.LayerMask)this.ImpactTestObjectLayers);
+        this.logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_66.In(local_GameObject, local_UnityEngine_LayerMask);
+        System.Boolean test_0 = this.logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_66.Same;
+        //Same
+        if (test_0 == true)
+        {
+            this.Relay_SendSignal_116();
+        }
+        return;
+    }
+}
