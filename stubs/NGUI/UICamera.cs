@@ -86,6 +86,27 @@ public class UICamera : MonoBehaviour
         }
     }
 
+    static UICamera() { UnityEngine.StandIn.Host.ResetHooks += ResetInput; }
+
+    /// <summary>A fresh player: no selection, hover, touches, tooltip or key, and the mouse scheme.</summary>
+    static void ResetInput()
+    {
+        mSelected = mTooltip = null;
+        hoveredObject = mHover = fallThrough = null;
+        current = null;
+        currentTouch = null;
+        currentTouchID = -100;
+        currentKey = KeyCode.None;
+        controller = new MouseOrTouch();
+        mouse0 = new MouseOrTouch(); mouse1 = new MouseOrTouch(); mouse2 = new MouseOrTouch();
+        activeTouches.Clear();
+        currentScheme = ControlScheme.Mouse;
+        disableController = false;
+        tooltipTime = 0f;
+        lastHit = default(RaycastHit);
+        mWidth = mHeight = 0;
+    }
+
     public bool useMouse = true;
     public bool useTouch = true;
     public bool stickyTooltip = true;
