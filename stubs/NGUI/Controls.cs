@@ -3,28 +3,16 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>A value from 0 to 1, optionally snapped to a number of steps; onChange hears each change.</summary>
+/// <summary>A value from 0 to 1, optionally snapped to a number of steps.</summary>
 public class UIProgressBar : MonoBehaviour
 {
-    public static UIProgressBar current;
-    public List<EventDelegate> onChange = new List<EventDelegate>();
-
     float mValue = 1f;
     int mSteps;
 
     public float value
     {
         get { return Snap(mValue); }
-        set
-        {
-            float before = this.value;
-            mValue = Mathf.Clamp01(value);
-            if (this.value == before) return;
-            UIProgressBar previous = current;
-            current = this;
-            EventDelegate.Execute(onChange);
-            current = previous;
-        }
+        set { mValue = Mathf.Clamp01(value); }
     }
     public int numberOfSteps { get { return mSteps; } set { mSteps = Mathf.Max(0, value); } }
 
@@ -50,7 +38,6 @@ public class UIButton : MonoBehaviour
 /// and submit callbacks.</summary>
 public class UIInput : MonoBehaviour
 {
-    public static UIInput current;
     public List<EventDelegate> onChange = new List<EventDelegate>();
     public List<EventDelegate> onSubmit = new List<EventDelegate>();
 
@@ -79,13 +66,7 @@ public class UIInput : MonoBehaviour
         }
     }
 
-    void Raise(List<EventDelegate> list)
-    {
-        UIInput previous = current;
-        current = this;
-        EventDelegate.Execute(list);
-        current = previous;
-    }
+    void Raise(List<EventDelegate> list) { EventDelegate.Execute(list); }
 
     // UICamera's notifications: typed text goes into the value, the submit key submits.
     void OnInput(string text) { if (isSelected && !string.IsNullOrEmpty(text)) value = mValue + text; }

@@ -70,7 +70,7 @@ public class UIScrollView : MonoBehaviour
     bool mBoundsValid;
     Bounds mBounds;
 
-    public Vector3 currentMomentum { get { return mMomentum; } set { mMomentum = value; } }
+    public Vector3 currentMomentum { get { return mMomentum; } internal set { mMomentum = value; } }
     public UIPanel panel { get { return GetComponent<UIPanel>(); } }
 
     void Awake()
@@ -166,7 +166,6 @@ public class UIDragScrollView : MonoBehaviour
     public UIScrollView scrollView
     {
         get { if (mScrollView == null) mScrollView = NGUITools.FindInParents<UIScrollView>(transform.parent != null ? transform.parent.gameObject : null); return mScrollView; }
-        set { mScrollView = value; }
     }
 
     // UICamera's notifications on this child drag the scroll view.

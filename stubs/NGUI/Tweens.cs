@@ -11,29 +11,22 @@ public class EventDelegate
     public delegate void Callback();
 
     readonly Callback mCallback;
-    public bool oneShot;
 
-    public EventDelegate(Callback call) { mCallback = call; }
+    EventDelegate(Callback call) { mCallback = call; }
 
-    public bool Execute() { if (mCallback == null) return false; mCallback(); return true; }
-
+    /// <summary>Runs each callback of the list, in order (a callback may change the list).</summary>
     public static void Execute(List<EventDelegate> list)
     {
         if (list == null) return;
-        foreach (EventDelegate d in list.ToArray())
-        {
-            if (d == null) continue;
-            d.Execute();
-            if (d.oneShot) list.Remove(d);
-        }
+        foreach (EventDelegate d in list.ToArray()) if (d != null && d.mCallback != null) d.mCallback();
     }
 
-    public static EventDelegate Add(List<EventDelegate> list, Callback callback) { return Add(list, callback, false); }
-    public static EventDelegate Add(List<EventDelegate> list, Callback callback, bool oneShot)
+    /// <summary>Adds the callback once.</summary>
+    public static EventDelegate Add(List<EventDelegate> list, Callback callback)
     {
         if (list == null) return null;
         foreach (EventDelegate d in list) if (d != null && d.mCallback == callback) return d;
-        var added = new EventDelegate(callback) { oneShot = oneShot };
+        var added = new EventDelegate(callback);
         list.Add(added);
         return added;
     }

@@ -20,7 +20,7 @@ public class UICamera : MonoBehaviour
         public GameObject current;
         public GameObject pressed;
         public float pressTime;
-        public float clickTime;
+        internal float clickTime;
         public bool pressStarted;
     }
 
@@ -112,7 +112,7 @@ public class UICamera : MonoBehaviour
     public bool stickyTooltip = true;
     public KeyCode submitKey0 = KeyCode.Return;
     public KeyCode submitKey1 = KeyCode.None;
-    public float tooltipDelay = 1f;
+    float tooltipDelay = 1f;
 
     Camera mCam;
     public Camera cachedCamera { get { if (mCam == null) mCam = GetComponent<Camera>(); return mCam; } }

@@ -16,7 +16,6 @@ public class UIWidget : MonoBehaviour
     public int height { get { return mHeight; } set { int v = Mathf.Max(2, value); if (v != mHeight) { mHeight = v; MarkAsChanged(); } } }
     public int depth { get { return mDepth; } set { if (value != mDepth) { mDepth = value; MarkAsChanged(); } } }
     public Color color { get { return mColor; } set { if (value != mColor) { mColor = value; MarkAsChanged(); } } }
-    public float alpha { get { return mColor.a; } set { Color c = mColor; c.a = value; color = c; } }
 
     /// <summary>Left out of the visible set when it lies wholly outside its panel.</summary>
     public bool hideIfOffScreen { get; set; }
