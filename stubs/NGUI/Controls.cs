@@ -27,7 +27,7 @@ public class UISlider : UIProgressBar { }
 
 public class UIScrollBar : UISlider { }
 
-/// <summary>A clickable control: disabled, it ignores clicks.</summary>
+/// <summary>A clickable control: disabled, UICamera's ray casts pass it by, so it is not clicked.</summary>
 public class UIButton : MonoBehaviour
 {
     bool mEnabled = true;

@@ -24,11 +24,25 @@ public static class RealTime
     public static float time { get { return Time.realtimeSinceStartup; } }
 }
 
-/// <summary>The strings of the current language by key; a key without a string reads as itself.</summary>
+/// <summary>The strings of the current language by key; a key without a string reads as itself. A language's
+/// strings come from its resource file, and no resource files exist here: choosing a language keeps its name and
+/// leaves no strings.</summary>
 public class Localization : MonoBehaviour
 {
     static Localization mInstance;
     readonly Dictionary<string, string> mStrings = new Dictionary<string, string>();
+    string mLanguage;
+
+    public string currentLanguage
+    {
+        get { return mLanguage; }
+        set
+        {
+            if (mLanguage == value) return;
+            mLanguage = value;
+            mStrings.Clear();
+        }
+    }
 
     public static Localization instance
     {

@@ -199,13 +199,16 @@ public class UICamera : MonoBehaviour
         return null;
     }
 
-    /// <summary>Finds the topmost (deepest) visible widget with a collider under the screen point; lastHit tells it.</summary>
+    /// <summary>Finds the topmost (deepest) visible widget with a collider under the screen point, leaving out disabled
+    /// buttons; lastHit tells it.</summary>
     public static bool Raycast(Vector3 inPos)
     {
         UIWidget best = null;
         foreach (UIWidget w in Object.FindObjectsOfType<UIWidget>())
         {
             if (!w.isVisible || w.GetComponent<Collider>() == null) continue;
+            UIButton button = w.GetComponent<UIButton>();
+            if (button != null && !button.isEnabled) continue;
             UICamera cam = FindCameraForLayer(w.gameObject.layer);
             if (cam == null || cam.cachedCamera == null || !cam.isActiveAndEnabled) continue;
             if (!Contains(cam.cachedCamera, w.worldCorners, inPos)) continue;
