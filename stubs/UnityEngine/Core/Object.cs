@@ -41,6 +41,8 @@ namespace UnityEngine
             if (t > 0f) Host.Schedule(Time.time + t, () => Host.QueueDestroy(obj));
             else Host.QueueDestroy(obj);
         }
+        [Obsolete] public static void DestroyObject(Object obj) { Destroy(obj); }
+        [Obsolete] public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
         public static void DestroyImmediate(Object obj) { DestroyImmediate(obj, false); }
         public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { if (!IsNull(obj)) Host.DestroyNow(obj); }
         public static void DontDestroyOnLoad(Object target)

@@ -144,6 +144,7 @@ namespace UnityEngine
             public float remainingLifetime { get; set; }
             public float startSize { get; set; }
             public float rotation { get; set; }
+            public Vector3 rotation3D { get; set; }
             public Color32 startColor { get; set; }
         }
     }

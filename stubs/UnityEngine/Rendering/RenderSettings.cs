@@ -1,7 +1,21 @@
-// Stand-in for UnityEngine.RenderSettings: the scene's fog, ambient light and skybox, kept as scripts set them.
+// Stand-in for UnityEngine.RenderSettings: the scene's fog, ambient light, halo, flares and skybox, kept as scripts
+// set them.
 namespace UnityEngine
 {
     public enum FogMode { Linear = 1, Exponential = 2, ExponentialSquared = 3 }
 
-    public sealed partial class RenderSettings : Object { }
+    public sealed partial class RenderSettings : Object
+    {
+        public static bool fog { get; set; }
+        public static FogMode fogMode { get; set; } = FogMode.ExponentialSquared;
+        public static Color fogColor { get; set; } = new Color(0.5f, 0.5f, 0.5f, 1f);
+        public static float fogDensity { get; set; } = 0.01f;
+        public static float fogStartDistance { get; set; }
+        public static float fogEndDistance { get; set; } = 300f;
+        public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f, 1f);
+        public static float haloStrength { get; set; } = 0.5f;
+        public static float flareStrength { get; set; } = 1f;
+        public static float flareFadeSpeed { get; set; } = 3f;
+        public static Material skybox { get; set; }
+    }
 }
