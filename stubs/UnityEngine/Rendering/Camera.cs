@@ -6,8 +6,12 @@ using System.Linq;
 
 namespace UnityEngine
 {
+    public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
+
     public sealed partial class Camera : Behaviour
     {
+        [SerializeField] CameraClearFlags cameraClearFlags = CameraClearFlags.Skybox;
+        public CameraClearFlags clearFlags { get { return cameraClearFlags; } set { cameraClearFlags = value; } }
         [SerializeField] float cameraFieldOfView = 60f;
         [SerializeField] float cameraNear = 0.3f, cameraFar = 1000f;
         [SerializeField] bool cameraOrthographic;
