@@ -7,7 +7,7 @@ using UnityEngine;
 
 /// <summary>A graph or a node: generated graphs and nodes derive from it and declare their own entry points.</summary>
 [Serializable]
-public class uScriptLogic
+public partial class uScriptLogic
 {
 }
 

@@ -1,0 +1,53 @@
+// Stand-in for uScript's Receive Signal (Vector3) node: it fires when a Send Signal (Vector3) node sends a signal to its GameObject.
+using System;
+using UnityEngine;
+
+[NodePath("Events/Signals")]
+[FriendlyName("Receive Signal (Vector3)", "Receives a signal from a Send Signal (Vector3) node and continues execution.")]
+[NodeToolTip("Receives a signal from a Send Signal (Vector3) node and continues execution.")]
+public class uScript_ReceiveSignalVector3 : uScriptEvent
+{
+    public delegate void uScriptEventHandler(System.Object sender, ReceiveSignalEventArgs args);
+
+    public class ReceiveSignalEventArgs : EventArgs
+    {
+        public ReceiveSignalEventArgs()
+        {
+        }
+
+        [FriendlyName("Signal", "The name of the signal.")]
+        [SocketState(true, false)]
+        public string Signal { get { return m_Signal; } }
+
+        [FriendlyName("Signal Data", "The variable that was sent with this signal.")]
+        public Vector3 EventData { get { return m_SignalData; } }
+
+        public ReceiveSignalEventArgs Init(string signal, Vector3 data)
+        {
+            m_Signal = signal;
+            m_SignalData = data;
+            return this;
+        }
+
+        private string m_Signal;
+        private Vector3 m_SignalData = default(Vector3);
+    }
+
+    [FriendlyName("Receive Signal")]
+    public event uScriptEventHandler OnReceiveSignal;
+
+    public void OnIncomingSignal(GameObject o, string name, Vector3 data)
+    {
+        if (o != null && o.gameObject == this.gameObject)
+        {
+            if (OnReceiveSignal != null)
+            {
+                ReceiveSignalEventArgs args = eventArgs.GetEventArgs().Init(name, data);
+                OnReceiveSignal(this, args);
+                eventArgs.ReleaseEventArgs(args);
+            }
+        }
+    }
+
+    private static uScriptEvent.CustomEventArgsPool<ReceiveSignalEventArgs> eventArgs = new uScriptEvent.CustomEventArgsPool<ReceiveSignalEventArgs>();
+}
