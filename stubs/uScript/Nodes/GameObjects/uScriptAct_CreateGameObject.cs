@@ -1,0 +1,26 @@
+// Stand-in for uScript's Create GameObject node: a new, empty GameObject with the given name at the given position.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+[NodePath("Actions/GameObjects")]
+[FriendlyName("Create GameObject", "Creates a new empty GameObject with the given name at the given position.")]
+[NodeToolTip("Creates a new empty GameObject with the given name at the given position.")]
+public class uScriptAct_CreateGameObject : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(
+        [FriendlyName("Name", "The name of the new GameObject.")]
+        string Name,
+
+        [FriendlyName("Position", "The world position of the new GameObject.")]
+        Vector3 Position,
+
+        [FriendlyName("Created GameObject", "The GameObject created.")]
+        out GameObject NewGameObject)
+    {
+        NewGameObject = new GameObject(string.IsNullOrEmpty(Name) ? "GameObject" : Name);
+        NewGameObject.transform.position = Position;
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for uScript's Set Transform node: copies a Transform reference into a variable.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+[NodePath("Actions/Variables/Transform")]
+[FriendlyName("Set Transform", "Sets a Transform variable to the given Transform.")]
+[NodeToolTip("Sets a Transform variable to the given Transform.")]
+public class uScriptAct_SetTransform : uScriptLogic
+{
+    public bool Out { get { return true; } }
+
+    public void In(
+        [FriendlyName("Value", "The Transform to assign.")]
+        Transform Value,
+
+        [FriendlyName("Target", "The variable set to Value.")]
+        out Transform Target)
+    {
+        Target = Value;
+    }
+}
