@@ -22,6 +22,20 @@ namespace UnityEngine
         public Color GetPixel(int x, int y) { return pixels[Mathf.Clamp(y, 0, height - 1) * width + Mathf.Clamp(x, 0, width - 1)]; }
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < width && y < height) pixels[y * width + x] = color; }
         public void Apply() { }
+        /// <summary>Copies pixels of the active render texture (RenderTexture.active) into this texture.</summary>
+        public void ReadPixels(Rect source, int destX, int destY)
+        {
+            RenderTexture rt = RenderTexture.active;
+            if (rt == null) return;
+            Color[] from = rt.Pixels;
+            for (int y = 0; y < (int)source.height; y++)
+                for (int x = 0; x < (int)source.width; x++)
+                {
+                    int sx = (int)source.x + x, sy = (int)source.y + y;
+                    if (sx < 0 || sy < 0 || sx >= rt.width || sy >= rt.height) continue;
+                    SetPixel(destX + x, destY + y, from[sy * rt.width + sx]);
+                }
+        }
         internal void Resize(int w, int h) { width = w; height = h; pixels = new Color[w * h]; }
     }
 
