@@ -7,7 +7,7 @@ using UnityEngine;
 
 /// <summary>A graph or a node: generated graphs and nodes derive from it and declare their own entry points.</summary>
 [Serializable]
-public class uScriptLogic
+public partial class uScriptLogic
 {
     /// <summary>The GameObject of the graph that owns this node (the graph hands it on with SetParent).</summary>
     protected GameObject Parent { get; private set; }
