@@ -1,7 +1,5 @@
 using System;
-using P31.uScriptExtensions;
 using UnityEngine;
-using P31.ObjectExtensions;
 
 
 /// <summary>

@@ -1,8 +1,6 @@
 using System;
-using P31.uScriptExtensions;
 using UnityEngine;
 using UnityEngine.AI;
-using P31.ObjectExtensions;
 
 
 /// <summary>

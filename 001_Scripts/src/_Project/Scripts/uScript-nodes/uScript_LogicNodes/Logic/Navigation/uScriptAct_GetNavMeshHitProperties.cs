@@ -1,7 +1,5 @@
-using P31.uScriptExtensions;
 using UnityEngine;
 using UnityEngine.AI;
-using P31.ObjectExtensions;
 
 
 /// <summary>
