@@ -12,6 +12,7 @@ namespace UnityEngine.Networking
     {
         static readonly List<NetworkClient> s_Clients = new List<NetworkClient>();
         static bool s_IsActive;
+        static int s_NextConnectionId = 1001;
 
         readonly Dictionary<short, NetworkMessageDelegate> handlers = new Dictionary<short, NetworkMessageDelegate>();
         NetworkConnection m_Connection;
@@ -78,8 +79,9 @@ namespace UnityEngine.Networking
                     conn.InvokeHandlerNoData(MsgType.Disconnect);
                     return;
                 }
+                // the client's own transport numbers its connections apart from the server's
                 conn.hostId = 0;
-                conn.connectionId = server.connectionId;
+                conn.connectionId = s_NextConnectionId++;
                 NetworkConnection.Pair(conn, server);
                 ClientScene.readyConnection = conn;
                 ClientScene.ready = true;
@@ -162,6 +164,7 @@ namespace UnityEngine.Networking
         {
             s_Clients.Clear();
             s_IsActive = false;
+            s_NextConnectionId = 1001;
         }
     }
 }

@@ -88,6 +88,7 @@ namespace UnityEngine.Networking
             NetworkMessageDelegate handler = FindHandler(msgType);
             if (handler == null)
             {
+                if (msgType == MsgType.Connect || msgType == MsgType.Disconnect || msgType == MsgType.Error) return false;
                 InProcess.Log(LogFilter.Error, "Unknown message ID " + msgType + " connId:" + connectionId);
                 return false;
             }
