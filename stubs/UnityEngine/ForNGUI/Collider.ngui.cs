@@ -1,15 +1,6 @@
-// Stand-in for UnityEngine.Collider and RaycastHit (NGUI's part): what UICamera.Raycast reports as hit.
+// The host's side of NGUI's ray casts: the RaycastHit that UICamera.Raycast reports.
 namespace UnityEngine
 {
-    public partial class Collider : Component
-    {
-    }
-
-    public partial struct RaycastHit
-    {
-        internal Collider hitCollider;
-        public Collider collider { get { return hitCollider; } }
-    }
 }
 
 namespace UnityEngine.StandIn
@@ -17,6 +8,6 @@ namespace UnityEngine.StandIn
     /// <summary>The host's side of a ray cast done outside the engine (NGUI's UICamera): the hit it reports.</summary>
     public static partial class Hits
     {
-        public static RaycastHit On(Collider collider) { return new RaycastHit { hitCollider = collider }; }
+        public static RaycastHit On(Collider collider) { return new RaycastHit { collider = collider }; }
     }
 }

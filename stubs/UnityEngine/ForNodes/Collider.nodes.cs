@@ -4,12 +4,7 @@ namespace UnityEngine
 {
     public partial class Collider : Component
     {
-        bool colliderEnabled = true;
-        public bool enabled { get { return colliderEnabled; } set { colliderEnabled = value; } }
-        public bool isTrigger { get; set; }
-        public Rigidbody attachedRigidbody { get { return GetComponentInParent<Rigidbody>(); } }
         /// <summary>The world-space box around the collider's shape.</summary>
-        public virtual Bounds bounds { get { return WorldBox(new Bounds(Vector3.zero, Vector3.one)); } }
 
         internal Bounds WorldBox(Bounds local)
         {
@@ -27,18 +22,9 @@ namespace UnityEngine
 
     public sealed partial class BoxCollider : Collider
     {
-        Vector3 boxCenter, boxSize = Vector3.one;
-        public Vector3 center { get { return boxCenter; } set { boxCenter = value; } }
-        public Vector3 size { get { return boxSize; } set { boxSize = value; } }
-        public override Bounds bounds { get { return WorldBox(new Bounds(boxCenter, boxSize)); } }
     }
 
     public sealed partial class SphereCollider : Collider
     {
-        Vector3 sphereCenter;
-        float sphereRadius = 0.5f;
-        public Vector3 center { get { return sphereCenter; } set { sphereCenter = value; } }
-        public float radius { get { return sphereRadius; } set { sphereRadius = value; } }
-        public override Bounds bounds { get { return WorldBox(new Bounds(sphereCenter, Vector3.one * sphereRadius * 2f)); } }
     }
 }

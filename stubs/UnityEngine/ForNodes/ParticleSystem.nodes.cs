@@ -6,13 +6,8 @@ namespace UnityEngine
 {
     public sealed partial class ParticleSystem : Component
     {
-        bool playing;
 
-        public bool isPlaying { get { return playing; } }
         public bool isStopped { get { return !playing; } }
-        public void Play() { foreach (ParticleSystem p in WithChildren()) p.playing = true; }
-        public void Stop() { foreach (ParticleSystem p in WithChildren()) p.playing = false; }
-        public void Clear() { }
         public bool IsAlive() { foreach (ParticleSystem p in WithChildren()) if (p.playing) return true; return false; }
 
         IEnumerable<ParticleSystem> WithChildren() { return gameObject.GetComponentsInChildren<ParticleSystem>(true); }

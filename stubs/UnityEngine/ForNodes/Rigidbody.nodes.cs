@@ -7,18 +7,8 @@ namespace UnityEngine
 
     public sealed partial class Rigidbody : Component
     {
-        float bodyMass = 1f;
-        Vector3 bodyVelocity, bodyAngularVelocity;
-        Vector3? bodyInertiaTensor;
-        Quaternion? bodyInertiaTensorRotation;
 
-        public float mass { get { return bodyMass; } set { bodyMass = Mathf.Max(1e-7f, value); } }
-        public bool isKinematic { get; set; }
-        public Vector3 velocity { get { return bodyVelocity; } set { bodyVelocity = value; } }
-        public Vector3 angularVelocity { get { return bodyAngularVelocity; } set { bodyAngularVelocity = value; } }
         /// <summary>The diagonal inertia tensor: as set, else that of a unit cube of the body's mass.</summary>
-        public Vector3 inertiaTensor { get { return bodyInertiaTensor ?? Vector3.one * (bodyMass / 6f); } set { bodyInertiaTensor = value; } }
-        public Quaternion inertiaTensorRotation { get { return bodyInertiaTensorRotation ?? Quaternion.identity; } set { bodyInertiaTensorRotation = value; } }
 
         // The change of velocity that a force of the mode gives over one physics step.
         Vector3 DeltaV(Vector3 force, ForceMode mode)

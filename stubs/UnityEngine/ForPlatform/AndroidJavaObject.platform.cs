@@ -9,15 +9,9 @@ namespace UnityEngine
     {
         public readonly string ClassName;
         /// <summary>Each method called on this object, in order.</summary>
-        public readonly List<string> Calls = new List<string>();
-        public AndroidJavaObject(string className, params object[] args) { ClassName = className; }
-        public void Call(string methodName, params object[] args) { Calls.Add(methodName); }
-        public ReturnType CallStatic<ReturnType>(string methodName, params object[] args) { Calls.Add(methodName); return default(ReturnType); }
-        public void Dispose() { }
     }
 
     public partial class AndroidJavaClass : AndroidJavaObject
     {
-        public AndroidJavaClass(string className) : base(className) { }
     }
 }
