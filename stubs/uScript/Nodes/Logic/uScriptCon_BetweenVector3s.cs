@@ -9,8 +9,6 @@ public class uScriptCon_BetweenVector3s : uScriptLogic
 {
     bool inside;
 
-    public bool True { get { return inside; } }
-
     public bool False { get { return !inside; } }
 
     public void In([FriendlyName("Target")] Vector3 Target, [FriendlyName("Min")] Vector3 Min, [FriendlyName("Max")] Vector3 Max)

@@ -9,8 +9,6 @@ public class uScriptCon_CompareBoolEquality : uScriptLogic
 {
     bool equal;
 
-    public bool EqualTo { get { return equal; } }
-
     public bool NotEqualTo { get { return !equal; } }
 
     public void In([FriendlyName("A")] bool A, [FriendlyName("B")] bool B)

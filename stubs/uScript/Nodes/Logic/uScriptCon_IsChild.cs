@@ -11,8 +11,6 @@ public class uScriptCon_IsChild : uScriptLogic
 
     public bool IsChild { get { return isChild; } }
 
-    public bool IsNotChild { get { return !isChild; } }
-
     public void In([FriendlyName("Child")] GameObject Child, [FriendlyName("Parent")] GameObject Parent)
     {
         isChild = false;

@@ -15,10 +15,6 @@ public class uScriptCon_StringSwitch : uScriptLogic
 
     public bool CMatch { get { return match == 3; } }
 
-    public bool DMatch { get { return match == 4; } }
-
-    public bool None { get { return match == 0; } }
-
     public void In([FriendlyName("Input")] string[] Input, [FriendlyName("A")] string A, [FriendlyName("B")] string B, [FriendlyName("C")] string C, [FriendlyName("D")] string D)
     {
         match = 0;
