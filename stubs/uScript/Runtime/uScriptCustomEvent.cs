@@ -1,11 +1,14 @@
 // Stand-in for uScript's custom events: a named event (with or without a value) sent from a GameObject travels up to
 // its parents, down to its children, or to every GameObject, and reaches the custom event nodes found there.
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public static class uScriptCustomEvent
 {
-    public enum SendGroup { Parents, Children, All }
+    /// <summary>Parents: the sender and its parents; Children: the sender and its children; All: every GameObject;
+    /// Self: the sender only; Others: every GameObject but the sender.</summary>
+    public enum SendGroup { Parents, Children, All, Self, Others }
 
     /// <summary>A custom event node: it is offered each custom event reaching its GameObject and keeps those it listens for.</summary>
     public interface IReceiver
@@ -24,7 +27,15 @@ public static class uScriptCustomEvent
     /// <summary>Sends to the group that the node's Send To socket names.</summary>
     public static void Send(SendGroup group, string eventName, object eventValue, System.Type valueType, GameObject sender)
     {
-        IEnumerable<GameObject> targets = group == SendGroup.All ? Everywhere() : group == SendGroup.Children ? Down(sender) : Up(sender);
+        IEnumerable<GameObject> targets;
+        switch (group)
+        {
+            case SendGroup.All: targets = Everywhere(); break;
+            case SendGroup.Children: targets = Down(sender); break;
+            case SendGroup.Self: targets = sender == null ? new List<GameObject>() : new List<GameObject> { sender }; break;
+            case SendGroup.Others: targets = Everywhere().Where(g => g != sender); break;
+            default: targets = Up(sender); break;
+        }
         Deliver(targets, eventName, eventValue, valueType, sender);
     }
 

@@ -60,4 +60,10 @@ public class uScriptAct_ApplicationInfo : uScriptLogic
         BackgroundLoadingPriority = Application.backgroundLoadingPriority;
         Identifier = Application.identifier;
     }
+
+    public void In(out int SceneCount, out int SceneIndex, out string SceneName, out bool IsEditor, out bool IsFocused, out bool IsMobilePlatform, out bool IsPlaying, out int TargetFrameRate, out RuntimePlatform Platform, out string DataPath, out string ConsoleLogPath, out string PersistentDataPath, out string StreamingAssetsPath, out string TemporaryCachePath, out SystemLanguage Language, out NetworkReachability Reachability, out bool RunInBackground, out string Version, out bool IsConsolePlatform, out int LoadedSceneCount, out UnityEngine.ThreadPriority BackgroundLoadingPriority, out string Identifier)
+    {
+        string absoluteURL;
+        In(out SceneCount, out SceneIndex, out SceneName, out IsEditor, out IsFocused, out IsMobilePlatform, out IsPlaying, out TargetFrameRate, out Platform, out DataPath, out absoluteURL, out ConsoleLogPath, out PersistentDataPath, out StreamingAssetsPath, out TemporaryCachePath, out Language, out Reachability, out RunInBackground, out Version, out IsConsolePlatform, out LoadedSceneCount, out BackgroundLoadingPriority, out Identifier);
+    }
 }

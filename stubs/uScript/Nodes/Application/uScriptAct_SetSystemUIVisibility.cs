@@ -8,7 +8,7 @@ using UnityEngine;
 [NodeToolTip("Sets how the device's system UI (status and navigation bars) shows.")]
 public class uScriptAct_SetSystemUIVisibility : uScriptLogic
 {
-    public enum Mode { Visible, LowProfile, Hidden, Immersive }
+    public enum Mode { LowProfile, HideAndroidNavBar, IMMERSIVE_STICKY }
 
     /// <summary>The mode that the game chose last.</summary>
     public static Mode Current { get; private set; }

@@ -8,20 +8,16 @@ using UnityEngine;
 [NodeToolTip("Turns the named components of the target GameObject(s) on, off, or toggles them.")]
 public class uScriptAct_ToggleComponent : uScriptLogic
 {
-    private bool m_TurnedOn = false;
-    private bool m_TurnedOff = false;
-    private bool m_Toggled = false;
-
     public bool Out { get { return true; } }
 
     [FriendlyName("On Out")]
-    public bool OnOut { get { return m_TurnedOn; } }
+    public event System.EventHandler OnOut;
 
     [FriendlyName("Off Out")]
-    public bool OffOut { get { return m_TurnedOff; } }
+    public event System.EventHandler OffOut;
 
     [FriendlyName("Toggle Out")]
-    public bool ToggleOut { get { return m_Toggled; } }
+    public event System.EventHandler ToggleOut;
 
     [FriendlyName("Turn On")]
     public void TurnOn(
@@ -32,21 +28,21 @@ public class uScriptAct_ToggleComponent : uScriptLogic
         string[] ComponentName)
     {
         Apply(Target, ComponentName, c => true);
-        m_TurnedOn = true; m_TurnedOff = false; m_Toggled = false;
+        if (OnOut != null) OnOut(this, System.EventArgs.Empty);
     }
 
     [FriendlyName("Turn Off")]
     public void TurnOff(GameObject[] Target, string[] ComponentName)
     {
         Apply(Target, ComponentName, c => false);
-        m_TurnedOn = false; m_TurnedOff = true; m_Toggled = false;
+        if (OffOut != null) OffOut(this, System.EventArgs.Empty);
     }
 
     [FriendlyName("Toggle")]
     public void Toggle(GameObject[] Target, string[] ComponentName)
     {
         Apply(Target, ComponentName, c => !c);
-        m_TurnedOn = false; m_TurnedOff = false; m_Toggled = true;
+        if (ToggleOut != null) ToggleOut(this, System.EventArgs.Empty);
     }
 
     public void TurnOn(GameObject[] Target, string ComponentName) { TurnOn(Target, new string[] { ComponentName }); }
