@@ -9,12 +9,10 @@ namespace UnityEngine
     public partial class TextAsset : Object
     {
         readonly byte[] data;
-        public TextAsset() : this(string.Empty) { }
         public TextAsset(string text) { data = System.Text.Encoding.UTF8.GetBytes(text ?? string.Empty); }
         public TextAsset(byte[] bytes) { data = (byte[])bytes.Clone(); }
         public string text { get { return System.Text.Encoding.UTF8.GetString(data); } }
         public byte[] bytes { get { return (byte[])data.Clone(); } }
-        public override string ToString() { return text; }
     }
 
     public partial class AssetBundle : Object
@@ -58,6 +56,5 @@ namespace UnityEngine
     public partial class AssetBundleRequest : AsyncOperation
     {
         public Object[] allAssets { get; internal set; } = new Object[0];
-        public Object asset { get { return allAssets.Length > 0 ? allAssets[0] : null; } }
     }
 }

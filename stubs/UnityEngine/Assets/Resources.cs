@@ -16,9 +16,6 @@ namespace UnityEngine
         public static int UnusedUnloads { get; private set; }
         static Resources() { StandIn.Host.ResetHooks += () => { Stored.Clear(); Unloaded.Clear(); UnusedUnloads = 0; }; }
 
-        public static Object Load(string path) { return Load(path, typeof(Object)); }
-        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
-        public static Object Load(string path, Type systemTypeInstance) { return Stored.TryGetValue(path, out var list) ? list.FirstOrDefault(systemTypeInstance.IsInstanceOfType) : null; }
         public static T[] LoadAll<T>(string path) where T : Object { return LoadAll(path, typeof(T)).Cast<T>().ToArray(); }
         public static Object[] LoadAll(string path, Type systemTypeInstance)
         {
@@ -35,11 +32,7 @@ namespace UnityEngine
         }
     }
 
-    public partial class ScriptableObject : Object
-    {
-        public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
-        public static ScriptableObject CreateInstance(Type type) { return (ScriptableObject)Activator.CreateInstance(type, true); }
-    }
+    public partial class ScriptableObject : Object { }
 
     public sealed partial class AudioClip : Object { }
 }

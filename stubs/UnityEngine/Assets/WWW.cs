@@ -28,9 +28,7 @@ namespace UnityEngine
         public string url { get; private set; }
         public string error { get; private set; }
         public bool isDone { get { return true; } }
-        public float progress { get { return 1f; } }
         public byte[] bytes { get { return (byte[])data.Clone(); } }
-        public string text { get { return System.Text.Encoding.UTF8.GetString(data); } }
         public override bool keepWaiting { get { return false; } }
         public void Dispose() { }
     }

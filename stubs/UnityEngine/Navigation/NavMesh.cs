@@ -109,7 +109,7 @@ namespace UnityEngine.AI
         public bool updateRotation { get { return agentUpdateRotation; } set { agentUpdateRotation = value; } }
         public bool updateUpAxis { get { return agentUpdateUpAxis; } set { agentUpdateUpAxis = value; } }
         public Vector3 velocity { get { return agentVelocity; } set { agentVelocity = value; } }
-        public bool isOnNavMesh { get { return NavMesh.Inside(nextPosition); } }
+        bool isOnNavMesh { get { return NavMesh.Inside(nextPosition); } }
 
         /// <summary>The agent's simulated position; with updatePosition it is the transform's position.</summary>
         public Vector3 nextPosition
@@ -119,7 +119,6 @@ namespace UnityEngine.AI
         }
         /// <summary>Where the agent is going; with no path, where it is.</summary>
         public Vector3 destination { get { return agentDestination ?? nextPosition; } set { SetDestination(value); } }
-        public bool hasPath { get { return agentDestination.HasValue; } }
         public float remainingDistance { get { return agentDestination.HasValue ? Vector3.Distance(nextPosition, agentDestination.Value) : 0f; } }
 
         /// <summary>Asks for a path to target: kept when the agent and the target's nearest walkable point are on the surface.</summary>

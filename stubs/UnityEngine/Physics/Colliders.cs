@@ -12,7 +12,6 @@ namespace UnityEngine
         [SerializeField] bool colliderIsTrigger;
         public bool enabled { get { return colliderEnabled; } set { colliderEnabled = value; } }
         public bool isTrigger { get { return colliderIsTrigger; } set { colliderIsTrigger = value; } }
-        public Rigidbody attachedRigidbody { get { return GetComponentInParent<Rigidbody>(); } }
 
         /// <summary>The shape's box in its own space (before the transform).</summary>
         internal virtual Bounds LocalBounds { get { return new Bounds(Vector3.zero, Vector3.zero); } }
@@ -79,21 +78,19 @@ namespace UnityEngine
     {
         [SerializeField] Mesh colliderMesh;
         public Mesh sharedMesh { get { return colliderMesh; } set { colliderMesh = value; } }
-        public bool convex { get; set; }
         internal override Bounds LocalBounds { get { return colliderMesh == null ? new Bounds() : colliderMesh.bounds; } }
     }
 
     public partial class Collider2D : Behaviour
     {
         [SerializeField] Vector2 colliderOffset;
-        public Vector2 offset { get { return colliderOffset; } set { colliderOffset = value; } }
         public Bounds bounds { get { return new Bounds(transform.TransformPoint(colliderOffset), Vector3.zero); } }
     }
 
     public sealed partial class Rigidbody : Component
     {
         [SerializeField] float bodyMass = 1f, bodyDrag, bodyAngularDrag = 0.05f;
-        [SerializeField] bool bodyKinematic, bodyUseGravity = true;
+        [SerializeField] bool bodyKinematic;
         [SerializeField] Vector3 bodyVelocity, bodyAngularVelocity;
         [SerializeField] RigidbodyConstraints bodyConstraints;
         Vector3? bodyCenterOfMass, bodyInertiaTensor;
@@ -103,12 +100,9 @@ namespace UnityEngine
         public float drag { get { return bodyDrag; } set { bodyDrag = value; } }
         public float angularDrag { get { return bodyAngularDrag; } set { bodyAngularDrag = value; } }
         public bool isKinematic { get { return bodyKinematic; } set { bodyKinematic = value; } }
-        public bool useGravity { get { return bodyUseGravity; } set { bodyUseGravity = value; } }
         public RigidbodyConstraints constraints { get { return bodyConstraints; } set { bodyConstraints = value; } }
         public Vector3 velocity { get { return bodyVelocity; } set { bodyVelocity = value; } }
         public Vector3 angularVelocity { get { return bodyAngularVelocity; } set { bodyAngularVelocity = value; } }
-        public Vector3 position { get { return transform.position; } set { transform.position = value; } }
-        public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
 
         Bounds LocalColliderBounds()
         {
@@ -124,7 +118,6 @@ namespace UnityEngine
         /// <summary>The centre of mass in local space: the centre of the colliders unless a script set it.</summary>
         public Vector3 centerOfMass { get { return bodyCenterOfMass ?? LocalColliderBounds().center; } set { bodyCenterOfMass = value; } }
         public Vector3 worldCenterOfMass { get { return transform.TransformPoint(centerOfMass); } }
-        public void ResetCenterOfMass() { bodyCenterOfMass = null; }
         /// <summary>The diagonal inertia tensor: that of a solid box the size of the colliders unless a script set it.</summary>
         public Vector3 inertiaTensor
         {
@@ -138,7 +131,6 @@ namespace UnityEngine
             set { bodyInertiaTensor = value; }
         }
         public Quaternion inertiaTensorRotation { get { return bodyInertiaTensorRotation ?? Quaternion.identity; } set { bodyInertiaTensorRotation = value; } }
-        public void ResetInertiaTensor() { bodyInertiaTensor = null; bodyInertiaTensorRotation = null; }
         /// <summary>The point nearest to position on the world box around the body's colliders.</summary>
         public Vector3 ClosestPointOnBounds(Vector3 position)
         {

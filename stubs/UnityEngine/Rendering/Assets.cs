@@ -46,8 +46,6 @@ namespace UnityEngine
         internal protected override Object CloneShallow() { return new Material(this); }
 
         T Get<T>(int id, T fallback) { return properties.TryGetValue(id, out object v) && v is T t ? t : fallback; }
-        public bool HasProperty(string name) { return properties.ContainsKey(Shader.PropertyToID(name)); }
-        public bool HasProperty(int nameID) { return properties.ContainsKey(nameID); }
 
         public void SetColor(string name, Color value) { SetColor(Shader.PropertyToID(name), value); }
         public void SetColor(int nameID, Color value) { properties[nameID] = value; }
@@ -81,7 +79,6 @@ namespace UnityEngine
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
         public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
-        public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
     }
 
     public partial class Texture : Object
@@ -102,11 +99,9 @@ namespace UnityEngine
             pixels = new Color[width * height];
         }
         public TextureFormat format { get; private set; }
-        public int mipmapCount { get; private set; }
+        internal int mipmapCount { get; private set; }
         public Color GetPixel(int x, int y) { return pixels[Mathf.Clamp(y, 0, texHeight - 1) * texWidth + Mathf.Clamp(x, 0, texWidth - 1)]; }
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < texWidth && y < texHeight) pixels[y * texWidth + x] = color; }
-        public Color[] GetPixels() { return (Color[])pixels.Clone(); }
-        public void SetPixels(Color[] colors) { Array.Copy(colors, pixels, Math.Min(colors.Length, pixels.Length)); }
         public bool Resize(int width, int height) { texWidth = width; texHeight = height; pixels = new Color[width * height]; return true; }
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
@@ -171,9 +166,7 @@ namespace UnityEngine
         public int antiAliasing { get; set; } = 1;
         public bool useMipMap { get; set; }
         public bool autoGenerateMips { get; set; } = true;
-        public bool IsCreated() { return pixels != null; }
         public bool Create() { pixels = new Color[texWidth * texHeight]; return true; }
-        public void Release() { pixels = null; }
         internal Color GetPixel(int x, int y)
         {
             if (pixels == null || x < 0 || y < 0 || x >= texWidth || y >= texHeight) return Color.clear;
@@ -184,7 +177,6 @@ namespace UnityEngine
     public partial struct CombineInstance
     {
         public Mesh mesh { get; set; }
-        public int subMeshIndex { get; set; }
         public Matrix4x4 transform { get; set; }
     }
 
@@ -217,7 +209,7 @@ namespace UnityEngine
         public Bounds bounds { get { return meshBounds; } set { meshBounds = value; } }
 
         public void Clear() { meshVertices = new Vector3[0]; meshNormals = new Vector3[0]; meshUV = new Vector2[0]; meshColors = new Color[0]; meshTriangles = new int[0]; meshBounds = new Bounds(); }
-        public void RecalculateBounds()
+        internal void RecalculateBounds()
         {
             if (meshVertices.Length == 0) { meshBounds = new Bounds(); return; }
             var b = new Bounds(meshVertices[0], Vector3.zero);

@@ -26,28 +26,25 @@ namespace UnityEngine
         {
             get { return StandIn.Host.LiveObjects().Where(g => g.activeInHierarchy && g.CompareTag("MainCamera")).Select(g => g.GetComponent<Camera>()).FirstOrDefault(c => c != null && c.enabled); }
         }
-        public static Camera[] allCameras { get { return FindObjectsOfType<Camera>(); } }
 
         public float fieldOfView { get { return cameraFieldOfView; } set { cameraFieldOfView = value; } }
         public float nearClipPlane { get { return cameraNear; } set { cameraNear = value; } }
         public float farClipPlane { get { return cameraFar; } set { cameraFar = value; } }
-        public bool orthographic { get { return cameraOrthographic; } set { cameraOrthographic = value; } }
         public float orthographicSize { get { return cameraOrthographicSize; } set { cameraOrthographicSize = value; } }
         public int cullingMask { get { return cameraCullingMask; } set { cameraCullingMask = value; } }
         public float depth { get { return cameraDepth; } set { cameraDepth = value; } }
         public Rect rect { get { return cameraRect; } set { cameraRect = value; } }
         public RenderTexture targetTexture { get; set; }
-        public Shader replacementShader { get; private set; }
-        public string replacementTag { get; private set; }
-        public void SetReplacementShader(Shader shader, string replacementTag) { replacementShader = shader; this.replacementTag = replacementTag; }
+        Shader replacementShader;
+        string replacementTag;
         public void ResetReplacementShader() { replacementShader = null; replacementTag = null; }
 
         int TargetWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
         int TargetHeight { get { return targetTexture != null ? targetTexture.height : Screen.height; } }
-        public Rect pixelRect { get { return new Rect(cameraRect.x * TargetWidth, cameraRect.y * TargetHeight, cameraRect.width * TargetWidth, cameraRect.height * TargetHeight); } }
+        Rect pixelRect { get { return new Rect(cameraRect.x * TargetWidth, cameraRect.y * TargetHeight, cameraRect.width * TargetWidth, cameraRect.height * TargetHeight); } }
         public int pixelWidth { get { return (int)pixelRect.width; } }
         public int pixelHeight { get { return (int)pixelRect.height; } }
-        public float aspect { get { return pixelHeight == 0 ? 1f : (float)pixelWidth / pixelHeight; } }
+        float aspect { get { return pixelHeight == 0 ? 1f : (float)pixelWidth / pixelHeight; } }
 
         public Matrix4x4 worldToCameraMatrix
         {
@@ -64,7 +61,6 @@ namespace UnityEngine
             }
             set { customProjection = value; }
         }
-        public void ResetProjectionMatrix() { customProjection = null; }
 
         public Vector3 WorldToViewportPoint(Vector3 position)
         {
@@ -95,14 +91,6 @@ namespace UnityEngine
         {
             Rect r = pixelRect;
             return ViewportToWorldPoint(new Vector3((position.x - r.x) / r.width, (position.y - r.y) / r.height, position.z));
-        }
-        public Vector3 ScreenToViewportPoint(Vector3 position) { Rect r = pixelRect; return new Vector3((position.x - r.x) / r.width, (position.y - r.y) / r.height, position.z); }
-        public Vector3 ViewportToScreenPoint(Vector3 position) { Rect r = pixelRect; return new Vector3(r.x + position.x * r.width, r.y + position.y * r.height, position.z); }
-        public Ray ScreenPointToRay(Vector3 position)
-        {
-            Vector3 origin = ScreenToWorldPoint(new Vector3(position.x, position.y, cameraNear));
-            Vector3 further = ScreenToWorldPoint(new Vector3(position.x, position.y, cameraNear + 1f));
-            return new Ray(origin, further - origin);
         }
     }
 
