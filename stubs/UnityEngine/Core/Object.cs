@@ -12,7 +12,7 @@ namespace UnityEngine
     public partial class Object
     {
         static int nextId = 1;
-        readonly int instanceId = nextId++;
+        int instanceId = nextId++;
         internal bool destroyed;
         string objectName = string.Empty;
 
@@ -79,6 +79,6 @@ namespace UnityEngine
         }
 
         internal virtual void OnDestroyedByHost() { destroyed = true; }
-        internal protected virtual Object CloneShallow() { return (Object)MemberwiseClone(); }
+        internal protected virtual Object CloneShallow() { var copy = (Object)MemberwiseClone(); copy.instanceId = nextId++; return copy; }
     }
 }

@@ -100,6 +100,7 @@ namespace UnityEngine
         }
         public TextureFormat format { get; private set; }
         internal int mipmapCount { get; private set; }
+        internal protected override Object CloneShallow() { var copy = (Texture2D)base.CloneShallow(); copy.pixels = (Color[])pixels.Clone(); return copy; }
         public Color GetPixel(int x, int y) { return pixels[Mathf.Clamp(y, 0, texHeight - 1) * texWidth + Mathf.Clamp(x, 0, texWidth - 1)]; }
         public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < texWidth && y < texHeight) pixels[y * texWidth + x] = color; }
         public bool Resize(int width, int height) { texWidth = width; texHeight = height; pixels = new Color[width * height]; return true; }
@@ -167,6 +168,7 @@ namespace UnityEngine
         public bool useMipMap { get; set; }
         public bool autoGenerateMips { get; set; } = true;
         public bool Create() { pixels = new Color[texWidth * texHeight]; return true; }
+        internal protected override Object CloneShallow() { var copy = (RenderTexture)base.CloneShallow(); copy.pixels = pixels == null ? null : (Color[])pixels.Clone(); return copy; }
         internal Color GetPixel(int x, int y)
         {
             if (pixels == null || x < 0 || y < 0 || x >= texWidth || y >= texHeight) return Color.clear;
