@@ -1,6 +1,6 @@
 // Stand-in for the Vungle SDK: initialization answers at the next frame; no ad is ever playable, so a load reports the
-// placement as not playable and a play does nothing, unless a test's own call (Vungle.SetAdReady) says that the
-// placement has an ad; then it plays (started, finished as a completed view).
+// placement as not playable and a play finishes at once as not viewed, unless a test's own call (Vungle.SetAdReady)
+// says that the placement has an ad; then a load makes it playable and a play starts and finishes it as viewed.
 using System;
 using System.Collections.Generic;
 using PlatformStandIn;
@@ -56,15 +56,16 @@ public static partial class Vungle
         });
     }
 
+    /// <summary>Plays a loaded ad (started, then finished as a completed view, at the next frame). With no ad loaded
+    /// nothing is shown: the ad finishes at once as not viewed.</summary>
     public static void playAd(string placementId)
     {
-        if (!isAdvertAvailable(placementId)) return;
-        loaded.Remove(placementId);
+        bool available = isAdvertAvailable(placementId);
+        loaded.Remove(placementId ?? string.Empty);
         Later.Call(() =>
         {
-            onAdStartedEvent?.Invoke(placementId);
-            adPlayableEvent?.Invoke(placementId, false);
-            onAdFinishedEvent?.Invoke(placementId, new AdFinishedEventArgs { IsCompletedView = true });
+            if (available) onAdStartedEvent?.Invoke(placementId);
+            onAdFinishedEvent?.Invoke(placementId, new AdFinishedEventArgs { IsCompletedView = available });
         });
     }
 }
