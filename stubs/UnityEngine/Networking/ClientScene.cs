@@ -26,9 +26,8 @@ namespace UnityEngine.Networking
         };
 
         public static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return s_Objects; } }
-        public static List<PlayerController> localPlayers { get { return s_LocalPlayers; } }
-        public static NetworkConnection readyConnection { get; internal set; }
-        public static bool ready { get; internal set; }
+        internal static NetworkConnection readyConnection { get; set; }
+        internal static bool ready { get; set; }
 
         public static GameObject FindLocalObject(NetworkInstanceId netId)
         {

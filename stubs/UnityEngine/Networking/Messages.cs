@@ -23,8 +23,6 @@ namespace UnityEngine.Networking
         public NetworkReader reader;
         public int channelId;
 
-        public TMsg ReadMessage<TMsg>() where TMsg : MessageBase, new() { return reader.ReadMessage<TMsg>(); }
-        public void ReadMessage<TMsg>(TMsg msg) where TMsg : MessageBase { msg.Deserialize(reader); }
     }
 
     /// <summary>The ids of the system messages; ids above Highest are free for the game's own messages.</summary>
@@ -46,13 +44,12 @@ namespace UnityEngine.Networking
 
     [AttributeUsage(AttributeTargets.Method)] public partial class CommandAttribute : Attribute { public int channel = 0; }
     [AttributeUsage(AttributeTargets.Method)] public partial class ClientRpcAttribute : Attribute { public int channel = 0; }
-    [AttributeUsage(AttributeTargets.Field)] public partial class SyncVarAttribute : Attribute { public string hook; }
 
     /// <summary>The behaviours registered for the script check, by name, with the channel of each.</summary>
     public partial class NetworkCRC
     {
         static readonly Dictionary<string, int> scripts = new Dictionary<string, int>();
-        public static Dictionary<string, int> scriptCRCCheck { get { return scripts; } }
+        internal static Dictionary<string, int> scriptCRCCheck { get { return scripts; } }
         public static void RegisterBehaviour(string name, int channel) { scripts[name] = channel; }
     }
 
@@ -68,10 +65,6 @@ namespace UnityEngine.Networking
         public const int Fatal = 5;
 
         public static int currentLogLevel = Info;
-        public static bool logDebug { get { return currentLogLevel <= Debug; } }
-        public static bool logInfo { get { return currentLogLevel <= Info; } }
-        public static bool logWarn { get { return currentLogLevel <= Warn; } }
-        public static bool logError { get { return currentLogLevel <= Error; } }
     }
 }
 
@@ -106,6 +99,4 @@ namespace UnityEngine.Networking.NetworkSystem
         public override string ToString() { return "ErrorMessage: " + errorCode; }
     }
 
-    /// <summary>A message with no content (Connect, Disconnect).</summary>
-    public partial class EmptyMessage : MessageBase { }
 }

@@ -34,8 +34,6 @@ namespace UnityEngine.Networking
         public bool isLocalPlayer { get { return Identity != null && Identity.isLocalPlayer; } }
         public bool hasAuthority { get { return Identity != null && Identity.hasAuthority; } }
         public NetworkInstanceId netId { get { return Identity != null ? Identity.netId : NetworkInstanceId.Zero; } }
-        public short playerControllerId { get { return Identity != null ? Identity.playerControllerId : (short)-1; } }
-        public NetworkConnection connectionToServer { get { return Identity != null ? Identity.connectionToServer : null; } }
         public NetworkConnection connectionToClient { get { return Identity != null ? Identity.connectionToClient : null; } }
 
         protected uint syncVarDirtyBits { get { return m_SyncVarDirtyBits; } }

@@ -22,7 +22,7 @@ namespace UnityEngine.Networking
         int m_MaxConnections;
         internal bool isLocalClient;
 
-        public static List<NetworkClient> allClients { get { return s_Clients; } }
+        internal static List<NetworkClient> allClients { get { return s_Clients; } }
         public static bool active { get { return s_IsActive; } }
 
         public NetworkClient()
@@ -32,8 +32,6 @@ namespace UnityEngine.Networking
         }
 
         public NetworkConnection connection { get { return m_Connection; } }
-        public string serverIp { get { return m_ServerIp; } }
-        public int serverPort { get { return m_ServerPort; } }
         public bool isConnected { get { return m_Connection != null && m_Connection.isConnected; } }
 
         public bool Configure(ConnectionConfig config, int maxConnections)
@@ -134,8 +132,6 @@ namespace UnityEngine.Networking
             }
             return m_Connection.SendByChannel(msgType, msg, channelId);
         }
-        public bool Send(short msgType, MessageBase msg) { return SendByChannel(msgType, msg, 0); }
-        public bool SendWriter(NetworkWriter writer, int channelId) { return m_Connection != null && m_Connection.SendWriter(writer, channelId); }
 
         /// <summary>The round trip time in milliseconds: nothing travels, so none while connected.</summary>
         public int GetRTT() { return 0; }
@@ -151,13 +147,6 @@ namespace UnityEngine.Networking
             m_Connection = null;
             s_Clients.Remove(this);
             if (s_Clients.Count == 0) s_IsActive = false;
-        }
-
-        public static void ShutdownAll()
-        {
-            foreach (NetworkClient client in s_Clients.ToArray()) client.Shutdown();
-            s_Clients.Clear();
-            s_IsActive = false;
         }
 
         internal static void ResetState()

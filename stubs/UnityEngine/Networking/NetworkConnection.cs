@@ -12,7 +12,6 @@ namespace UnityEngine.Networking
         public int connectionId = -1;
         public bool isReady;
         public string address;
-        public float lastMessageTime;
 
         readonly List<PlayerController> players = new List<PlayerController>();
         readonly Dictionary<short, NetworkMessageDelegate> handlers = new Dictionary<short, NetworkMessageDelegate>();
@@ -32,7 +31,6 @@ namespace UnityEngine.Networking
 
         public void RegisterHandler(short msgType, NetworkMessageDelegate handler) { handlers[msgType] = handler; }
         public void UnregisterHandler(short msgType) { handlers.Remove(msgType); }
-        public bool CheckHandler(short msgType) { return FindHandler(msgType) != null; }
 
         NetworkMessageDelegate FindHandler(short msgType)
         {
@@ -52,10 +50,9 @@ namespace UnityEngine.Networking
             return SendWriter(writer, channelId);
         }
         public virtual bool Send(short msgType, MessageBase msg) { return SendByChannel(msgType, msg, 0); }
-        public virtual bool SendUnreliable(short msgType, MessageBase msg) { return SendByChannel(msgType, msg, 1); }
 
         /// <summary>Sends the framed message(s) the writer holds to the peer, delivered at the next frame.</summary>
-        public virtual bool SendWriter(NetworkWriter writer, int channelId)
+        internal bool SendWriter(NetworkWriter writer, int channelId)
         {
             if (!connected || peer == null)
             {
@@ -78,12 +75,11 @@ namespace UnityEngine.Networking
                 ushort size = reader.ReadUInt16();
                 short msgType = reader.ReadInt16();
                 byte[] content = reader.ReadBytes(size);
-                lastMessageTime = Time.time;
                 InvokeHandler(msgType, new NetworkReader(content), channelId);
             }
         }
 
-        public bool InvokeHandler(short msgType, NetworkReader reader, int channelId)
+        internal bool InvokeHandler(short msgType, NetworkReader reader, int channelId)
         {
             NetworkMessageDelegate handler = FindHandler(msgType);
             if (handler == null)
@@ -95,7 +91,7 @@ namespace UnityEngine.Networking
             handler(new NetworkMessage { msgType = msgType, conn = this, reader = reader, channelId = channelId });
             return true;
         }
-        public bool InvokeHandlerNoData(short msgType) { return InvokeHandler(msgType, new NetworkReader(), 0); }
+        internal bool InvokeHandlerNoData(short msgType) { return InvokeHandler(msgType, new NetworkReader(), 0); }
 
         /// <summary>Closes both ends: the other side receives a Disconnect message at the next frame.</summary>
         public virtual void Disconnect()
@@ -137,14 +133,13 @@ namespace UnityEngine.Networking
         public NetworkIdentity unetView;
         public GameObject gameObject;
 
-        public PlayerController() { }
         internal PlayerController(GameObject go, short playerControllerId)
         {
             gameObject = go;
             unetView = go.GetComponent<NetworkIdentity>();
             this.playerControllerId = playerControllerId;
         }
-        public bool IsValid { get { return playerControllerId != -1; } }
+        internal bool IsValid { get { return playerControllerId != -1; } }
         public override string ToString() { return string.Format("ID={0} NetworkIdentity NetID={1} Player={2}", playerControllerId, unetView != null ? unetView.netId.ToString() : "null", gameObject != null ? gameObject.name : "null"); }
     }
 }

@@ -11,7 +11,6 @@ namespace UnityEngine.Networking
     public sealed partial class NetworkIdentity : MonoBehaviour
     {
         [SerializeField] NetworkHash128 m_AssetId;
-        [SerializeField] bool m_ServerOnly;
         [SerializeField] bool m_LocalPlayerAuthority;
 
         NetworkInstanceId m_NetId;
@@ -29,10 +28,8 @@ namespace UnityEngine.Networking
         public bool isClient { get { return m_IsClient; } }
         public bool isLocalPlayer { get { return m_IsLocalPlayer; } }
         public bool hasAuthority { get { return m_HasAuthority; } }
-        public bool serverOnly { get { return m_ServerOnly; } set { m_ServerOnly = value; } }
-        public bool localPlayerAuthority { get { return m_LocalPlayerAuthority; } set { m_LocalPlayerAuthority = value; } }
-        public short playerControllerId { get { return m_PlayerControllerId; } }
-        public NetworkConnection connectionToServer { get { return m_ConnectionToServer; } }
+        internal short playerControllerId { get { return m_PlayerControllerId; } }
+        internal NetworkConnection connectionToServer { get { return m_ConnectionToServer; } }
         public NetworkConnection connectionToClient { get { return m_ConnectionToClient; } }
 
         internal NetworkBehaviour[] Behaviours { get { return GetComponents<NetworkBehaviour>(); } }

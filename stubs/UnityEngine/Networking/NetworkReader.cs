@@ -9,12 +9,10 @@ namespace UnityEngine.Networking
         readonly byte[] buffer;
         int position;
 
-        public NetworkReader() : this(new byte[0]) { }
+        internal NetworkReader() : this(new byte[0]) { }
         public NetworkReader(byte[] buffer) { this.buffer = buffer ?? new byte[0]; }
-        public NetworkReader(NetworkWriter writer) : this(writer.ToArray()) { }
 
         public uint Position { get { return (uint)position; } }
-        public int Length { get { return buffer.Length; } }
 
         public void SeekZero() { position = 0; }
 
@@ -25,12 +23,10 @@ namespace UnityEngine.Networking
         }
 
         public byte ReadByte() { Need(1, "ReadByte"); return buffer[position++]; }
-        public sbyte ReadSByte() { return (sbyte)ReadByte(); }
         public bool ReadBoolean() { return ReadByte() != 0; }
-        public char ReadChar() { return (char)ReadUInt16(); }
-        public ushort ReadUInt16() { Need(2, "ReadUInt16"); ushort v = (ushort)(buffer[position] | (buffer[position + 1] << 8)); position += 2; return v; }
+        internal ushort ReadUInt16() { Need(2, "ReadUInt16"); ushort v = (ushort)(buffer[position] | (buffer[position + 1] << 8)); position += 2; return v; }
         public short ReadInt16() { return (short)ReadUInt16(); }
-        public uint ReadUInt32()
+        internal uint ReadUInt32()
         {
             Need(4, "ReadUInt32");
             uint v = 0;
@@ -39,17 +35,7 @@ namespace UnityEngine.Networking
             return v;
         }
         public int ReadInt32() { return (int)ReadUInt32(); }
-        public ulong ReadUInt64()
-        {
-            Need(8, "ReadUInt64");
-            ulong v = 0;
-            for (int i = 0; i < 8; i++) v |= (ulong)buffer[position + i] << (8 * i);
-            position += 8;
-            return v;
-        }
-        public long ReadInt64() { return (long)ReadUInt64(); }
         public float ReadSingle() { return BitConverter.UInt32BitsToSingle(ReadUInt32()); }
-        public double ReadDouble() { return BitConverter.UInt64BitsToDouble(ReadUInt64()); }
         public string ReadString()
         {
             int count = ReadUInt16();
@@ -65,7 +51,7 @@ namespace UnityEngine.Networking
         public Quaternion ReadQuaternion() { return new Quaternion(ReadSingle(), ReadSingle(), ReadSingle(), ReadSingle()); }
         public Color ReadColor() { return new Color(ReadSingle(), ReadSingle(), ReadSingle(), ReadSingle()); }
         public NetworkInstanceId ReadNetworkId() { return new NetworkInstanceId(ReadPackedUInt32()); }
-        public NetworkHash128 ReadNetworkHash128() { return NetworkHash128.FromBytes(ReadBytes(16)); }
+        internal NetworkHash128 ReadNetworkHash128() { return NetworkHash128.FromBytes(ReadBytes(16)); }
 
         public uint ReadPackedUInt32()
         {
@@ -73,7 +59,7 @@ namespace UnityEngine.Networking
             if (v > uint.MaxValue) throw new IndexOutOfRangeException("ReadPackedUInt32() failure: " + v);
             return (uint)v;
         }
-        public ulong ReadPackedUInt64()
+        ulong ReadPackedUInt64()
         {
             ulong v = 0;
             for (int shift = 0; shift < 70; shift += 7)
@@ -85,7 +71,7 @@ namespace UnityEngine.Networking
             throw new IndexOutOfRangeException("ReadPackedUInt64() failure: too many bytes");
         }
 
-        public byte[] ReadBytes(int count)
+        internal byte[] ReadBytes(int count)
         {
             if (count < 0) throw new IndexOutOfRangeException("NetworkReader ReadBytes " + count);
             Need(count, "ReadBytes");

@@ -39,14 +39,11 @@ namespace UnityEngine.Networking
         }
 
         public static bool active { get { return s_Active; } }
-        public static bool localClientActive { get { return s_LocalConnections.Count > 0; } }
         public static int serverHostId { get; private set; } = -1;
         public static int listenPort { get { return s_ListenPort; } }
-        public static int maxConnections { get { return s_MaxConnections; } }
         public static ReadOnlyCollection<NetworkConnection> connections { get { return s_Connections.AsReadOnly(); } }
         public static List<NetworkConnection> localConnections { get { return s_LocalConnections; } }
-        public static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return s_Objects; } }
-        public static Dictionary<short, NetworkMessageDelegate> handlers { get { return Handlers; } }
+        internal static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return s_Objects; } }
 
         public static bool Configure(ConnectionConfig config, int maxConnections)
         {
@@ -54,7 +51,6 @@ namespace UnityEngine.Networking
             s_MaxConnections = maxConnections;
             return true;
         }
-        public static bool Configure(HostTopology topology) { return Configure(topology.DefaultConfig, topology.MaxDefaultConnections); }
 
         public static bool Listen(int serverPort) { return Listen((string)null, serverPort); }
         public static bool Listen(string ipAddress, int serverPort)
@@ -85,7 +81,6 @@ namespace UnityEngine.Networking
 
         public static void RegisterHandler(short msgType, NetworkMessageDelegate handler) { Handlers[msgType] = handler; }
         public static void UnregisterHandler(short msgType) { Handlers.Remove(msgType); }
-        public static void ClearHandlers() { Handlers.Clear(); }
 
         /// <summary>Stops listening and disconnects every connection.</summary>
         public static void Shutdown()
@@ -227,7 +222,7 @@ namespace UnityEngine.Networking
         }
 
         /// <summary>Tells the clients to destroy the object and destroys it on the server.</summary>
-        public static void Destroy(GameObject obj)
+        internal static void Destroy(GameObject obj)
         {
             NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
             if (identity != null && s_Objects.ContainsKey(identity.netId))

@@ -13,8 +13,6 @@ namespace UnityEngine.Networking
     public partial class ConnectionConfig
     {
         readonly List<QosType> m_Channels = new List<QosType>();
-        public List<QosType> Channels { get { return m_Channels; } }
-        public int ChannelCount { get { return m_Channels.Count; } }
 
         public byte AddChannel(QosType value)
         {
@@ -22,7 +20,6 @@ namespace UnityEngine.Networking
             m_Channels.Add(value);
             return (byte)(m_Channels.Count - 1);
         }
-        public QosType GetChannel(byte idx) { return m_Channels[idx]; }
     }
 
     [Serializable]
@@ -35,8 +32,8 @@ namespace UnityEngine.Networking
             DefaultConfig = defaultConfig;
             MaxDefaultConnections = maxDefaultConnections;
         }
-        public ConnectionConfig DefaultConfig { get; private set; }
-        public int MaxDefaultConnections { get; private set; }
+        internal ConnectionConfig DefaultConfig { get; private set; }
+        internal int MaxDefaultConnections { get; private set; }
     }
 
     public static partial class NetworkTransport
@@ -159,7 +156,6 @@ namespace UnityEngine.Networking
         }
 
         public static void StopBroadcastDiscovery() { s_Broadcaster = null; }
-        public static bool IsBroadcastDiscoveryRunning() { return s_Broadcaster != null; }
 
         static void SendBroadcasts()
         {

@@ -12,7 +12,6 @@ namespace UnityEngine.Networking
         int length;
 
         public NetworkWriter() { }
-        public NetworkWriter(byte[] buffer) { WriteBytesRaw(buffer ?? new byte[0], 0, buffer == null ? 0 : buffer.Length); SeekZero(); }
 
         public short Position { get { return (short)position; } }
 
@@ -25,7 +24,6 @@ namespace UnityEngine.Networking
             Array.Copy(buffer, copy, length);
             return copy;
         }
-        public byte[] AsArray() { return ToArray(); }
 
         void Reserve(int count)
         {
@@ -49,17 +47,12 @@ namespace UnityEngine.Networking
         }
 
         public void Write(byte value) { Put(value); }
-        public void Write(sbyte value) { Put((byte)value); }
         public void Write(bool value) { Put((byte)(value ? 1 : 0)); }
-        public void Write(char value) { Write((ushort)value); }
         public void Write(short value) { Write((ushort)value); }
-        public void Write(ushort value) { Put((byte)value); Put((byte)(value >> 8)); }
+        internal void Write(ushort value) { Put((byte)value); Put((byte)(value >> 8)); }
         public void Write(int value) { Write((uint)value); }
-        public void Write(uint value) { for (int i = 0; i < 4; i++) Put((byte)(value >> (8 * i))); }
-        public void Write(long value) { Write((ulong)value); }
-        public void Write(ulong value) { for (int i = 0; i < 8; i++) Put((byte)(value >> (8 * i))); }
+        internal void Write(uint value) { for (int i = 0; i < 4; i++) Put((byte)(value >> (8 * i))); }
         public void Write(float value) { Write(BitConverter.SingleToUInt32Bits(value)); }
-        public void Write(double value) { Write(BitConverter.DoubleToUInt64Bits(value)); }
         public void Write(string value)
         {
             if (value == null) { Write((ushort)0); return; }
@@ -74,22 +67,10 @@ namespace UnityEngine.Networking
         public void Write(Quaternion value) { Write(value.x); Write(value.y); Write(value.z); Write(value.w); }
         public void Write(Color value) { Write(value.r); Write(value.g); Write(value.b); Write(value.a); }
         public void Write(NetworkInstanceId value) { WritePackedUInt32(value.Value); }
-        public void Write(NetworkHash128 value) { WriteBytesRaw(value.ToBytes(), 0, 16); }
+        internal void Write(NetworkHash128 value) { WriteBytesRaw(value.ToBytes(), 0, 16); }
         public void Write(MessageBase msg) { msg.Serialize(this); }
-        public void Write(byte[] buffer, int count) { WriteBytesRaw(buffer, 0, count); }
-        public void Write(byte[] buffer, int offset, int count) { WriteBytesRaw(buffer, offset, count); }
 
         public void WritePackedUInt32(uint value)
-        {
-            do
-            {
-                byte b = (byte)(value & 0x7F);
-                value >>= 7;
-                Put(value != 0 ? (byte)(b | 0x80) : b);
-            }
-            while (value != 0);
-        }
-        public void WritePackedUInt64(ulong value)
         {
             do
             {

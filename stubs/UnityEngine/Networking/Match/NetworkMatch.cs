@@ -15,26 +15,21 @@ namespace UnityEngine.Networking.Match
     {
         public string address { get; private set; }
         public int port { get; private set; }
-        public int domain { get; private set; }
         public NetworkID networkId { get; private set; }
         public NodeID nodeId { get; private set; }
-        public bool isServer { get; private set; }
-        public bool usingRelay { get; private set; }
 
         public MatchInfo() { address = string.Empty; networkId = NetworkID.Invalid; nodeId = NodeID.Invalid; }
-        internal MatchInfo(string address, int port, int domain, NetworkID networkId, NodeID nodeId, bool isServer)
+        internal MatchInfo(string address, int port, NetworkID networkId, NodeID nodeId)
         {
-            this.address = address; this.port = port; this.domain = domain;
-            this.networkId = networkId; this.nodeId = nodeId; this.isServer = isServer;
+            this.address = address; this.port = port; this.networkId = networkId; this.nodeId = nodeId;
         }
-        public override string ToString() { return string.Format("{0} @ {1}:{2} [{3},{4}]", networkId, address, port, nodeId, usingRelay); }
+        public override string ToString() { return string.Format("{0} @ {1}:{2} [{3}]", networkId, address, port, nodeId); }
     }
 
     /// <summary>A match as a list shows it.</summary>
     public partial class MatchInfoSnapshot
     {
         public NetworkID networkId { get; private set; }
-        public NodeID hostNodeId { get; private set; }
         public string name { get; private set; }
         public int averageEloScore { get; private set; }
         public int maxSize { get; private set; }
@@ -43,7 +38,7 @@ namespace UnityEngine.Networking.Match
 
         internal MatchInfoSnapshot(NetworkMatch.Hosted match)
         {
-            networkId = match.networkId; hostNodeId = match.hostNode; name = match.name;
+            networkId = match.networkId; name = match.name;
             averageEloScore = match.AverageElo; maxSize = (int)match.size; currentSize = match.nodes.Count; isPrivate = match.isPrivate;
         }
     }
@@ -137,7 +132,7 @@ namespace UnityEngine.Networking.Match
             };
             match.nodes[match.hostNode] = eloScoreForMatch;
             s_Matches.Add(match);
-            var info = new MatchInfo(match.address, match.port, requestDomain, match.networkId, match.hostNode, true);
+            var info = new MatchInfo(match.address, match.port, match.networkId, match.hostNode);
             Answer(() => callback?.Invoke(true, string.Empty, info));
             return null;
         }
@@ -156,7 +151,7 @@ namespace UnityEngine.Networking.Match
             }
             var node = (NodeID)s_NextNodeId++;
             match.nodes[node] = eloScoreForClient;
-            Answer(() => callback?.Invoke(true, string.Empty, new MatchInfo(match.address, match.port, requestDomain, match.networkId, node, false)));
+            Answer(() => callback?.Invoke(true, string.Empty, new MatchInfo(match.address, match.port, match.networkId, node)));
             return null;
         }
 
