@@ -8,15 +8,15 @@ namespace UnityEngine.Networking
     [Serializable]
     public partial struct NetworkInstanceId : IEquatable<NetworkInstanceId>
     {
-        [SerializeField] readonly uint m_Value;
+        readonly uint m_Value;
 
         public NetworkInstanceId(uint value) { m_Value = value; }
 
         public uint Value { get { return m_Value; } }
         public bool IsEmpty() { return m_Value == 0; }
 
-        public static NetworkInstanceId Invalid = new NetworkInstanceId(uint.MaxValue);
-        internal static NetworkInstanceId Zero = new NetworkInstanceId(0);
+        public static readonly NetworkInstanceId Invalid = new NetworkInstanceId(uint.MaxValue);
+        internal static readonly NetworkInstanceId Zero = new NetworkInstanceId(0);
 
         public bool Equals(NetworkInstanceId other) { return m_Value == other.m_Value; }
         public override bool Equals(object obj) { return obj is NetworkInstanceId other && Equals(other); }

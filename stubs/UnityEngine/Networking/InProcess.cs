@@ -12,6 +12,7 @@ namespace UnityEngine.Networking
         static readonly Queue<Action> pending = new Queue<Action>();
         static InProcessPump pump;
         static bool hooked;
+        static bool resetting;
 
         /// <summary>Work done once a frame, after the queued deliveries.</summary>
         internal static event Action Tick;
@@ -20,6 +21,7 @@ namespace UnityEngine.Networking
         internal static void Post(Action delivery)
         {
             Hook();
+            if (resetting) return;
             pending.Enqueue(delivery);
             EnsurePump();
         }
@@ -33,7 +35,7 @@ namespace UnityEngine.Networking
 
         internal static void EnsurePump()
         {
-            if (pump != null) return;
+            if (pump != null || resetting) return;
             var go = new GameObject("UNet In-Process Transport");
             go.hideFlags = HideFlags.HideAndDontSave;
             Object.DontDestroyOnLoad(go);
@@ -55,13 +57,19 @@ namespace UnityEngine.Networking
 
         static void ResetAll()
         {
+            resetting = true;
+            try
+            {
+                NetworkServer.ResetState();
+                NetworkClient.ResetState();
+                ClientScene.ResetState();
+                NetworkTransport.ResetState();
+                Match.NetworkMatch.ResetState();
+            }
+            finally { resetting = false; }
             pending.Clear();
+            if (pump != null) Object.DestroyImmediate(pump.gameObject);
             pump = null;
-            NetworkServer.ResetState();
-            NetworkClient.ResetState();
-            ClientScene.ResetState();
-            NetworkTransport.ResetState();
-            Match.NetworkMatch.ResetState();
         }
 
         internal static void Log(int level, string text)

@@ -112,13 +112,13 @@ namespace UnityEngine.Networking.Match
             }
         }
 
-        public Coroutine CreateMatch(string matchName, uint matchSize, bool matchAdvertise, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForMatch, int requestDomain, DataResponseDelegate<MatchInfo> callback)
+        public void CreateMatch(string matchName, uint matchSize, bool matchAdvertise, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForMatch, int requestDomain, DataResponseDelegate<MatchInfo> callback)
         {
             InProcess.Hook();
             if (string.IsNullOrEmpty(matchName) || matchSize == 0)
             {
                 Answer(() => callback?.Invoke(false, "Match name and size are required", new MatchInfo()));
-                return null;
+                return;
             }
             var match = new Hosted
             {
@@ -134,10 +134,9 @@ namespace UnityEngine.Networking.Match
             s_Matches.Add(match);
             var info = new MatchInfo(match.address, match.port, match.networkId, match.hostNode);
             Answer(() => callback?.Invoke(true, string.Empty, info));
-            return null;
         }
 
-        public Coroutine JoinMatch(NetworkID netId, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForClient, int requestDomain, DataResponseDelegate<MatchInfo> callback)
+        public void JoinMatch(NetworkID netId, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForClient, int requestDomain, DataResponseDelegate<MatchInfo> callback)
         {
             Hosted match = Find(netId);
             string refusal = null;
@@ -147,16 +146,15 @@ namespace UnityEngine.Networking.Match
             if (refusal != null)
             {
                 Answer(() => callback?.Invoke(false, refusal, new MatchInfo()));
-                return null;
+                return;
             }
             var node = (NodeID)s_NextNodeId++;
             match.nodes[node] = eloScoreForClient;
             Answer(() => callback?.Invoke(true, string.Empty, new MatchInfo(match.address, match.port, match.networkId, node)));
-            return null;
         }
 
         /// <summary>Lists the matches of the domain whose name contains the filter, a page at a time.</summary>
-        public Coroutine ListMatches(int startPageNumber, int resultPageSize, string matchNameFilter, bool filterOutPrivateMatchesFromResults, int eloScoreTarget, int requestDomain, DataResponseDelegate<List<MatchInfoSnapshot>> callback)
+        public void ListMatches(int startPageNumber, int resultPageSize, string matchNameFilter, bool filterOutPrivateMatchesFromResults, int eloScoreTarget, int requestDomain, DataResponseDelegate<List<MatchInfoSnapshot>> callback)
         {
             var found = new List<MatchInfoSnapshot>();
             var all = new List<Hosted>();
@@ -171,17 +169,15 @@ namespace UnityEngine.Networking.Match
             int start = Math.Max(0, startPageNumber) * Math.Max(0, resultPageSize);
             for (int i = start; i < all.Count && i < start + resultPageSize; i++) found.Add(new MatchInfoSnapshot(all[i]));
             Answer(() => callback?.Invoke(true, string.Empty, found));
-            return null;
         }
 
         /// <summary>Leaves the match; when the host's node leaves, the match is gone.</summary>
-        public Coroutine DropConnection(NetworkID netId, NodeID dropNodeId, int requestDomain, BasicResponseDelegate callback)
+        public void DropConnection(NetworkID netId, NodeID dropNodeId, int requestDomain, BasicResponseDelegate callback)
         {
             Hosted match = Find(netId);
             bool success = match != null && match.nodes.Remove(dropNodeId);
             if (success && (dropNodeId == match.hostNode || match.nodes.Count == 0)) s_Matches.Remove(match);
             Answer(() => callback?.Invoke(success, success ? string.Empty : "Not in that match"));
-            return null;
         }
     }
 }
