@@ -17,6 +17,8 @@ namespace UnityEngine.Networking
         readonly Dictionary<short, NetworkMessageDelegate> handlers = new Dictionary<short, NetworkMessageDelegate>();
 
         internal NetworkConnection peer;
+        /// <summary>The objects this connection's client has been told to spawn.</summary>
+        internal readonly HashSet<NetworkInstanceId> spawned = new HashSet<NetworkInstanceId>();
         internal bool connected;
         internal bool isLocal;
         /// <summary>The handlers of the side this end belongs to (the NetworkClient's, or the server's).</summary>

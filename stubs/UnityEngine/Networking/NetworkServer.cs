@@ -191,6 +191,7 @@ namespace UnityEngine.Networking
 
         static void SendSpawn(NetworkIdentity identity, NetworkConnection conn)
         {
+            if (!conn.spawned.Add(identity.netId)) return;
             var writer = new NetworkWriter();
             writer.StartMessage(MsgType.ObjectSpawn);
             writer.Write(identity.netId);
@@ -200,15 +201,17 @@ namespace UnityEngine.Networking
             identity.SerializeBehaviours(writer, true);
             writer.FinishMessage();
             conn.SendWriter(writer, 0);
-            if (identity.connectionToClient == conn)
-            {
-                var owner = new NetworkWriter();
-                owner.StartMessage(MsgType.Owner);
-                owner.Write(identity.netId);
-                owner.Write(identity.playerControllerId);
-                owner.FinishMessage();
-                conn.SendWriter(owner, 0);
-            }
+        }
+
+        /// <summary>Tells the client of the connection that the object is its player.</summary>
+        static void SendOwner(NetworkIdentity identity, NetworkConnection conn)
+        {
+            var owner = new NetworkWriter();
+            owner.StartMessage(MsgType.Owner);
+            owner.Write(identity.netId);
+            owner.Write(identity.playerControllerId);
+            owner.FinishMessage();
+            conn.SendWriter(owner, 0);
         }
 
         /// <summary>Tells the clients to forget the object; it stays on the server.</summary>
@@ -238,7 +241,7 @@ namespace UnityEngine.Networking
         {
             foreach (NetworkConnection conn in s_Connections.ToArray())
             {
-                if (!conn.isConnected) continue;
+                if (!conn.isConnected || !conn.spawned.Remove(identity.netId)) continue;
                 var writer = new NetworkWriter();
                 writer.StartMessage(MsgType.ObjectDestroy);
                 writer.Write(identity.netId);
@@ -274,6 +277,7 @@ namespace UnityEngine.Networking
             conn.playerControllers.Add(new PlayerController(player, playerControllerId));
             identity.SetPlayer(conn, playerControllerId);
             Spawn(player);
+            if (conn.isConnected && conn.spawned.Contains(identity.netId)) SendOwner(identity, conn);
             return true;
         }
 
