@@ -95,7 +95,7 @@ namespace UnityEngine.Networking
         }
         internal bool InvokeHandlerNoData(short msgType) { return InvokeHandler(msgType, new NetworkReader(), 0); }
 
-        /// <summary>Closes both ends: the other side receives a Disconnect message at the next frame.</summary>
+        /// <summary>Closes both ends: at the next frame the other end's Disconnect handler runs, and the server's when this is its end.</summary>
         public virtual void Disconnect()
         {
             if (!connected) return;
@@ -117,7 +117,7 @@ namespace UnityEngine.Networking
             if (ownerHandlers == NetworkServer.Handlers) NetworkServer.RemoveConnection(this);
         }
 
-        /// <summary>Marks both ends connected and runs their Connect handlers at the next frame.</summary>
+        /// <summary>Joins the two ends: each sends to the other from now on.</summary>
         internal static void Pair(NetworkConnection client, NetworkConnection server)
         {
             client.peer = server; server.peer = client;
