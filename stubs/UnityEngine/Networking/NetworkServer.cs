@@ -39,14 +39,11 @@ namespace UnityEngine.Networking
         }
 
         public static bool active { get { return s_Active; } }
-        public static bool localClientActive { get { return s_LocalConnections.Count > 0; } }
         public static int serverHostId { get; private set; } = -1;
         public static int listenPort { get { return s_ListenPort; } }
-        public static int maxConnections { get { return s_MaxConnections; } }
         public static ReadOnlyCollection<NetworkConnection> connections { get { return s_Connections.AsReadOnly(); } }
         public static List<NetworkConnection> localConnections { get { return s_LocalConnections; } }
-        public static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return s_Objects; } }
-        public static Dictionary<short, NetworkMessageDelegate> handlers { get { return Handlers; } }
+        internal static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return s_Objects; } }
 
         public static bool Configure(ConnectionConfig config, int maxConnections)
         {
@@ -54,7 +51,6 @@ namespace UnityEngine.Networking
             s_MaxConnections = maxConnections;
             return true;
         }
-        public static bool Configure(HostTopology topology) { return Configure(topology.DefaultConfig, topology.MaxDefaultConnections); }
 
         public static bool Listen(int serverPort) { return Listen((string)null, serverPort); }
         public static bool Listen(string ipAddress, int serverPort)
@@ -85,7 +81,6 @@ namespace UnityEngine.Networking
 
         public static void RegisterHandler(short msgType, NetworkMessageDelegate handler) { Handlers[msgType] = handler; }
         public static void UnregisterHandler(short msgType) { Handlers.Remove(msgType); }
-        public static void ClearHandlers() { Handlers.Clear(); }
 
         /// <summary>Stops listening and disconnects every connection.</summary>
         public static void Shutdown()
@@ -196,6 +191,7 @@ namespace UnityEngine.Networking
 
         static void SendSpawn(NetworkIdentity identity, NetworkConnection conn)
         {
+            if (!conn.spawned.Add(identity.netId)) return;
             var writer = new NetworkWriter();
             writer.StartMessage(MsgType.ObjectSpawn);
             writer.Write(identity.netId);
@@ -205,15 +201,17 @@ namespace UnityEngine.Networking
             identity.SerializeBehaviours(writer, true);
             writer.FinishMessage();
             conn.SendWriter(writer, 0);
-            if (identity.connectionToClient == conn)
-            {
-                var owner = new NetworkWriter();
-                owner.StartMessage(MsgType.Owner);
-                owner.Write(identity.netId);
-                owner.Write(identity.playerControllerId);
-                owner.FinishMessage();
-                conn.SendWriter(owner, 0);
-            }
+        }
+
+        /// <summary>Tells the client of the connection that the object is its player.</summary>
+        static void SendOwner(NetworkIdentity identity, NetworkConnection conn)
+        {
+            var owner = new NetworkWriter();
+            owner.StartMessage(MsgType.Owner);
+            owner.Write(identity.netId);
+            owner.Write(identity.playerControllerId);
+            owner.FinishMessage();
+            conn.SendWriter(owner, 0);
         }
 
         /// <summary>Tells the clients to forget the object; it stays on the server.</summary>
@@ -227,7 +225,7 @@ namespace UnityEngine.Networking
         }
 
         /// <summary>Tells the clients to destroy the object and destroys it on the server.</summary>
-        public static void Destroy(GameObject obj)
+        internal static void Destroy(GameObject obj)
         {
             NetworkIdentity identity = obj != null ? obj.GetComponent<NetworkIdentity>() : null;
             if (identity != null && s_Objects.ContainsKey(identity.netId))
@@ -243,7 +241,7 @@ namespace UnityEngine.Networking
         {
             foreach (NetworkConnection conn in s_Connections.ToArray())
             {
-                if (!conn.isConnected) continue;
+                if (!conn.isConnected || !conn.spawned.Remove(identity.netId)) continue;
                 var writer = new NetworkWriter();
                 writer.StartMessage(MsgType.ObjectDestroy);
                 writer.Write(identity.netId);
@@ -279,6 +277,7 @@ namespace UnityEngine.Networking
             conn.playerControllers.Add(new PlayerController(player, playerControllerId));
             identity.SetPlayer(conn, playerControllerId);
             Spawn(player);
+            if (conn.isConnected && conn.spawned.Contains(identity.netId)) SendOwner(identity, conn);
             return true;
         }
 

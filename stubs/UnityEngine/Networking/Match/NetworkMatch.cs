@@ -15,26 +15,21 @@ namespace UnityEngine.Networking.Match
     {
         public string address { get; private set; }
         public int port { get; private set; }
-        public int domain { get; private set; }
         public NetworkID networkId { get; private set; }
         public NodeID nodeId { get; private set; }
-        public bool isServer { get; private set; }
-        public bool usingRelay { get; private set; }
 
         public MatchInfo() { address = string.Empty; networkId = NetworkID.Invalid; nodeId = NodeID.Invalid; }
-        internal MatchInfo(string address, int port, int domain, NetworkID networkId, NodeID nodeId, bool isServer)
+        internal MatchInfo(string address, int port, NetworkID networkId, NodeID nodeId)
         {
-            this.address = address; this.port = port; this.domain = domain;
-            this.networkId = networkId; this.nodeId = nodeId; this.isServer = isServer;
+            this.address = address; this.port = port; this.networkId = networkId; this.nodeId = nodeId;
         }
-        public override string ToString() { return string.Format("{0} @ {1}:{2} [{3},{4}]", networkId, address, port, nodeId, usingRelay); }
+        public override string ToString() { return string.Format("{0} @ {1}:{2} [{3}]", networkId, address, port, nodeId); }
     }
 
     /// <summary>A match as a list shows it.</summary>
     public partial class MatchInfoSnapshot
     {
         public NetworkID networkId { get; private set; }
-        public NodeID hostNodeId { get; private set; }
         public string name { get; private set; }
         public int averageEloScore { get; private set; }
         public int maxSize { get; private set; }
@@ -43,7 +38,7 @@ namespace UnityEngine.Networking.Match
 
         internal MatchInfoSnapshot(NetworkMatch.Hosted match)
         {
-            networkId = match.networkId; hostNodeId = match.hostNode; name = match.name;
+            networkId = match.networkId; name = match.name;
             averageEloScore = match.AverageElo; maxSize = (int)match.size; currentSize = match.nodes.Count; isPrivate = match.isPrivate;
         }
     }
@@ -117,13 +112,13 @@ namespace UnityEngine.Networking.Match
             }
         }
 
-        public Coroutine CreateMatch(string matchName, uint matchSize, bool matchAdvertise, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForMatch, int requestDomain, DataResponseDelegate<MatchInfo> callback)
+        public void CreateMatch(string matchName, uint matchSize, bool matchAdvertise, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForMatch, int requestDomain, DataResponseDelegate<MatchInfo> callback)
         {
             InProcess.Hook();
             if (string.IsNullOrEmpty(matchName) || matchSize == 0)
             {
                 Answer(() => callback?.Invoke(false, "Match name and size are required", new MatchInfo()));
-                return null;
+                return;
             }
             var match = new Hosted
             {
@@ -137,12 +132,11 @@ namespace UnityEngine.Networking.Match
             };
             match.nodes[match.hostNode] = eloScoreForMatch;
             s_Matches.Add(match);
-            var info = new MatchInfo(match.address, match.port, requestDomain, match.networkId, match.hostNode, true);
+            var info = new MatchInfo(match.address, match.port, match.networkId, match.hostNode);
             Answer(() => callback?.Invoke(true, string.Empty, info));
-            return null;
         }
 
-        public Coroutine JoinMatch(NetworkID netId, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForClient, int requestDomain, DataResponseDelegate<MatchInfo> callback)
+        public void JoinMatch(NetworkID netId, string matchPassword, string publicClientAddress, string privateClientAddress, int eloScoreForClient, int requestDomain, DataResponseDelegate<MatchInfo> callback)
         {
             Hosted match = Find(netId);
             string refusal = null;
@@ -152,16 +146,15 @@ namespace UnityEngine.Networking.Match
             if (refusal != null)
             {
                 Answer(() => callback?.Invoke(false, refusal, new MatchInfo()));
-                return null;
+                return;
             }
             var node = (NodeID)s_NextNodeId++;
             match.nodes[node] = eloScoreForClient;
-            Answer(() => callback?.Invoke(true, string.Empty, new MatchInfo(match.address, match.port, requestDomain, match.networkId, node, false)));
-            return null;
+            Answer(() => callback?.Invoke(true, string.Empty, new MatchInfo(match.address, match.port, match.networkId, node)));
         }
 
         /// <summary>Lists the matches of the domain whose name contains the filter, a page at a time.</summary>
-        public Coroutine ListMatches(int startPageNumber, int resultPageSize, string matchNameFilter, bool filterOutPrivateMatchesFromResults, int eloScoreTarget, int requestDomain, DataResponseDelegate<List<MatchInfoSnapshot>> callback)
+        public void ListMatches(int startPageNumber, int resultPageSize, string matchNameFilter, bool filterOutPrivateMatchesFromResults, int eloScoreTarget, int requestDomain, DataResponseDelegate<List<MatchInfoSnapshot>> callback)
         {
             var found = new List<MatchInfoSnapshot>();
             var all = new List<Hosted>();
@@ -176,17 +169,15 @@ namespace UnityEngine.Networking.Match
             int start = Math.Max(0, startPageNumber) * Math.Max(0, resultPageSize);
             for (int i = start; i < all.Count && i < start + resultPageSize; i++) found.Add(new MatchInfoSnapshot(all[i]));
             Answer(() => callback?.Invoke(true, string.Empty, found));
-            return null;
         }
 
         /// <summary>Leaves the match; when the host's node leaves, the match is gone.</summary>
-        public Coroutine DropConnection(NetworkID netId, NodeID dropNodeId, int requestDomain, BasicResponseDelegate callback)
+        public void DropConnection(NetworkID netId, NodeID dropNodeId, int requestDomain, BasicResponseDelegate callback)
         {
             Hosted match = Find(netId);
             bool success = match != null && match.nodes.Remove(dropNodeId);
             if (success && (dropNodeId == match.hostNode || match.nodes.Count == 0)) s_Matches.Remove(match);
             Answer(() => callback?.Invoke(success, success ? string.Empty : "Not in that match"));
-            return null;
         }
     }
 }
