@@ -18,7 +18,23 @@ namespace UnityEngine
             RenderTexture.active = targetTexture;
         }
 
+        public void SetReplacementShader(Shader shader, string replacementTag) { replacementShader = shader; this.replacementTag = replacementTag; }
+
         /// <summary>The ray from the camera through a screen point (pixels), for a perspective or orthographic view.</summary>
+        public Ray ScreenPointToRay(Vector3 position)
+        {
+            float w = Mathf.Max(1f, pixelRect.width), h = Mathf.Max(1f, pixelRect.height);
+            float nx = position.x / w * 2f - 1f, ny = position.y / h * 2f - 1f;
+            Transform t = transform;
+            if (cameraOrthographic)
+            {
+                Vector3 origin = t.position + t.rotation * new Vector3(nx * orthographicSize * w / h, ny * orthographicSize, nearClipPlane);
+                return new Ray(origin, t.forward);
+            }
+            float tan = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            Vector3 dir = t.rotation * new Vector3(nx * tan * w / h, ny * tan, 1f);
+            return new Ray(t.position, dir);
+        }
     }
 
     public sealed partial class Light : Behaviour

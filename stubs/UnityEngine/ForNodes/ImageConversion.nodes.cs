@@ -7,16 +7,15 @@ using System.IO.Compression;
 
 namespace UnityEngine
 {
-    public enum TextureWrapMode { Repeat = 0, Clamp = 1 }
 
     public partial class Texture : Object
     {
-        public TextureWrapMode wrapMode { get; set; }
         public bool isReadable { get; internal set; } = true;
     }
 
     public partial class Texture2D : Texture
     {
+        public void SetPixels(Color[] colors) { for (int i = 0; i < colors.Length && i < pixels.Length; i++) pixels[i] = colors[i]; }
         /// <summary>Replaces the texture with the decoded PNG image; false (texture unchanged) if the data is no PNG it can read.</summary>
         public bool LoadImage(byte[] data) { return LoadImage(data, false); }
         public bool LoadImage(byte[] data, bool markNonReadable)

@@ -31,7 +31,7 @@ namespace UnityEngine
 
     public static partial class Resources
     {
-        /// <summary>The assets under each Resources path (a folder path holds the assets of its files).</summary>
-
+        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
+        public static Object Load(string path, System.Type systemTypeInstance) { return path != null && Stored.TryGetValue(path, out var list) ? list.Find(systemTypeInstance.IsInstanceOfType) : null; }
     }
 }

@@ -9,9 +9,6 @@ using UnityEngine;
 [Serializable]
 public partial class uScriptLogic
 {
-    /// <summary>The GameObject of the graph that owns this node (the graph hands it on with SetParent).</summary>
-    protected GameObject Parent { get; private set; }
-    public void SetParent(GameObject g) { Parent = g; }
 }
 
 /// <summary>The MonoBehaviour that the engine attaches to a GameObject to run a graph (X_Component).</summary>
