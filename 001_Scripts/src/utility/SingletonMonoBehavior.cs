@@ -13,13 +13,18 @@ public class SingletonMonoBehavior<behaviorType> : MonoBehaviour where behaviorT
 	protected static behaviorType behaviorInstance = null;
 
 	/// <summary>
+	/// Set when the application quits: no instance is looked up any more.
+	/// </summary>
+	protected static bool appTerminated = false;
+
+	/// <summary>
 	/// The singleton instance: the one that initialized, else one found in the scene (null when there is none).
 	/// </summary>
 	public static behaviorType Instance
 	{
 		get
 		{
-			if(behaviorInstance == null)
+			if(behaviorInstance == null && !appTerminated)
 			{
 				behaviorInstance = (behaviorType)Object.FindObjectOfType(typeof(behaviorType));
 			}
