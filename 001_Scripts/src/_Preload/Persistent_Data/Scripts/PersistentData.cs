@@ -27,6 +27,7 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 		/// This key value data pair contains temporary information.
 		/// </summary>
 		Temporary = 1,
+		TypeCount = 2,
 
 		/// <summary>
 		/// The key value pair is persistent or temporary.
@@ -1280,7 +1281,7 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 	/// <param name="modHandler">Mod handler.</param>
 	/// <param name="remHandler">Rem handler.</param>
 	/// <param name="defaultValue">Default value.</param>
-	public bool AssignBoolDataEventHandlers(string key, string collection, DataType type, OnModify <bool> modHandler, OnRemove<bool> remHandler, bool defaultValue)
+	public bool AssignBoolDataEventHandlers(string key, string collection, DataType type, OnModify <bool> modHandler, OnRemove<bool> remHandler, bool defaultValue = false)
 	{
 		if (!string.IsNullOrEmpty(collection))
 		{
@@ -1400,7 +1401,7 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 	/// <param name="modHandler">Mod handler.</param>
 	/// <param name="remHandler">Rem handler.</param>
 	/// <param name="defaultValue">Default value.</param>
-	public bool AssignFloatDataEventHandlers(string key, string collection, DataType type, OnModify<float> modHandler, OnRemove<float> remHandler, float defaultValue)
+	public bool AssignFloatDataEventHandlers(string key, string collection, DataType type, OnModify<float> modHandler, OnRemove<float> remHandler, float defaultValue = 0f)
 	{
 		if (!string.IsNullOrEmpty(collection))
 		{
@@ -1974,7 +1975,7 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 	/// </summary>
 	/// <param name="key">The key to look up.</param>
 	/// <param name="type"> The datatype. Persistent, Temporary, or Both.</param>
-	public bool GetBool(string key, string collection, DataType type, bool defaultValue)
+	public bool GetBool(string key, string collection, DataType type, bool defaultValue = false)
 	{
 		DataBase<bool> element = GetBoolElementForCaching(key, collection, type);
 		if (element == null)
@@ -2092,7 +2093,7 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 	/// </summary>
 	/// <param name="key">The key to look up.</param>
 	/// <param name="type"> The datatype. Persistent, Temporary, or Both.</param>
-	public float GetFloat(string key, string collection, DataType type, float defaultValue)
+	public float GetFloat(string key, string collection, DataType type, float defaultValue = 0f)
 	{
 		DataBase<float> element = GetFloatElementForCaching(key, collection, type);
 		if (element == null)
