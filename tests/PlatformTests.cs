@@ -16,6 +16,7 @@ public class PlatformTests
         manager.ProductPurchaseEvent += (id, quantity, success, aborted) => results.Add(id + (success ? " bought" : " failed"));
         manager.InitializeStore();
         Host.Run(2);
+        manager.QueuePurchaseEvents = false;
         return manager;
     }
 
