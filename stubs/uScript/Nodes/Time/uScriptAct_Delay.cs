@@ -68,7 +68,7 @@ public class uScriptAct_Delay : uScriptLogic
             return false;
         }
         timeLeft -= unscaled ? Time.unscaledDeltaTime : Time.deltaTime;
-        if (timeLeft <= 0f)
+        if (timeLeft <= Epsilon)
         {
             timeLeft = 0f;
             running = false;
@@ -83,6 +83,9 @@ public class uScriptAct_Delay : uScriptLogic
     {
         running = false;
     }
+
+    /// <summary>What the frames' time may fall short by and still count as the whole duration (float steps add up inexactly).</summary>
+    const float Epsilon = 1e-5f;
 
     void ClearOutputs()
     {

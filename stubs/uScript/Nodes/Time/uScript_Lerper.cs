@@ -77,7 +77,7 @@ public class uScript_Lerper
             pause = 0f;
         }
         elapsed += dt;
-        if (duration > 0f && elapsed < duration) return false;
+        if (duration > 0f && elapsed < duration - 1e-5f) return false;
         elapsed = duration;
         if (loop == LoopType.PingPong && (legsLeft <= 0 || --legsLeft > 0))
         {
