@@ -3,9 +3,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using Reflection = System.Reflection;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Tanker", "")]
 public partial class TankerBehavior : uScriptLogic
 {
    private GameObject parentGameObject;

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Spawn Point Spawner", "")]
 public partial class SpawnPointSpawner : uScriptLogic {
     private void RegisterForUnityHooks()
     {

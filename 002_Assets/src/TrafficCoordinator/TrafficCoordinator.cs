@@ -1,34 +1,8 @@
 using UnityEngine;
 using System;
 
-[Serializable]
-[FriendlyName("Traffic Coordinator","")]
-[NodePath("Graphs")]
 public partial class TrafficCoordinator : uScriptLogic
 {
-   private GameObject local_ActivateIterator_UnityEngine_GameObject = default(GameObject);
-   private GameObject local_CollisionIterator_UnityEngine_GameObject = default(GameObject);
-   private GameObject local_DeactivateIterator_UnityEngine_GameObject = default(GameObject);
-   private GameObject local_VisualCullIterator_UnityEngine_GameObject = default(GameObject);
-   public GameObject MPClientMessageHandler=default(GameObject);
-   public GameObject TrackManager=default(GameObject);
-   GameObject owner_Connection_1 = null;
-   GameObject owner_Connection_11 = null;
-   GameObject owner_Connection_14 = null;
-   GameObject owner_Connection_89 = null;
-   GameObject owner_Connection_112 = null;
-   GameObject owner_Connection_181 = null;
-   GameObject owner_Connection_198 = null;
-   GameObject owner_Connection_200 = null;
-   GameObject owner_Connection_246 = null;
-   GameObject owner_Connection_301 = null;
-   GameObject owner_Connection_340 = null;
-   GameObject owner_Connection_424 = null;
-   GameObject owner_Connection_434 = null;
-   GameObject owner_Connection_453 = null;
-   GameObject owner_Connection_505 = null;
-   GameObject owner_Connection_552 = null;
-   GameObject owner_Connection_575 = null;
 
    private void UnregisterEventListeners()
    {

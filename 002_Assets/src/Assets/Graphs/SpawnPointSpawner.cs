@@ -3,9 +3,6 @@ using System;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
-[FriendlyName("Spawn Point Spawner", "")]
-[Serializable]
 public partial class SpawnPointSpawner : uScriptLogic
 {
    private void UnregisterEventListeners()

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Traffic Object Spawner", "")]
-[System.Serializable]
 public partial class TrafficObjectSpawner : uScriptLogic
 {
     private void Relay_OnCustomEvent_393()

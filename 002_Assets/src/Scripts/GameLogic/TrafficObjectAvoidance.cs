@@ -1,9 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Traffic Object Avoidance", "")]
 public partial class TrafficObjectAvoidance : uScriptLogic
 {
     private GameObject parentGameObject;

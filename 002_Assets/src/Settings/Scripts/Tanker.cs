@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Tanker", "")]
 public partial class TankerBehavior : uScriptLogic
 {
 public void Awake()

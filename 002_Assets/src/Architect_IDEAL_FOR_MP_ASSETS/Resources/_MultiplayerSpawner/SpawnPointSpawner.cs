@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Spawn Point Spawner", "")]
 public partial class SpawnPointSpawner : uScriptLogic
 {
 	private void Relay_In_505()

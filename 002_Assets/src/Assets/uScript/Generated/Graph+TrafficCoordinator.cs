@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-	[NodePath("Graphs")]
-	[FriendlyName("Traffic Coordinator","")]
-	[System.Serializable]
 	public partial class TrafficCoordinator : uScriptLogic
 	{
 		

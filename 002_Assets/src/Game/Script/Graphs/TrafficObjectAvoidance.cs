@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[FriendlyNameAttribute("Traffic Object Avoidance", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class TrafficObjectAvoidance : uScriptLogic {
     private void Relay_In_81() {
         GameObject source = null;

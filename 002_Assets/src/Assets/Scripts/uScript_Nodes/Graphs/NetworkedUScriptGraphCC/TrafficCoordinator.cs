@@ -5,69 +5,8 @@ using UnityEngine; // !!! ADD THIS UNITY NAMESPACE TO FIND Unity objects. DO NOT
 #pragma warning disable 108
 #pragma warning disable 219
   
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Traffic Coordinator","")]
 public partial class TrafficCoordinator : uScriptLogic
 {
-  bool m_RegisteredForEvents = false;
-
-  
-   public GameObject Hovercraft;
-  GameObject Hovercraft_previous;
-  private GameObject local_ActivateIterator_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_ActivateIterator_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_CollisionIterator_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_CollisionIterator_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_CurrentPool_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_CurrentPool_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_DeactivateIterator_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_DeactivateIterator_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_EventSender_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_EventSender_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_Instance_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_Instance_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_Loader_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_Loader_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_Manager_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_Manager_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_ObjPoolRoot_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_ObjPoolRoot_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_ObjToActivate_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_ObjToActivate_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_ObjToUpdate_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_ObjToUpdate_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_SignalObj_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_SignalObj_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_Surface_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_Surface_UnityEngine_GameObject_previous = default(GameObject);
-  private GameObject local_VisualCullIterator_UnityEngine_GameObject = default(GameObject);
-  private GameObject local_VisualCullIterator_UnityEngine_GameObject_previous = default(GameObject);
-   public GameObject MPClientMessageHandler;
-  GameObject MPClientMessageHandler_previous;
-   public GameObject MPServerMessageHandler;
-  GameObject MPServerMessageHandler_previous;
-   public GameObject TrackManager;
-  GameObject TrackManager_previous;
-
-  // Connections
-  private GameObject owner_Connection_1 = null;
-  private GameObject owner_Connection_11 = null;
-  private GameObject owner_Connection_14 = null;
-  private GameObject owner_Connection_89 = null;
-  private GameObject owner_Connection_112 = null;
-  private GameObject owner_Connection_181 = null;
-  private GameObject owner_Connection_198 = null;
-  private GameObject owner_Connection_200 = null;
-  private GameObject owner_Connection_246 = null;
-  private GameObject owner_Connection_301 = null;
-  private GameObject owner_Connection_340 = null;
-  private GameObject owner_Connection_424 = null;
-  private GameObject owner_Connection_434 = null;
-  private GameObject owner_Connection_453 = null;
-  private GameObject owner_Connection_505 = null;
-  private GameObject owner_Connection_552 = null;
-  private GameObject owner_Connection_575 = null;
     
   private void RegisterForUnityHooks()  
   {

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Traffic Object Spawner", "")]
 public partial class TrafficObjectSpawner : uScriptLogic {
     void Relay_In_0 () {
         UnityEngine.GameObject local_performing_object_UnityEngine_GameObject = null;
