@@ -2,62 +2,9 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 
-[NodePath("Graphs")]
-[FriendlyName("Snapshot Manager","")] 
-[System.Serializable]
 public partial class SnapshotCaptureManager : uScriptLogic
 {
-   private bool m_RegisteredForEvents = false;
-   public GameObject CameraTransition;
-   private GameObject CameraTransition_previous;
-   public GameObject GameplayCamera;
-   private GameObject GameplayCamera_previous;
-   public GameObject GameplayCameraRoot;
-   private GameObject GameplayCameraRoot_previous;
-   public GameObject GameplayEventRoot;
-   private GameObject GameplayEventRoot_previous;
-   public GameObject GameplayPosition1;
-   private GameObject GameplayPosition1_previous;
-   public GameObject GameplayPosition2;
-   private GameObject GameplayPosition2_previous;
-   public GameObject GameplayPositionFallback;
-   private GameObject GameplayPositionFallback_previous;
-   public GameObject GameplayRayOrigin1;
-   private GameObject GameplayRayOrigin1_previous;
-   public GameObject GameplayRayOrigin2;
-   private GameObject GameplayRayOrigin2_previous;
-   public GameObject GameplayRayOriginFallback;
-   private GameObject GameplayRayOriginFallback_previous;
-   public GameObject Hovercraft;
-   private GameObject Hovercraft_previous;
-   public GameObject HovercraftImpactListener;
-   private GameObject HovercraftImpactListener_previous;
-   private GameObject local_CloseCallback_UnityEngine_GameObject = null;
-   private GameObject local_CloseCallback_UnityEngine_GameObject_previous = null;
-   private GameObject local_CrashCallback_UnityEngine_GameObject = null;
-   private GameObject local_CrashCallback_UnityEngine_GameObject_previous = null;
-   private GameObject local_EventData_UnityEngine_GameObject = null;
-   private GameObject local_EventData_UnityEngine_GameObject_previous = null;
-   private GameObject local_EventSender_UnityEngine_GameObject = null;
-   private GameObject local_EventSender_UnityEngine_GameObject_previous = null;
-   private GameObject local_ModelingRig_UnityEngine_GameObject = null;
-   private GameObject local_ModelingRig_UnityEngine_GameObject_previous = null;
-   private GameObject local_SearchResult_UnityEngine_GameObject = null;
-   private GameObject local_SearchResult_UnityEngine_GameObject_previous = null;
-   private GameObject local_SignalObject_UnityEngine_GameObject = null;
-   private GameObject local_SignalObject_UnityEngine_GameObject_previous = null;
-   public GameObject ModelingCamera;
-   private GameObject ModelingCamera_previous;
-   public GameObject TimeManager;
-   private GameObject TimeManager_previous;
    
-   private GameObject owner_Connection_114 = null;
-   private GameObject owner_Connection_157 = null;
-   private GameObject owner_Connection_160 = null;
-   private GameObject owner_Connection_196 = null;
-   private GameObject owner_Connection_343 = null;
-   private GameObject owner_Connection_463 = null;
-   private GameObject owner_Connection_541 = null;
    
    private void RegisterForUnityHooks()
    {

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Snapshot Manager", "")]
 public partial class SnapshotCaptureManager : uScriptLogic
 {
 	// Copy all SetParent functions to child graphs. This allows events to function.

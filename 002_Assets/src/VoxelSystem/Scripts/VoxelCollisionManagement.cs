@@ -3,9 +3,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Voxel Collision Management", "")]
 public partial class VoxelCollisionManagement : uScriptLogic {
     private void Relay_Stop_350() {
         UnityEngine.GameObject[] c = default(UnityEngine.GameObject[]);

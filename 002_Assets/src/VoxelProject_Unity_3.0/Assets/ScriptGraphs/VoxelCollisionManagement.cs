@@ -1,52 +1,11 @@
 using System;
 
 
-	[FriendlyNameAttribute("Voxel Collision Management", "")]
-	[NodePath("Graphs")]
-	[System.Serializable]
 	public partial class VoxelCollisionManagement : uScriptLogic
 	{
-		private bool m_RegisteredForEvents = false;
 		
 		
-		public UnityEngine.GameObject ColliderGroupPrefab = default(UnityEngine.GameObject);
-		UnityEngine.GameObject ColliderGroupPrefab_previous = default(UnityEngine.GameObject);
-		public UnityEngine.GameObject ColliderGroupRoot = default(UnityEngine.GameObject);
-		UnityEngine.GameObject ColliderGroupRoot_previous = default(UnityEngine.GameObject);
-		public UnityEngine.GameObject GameplayEventRoot = default(UnityEngine.GameObject);
-		UnityEngine.GameObject GameplayEventRoot_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionActivateIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionActivateIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionAllocatorIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionAllocatorIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionInitIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionInitIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionResetIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_CollisionResetIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_ColumnIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_ColumnIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_Current_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_Current_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_EventData_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_EventData_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_EventSender_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_EventSender_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_GroupObj_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_GroupObj_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_Manager_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_Manager_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_Previous_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_Previous_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_RowIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_RowIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_VoxelIterator_UnityEngine_GameObject = default(UnityEngine.GameObject);
-		UnityEngine.GameObject local_VoxelIterator_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
-		public UnityEngine.GameObject VoxelRoot = default(UnityEngine.GameObject);
-		UnityEngine.GameObject VoxelRoot_previous = default(UnityEngine.GameObject);
 		//owner nodes
-		UnityEngine.GameObject owner_Connection_1 = null;
-		UnityEngine.GameObject owner_Connection_66 = null;
-		UnityEngine.GameObject owner_Connection_79 = null;
 		
 		private void RegisterForUnityHooks()
 		{

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[FriendlyName("Voxel Collision Management", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class VoxelCollisionManagement : uScriptLogic
 {
     

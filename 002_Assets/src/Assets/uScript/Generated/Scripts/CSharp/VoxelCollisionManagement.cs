@@ -1,10 +1,7 @@
 using UnityEngine;
 using System;
 
-[FriendlyNameAttribute("Voxel Collision Management", "")]
-[NodePath("Graphs")]
 
-[System.SerializableAttribute()]
 public partial class VoxelCollisionManagement : uScriptLogic
 {
    
