@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using Logic = uScriptAct;
 
 public partial class HoverCraftCollisionHandling : uScriptLogic
 

@@ -2,9 +2,6 @@ using System;
     using UnityEngine;
     using Object = UnityEngine.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Multi Node Hovering", "")]
 public partial class MultiNodeHovering : uScriptLogic
 {
 public UnityEngine.GameObject AllocatedThrustNodeRoot;

@@ -4,44 +4,6 @@ using UnityEngine;
 [NodePath("Graphs")]
 [Serializable]
 public partial class HoverCameraControl : uScriptLogic {
-   private bool m_RegisteredForEvents = false;
-public UnityEngine.GameObject BackdropPlane;
-private UnityEngine.GameObject BackdropPlane_previous;
-public UnityEngine.GameObject Camera;
-private UnityEngine.GameObject Camera_previous;
-public UnityEngine.GameObject CameraLight;
-private UnityEngine.GameObject CameraLight_previous;
-public UnityEngine.GameObject GameplayEventRoot;
-private UnityEngine.GameObject GameplayEventRoot_previous;
-public UnityEngine.GameObject HoverCraft;
-private UnityEngine.GameObject HoverCraft_previous;
-public UnityEngine.GameObject HoverCraftCenterMass;
-private UnityEngine.GameObject HoverCraftCenterMass_previous;
-private UnityEngine.GameObject local_EventData_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-private UnityEngine.GameObject local_EventData_UnityEngine_GameObject_previous = null;
-private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject_previous = null;
-private UnityEngine.GameObject local_Manager_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-private UnityEngine.GameObject local_Manager_UnityEngine_GameObject_previous = null;
-private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-private UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous = null;
-public UnityEngine.GameObject OrientationNode;
-private UnityEngine.GameObject OrientationNode_previous;
-     private UnityEngine.GameObject owner_Connection_69 = null;
-     private UnityEngine.GameObject owner_Connection_118 = null;
-     private UnityEngine.GameObject owner_Connection_124 = null;
-     private UnityEngine.GameObject owner_Connection_156 = null;
-     private UnityEngine.GameObject owner_Connection_221 = null;
-     private UnityEngine.GameObject owner_Connection_260 = null;
-     private UnityEngine.GameObject owner_Connection_273 = null;
-     private UnityEngine.GameObject owner_Connection_288 = null;
-     private UnityEngine.GameObject owner_Connection_296 = null;
-     private UnityEngine.GameObject owner_Connection_313 = null;
-     private UnityEngine.GameObject owner_Connection_328 = null;
-     private UnityEngine.GameObject owner_Connection_345 = null;
-     private UnityEngine.GameObject owner_Connection_639 = null;
-     private UnityEngine.GameObject owner_Connection_656 = null;
-     private UnityEngine.GameObject owner_Connection_662 = null;
 void RegisterForUnityHooks() {
    if (( local_Manager_UnityEngine_GameObject_previous != local_Manager_UnityEngine_GameObject ) || ( m_RegisteredForEvents == false)) {
        local_Manager_UnityEngine_GameObject_previous = local_Manager_UnityEngine_GameObject;

@@ -4,9 +4,6 @@ using UnityEngine.AI;
 
 #pragma warning disable 414
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Hover Craft Guidance","")]
 public partial class HoverCraftGuidance : uScriptLogic
 {
    private UnityEngine.GameObject parentGameObject;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Subsystems.SplineMotion;
-using Subsystems.StatusCheck;
 using UnityEngine;
 
 public partial class BeautyRollCameraControl : uScriptLogic

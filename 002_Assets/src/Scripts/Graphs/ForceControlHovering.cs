@@ -1,9 +1,5 @@
 using System;
 using UnityEngine;
-using Detachables;
-using Parameters;
-using UI;
-using UnityEngine.PostProcessing;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;

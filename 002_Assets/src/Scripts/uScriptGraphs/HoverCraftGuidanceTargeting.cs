@@ -1,5 +1,4 @@
 using UnityEngine;
-using Playground;
 
 using UnityEngine.Networking;
 

@@ -7,7 +7,6 @@ using Mathf = UnityEngine.Mathf;
 using Physics = UnityEngine.Physics;
 using Quaternion = UnityEngine.Quaternion;
 using Random = UnityEngine.Random;
-using Social = UnityEngine.Social;
 
 	public partial class CameraTransition : uScriptLogic
 	{

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Networking;
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Hover Craft Collision Handling", "")]
-[System.Serializable]
 public partial class HoverCraftCollisionHandling : uScriptLogic {
    
    private UnityEngine.GameObject parentGameObject;

@@ -3,10 +3,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = System.Random;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Hover Craft Guidance Targeting", "")]
 public partial class HoverCraftGuidanceTargeting : uScriptLogic
 {
    public void Awake()

@@ -4,10 +4,7 @@ using UnityEngine.SceneManagement;
 using System;
 using Object = System.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Camera Transition","")]
 public partial class CameraTransition : uScriptLogic
 {
     private GameObject parentGameObject;

@@ -4,9 +4,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Hover Craft Guidance", "")]
 public partial class HoverCraftGuidance : uScriptLogic
 {
    public override void SetParent(GameObject g) 

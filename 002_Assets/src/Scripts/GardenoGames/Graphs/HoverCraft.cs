@@ -1,9 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Hover Craft", "")]
 public partial class HoverCraft : uScriptLogic
 {
    public override void SetParent(GameObject g)

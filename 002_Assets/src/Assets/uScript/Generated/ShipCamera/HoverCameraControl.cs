@@ -2,10 +2,7 @@ using System;
 using UnityEngine.Events;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Hover Camera Control", "")]
 public partial class HoverCameraControl : uScriptLogic
 {
   private UnityEngine.GameObject parentGameObject;

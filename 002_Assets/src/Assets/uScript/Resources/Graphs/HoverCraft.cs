@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptCode.VariableHolders;
-using uScriptCode.VariablesInterface;
-using uScriptCode.EventListeners;
-using uScriptLib;
-using uScript_MathComponents;
 
 public partial class HoverCraft : uScriptLogic
 {

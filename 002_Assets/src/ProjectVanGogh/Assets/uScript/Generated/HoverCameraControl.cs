@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
-using uScriptRuntime;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Hover Camera Control", "")]
 public partial class HoverCameraControl : uScriptLogic
 {
    public override void SetParent(GameObject g) 

@@ -4,7 +4,6 @@ using UnityEngine;
 
 #pragma warning disable 0168
 
-using uScriptAct;
 
 public partial class BeautyRollCameraControl : uScriptLogic
 {
