@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Session Controller", "")]
 public partial class SessionController : uScriptLogic
 {
     public override void SetParent(GameObject g)

@@ -1,8 +1,5 @@
 using UnityEngine;
 using System;
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Hovercraft Spawning Handler", "")]
 public partial class HovercraftSpawningHandler : uScriptLogic
 {
     public override void SetParent(GameObject g)

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptCode;
 using Object = UnityEngine.Object;
 
 public partial class PreGameLobby : uScriptLogic

@@ -3,7 +3,6 @@
 
 using System;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 
 using Random = UnityEngine.Random;
 

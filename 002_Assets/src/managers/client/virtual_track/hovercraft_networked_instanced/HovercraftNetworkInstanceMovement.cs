@@ -3,10 +3,7 @@ using UnityEngine;
 using System;
 using UnityEngine.Networking;
 
-[FriendlyName("Hovercraft Network Instance Movement", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 {
    public void Awake() {

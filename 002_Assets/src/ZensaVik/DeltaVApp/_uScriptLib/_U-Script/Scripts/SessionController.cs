@@ -5,9 +5,6 @@ using Random = UnityEngine.Random;
 using Component = UnityEngine.Component;
 using UnityEngine.Events; 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Session Controller", "")]
-[System.SerializableAttribute()]
 public partial class SessionController : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;

@@ -3,10 +3,7 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Hovercraft Spawning Handler","")]
 public partial class HovercraftSpawningHandler : uScriptLogic
 {
     
