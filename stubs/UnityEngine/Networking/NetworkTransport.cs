@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine.Networking
 {
-    public enum QosType { Unreliable = 0, Reliable = 3 }
+    public enum QosType { Unreliable = 0, Reliable = 3, ReliableFragmented = 6 }
     public enum NetworkEventType { DataEvent = 0, ConnectEvent = 1, DisconnectEvent = 2, Nothing = 3, BroadcastEvent = 4 }
 
     [Serializable]
