@@ -4,7 +4,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using Slider = UnityEngine.UI.Slider;
 
 public partial class AdsEventHandlerForClient : uScriptLogic
 {

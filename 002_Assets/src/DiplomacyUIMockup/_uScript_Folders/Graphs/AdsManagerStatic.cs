@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using IEnumerator = System.Collections.IEnumerator;
 using UnityEngine;
 
-[FriendlyName("Ads Manager Static", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class AdsManagerStatic : uScriptLogic
 {
    private GameObject parentGameObject;

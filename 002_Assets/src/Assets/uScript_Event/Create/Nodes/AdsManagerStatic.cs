@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptRuntime;
 
 public partial class AdsManagerStatic : uScriptLogic
 {
