@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.Camera, Light, Shader, RenderTexture and Material (the members that the uScript rendering
 // nodes use): each keeps the settings that scripts set; a camera "renders" by clearing its target to its background
-// colour, as nothing is drawn.
+// colour, as nothing is drawn, telling its GameObject before and after (OnPreCull, OnWillRenderObject, OnPreRender, OnRenderObject, OnPostRender).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -14,8 +14,13 @@ namespace UnityEngine
         /// <summary>Nothing is drawn: the target is cleared to the background colour when the clear flags say so.</summary>
         public void Render()
         {
+            gameObject.SendMessage("OnPreCull", null, SendMessageOptions.DontRequireReceiver);
+            gameObject.SendMessage("OnWillRenderObject", null, SendMessageOptions.DontRequireReceiver);
+            gameObject.SendMessage("OnPreRender", null, SendMessageOptions.DontRequireReceiver);
             if (targetTexture != null && clearFlags == CameraClearFlags.SolidColor) targetTexture.Fill(backgroundColor);
             RenderTexture.active = targetTexture;
+            gameObject.SendMessage("OnRenderObject", null, SendMessageOptions.DontRequireReceiver);
+            gameObject.SendMessage("OnPostRender", null, SendMessageOptions.DontRequireReceiver);
         }
 
         public void SetReplacementShader(Shader shader, string replacementTag) { replacementShader = shader; this.replacementTag = replacementTag; }

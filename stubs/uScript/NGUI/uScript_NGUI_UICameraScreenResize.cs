@@ -11,8 +11,15 @@ public class uScript_NGUI_UICameraScreenResize : uScriptEvent
     [FriendlyName("On Screen Resized")]
     public event uScriptEventHandler ScreenResizedEvent;
 
-    void OnEnable() { UICamera.onScreenResize += OnScreenResized; }
+    void OnEnable() { Listen(); }
     void OnDisable() { UICamera.onScreenResize -= OnScreenResized; }
+
+    // A graph may hold this event as a node of its own: it then listens from Awake to OnDestroy.
+    public void SetParent(GameObject parent) { }
+    public void Awake() { Listen(); }
+
+    void Listen() { UICamera.onScreenResize -= OnScreenResized; UICamera.onScreenResize += OnScreenResized; }
+    public void OnDestroy() { UICamera.onScreenResize -= OnScreenResized; }
 
     void OnScreenResized() { if (ScreenResizedEvent != null) ScreenResizedEvent(this, EventArgs.Empty); }
 }

@@ -6,6 +6,63 @@ using UnityEngine;
 [Serializable]
 public partial class CameraTransition : uScriptLogic
 {
+    private string event_UnityEngine_GameObject_EventData_350 = string.Empty;
+    private UnityEngine.Vector2 event_UnityEngine_GameObject_EventData_381 = new Vector2( (float)0, (float)0 );
+    private string event_UnityEngine_GameObject_Signal_350 = string.Empty;
+    private string event_UnityEngine_GameObject_Signal_381 = string.Empty;
+    private UnityEngine.Rect local_BufferBounds_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );
+    private string local_Capture1_System_String = string.Empty;
+    private string local_Capture2_System_String = string.Empty;
+    private string local_ResetFaces_System_String = string.Empty;
+    private string local_Save1_System_String = string.Empty;
+    private string local_Save2_System_String = string.Empty;
+    private string local_SaveSize_System_String = string.Empty;
+    private string local_SignalString_System_String = string.Empty;
+    private UnityEngine.Vector2 local_SignalVector2_UnityEngine_Vector2 = new Vector2( (float)0, (float)0 );
+    private string local_Signal_System_String = string.Empty;
+    private string local_UITexture1_System_String = string.Empty;
+    private string local_UITexture2_System_String = string.Empty;
+    private uScriptAct_CameraForceRender logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_344 = new uScriptAct_CameraForceRender( );
+    private uScriptAct_CameraForceRender logic_uScriptAct_CameraForceRender_uScriptAct_CameraForceRender_346 = new uScriptAct_CameraForceRender( );
+    private uScriptAct_ClampFloat logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_402 = new uScriptAct_ClampFloat( );
+    private uScriptAct_ClampFloat logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_404 = new uScriptAct_ClampFloat( );
+    private uScriptAct_ConvertIntToFloat logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_366 = new uScriptAct_ConvertIntToFloat( );
+    private uScriptAct_ConvertIntToFloat logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_369 = new uScriptAct_ConvertIntToFloat( );
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_329 = new uScriptAct_Delay( );
+    private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_409 = new uScriptAct_DivideFloat( );
+    private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_417 = new uScriptAct_DivideFloat( );
+    private uScriptAct_GetComponentsVector2 logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_387 = new uScriptAct_GetComponentsVector2( );
+    private uScriptAct_GetGameObjectMaterial logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_301 = new uScriptAct_GetGameObjectMaterial( );
+    private uScriptAct_NGUI_Set_TextureValue logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_332 = new uScriptAct_NGUI_Set_TextureValue( );
+    private uScriptAct_NGUI_Set_TextureValue logic_uScriptAct_NGUI_Set_TextureValue_uScriptAct_NGUI_Set_TextureValue_336 = new uScriptAct_NGUI_Set_TextureValue( );
+    private uScriptAct_RenderTextureToTexture2D logic_uScriptAct_RenderTextureToTexture2D_uScriptAct_RenderTextureToTexture2D_360 = new uScriptAct_RenderTextureToTexture2D( );
+    private uScriptAct_RenderTextureToTexture2D logic_uScriptAct_RenderTextureToTexture2D_uScriptAct_RenderTextureToTexture2D_379 = new uScriptAct_RenderTextureToTexture2D( );
+    private uScriptAct_SaveTexture2DToPNG logic_uScriptAct_SaveTexture2DToPNG_uScriptAct_SaveTexture2DToPNG_348 = new uScriptAct_SaveTexture2DToPNG( );
+    private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_312 = new uScriptAct_SendSignal( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_305 = new uScriptAct_SetBool( );
+    private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_363 = new uScriptAct_SetComponentsRect( );
+    private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_396 = new uScriptAct_SetComponentsRect( );
+    private uScriptAct_SetComponentsRect logic_uScriptAct_SetComponentsRect_uScriptAct_SetComponentsRect_421 = new uScriptAct_SetComponentsRect( );
+    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_435 = new uScriptAct_SetFloat( );
+    private uScriptAct_SetGameObjectMaterial logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_316 = new uScriptAct_SetGameObjectMaterial( );
+    private uScriptAct_SetGameObjectMaterial logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_317 = new uScriptAct_SetGameObjectMaterial( );
+    private uScriptAct_SetGameObjectMaterial logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_319 = new uScriptAct_SetGameObjectMaterial( );
+    private uScriptAct_SetGameObjectMaterial logic_uScriptAct_SetGameObjectMaterial_uScriptAct_SetGameObjectMaterial_321 = new uScriptAct_SetGameObjectMaterial( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_310 = new uScriptAct_SetInt( );
+    private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_303 = new uScriptAct_SetMainTexture( );
+    private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_408 = new uScriptAct_SubtractFloat( );
+    private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_416 = new uScriptAct_SubtractFloat( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_307 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_328 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_426 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_431 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_392 = new uScriptCon_CompareFloat( );
+    private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_394 = new uScriptCon_CompareFloat( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_385 = new uScriptCon_CompareString( );
+    private uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_295 = new uScriptCon_ForLoopGameObject( );
+    private uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_358 = new uScriptCon_StringNullOrEmpty( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_338 = new uScriptCon_StringSwitchSingleArgument( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_353 = new uScriptCon_StringSwitchSingleArgument( );
 
     private void Relay_In_295()
     {

@@ -1,6 +1,31 @@
 using System;
 public partial class CameraTransition : uScriptLogic
 {
+    private string event_UnityEngine_GameObject_Signal_193 = string.Empty;
+    private string event_UnityEngine_GameObject_Signal_282 = string.Empty;
+    private string event_UnityEngine_GameObject_Signal_5 = string.Empty;
+    private string event_UnityEngine_GameObject_Signal_586 = string.Empty;
+    private string local_SetSnapshot_System_String = string.Empty;
+    private string local_SetTarget_System_String = string.Empty;
+    private uScriptAct_CreateRenderTexture logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20 = new uScriptAct_CreateRenderTexture( );
+    private uScriptAct_CreateRenderTexture logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_32 = new uScriptAct_CreateRenderTexture( );
+    private uScriptAct_DivideInt logic_uScriptAct_DivideInt_uScriptAct_DivideInt_41 = new uScriptAct_DivideInt( );
+    private uScriptAct_GetGameObjectMaterial logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_1 = new uScriptAct_GetGameObjectMaterial( );
+    private uScriptAct_SetCameraRenderTarget logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_0 = new uScriptAct_SetCameraRenderTarget( );
+    private uScriptAct_SetCameraRenderTarget logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_36 = new uScriptAct_SetCameraRenderTarget( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_14 = new uScriptAct_SetGameObject( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_17 = new uScriptAct_SetGameObject( );
+    private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_2 = new uScriptAct_SetMainTexture( );
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12 = new uScriptCon_CompareBool( );
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33 = new uScriptCon_CompareGameObjects( );
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_35 = new uScriptCon_CompareGameObjects( );
+    private uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_238 = new uScriptCon_ManualSwitch( );
+    private uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_434 = new uScriptCon_ManualSwitch( );
+    private uScriptCon_ManualSwitch logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_46 = new uScriptCon_ManualSwitch( );
+    private uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_667 = new uScriptCon_SequentialGate3Way( );
+    private uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_6 = new uScriptCon_StringSwitchSingleArgument( );
+    private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_727 = new uScript_GraphEvents( );
+    private uScript_NGUI_UICameraScreenResize logic_uScript_NGUI_UICameraScreenResize_uScript_NGUI_UICameraScreenResize_663 = new uScript_NGUI_UICameraScreenResize( );
     public void Awake()
     {
         {

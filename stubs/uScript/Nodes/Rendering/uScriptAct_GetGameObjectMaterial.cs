@@ -30,4 +30,12 @@ public class uScriptAct_GetGameObjectMaterial : uScriptLogic
         Material[] materials = Shared ? r.sharedMaterials : r.materials;
         if (MaterialIndex >= 0 && MaterialIndex < materials.Length) Material = materials[MaterialIndex];
     }
+
+    /// <summary>The active (first) material of the target's Renderer, with its index, and whether none was found.</summary>
+    public void In(GameObject Target, out int MaterialIndex, out Material Material, out bool MaterialNotFound)
+    {
+        MaterialIndex = 0;
+        In(Target, MaterialIndex, out Material, false);
+        MaterialNotFound = Material == null;
+    }
 }

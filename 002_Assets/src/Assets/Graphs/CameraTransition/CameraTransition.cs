@@ -7,6 +7,63 @@ using UnityEngine.EventSystems;
 
 public partial class CameraTransition : uScriptLogic
 {
+    private string event_UnityEngine_GameObject_Signal_132 = string.Empty;
+    private string event_UnityEngine_GameObject_Signal_151 = string.Empty;
+    private UnityEngine.Vector3 local_CamPosInitial_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    private UnityEngine.Vector3 local_Forward_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    private UnityEngine.Vector3 local_RotateCenter_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    private UnityEngine.Vector3 local_RotationAxis_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    private UnityEngine.Vector3 local_Scale_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    private string local_SetDirection_System_String = string.Empty;
+    private UnityEngine.Vector3 local_TestDirection_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    private int local_Transition_System_Int32 = (int) 0;
+    private string local_Transition_System_String = string.Empty;
+    private UnityEngine.Quaternion local_WorldRot_UnityEngine_Quaternion = new Quaternion( (float)0, (float)0, (float)0, (float)1 );
+    private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_166 = new uScriptAct_AddTwoFloats( );
+    private uScriptAct_AddTwoVector3s logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_82 = new uScriptAct_AddTwoVector3s( );
+    private uScriptAct_ClampInt logic_uScriptAct_ClampInt_uScriptAct_ClampInt_138 = new uScriptAct_ClampInt( );
+    private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_164 = new uScriptAct_DivideFloat( );
+    private uScriptAct_GetDeltaTimeUnscaled logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_162 = new uScriptAct_GetDeltaTimeUnscaled( );
+    private uScriptAct_GetGameObjectMaterial logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_97 = new uScriptAct_GetGameObjectMaterial( );
+    private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_111 = new uScriptAct_GetPositionAndRotation( );
+    private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_124 = new uScriptAct_GetPositionAndRotation( );
+    private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_48 = new uScriptAct_GetPositionAndRotation( );
+    private uScriptAct_MultiplyQuaternionVector3 logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_50 = new uScriptAct_MultiplyQuaternionVector3( );
+    private uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_54 = new uScriptAct_MultiplyVector3WithFloat( );
+    private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_146 = new uScriptAct_SendSignalBool( );
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_91 = new uScriptAct_SetBool( );
+    private uScriptAct_SetCameraRenderTarget logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_103 = new uScriptAct_SetCameraRenderTarget( );
+    private uScriptAct_SetCameraRenderTarget logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_87 = new uScriptAct_SetCameraRenderTarget( );
+    private uScriptAct_SetCameraRenderTarget logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_90 = new uScriptAct_SetCameraRenderTarget( );
+    private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_71 = new uScriptAct_SetComponentsVector3( );
+    private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_74 = new uScriptAct_SetComponentsVector3( );
+    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_113 = new uScriptAct_SetFloat( );
+    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_116 = new uScriptAct_SetFloat( );
+    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_120 = new uScriptAct_SetFloat( );
+    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_122 = new uScriptAct_SetFloat( );
+    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_180 = new uScriptAct_SetFloat( );
+    private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_85 = new uScriptAct_SetGameObjectActive( );
+    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_127 = new uScriptAct_SetGameObjectPosition( );
+    private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_175 = new uScriptAct_SetGameObjectPosition( );
+    private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_77 = new uScriptAct_SetGameObjectScale( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_155 = new uScriptAct_SetGameObject( );
+    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_86 = new uScriptAct_SetGameObject( );
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_143 = new uScriptAct_SetInt( );
+    private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_95 = new uScriptAct_SetMainTexture( );
+    private uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_45 = new uScriptAct_SetRandomInt( );
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_112 = new uScriptAct_SetVector3( );
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_118 = new uScriptAct_SetVector3( );
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_59 = new uScriptAct_SetVector3( );
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_61 = new uScriptAct_SetVector3( );
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_63 = new uScriptAct_SetVector3( );
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_65 = new uScriptAct_SetVector3( );
+    private uScriptAct_SmoothStepFloat logic_uScriptAct_SmoothStepFloat_uScriptAct_SmoothStepFloat_157 = new uScriptAct_SmoothStepFloat( );
+    private uScriptAct_TransformRotateAround logic_uScriptAct_TransformRotateAround_uScriptAct_TransformRotateAround_172 = new uScriptAct_TransformRotateAround( );
+    private uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_159 = new uScriptCon_CompareFloatEquality( );
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_100 = new uScriptCon_CompareGameObjects( );
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_149 = new uScriptCon_CompareGameObjects( );
+    private uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_142 = new uScriptCon_CompareIntEquality( );
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_135 = new uScriptCon_CompareString( );
 
 
     private void Relay_In_45()

@@ -71,6 +71,47 @@ public class CameraTransition_Component : uScriptCode {
    }
 }
 public partial class CameraTransition : uScriptLogic {
+   public const string CURRENT_VERSION = "1.CMR";
+   public float Duration = (float) 1;
+   public UnityEngine.LayerMask FaceLayer = 0;
+   public UnityEngine.Color FadeColor = new UnityEngine.Color( (float)0, (float)0, (float)0, (float)1 );
+   public UnityEngine.Vector3 LookAtPosEnd = new Vector3( (float)0, (float)0, (float)0 );
+   public UnityEngine.Vector3 LookAtPosStart = new Vector3( (float)0, (float)0, (float)0 );
+   private UnityEngine.Vector3 local_Position_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   private float local_RayLength_System_Single = (float) 0;
+   private UnityEngine.Vector3 local_RayRange_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   private string local_RecreatedBuffers_System_String = string.Empty;
+   private UnityEngine.Rect local_SnapShotViewport_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );
+   private UnityEngine.Rect local_TargetViewport_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );
+   private UnityEngine.Rect local_Viewport_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );
+   private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_672 = new uScriptAct_AddTwoFloats( );
+   private uScriptAct_AddTwoVector3s logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_649 = new uScriptAct_AddTwoVector3s( );
+   private uScriptAct_AddTwoVector3s logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_660 = new uScriptAct_AddTwoVector3s( );
+   private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_682 = new uScriptAct_DivideFloat( );
+   private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_685 = new uScriptAct_DivideFloat( );
+   private uScriptAct_GetCameraResolution logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_664 = new uScriptAct_GetCameraResolution( );
+   private uScriptAct_GetCameraViewportRect logic_uScriptAct_GetCameraViewportRect_uScriptAct_GetCameraViewportRect_695 = new uScriptAct_GetCameraViewportRect( );
+   private uScriptAct_GetCameraViewportRect logic_uScriptAct_GetCameraViewportRect_uScriptAct_GetCameraViewportRect_706 = new uScriptAct_GetCameraViewportRect( );
+   private uScriptAct_GetCameraViewportRect logic_uScriptAct_GetCameraViewportRect_uScriptAct_GetCameraViewportRect_711 = new uScriptAct_GetCameraViewportRect( );
+   private uScriptAct_GetCameraViewportRect logic_uScriptAct_GetCameraViewportRect_uScriptAct_GetCameraViewportRect_717 = new uScriptAct_GetCameraViewportRect( );
+   private uScriptAct_MultiplyTwoFloats logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_693 = new uScriptAct_MultiplyTwoFloats( );
+   private uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_655 = new uScriptAct_MultiplyVector3WithFloat( );
+   private uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_668 = new uScriptAct_SendSignal( );
+   private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_665 = new uScriptAct_SetBool( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_696 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_702 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_709 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_710 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_712 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_716 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_721 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetCameraViewportRect logic_uScriptAct_SetCameraViewportRect_uScriptAct_SetCameraViewportRect_722 = new uScriptAct_SetCameraViewportRect( );
+   private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_676 = new uScriptAct_SetFloat( );
+   private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_688 = new uScriptAct_SetFloat( );
+   private uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_654 = new uScriptAct_SubtractVector3( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_671 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_677 = new uScriptCon_CompareFloat( );
+   private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_679 = new uScriptCon_CompareInt( );
 
    void Relay_In_649() {
       {

@@ -2,6 +2,46 @@ using UnityEngine;
 
 public partial class CameraTransition : uScriptLogic
 {
+   private UnityEngine.Color local_FadePlaneColor_UnityEngine_Color = new UnityEngine.Color( (float)0, (float)0, (float)0, (float)1 );
+   private string local_LowMemoryDevice_System_String = string.Empty;
+   private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_457 = new uScriptAct_AddTwoFloats( );
+   private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_501 = new uScriptAct_AssignMaterialColor( );
+   private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_508 = new uScriptAct_Delay( );
+   private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_522 = new uScriptAct_Delay( );
+   private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_456 = new uScriptAct_DivideFloat( );
+   private uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_524 = new uScriptAct_GetPersistentDataBool( );
+   private uScriptAct_SampleAnimationCurve logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_466 = new uScriptAct_SampleAnimationCurve( );
+   private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_485 = new uScriptAct_SendSignalBool( );
+   private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_490 = new uScriptAct_SetBool( );
+   private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_510 = new uScriptAct_SetBool( );
+   private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_528 = new uScriptAct_SetBool( );
+   private uScriptAct_SetCameraClearFlag logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_516 = new uScriptAct_SetCameraClearFlag( );
+   private uScriptAct_SetCameraClearFlag logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_519 = new uScriptAct_SetCameraClearFlag( );
+   private uScriptAct_SetCameraClearFlag logic_uScriptAct_SetCameraClearFlag_uScriptAct_SetCameraClearFlag_520 = new uScriptAct_SetCameraClearFlag( );
+   private uScriptAct_SetColorAlpha logic_uScriptAct_SetColorAlpha_uScriptAct_SetColorAlpha_499 = new uScriptAct_SetColorAlpha( );
+   private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_471 = new uScriptAct_SetComponentsVector3( );
+   private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_438 = new uScriptAct_SetFloat( );
+   private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_507 = new uScriptAct_SetFloat( );
+   private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_442 = new uScriptAct_SetGameObjectActive( );
+   private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_475 = new uScriptAct_SetGameObjectActive( );
+   private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_479 = new uScriptAct_SetGameObjectActive( );
+   private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_480 = new uScriptAct_SetGameObjectActive( );
+   private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_515 = new uScriptAct_SetGameObjectActive( );
+   private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_474 = new uScriptAct_SetGameObjectScale( );
+   private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_445 = new uScriptAct_SetGameObject( );
+   private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_495 = new uScriptAct_SetGameObject( );
+   private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_464 = new uScriptAct_SetInt( );
+   private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_498 = new uScriptAct_SetInt( );
+   private uScriptAct_SmoothStepFloat logic_uScriptAct_SmoothStepFloat_uScriptAct_SmoothStepFloat_458 = new uScriptAct_SmoothStepFloat( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_450 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_452 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_463 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_511 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_526 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_482 = new uScriptCon_CompareFloatEquality( );
+   private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_483 = new uScriptCon_CompareFloat( );
+   private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_486 = new uScriptCon_CompareGameObjects( );
+   private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_494 = new uScriptCon_CompareGameObjects( );
    private void Relay_In_438()
    {
       #region Variables

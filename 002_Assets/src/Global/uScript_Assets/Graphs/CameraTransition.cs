@@ -1,6 +1,45 @@
 using System;
 public partial class CameraTransition : uScriptLogic
 {
+   private string local_271_System_String = string.Empty;
+   private string local_289_System_String = string.Empty;
+   private UnityEngine.Quaternion local_LookAtRotEnd_UnityEngine_Quaternion = new UnityEngine.Quaternion( (float)0, (float)0, (float)0, (float)1 );
+   private UnityEngine.Quaternion local_LookAtRotStart_UnityEngine_Quaternion = new UnityEngine.Quaternion( (float)0, (float)0, (float)0, (float)1 );
+   private UnityEngine.Quaternion local_Rotation_UnityEngine_Quaternion = new UnityEngine.Quaternion( (float)0, (float)0, (float)0, (float)1 );
+   private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_220 = new uScriptAct_AddTwoFloats( );
+   private uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_292 = new uScriptAct_CreateGameObject( );
+   private uScriptAct_DivideFloat logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_222 = new uScriptAct_DivideFloat( );
+   private uScriptAct_GetGameObjectMaterial logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_275 = new uScriptAct_GetGameObjectMaterial( );
+   private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_203 = new uScriptAct_GetPositionAndRotation( );
+   private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_243 = new uScriptAct_GetPositionAndRotation( );
+   private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_246 = new uScriptAct_GetPositionAndRotation( );
+   private uScriptAct_LerpVector3 logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_241 = new uScriptAct_LerpVector3( );
+   private uScriptAct_SendSignalBool logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_272 = new uScriptAct_SendSignalBool( );
+   private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_218 = new uScriptAct_SetBool( );
+   private uScriptAct_SetCameraRenderTarget logic_uScriptAct_SetCameraRenderTarget_uScriptAct_SetCameraRenderTarget_202 = new uScriptAct_SetCameraRenderTarget( );
+   private uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_212 = new uScriptAct_SetComponentsVector3( );
+   private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_231 = new uScriptAct_SetFloat( );
+   private uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_274 = new uScriptAct_SetGameObjectActive( );
+   private uScriptAct_SetGameObjectPositionRotation logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_262 = new uScriptAct_SetGameObjectPositionRotation( );
+   private uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_294 = new uScriptAct_SetGameObjectPosition( );
+   private uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_217 = new uScriptAct_SetGameObjectScale( );
+   private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_211 = new uScriptAct_SetGameObject( );
+   private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_232 = new uScriptAct_SetInt( );
+   private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_234 = new uScriptAct_SetInt( );
+   private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_236 = new uScriptAct_SetInt( );
+   private uScriptAct_SetMainTexture logic_uScriptAct_SetMainTexture_uScriptAct_SetMainTexture_279 = new uScriptAct_SetMainTexture( );
+   private uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_290 = new uScriptAct_SetParent( );
+   private uScriptAct_SetQuaternion logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_254 = new uScriptAct_SetQuaternion( );
+   private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_252 = new uScriptAct_SetVector3( );
+   private uScriptAct_SlerpQuaternion logic_uScriptAct_SlerpQuaternion_uScriptAct_SlerpQuaternion_240 = new uScriptAct_SlerpQuaternion( );
+   private uScriptAct_SmoothStepFloat logic_uScriptAct_SmoothStepFloat_uScriptAct_SmoothStepFloat_226 = new uScriptAct_SmoothStepFloat( );
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_195 = new uScriptCon_CompareBool( );
+   private uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_227 = new uScriptCon_CompareFloatEquality( );
+   private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_190 = new uScriptCon_CompareGameObjects( );
+   private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_281 = new uScriptCon_CompareGameObjects( );
+   private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_197 = new uScriptCon_CompareString( );
+   private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_285 = new uScriptCon_CompareString( );
+   private uScriptCon_CompareVector3 logic_uScriptCon_CompareVector3_uScriptCon_CompareVector3_249 = new uScriptCon_CompareVector3( );
    private void Relay_In_190()
    {
       UnityEngine.GameObject local_2_UnityEngine_GameObject = null;
