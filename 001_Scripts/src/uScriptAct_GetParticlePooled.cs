@@ -39,7 +39,7 @@ public class uScriptAct_GetParticlePooled : uScriptLogic
             return;
         }
 
-        ParticleSystem instance = SingletonMonoBehavior<ParticleManager>.Instance.GetParticleInstance(system, manageAvailability);
+        ParticleSystem instance = SingletonMonoBehavior<ParticleManager>.Instance.GetParticleInstance(system, manageAvailability, null);
 
         if (instance == null)
         {

@@ -3,9 +3,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-[FriendlyName("Attack Damage Over Time", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class AttackDamageOverTime : uScriptLogic
 {
         private GameObject parentGameObject;

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Attack Projectile","")]
-[System.Serializable]
 public partial class AttackProjectile : uScriptLogic
 {
     private void Relay_SendCustomEvent_28()

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using MoreMountains.Tools;
 
 [FriendlyName("Projectile","")]
 [NodePath("Graphs")]

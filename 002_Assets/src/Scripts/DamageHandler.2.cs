@@ -4,9 +4,6 @@ using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
 using UnityEngine;
 
-[Serializable]
-[FriendlyName("Damage Handler","")]
-[NodePath("Graphs")]
 public partial class DamageHandler : uScriptLogic
 {
 

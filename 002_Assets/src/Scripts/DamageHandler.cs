@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.Audio;
 using UnityEngine.Networking;
-using ProBuilder2.Common;
 
 public partial class DamageHandler : uScriptLogic
 {

@@ -728,7 +728,7 @@ public partial class Projectile : uScriptLogic
             }
          }
          
-         logic_uScriptAct_RotateTowardsVector3_uScriptAct_RotateTowardsVector3_74.In(local_Input_UnityEngine_Vector3, local_DesiredDir_UnityEngine_Vector3, local_Time_System_Single, local_Speed_System_Single, ref local_Result_UnityEngine_Vector3);
+         logic_uScriptAct_RotateTowardsVector3_uScriptAct_RotateTowardsVector3_74.In(local_Input_UnityEngine_Vector3, local_DesiredDir_UnityEngine_Vector3, local_Time_System_Single, local_Speed_System_Single, out local_Result_UnityEngine_Vector3);
          // Target values
          {
             {
@@ -802,7 +802,7 @@ public partial class Projectile : uScriptLogic
             }
          }
          
-         logic_uScriptAct_FromToQuaternion_uScriptAct_FromToQuaternion_82.In(local_A_UnityEngine_Vector3, local_B_UnityEngine_Vector3, ref local_Result_UnityEngine_Quaternion);
+         logic_uScriptAct_FromToQuaternion_uScriptAct_FromToQuaternion_82.In(local_A_UnityEngine_Vector3, local_B_UnityEngine_Vector3, out local_Result_UnityEngine_Quaternion);
          // Target values
          {
             {
@@ -1142,7 +1142,7 @@ public partial class Projectile : uScriptLogic
             }
          }
          
-         logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_92.In(local_Curve_UnityEngine_AnimationCurve, local_Position_System_Single, ref local_Value_System_Single);
+         logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_92.In(local_Curve_UnityEngine_AnimationCurve, local_Position_System_Single, out local_Value_System_Single);
          // Target values
          {
             {

@@ -21,6 +21,7 @@ namespace UnityEngine
         public static string graphicsDeviceVendor { get; set; } = string.Empty;
         public static int graphicsMemorySize { get; set; }
         public static int graphicsShaderLevel { get; set; }
+        public static UnityEngine.Rendering.GraphicsDeviceType graphicsDeviceType { get; set; } = UnityEngine.Rendering.GraphicsDeviceType.Null;
     }
 
     public static partial class Application
@@ -28,6 +29,16 @@ namespace UnityEngine
         /// <summary>The URL of a web player's data; empty for a desktop player.</summary>
         public static string absoluteURL { get { return string.Empty; } }
         public static string consoleLogPath { get { return System.IO.Path.Combine(persistentDataPath, "Player.log"); } }
+    }
+}
+
+namespace UnityEngine.Rendering
+{
+    /// <summary>The kind of graphics device; Null when the player runs without graphics.</summary>
+    public enum GraphicsDeviceType
+    {
+        Null,
+        Vulkan
     }
 }
 

@@ -3,9 +3,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 
-[Serializable]
-[FriendlyName(@"Ammo Manager", @"")]
-[NodePath(@"Graphs")]
 public partial class AmmoManager : uScriptLogic {
 	public override void SetParent(GameObject g) {
 		parentGameObject = g;

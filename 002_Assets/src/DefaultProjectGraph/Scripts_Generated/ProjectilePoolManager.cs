@@ -5,8 +5,6 @@ using UnityEngine;
 using UnityEngine.Serialization;
 using UnityEngine.SceneManagement;
 using UnityEngine.Networking;
-using ProBuilder2.Common;
-using ProBuilder2.MeshOperations;
 [System.Serializable]
 [NodePath("Graphs")]
 [FriendlyNameAttribute("Projectile Pool Manager", "")]

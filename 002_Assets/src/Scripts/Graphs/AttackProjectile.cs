@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Attack Projectile", "")]
 public partial class AttackProjectile : uScriptLogic
 {
     private void Relay_In_312()

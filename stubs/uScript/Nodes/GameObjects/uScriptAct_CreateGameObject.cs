@@ -23,4 +23,12 @@ public class uScriptAct_CreateGameObject : uScriptLogic
         NewGameObject = new GameObject(string.IsNullOrEmpty(Name) ? "GameObject" : Name);
         NewGameObject.transform.position = Position;
     }
+
+    /// <summary>In with the Created GameObject socket that some graphs bind by ref.</summary>
+    public void In<T0>(string Name, Vector3 Position, ref T0 NewGameObject)
+    {
+        GameObject _NewGameObject;
+        In(Name, Position, out _NewGameObject);
+        NewGameObject = (T0)(object)_NewGameObject;
+    }
 }

@@ -54,4 +54,18 @@ public class uScriptAct_GetPositionAndRotation : uScriptLogic
         Right = Rotation * Vector3.right;
         Up = Rotation * Vector3.up;
     }
+
+    /// <summary>In with the output sockets that some graphs bind by ref.</summary>
+    public void In<T0, T1, T2, T3, T4, T5>(GameObject Target, bool GetLocal, ref T0 Position, ref T1 Rotation, ref T2 EulerAngles, ref T3 Forward, ref T4 Right, ref T5 Up)
+    {
+        Vector3 _Position, _EulerAngles, _Forward, _Right, _Up;
+        Quaternion _Rotation;
+        In(Target, GetLocal, out _Position, out _Rotation, out _EulerAngles, out _Forward, out _Right, out _Up);
+        Position = (T0)(object)_Position;
+        Rotation = (T1)(object)_Rotation;
+        EulerAngles = (T2)(object)_EulerAngles;
+        Forward = (T3)(object)_Forward;
+        Right = (T4)(object)_Right;
+        Up = (T5)(object)_Up;
+    }
 }

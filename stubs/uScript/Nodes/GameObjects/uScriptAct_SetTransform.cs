@@ -19,4 +19,12 @@ public class uScriptAct_SetTransform : uScriptLogic
     {
         Target = Value;
     }
+
+    /// <summary>In with the Target socket that some graphs bind by ref.</summary>
+    public void In<T0>(Transform Value, ref T0 Target)
+    {
+        Transform _Target;
+        In(Value, out _Target);
+        Target = (T0)(object)_Target;
+    }
 }

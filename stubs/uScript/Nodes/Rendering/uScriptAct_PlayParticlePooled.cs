@@ -62,6 +62,22 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
         Release(true);
     }
 
+    /// <summary>Play with the Instance socket that some graphs bind by ref.</summary>
+    public void In<T0>(GameObject Prefab, Vector3 Position, bool UseParentRotation, Transform Parent, bool WorldPositionStays, ref T0 Instance)
+    {
+        GameObject _Instance;
+        In(Prefab, Position, UseParentRotation, Parent, WorldPositionStays, out _Instance);
+        Instance = (T0)(object)_Instance;
+    }
+
+    /// <summary>Stop with the Instance socket that some graphs bind by ref.</summary>
+    public void Stop<T0>(GameObject Prefab, Vector3 Position, bool UseParentRotation, Transform Parent, bool WorldPositionStays, ref T0 Instance)
+    {
+        GameObject _Instance;
+        Stop(Prefab, Position, UseParentRotation, Parent, WorldPositionStays, out _Instance);
+        Instance = (T0)(object)_Instance;
+    }
+
     public void OnDisable()
     {
         Release(false);

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[FriendlyName("Damage Handler", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class DamageHandler : uScriptLogic
 {
    private GameObject parentGameObject = null;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
 public partial class GameplayTargetable : uScriptLogic
    {
       private void Relay_True_17()

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using uScriptAct;
-using uScriptCon;
 public partial class GameplayTargetingManager : uScriptLogic
 {
    

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Weapon Loadout", "")]
 public partial class WeaponLoadout : uScriptLogic
 {
     private void Relay_EmptyList_326()

@@ -1,5 +1,4 @@
 using System;
-using Script_Library;
 using UnityEngine;
 
 public partial class DamageHandler : uScriptLogic

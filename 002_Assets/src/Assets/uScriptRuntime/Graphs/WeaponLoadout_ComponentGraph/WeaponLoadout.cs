@@ -5,9 +5,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 
-[Serializable]
-[FriendlyName("Weapon Loadout","")]
-[NodePath("Graphs")]
 
 public partial class WeaponLoadout : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UScriptInternal;
 
 [AddComponentMenu("uScript/Graphs/EnemyHealthPosition")]
 public class EnemyHealthPosition_Component : uScriptCode {

@@ -1,5 +1,4 @@
 using System;
-using ExtensionMethods;
 
 
 public partial class GameplayTargetingManager : uScriptLogic

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Ammo Manager","")]
 public partial class AmmoManager : uScriptLogic
 {
    private void Relay_Output2_91()

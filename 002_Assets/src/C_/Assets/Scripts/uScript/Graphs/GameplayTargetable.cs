@@ -395,7 +395,7 @@ public partial class GameplayTargetable : uScriptLogic
         int index = 0;
         if (local_251_UnityEngine_GameObjectArray == null || local_251_UnityEngine_GameObjectArray.Length < index) { System.Array.Resize(ref local_251_UnityEngine_GameObjectArray, index); }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_150.RemoveFromList(local_182_UnityEngine_GameObject, local_249_System_Int32, ref local_251_UnityEngine_GameObjectArray, ref local_284_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_150.RemoveFromList(local_182_UnityEngine_GameObject, local_249_System_Int32, ref local_251_UnityEngine_GameObjectArray, out local_284_System_Int32);
             this.local_NodeList_UnityEngine_GameObjectArray = local_251_UnityEngine_GameObjectArray;
             {
                 {
@@ -428,7 +428,7 @@ public partial class GameplayTargetable : uScriptLogic
         int index = 0;
         if (local_281_UnityEngine_GameObjectArray == null || local_281_UnityEngine_GameObjectArray.Length < index) { System.Array.Resize(ref local_281_UnityEngine_GameObjectArray, index); }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_150.RemoveFromEnd(local_184_UnityEngine_GameObject, local_244_System_Int32, ref local_281_UnityEngine_GameObjectArray, ref local_285_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_150.RemoveFromEnd(local_184_UnityEngine_GameObject, local_244_System_Int32, ref local_281_UnityEngine_GameObjectArray, out local_285_System_Int32);
             this.local_NodeList_UnityEngine_GameObjectArray = local_281_UnityEngine_GameObjectArray;
             {
                 {
@@ -461,7 +461,7 @@ public partial class GameplayTargetable : uScriptLogic
         int index = 0;
         if (local_263_UnityEngine_GameObjectArray == null || local_263_UnityEngine_GameObjectArray.Length < index) { System.Array.Resize(ref local_263_UnityEngine_GameObjectArray, index); }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_150.RemoveAtIndex(local_255_UnityEngine_GameObject, local_262_System_Int32, ref local_263_UnityEngine_GameObjectArray, ref local_286_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_150.RemoveAtIndex(local_255_UnityEngine_GameObject, local_262_System_Int32, ref local_263_UnityEngine_GameObjectArray, out local_286_System_Int32);
             this.local_NodeList_UnityEngine_GameObjectArray = local_263_UnityEngine_GameObjectArray;
             {
                 {

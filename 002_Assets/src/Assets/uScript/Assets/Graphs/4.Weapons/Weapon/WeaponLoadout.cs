@@ -2,9 +2,6 @@ using UnityEngine;
 
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Weapon Loadout", "")]
-[System.Serializable]
 public partial class WeaponLoadout : uScriptLogic
 {
    private void RegisterForUnityHooks()

@@ -204,7 +204,7 @@ public partial class Projectile : uScriptLogic
 
         v = local_NormalTime_System_Single;
 
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_144.In( curve, v, ref fOut );
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_144.In( curve, v, out fOut );
 
         local_192_System_Single = fOut;
 
@@ -461,7 +461,7 @@ public partial class Projectile : uScriptLogic
 
         go = Collider;
 
-        logic_uScriptAct_GetRigidbodyKinematic_uScriptAct_GetRigidbodyKinematic_166.In( go, ref outIsKinematic );
+        logic_uScriptAct_GetRigidbodyKinematic_uScriptAct_GetRigidbodyKinematic_166.In( go, out outIsKinematic );
 
         local_168_System_Boolean = outIsKinematic;
 
@@ -531,7 +531,7 @@ public partial class Projectile : uScriptLogic
 
         in_obj = Collider;
 
-        logic_uScriptAct_GetColliderIsTrigger_uScriptAct_GetColliderIsTrigger_170.In( in_obj, ref outBool );
+        logic_uScriptAct_GetColliderIsTrigger_uScriptAct_GetColliderIsTrigger_170.In( in_obj, out outBool );
 
         local_DefaultTriggerState_System_Boolean = outBool;
 

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-[FriendlyNameAttribute("Attack Damage Over Time", "")]
-[NodePathAttribute("Graphs")] [System.Serializable]
 public partial class AttackDamageOverTime : uScriptLogic
 {
     public void Awake()

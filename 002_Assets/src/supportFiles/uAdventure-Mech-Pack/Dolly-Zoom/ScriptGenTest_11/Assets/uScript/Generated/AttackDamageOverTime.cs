@@ -2,10 +2,6 @@ using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;
-using uScriptCode;
-using MonsterHunter;
-using PartialMonsterHunter.Scripts;
-using PartialMonsterHunter;
 
 public partial class AttackDamageOverTime : uScriptLogic
 {
