@@ -17,3 +17,4 @@ public class FriendlyNameAttribute : Attribute
 [AttributeUsage(AttributeTargets.All)] public class DefaultValueAttribute : Attribute { public readonly object Default; public DefaultValueAttribute(object value) { Default = value; } }
 [AttributeUsage(AttributeTargets.Method | AttributeTargets.Event)] public class DrivenAttribute : Attribute { }
 [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.Property)] public class RequiresLinkAttribute : Attribute { }
+[AttributeUsage(AttributeTargets.Field | AttributeTargets.Event)] public class uScriptEventAttribute : Attribute { }
