@@ -3,9 +3,6 @@ using UnityEngine;
 using UnityEngine.Serialization;
 using Random = UnityEngine.Random;
 #pragma warning disable 219, 162
-using uScript;
-using uScriptAct;
-using uScriptCon;
 using UnityEngine.Networking;
 
 public partial class SpawnPointSpawner : uScriptLogic

@@ -1,8 +1,6 @@
 #pragma warning disable 0162
 #pragma warning disable 0219
 #pragma warning disable 0414
-using ProBuilder2.Common;
-using ProBuilder2.MeshOperations;
 using System;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using ProBuilder2.Common;
 using UnityEngine;
 
 public partial class TrackSegmentManager : uScriptLogic

@@ -1,6 +1,3 @@
-using MecanimStates = uScript_MecanimStates;
-using LightmapEntry = uScript_Lightmapping.LightmapEntry;
-using AtomicAnimationEvents = uScript_AtomicAnimation.AtomicAnimationEvents;
 using FsmReference = System.String;
 using uScriptInput = UnityEngine.MonoBehaviour;
 using System.Xml.Serialization;
