@@ -102,6 +102,8 @@ public class UITexture : UIWidget
 public class UISpriteData
 {
     public string name;
+    /// <summary>The sprite's rect in the atlas texture, in pixels from its top left.</summary>
+    public int x, y, width, height;
 }
 
 /// <summary>A set of named sprites on one material.</summary>

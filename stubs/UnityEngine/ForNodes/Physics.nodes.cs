@@ -75,6 +75,10 @@ namespace UnityEngine
             hitInfo = hits.Length > 0 ? hits[0] : default(RaycastHit);
             return hits.Length > 0;
         }
+        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
+        {
+            return OverlapSphere(position, radius, layerMask, QueryTriggerInteraction.UseGlobal);
+        }
         public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
         {
             return Candidates(layerMask, queryTriggerInteraction).Where(c => c.bounds.SqrDistance(position) <= radius * radius).ToArray();

@@ -187,6 +187,8 @@ namespace UnityEngine
         Vector3[] meshVertices = new Vector3[0];
         Vector3[] meshNormals = new Vector3[0];
         Vector2[] meshUV = new Vector2[0];
+        Vector2[] meshUV2 = new Vector2[0];
+        Vector4[] meshTangents = new Vector4[0];
         Color[] meshColors = new Color[0];
         int[] meshTriangles = new int[0];
         Bounds meshBounds;
@@ -208,9 +210,28 @@ namespace UnityEngine
                 RecalculateBounds();
             }
         }
+        public Vector2[] uv2 { get { return (Vector2[])meshUV2.Clone(); } set { meshUV2 = value == null ? new Vector2[0] : (Vector2[])value.Clone(); } }
+        public Vector4[] tangents { get { return (Vector4[])meshTangents.Clone(); } set { meshTangents = value == null ? new Vector4[0] : (Vector4[])value.Clone(); } }
         public Bounds bounds { get { return meshBounds; } set { meshBounds = value; } }
 
-        public void Clear() { meshVertices = new Vector3[0]; meshNormals = new Vector3[0]; meshUV = new Vector2[0]; meshColors = new Color[0]; meshTriangles = new int[0]; meshBounds = new Bounds(); }
+        public void SetVertices(List<Vector3> inVertices) { vertices = inVertices.ToArray(); }
+        public void SetNormals(List<Vector3> inNormals) { normals = inNormals.ToArray(); }
+        public void SetColors(List<Color> inColors) { colors = inColors.ToArray(); }
+        /// <summary>Channel 0 is uv, channel 1 uv2.</summary>
+        public void SetUVs(int channel, List<Vector2> uvs)
+        {
+            if (channel == 0) uv = uvs.ToArray();
+            else if (channel == 1) uv2 = uvs.ToArray();
+            else throw new ArgumentException("Mesh.SetUVs: only channels 0 and 1 are kept.");
+        }
+        /// <summary>One sub-mesh is kept: sub-mesh 0.</summary>
+        public void SetTriangles(List<int> inTriangles, int submesh)
+        {
+            if (submesh != 0) throw new ArgumentException("Mesh.SetTriangles: only sub-mesh 0 is kept.");
+            triangles = inTriangles.ToArray();
+        }
+
+        public void Clear() { meshVertices = new Vector3[0]; meshNormals = new Vector3[0]; meshUV = new Vector2[0]; meshUV2 = new Vector2[0]; meshTangents = new Vector4[0]; meshColors = new Color[0]; meshTriangles = new int[0]; meshBounds = new Bounds(); }
         internal void RecalculateBounds()
         {
             if (meshVertices.Length == 0) { meshBounds = new Bounds(); return; }
@@ -258,7 +279,7 @@ namespace UnityEngine
         internal protected override Object CloneShallow()
         {
             var m = new Mesh();
-            m.meshVertices = meshVertices; m.meshNormals = meshNormals; m.meshUV = meshUV; m.meshColors = meshColors; m.meshTriangles = meshTriangles; m.meshBounds = meshBounds;
+            m.meshVertices = meshVertices; m.meshNormals = meshNormals; m.meshUV = meshUV; m.meshUV2 = meshUV2; m.meshTangents = meshTangents; m.meshColors = meshColors; m.meshTriangles = meshTriangles; m.meshBounds = meshBounds;
             return m;
         }
     }
