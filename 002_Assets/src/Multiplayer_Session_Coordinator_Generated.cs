@@ -3,9 +3,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Networking.Match;
 using UnityEngine.Networking.Types;
-using Detox.Extend.Attributes;
-using Detox.Logic;
-using Detox.Managers;
 
 public partial class MultiplayerSessionCoordinator : uScriptLogic
 {

@@ -1,5 +1,4 @@
 using System;
-using PixelCrushers;
 using UnityEngine;
 using UnityEngine.Networking;
 using Object = UnityEngine.Object;

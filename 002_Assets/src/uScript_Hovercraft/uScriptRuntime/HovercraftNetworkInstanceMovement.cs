@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Networking;
 
-using ProBuilder2.Common;
 
 public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 {

@@ -3,10 +3,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.EventSystems;
 using UnityEngine.Networking.NetworkSystem;
-using Aws.GameLift;
-using Aws.GameLift.Server;
-using Aws.GameLift.Server.Model;
-using Aws.GameLift.Internal;
 
 public partial class HovercraftNetworkInstance : uScriptLogic
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using Uniject;
 
 using UpdateData = System.Collections.Generic.Dictionary<string, object>;
 using AddData = System.Collections.Generic.KeyValuePair<string, object>;

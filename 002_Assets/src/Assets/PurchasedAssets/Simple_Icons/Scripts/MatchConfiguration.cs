@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using uScript;
 using UnityEngine;
 #pragma warning disable 0414
 

@@ -1,6 +1,4 @@
 using System;
-using MarchingBytes;
-using Opsive.ThirdPersonController;
 using UnityEngine;
 using UnityEngine.Networking;
 

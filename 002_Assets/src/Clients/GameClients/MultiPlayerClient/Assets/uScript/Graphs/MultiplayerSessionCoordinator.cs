@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ProBuilder2.Common;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Networking;

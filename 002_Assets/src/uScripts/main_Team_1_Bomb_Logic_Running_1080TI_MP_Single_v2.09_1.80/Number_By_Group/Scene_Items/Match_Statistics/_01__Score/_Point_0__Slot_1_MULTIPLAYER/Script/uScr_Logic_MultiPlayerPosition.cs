@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 using Random = UnityEngine.Random;
-using CastHelper = UScriptCastHelper;
 using StringBuilder = System.Text.StringBuilder;
 
 
