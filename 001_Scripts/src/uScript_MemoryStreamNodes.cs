@@ -35,6 +35,16 @@ public class uScriptAct_MemoryStreamWriter : uScriptLogic
       GetStreamComponent(targetObject).WriteFloat(floatData);
    }
 
+   public void WriteVector3(GameObject targetObject, int byteData, int intData, float floatData, Vector3 vector3Data, Vector4 vector4Data, Quaternion quaternionData, Color colorData)
+   {
+      GetStreamComponent(targetObject).WriteVector3(vector3Data);
+   }
+
+   public void WriteVector4(GameObject targetObject, int byteData, int intData, float floatData, Vector3 vector3Data, Vector4 vector4Data, Quaternion quaternionData, Color colorData)
+   {
+      GetStreamComponent(targetObject).WriteVector4(vector4Data);
+   }
+
    public void WriteQuaternion(GameObject targetObject, int byteData, int intData, float floatData, Vector3 vector3Data, Vector4 vector4Data, Quaternion quaternionData, Color colorData)
    {
       GetStreamComponent(targetObject).WriteQuaternion(quaternionData);
@@ -213,6 +223,38 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
    {
       MemoryStreamReader reader = GetStreamComponent(targetObject);
       reader.ReadFloat(out lastFloat);
+      canRead = reader.CanRead;
+      endOfStream = reader.EndOfStream;
+
+      byteData = lastByte;
+      intData = lastInt;
+      floatData = lastFloat;
+      vector3Data = lastVector3;
+      vector4Data = lastVector4;
+      quaternionData = lastQuaternion;
+      colorData = lastColor;
+   }
+
+   public void ReadVector3(GameObject targetObject, out int byteData, out int intData, out float floatData, out Vector3 vector3Data, out Vector4 vector4Data, out Quaternion quaternionData, out Color colorData)
+   {
+      MemoryStreamReader reader = GetStreamComponent(targetObject);
+      reader.ReadVector3(out lastVector3);
+      canRead = reader.CanRead;
+      endOfStream = reader.EndOfStream;
+
+      byteData = lastByte;
+      intData = lastInt;
+      floatData = lastFloat;
+      vector3Data = lastVector3;
+      vector4Data = lastVector4;
+      quaternionData = lastQuaternion;
+      colorData = lastColor;
+   }
+
+   public void ReadVector4(GameObject targetObject, out int byteData, out int intData, out float floatData, out Vector3 vector3Data, out Vector4 vector4Data, out Quaternion quaternionData, out Color colorData)
+   {
+      MemoryStreamReader reader = GetStreamComponent(targetObject);
+      reader.ReadVector4(out lastVector4);
       canRead = reader.CanRead;
       endOfStream = reader.EndOfStream;
 

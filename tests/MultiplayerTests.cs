@@ -1,0 +1,53 @@
+using UnityEngine;
+using UnityEngine.Networking;
+using UnityEngine.StandIn;
+using Xunit;
+
+// Part 6 Multiplayer: the connection settings that the client and server share, and the Memory Stream nodes that
+// the multiplayer graphs use to pack their messages.
+public class MultiplayerTests
+{
+    [Fact]
+    public void AServerConfiguredByItsNodeAcceptsTheConfiguredNumberOfPlayers()
+    {
+        Host.Reset();
+        int maxPlayers;
+        new uScriptAct_ServerConfigure().In(out maxPlayers);
+        Assert.True(ConnectionConfigurator.Initialized);
+        Assert.True(NetworkServer.Listen(7777));
+
+        var clients = new NetworkClient[maxPlayers + 1];
+        for (int i = 0; i < clients.Length; i++)
+        {
+            clients[i] = new NetworkClient();
+            clients[i].Connect("localhost", 7777);
+        }
+        Host.Run(3);
+
+        Assert.Equal(maxPlayers, System.Array.FindAll(clients, c => c.isConnected).Length);
+        Assert.False(clients[maxPlayers].isConnected);
+    }
+
+    [Fact]
+    public void ValuesWrittenByTheWriterNodeAreReadBackInOrderByTheReaderNode()
+    {
+        Host.Reset();
+        var go = new GameObject("Stream");
+        var writer = new uScriptAct_MemoryStreamWriter();
+        writer.WriteInt(go, 0, 42, 0f, Vector3.zero, Vector4.zero, Quaternion.identity, Color.black);
+        writer.WriteVector3(go, 0, 0, 0f, new Vector3(1f, 2f, 3f), Vector4.zero, Quaternion.identity, Color.black);
+        object data;
+        new uScriptAct_MemoryStreamWriterFlush().In(go, out data);
+
+        new uScriptAct_MemoryStreamReaderOpen().In(go, data);
+        var reader = new uScriptAct_MemoryStreamReader();
+        int b, i; float f; Vector3 v3; Vector4 v4; Quaternion q; Color c;
+        reader.ReadInt(go, out b, out i, out f, out v3, out v4, out q, out c);
+        Assert.True(reader.CanRead);
+        reader.ReadVector3(go, out b, out i, out f, out v3, out v4, out q, out c);
+
+        Assert.Equal(42, i);
+        Assert.Equal(new Vector3(1f, 2f, 3f), v3);
+        Assert.True(reader.EndOfStream);
+    }
+}
