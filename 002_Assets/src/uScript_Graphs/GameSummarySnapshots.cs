@@ -4,9 +4,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Networking;
 
-[FriendlyName("Game Summary Snapshots", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class GameSummarySnapshots : uScriptLogic
 {
     public GameObject GameSummary = default(GameObject);

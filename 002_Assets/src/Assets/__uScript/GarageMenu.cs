@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[Serializable]
-[FriendlyName("Garage Menu","")]
-[NodePath("Graphs")]
 public partial class GarageMenu : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;

@@ -1,10 +1,7 @@
 using UnityEngine;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
 public partial class CratePrizeMenuSystem : uScriptLogic
 {
     private GameObject parentGameObject;

@@ -1,7 +1,5 @@
 using System;
 
-using uScript;
-using uScriptAct;
 
 
 using UnityEngine;

@@ -1,9 +1,6 @@
 using System;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class SeasonReward : uScriptLogic
 {
 

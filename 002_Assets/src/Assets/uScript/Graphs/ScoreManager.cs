@@ -2,52 +2,9 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 
-[FriendlyNameAttribute("Score Manager", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class ScoreManager : uScriptLogic
 {
-    private UnityEngine.GameObject parentGameObject;
-    private bool m_RegisteredForEvents = false;
-    public UnityEngine.GameObject GameplayEventRoot = null;
-    private UnityEngine.GameObject GameplayEventRoot_previous = null;
-    public UnityEngine.GameObject InstanceCollectionHandler = null;
-    private UnityEngine.GameObject InstanceCollectionHandler_previous = null;
-    private UnityEngine.GameObject local_Data_UnityEngine_GameObject = null;
-    private UnityEngine.GameObject local_Data_UnityEngine_GameObject_previous = null;
-    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject = null;
-    private UnityEngine.GameObject local_EventData_UnityEngine_GameObject_previous = null;
-    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject = null;
-    private UnityEngine.GameObject local_EventSender_UnityEngine_GameObject_previous = null;
-    private UnityEngine.GameObject local_LocalPlayer_UnityEngine_GameObject = null;
-    private UnityEngine.GameObject local_LocalPlayer_UnityEngine_GameObject_previous = null;
-    public UnityEngine.GameObject MPClientMessageHandler = null;
-    private UnityEngine.GameObject MPClientMessageHandler_previous = null;
-    public UnityEngine.GameObject MultiplayerManager = null;
-    private UnityEngine.GameObject MultiplayerManager_previous = null;
-    public UnityEngine.GameObject Team1IntegerListener = null;
-    private UnityEngine.GameObject Team1IntegerListener_previous = null;
-    public UnityEngine.GameObject Team2IntegerListener = null;
-    private UnityEngine.GameObject Team2IntegerListener_previous = null;
-    public UnityEngine.GameObject TutorialManager = null;
-    private UnityEngine.GameObject TutorialManager_previous = null;
     //owner nodes
-    private UnityEngine.GameObject owner_Connection_79 = null;
-    private UnityEngine.GameObject owner_Connection_81 = null;
-    private UnityEngine.GameObject owner_Connection_124 = null;
-    private UnityEngine.GameObject owner_Connection_179 = null;
-    private UnityEngine.GameObject owner_Connection_211 = null;
-    private UnityEngine.GameObject owner_Connection_221 = null;
-    private UnityEngine.GameObject owner_Connection_228 = null;
-    private UnityEngine.GameObject owner_Connection_284 = null;
-    private UnityEngine.GameObject owner_Connection_285 = null;
-    private UnityEngine.GameObject owner_Connection_286 = null;
-    private UnityEngine.GameObject owner_Connection_287 = null;
-    private UnityEngine.GameObject owner_Connection_289 = null;
-    private UnityEngine.GameObject owner_Connection_339 = null;
-    private UnityEngine.GameObject owner_Connection_347 = null;
-    private UnityEngine.GameObject owner_Connection_435 = null;
-    private UnityEngine.GameObject owner_Connection_513 = null;
     
     
     private void SyncUnityHooks()

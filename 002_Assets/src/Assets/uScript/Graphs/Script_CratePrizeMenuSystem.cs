@@ -3,9 +3,6 @@ using UnityEngine;
 using UInput = UnityEngine.Input;
 using Random = System.Random;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class CratePrizeMenuSystem : uScriptLogic
 {
 public override void SetParent(GameObject g) { parentGameObject = g;

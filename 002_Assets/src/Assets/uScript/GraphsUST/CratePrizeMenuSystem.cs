@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object=UnityEngine.Object;
 
-	[FriendlyName("Untitled", "")]
-	[NodePath("Graphs")]
-	[Serializable]
 	public partial class CratePrizeMenuSystem : uScriptLogic
 	{
 		private void Relay_In_480()

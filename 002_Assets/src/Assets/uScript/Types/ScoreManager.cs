@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptCore;
 
 public partial class ScoreManager : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine.Networking;
-using Messages;
 
 public partial class SeasonPass : uScriptLogic
 {

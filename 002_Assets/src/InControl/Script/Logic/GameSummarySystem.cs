@@ -4,8 +4,6 @@ using Object = System.Object;
 using Random = System.Random;
 using System.Linq;
 
-[System.Serializable]
-[NodePath("Graphs")] [FriendlyName("", "")]
 public partial class GameSummarySystem : uScriptLogic
 {
     private GameObject parentGameObject = null;

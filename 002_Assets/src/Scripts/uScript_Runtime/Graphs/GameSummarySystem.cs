@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("", "")]
 public partial class GameSummarySystem : uScriptLogic
 {
    public override void SetParent(GameObject g)

@@ -1,17 +1,11 @@
 using System;
-using CoreSystem;
 using UnityEngine;
-using uScript_MathTypes;
-using uScriptCore;
 
 
 [FriendlyNameAttribute("Score Display", "")]
 [NodePath("Graphs")]
 
-[System.Serializable]
-public partial class ScoreDisplay : uScriptLogic
 {
-
    private string local_1_System_String = "GameOver";
    private string local_136_System_String = "WantedLevel";
    private string local_187_System_String = "Kills";

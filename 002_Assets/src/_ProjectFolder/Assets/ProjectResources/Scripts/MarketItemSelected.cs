@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using SignalNames;
 
 public partial class MarketItemSelected : uScriptLogic
 {
