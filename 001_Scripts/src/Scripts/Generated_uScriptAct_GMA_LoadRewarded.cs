@@ -22,4 +22,12 @@ public class uScriptAct_GMA_LoadRewarded : uScriptLogic
             }
         }
     }
+
+    // In with the Ad Unit Id socket that some graphs bind by ref.
+    public void In<T0>(string iOSAdUnitId, string googleAdUnitId, ref T0 adUnitId)
+    {
+        string _adUnitId;
+        In(iOSAdUnitId, googleAdUnitId, out _adUnitId);
+        adUnitId = (T0)(object)_adUnitId;
+    }
 }

@@ -55,4 +55,12 @@ public class uScriptAct_GetPersistentDataBool : uScriptLogic
             return true;
         }
     }
+
+    // In with the Value socket that some graphs bind by ref.
+    public void In<T0>(string keyName, string collection, PersistentData.DataType type, bool defaultValue, ref T0 valueData)
+    {
+        bool _valueData;
+        In(keyName, collection, type, defaultValue, out _valueData);
+        valueData = (T0)(object)_valueData;
+    }
 }

@@ -56,4 +56,11 @@ public class uScriptAct_GetPersistentDataString : uScriptLogic
         }
     }
 
+   // In with the Value socket that some graphs bind by ref.
+   public void In<T0>(string keyName, string collection, PersistentData.DataType type, string defaultValue, ref T0 valueData)
+   {
+      string _valueData;
+      In(keyName, collection, type, defaultValue, out _valueData);
+      valueData = (T0)(object)_valueData;
+   }
 }
