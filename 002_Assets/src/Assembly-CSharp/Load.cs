@@ -1532,7 +1532,7 @@ public class Load : uScriptLogic
     {
         string logic_uScriptAct_GetPersistentDataString_Name_43 = string.Empty;
         string logic_uScriptAct_GetPersistentDataString_SubDirectory_43 = string.Empty;
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_43 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "PlayerPrefs");
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_43 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "Persistent");
         string logic_uScriptAct_GetPersistentDataString_DefaultValue_43 = string.Empty;
         string logic_uScriptAct_GetPersistentDataString_Value_43 = string.Empty;
         logic_uScriptAct_GetPersistentDataString_Name_43 = local_42_System_String;
@@ -2761,7 +2761,7 @@ public class Load : uScriptLogic
     {
         string logic_uScriptAct_GetPersistentDataFloat_Name_197 = string.Empty;
         string logic_uScriptAct_GetPersistentDataFloat_SubDirectory_197 = string.Empty;
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_DataType_197 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "PlayerPrefs");
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataFloat_DataType_197 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "Persistent");
         float logic_uScriptAct_GetPersistentDataFloat_DefaultValue_197 = (float)1;
         float logic_uScriptAct_GetPersistentDataFloat_Value_197 = (float)0;
         logic_uScriptAct_GetPersistentDataFloat_Name_197 = local_196_System_String;
@@ -3339,7 +3339,7 @@ public class Load : uScriptLogic
     {
         string logic_uScriptAct_GetPersistentDataBool_Name_243 = string.Empty;
         string logic_uScriptAct_GetPersistentDataBool_SubDirectory_243 = string.Empty;
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_DataType_243 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "PlayerPrefs");
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_DataType_243 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "Persistent");
         bool logic_uScriptAct_GetPersistentDataBool_DefaultValue_243 = (bool)false;
         bool logic_uScriptAct_GetPersistentDataBool_Value_243 = (bool)false;
         logic_uScriptAct_GetPersistentDataBool_Name_243 = local_DestinationTutorialKey_System_String;
@@ -3902,7 +3902,7 @@ public class Load : uScriptLogic
     {
         string logic_uScriptAct_GetPersistentDataBool_Name_307 = string.Empty;
         string logic_uScriptAct_GetPersistentDataBool_SubDirectory_307 = string.Empty;
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_DataType_307 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "XMLFile");
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_DataType_307 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "Persistent");
         bool logic_uScriptAct_GetPersistentDataBool_DefaultValue_307 = (bool)false;
         bool logic_uScriptAct_GetPersistentDataBool_Value_307 = (bool)false;
         logic_uScriptAct_GetPersistentDataBool_Name_307 = local_GPGDecline_System_String;
@@ -3921,7 +3921,7 @@ public class Load : uScriptLogic
     {
         string logic_uScriptAct_SetPersistentDataBool_Name_308 = string.Empty;
         string logic_uScriptAct_SetPersistentDataBool_SubDirectory_308 = string.Empty;
-        PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_DataType_308 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "XMLFile");
+        PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_DataType_308 = (PersistentData.DataType)System.Enum.Parse(typeof(PersistentData.DataType), "Persistent");
         bool logic_uScriptAct_SetPersistentDataBool_Value_308 = (bool)true;
         logic_uScriptAct_SetPersistentDataBool_Name_308 = local_GPGDecline_System_String;
         logic_uScriptAct_SetPersistentDataBool_SubDirectory_308 = local_Settings_System_String;
