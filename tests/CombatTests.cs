@@ -33,4 +33,54 @@ public class CombatTests
         Host.Run(60);
         Assert.Contains("ProjectileExpired", heard);
     }
+
+    static List<string> ManagerSignals(GameObject manager)
+    {
+        var heard = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+        return heard;
+    }
+
+    static GameplayTargetable_Component Targetable(GameObject manager, bool targetableAfterDeath)
+    {
+        var craft = new GameObject("Craft");
+        var node = new GameObject("Node");
+        node.transform.parent = craft.transform;
+        var targetable = craft.AddComponent<GameplayTargetable_Component>();
+        targetable.TargetingManager = manager;
+        targetable.TargetableNode = node;
+        targetable.Owner = craft;
+        targetable.TargetableAfterDeath = targetableAfterDeath;
+        return targetable;
+    }
+
+    [Fact]
+    public void ATargetableRegistersItsNodeWithTheTargetingManagerWhenItStarts()
+    {
+        Host.Reset();
+        var manager = new GameObject("TargetingManager");
+        var heard = ManagerSignals(manager);
+        Targetable(manager, false);
+
+        Host.Run(2);
+        Assert.Equal(new[] { "RegisterAsTargetable Node" }, heard);
+    }
+
+    [Fact]
+    public void ATargetableWhoseHealthIsDepletedUnregistersUnlessItStaysTargetableAfterDeath()
+    {
+        Host.Reset();
+        var manager = new GameObject("TargetingManager");
+        var heard = ManagerSignals(manager);
+        var mortal = Targetable(manager, false);
+        var undying = Targetable(manager, true);
+        undying.TargetableNode.name = "UndyingNode";
+        Host.Run(2);
+        heard.Clear();
+
+        new uScriptAct_SendSignalBool().SendSignal(mortal.gameObject, "HealthDepleted", true);
+        new uScriptAct_SendSignalBool().SendSignal(undying.gameObject, "HealthDepleted", true);
+        Host.Run(1);
+        Assert.Equal(new[] { "UnregisterAsTargetable Node" }, heard);
+    }
 }
