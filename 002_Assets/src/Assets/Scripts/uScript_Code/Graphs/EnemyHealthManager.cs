@@ -941,7 +941,7 @@ public class EnemyHealthManager : uScriptLogic
 
             local_Target_UnityEngine_GameObjectArray = local_newList_0;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.RemoveFromList( local_Element_UnityEngine_GameObject, local_Index_System_Int32, ref local_Target_UnityEngine_GameObjectArray, ref local_Count_System_Int32 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.RemoveFromList( local_Element_UnityEngine_GameObject, local_Index_System_Int32, ref local_Target_UnityEngine_GameObjectArray, out local_Count_System_Int32 );
         Sliders = local_Target_UnityEngine_GameObjectArray;
         local_Available_System_Int32 = local_Count_System_Int32;
         bool logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33_Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.Out;
@@ -982,7 +982,7 @@ public class EnemyHealthManager : uScriptLogic
 
             local_Target_UnityEngine_GameObjectArray = local_newList_0;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.RemoveFromEnd( local_Element_UnityEngine_GameObject, local_Index_System_Int32, ref local_Target_UnityEngine_GameObjectArray, ref local_Count_System_Int32 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.RemoveFromEnd( local_Element_UnityEngine_GameObject, local_Index_System_Int32, ref local_Target_UnityEngine_GameObjectArray, out local_Count_System_Int32 );
         Sliders = local_Target_UnityEngine_GameObjectArray;
         local_Available_System_Int32 = local_Count_System_Int32;
         bool logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33_Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.Out;
@@ -1023,7 +1023,7 @@ public class EnemyHealthManager : uScriptLogic
 
             local_Target_UnityEngine_GameObjectArray = local_newList_0;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.RemoveAtIndex( local_Element_UnityEngine_GameObject, local_Index_System_Int32, ref local_Target_UnityEngine_GameObjectArray, ref local_Count_System_Int32 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.RemoveAtIndex( local_Element_UnityEngine_GameObject, local_Index_System_Int32, ref local_Target_UnityEngine_GameObjectArray, out local_Count_System_Int32 );
         Sliders = local_Target_UnityEngine_GameObjectArray;
         local_Available_System_Int32 = local_Count_System_Int32;
         bool logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33_Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_33.Out;
