@@ -83,4 +83,33 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(new[] { "UnregisterAsTargetable Node" }, heard);
     }
+
+    [Fact]
+    public void LoadingProjectilesFillsAPoolWithTheAskedNumberOfEachProjectileAndTellsTheLoader()
+    {
+        Host.Reset();
+        var poolPrefab = new GameObject("PoolPrefab");
+        poolPrefab.AddComponent<ProjectilePool_Component>();
+        var shot = new GameObject("Shot");
+        shot.AddComponent<Projectile_Component>();
+        var manager = new GameObject("ProjectileManager");
+        var pools = manager.AddComponent<ProjectilePoolManager_Component>();
+        pools.PoolPrefab = poolPrefab;
+        pools.ProjectilePrefabs = new[] { shot };
+        pools.ProjectilePoolSizes = new[] { 3 };
+        var loader = new GameObject("Loader");
+        var heard = new List<string>();
+        loader.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        Host.Run(2);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadProjectiles", loader, uScriptCustomEvent.SendGroup.All, manager);
+        Host.Run(5);
+
+        var shots = new List<GameObject>();
+        foreach (var o in Host.LiveObjects())
+            if (o.name == "Shot(Clone)") shots.Add(o);
+        Assert.Equal(3, shots.Count);
+        Assert.All(shots, o => Assert.Equal("PoolPrefab(Clone)", o.transform.parent.parent.name));
+        Assert.Contains("ProjectilesLoaded", heard);
+    }
 }
