@@ -1,0 +1,97 @@
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+// Part 5, voxel modelling: the modelling graphs and the voxel base of 001_Scripts, run through the player loop.
+public class VoxelModellingTests
+{
+    static GameObject Colored(string name)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+        return go;
+    }
+
+    [Fact]
+    public void ModelingSnapshotsFadesTheGridAndDirectionToTheirSecondColorsAndKeepsTheManagerThatAnswers()
+    {
+        Host.Reset();
+        var grid = Colored("Grid");
+        var direction = Colored("Direction");
+        var go = new GameObject("Modeling");
+        var c = go.AddComponent<ModelingSnapshots_Component>();
+        c.ModelingGrid = grid; c.ModelingDirection = direction; c.ColorInterpTime = 1f;
+        c.ModelingGridColor1 = Color.black; c.ModelingGridColor2 = Color.white;
+        c.ModelingDirectionColor1 = Color.red; c.ModelingDirectionColor2 = Color.blue;
+
+        Host.Run((int)(0.5f / Host.Step));
+        Color half = grid.GetComponent<Renderer>().material.color;
+        Assert.InRange(half.r, 0.4f, 0.6f);
+
+        Host.Run((int)(1f / Host.Step));
+        Assert.Equal(Color.white, grid.GetComponent<Renderer>().material.color);
+        Assert.Equal(Color.blue, direction.GetComponent<Renderer>().material.color);
+
+        // The snapshot manager answers the graph's request with itself.
+        var manager = new GameObject("Snapshot Manager");
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetSnapshotManager", manager);
+        Assert.Same(manager, c.SnapshotManager);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SomethingElse", new GameObject("Other"));
+        Assert.Same(manager, c.SnapshotManager);
+    }
+
+    [Fact]
+    public void TheVoxelMeshBuilderKeepsOnlyTheExposedFacesOfEachVoxelAtItsPosition()
+    {
+        Host.Reset();
+        var builder = new VoxelMeshBuilder();
+        builder.AddVoxelToMeshBuilder(Vector3.zero, Color.red, (int)VoxelMesh.Faces.All, null, null);
+        builder.AddVoxelToMeshBuilder(new Vector3(0f, 1f, 0f), Color.green, (int)(VoxelMesh.Faces.All & ~VoxelMesh.Faces.YNegative), null, null);
+        Mesh mesh = builder.FlushVoxelMeshBuilder();
+
+        Assert.Equal(24 + 20, mesh.vertexCount);
+        Assert.Equal((6 + 5) * 6, mesh.triangles.Length);
+        Assert.Equal(new Vector3(-0.5f, -0.5f, -0.5f), mesh.bounds.min);
+        Assert.Equal(new Vector3(0.5f, 1.5f, 0.5f), mesh.bounds.max);
+        Assert.Equal(Color.green, mesh.colors[mesh.vertexCount - 1]);
+        // The second voxel shows no face on its bottom (y = 0.5), where it touches the first.
+        for (int v = 24; v < 44; v++) Assert.NotEqual(Vector3.down, mesh.normals[v]);
+
+        // Flushing empties the builder.
+        Assert.Equal(0, builder.FlushVoxelMeshBuilder().vertexCount);
+    }
+
+    [Fact]
+    public void AVoxelMeshShowsOnlyItsActiveFacesAndFitsItsUVsIntoTheSprite()
+    {
+        var mesh = new Mesh();
+        VoxelMesh.ConfigureMesh(mesh, VoxelMesh.Faces.XPositive | VoxelMesh.Faces.ZNegative);
+        Assert.Equal(24, mesh.vertexCount);
+        Assert.Equal(12, mesh.triangles.Length);
+        VoxelMesh.UpdateMeshTriangles(mesh, VoxelMesh.Faces.None);
+        Assert.Empty(mesh.triangles);
+
+        var material = new Material((Shader)null) { mainTexture = new Texture2D(100, 200) };
+        var sprite = new UISpriteData { name = "s", x = 10, y = 20, width = 30, height = 40 };
+        Vector2[] uvs = VoxelMesh.UpdateMeshSpriteUVs(sprite, material, new[] { new Vector2(0f, 0f), new Vector2(1f, 1f) }, (Vector2[])null);
+        Assert.Equal(new Vector2(0.1f, 1f - 60f / 200f), uvs[0]);
+        Assert.Equal(new Vector2(0.4f, 1f - 20f / 200f), uvs[1]);
+    }
+
+    [Fact]
+    public void AColorSettingsFlashGoesToTheFlashColorAndBackToTheMainColor()
+    {
+        Host.Reset();
+        var go = Colored("Craft");
+        var settings = go.AddComponent<ColorSettings>();
+        settings.renderers = new Renderer[] { go.GetComponent<Renderer>() };
+        new uScriptAct_SetColorSettingsMainColor().In(go, Color.blue, true);
+        Assert.Equal(Color.blue, go.GetComponent<Renderer>().material.color);
+
+        new uScriptAct_ColorSettingsFlashColor().In(go, Color.red, 0.5f, 0.5f, 0.1f, 0.1f, false, false);
+        Host.Run((int)(0.3f / Host.Step));
+        Assert.Equal(Color.red, go.GetComponent<Renderer>().material.color);
+        Host.Run((int)(0.5f / Host.Step));
+        Assert.Equal(Color.blue, go.GetComponent<Renderer>().material.color);
+    }
+}
