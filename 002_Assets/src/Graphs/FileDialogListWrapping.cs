@@ -3,8 +3,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-using uScript;
-using uScriptAct;
 
 public partial class FileDialogListWrapping : uScriptLogic
 {

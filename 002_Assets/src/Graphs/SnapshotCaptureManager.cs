@@ -1,5 +1,4 @@
 using System;
-using PreviewLabs;
 using UnityEngine;
 
 public partial class SnapshotCaptureManager : uScriptLogic

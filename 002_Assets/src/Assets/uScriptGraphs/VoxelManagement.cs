@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ProBuilder2.Common; //uScript Generated Code - Do Not Remove This Comment
 public partial class VoxelManagement : uScriptLogic
 {
    void Relay_In_680()

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PixelCrushers.DialogueSystem;
 
 public partial class VoxelMeshLoader : uScriptLogic
 {

@@ -3,10 +3,6 @@
 #pragma warning disable 0414	// ignore private is assigned but its value is never used.
 
 using System;
-using uScript;
-using MinimalDataHandling;
-using MinimalDataHandling.Extensions;
-using uScriptConditional;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -4,7 +4,6 @@ using MemoryStream = System.IO.MemoryStream;
 using Convert = System.Convert;
 using BinaryWriter = System.IO.BinaryWriter;
 using BinaryReader = System.IO.BinaryReader;
-using uScript;
 using UnityEngine;
 
 public partial class VoxelManagementIO : uScriptLogic

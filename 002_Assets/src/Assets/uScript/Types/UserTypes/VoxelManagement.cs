@@ -1,11 +1,8 @@
 using UnityEngine;
 
-using ProBuilder2.Common;
-
-using ProBuilder2.Examples;
 
 
-using ProBuilder2.Interface;
+
 
 
 public partial class VoxelManagement : uScriptLogic

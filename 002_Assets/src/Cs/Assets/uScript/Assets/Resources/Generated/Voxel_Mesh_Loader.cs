@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ProBuilder2.Common;
 
 public partial class VoxelMeshLoader : uScriptLogic
 {

@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using MarchingBytes;
 #pragma warning disable 219
 
 public partial class VoxelManagement : uScriptLogic
