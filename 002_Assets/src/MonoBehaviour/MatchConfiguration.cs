@@ -430,7 +430,7 @@ public partial class MatchConfiguration : uScriptLogic
             var_Name = (string)this.local_TeamIdKey_System_String;
             //String local.InstanceCollection System.String
             var_Instance = (string)this.local_InstanceCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.In(var_Name, var_Instance, var_DataType, var_DefaultValue, ref var_Value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.In(var_Name, var_Instance, var_DataType, var_DefaultValue, out var_Value);
         this.local_LocalPlayerTeam_System_Int32 = var_Value;
         bool test = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.Out;
         if (test == true)
@@ -449,7 +449,7 @@ public partial class MatchConfiguration : uScriptLogic
             //String local.38 System.String
             var_Name = (string)this.local_38_System_String;
             if (var_DefaultValues == null || var_DefaultValues.Length < 0) { System.Array.Resize<string>(ref var_DefaultValues, 0); };
-        logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_37.In(var_Name, var_DataType, ref var_DefaultValues);
+        logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_37.In(var_Name, var_DataType, out var_DefaultValues);
         this.local_GameHovercrafts_System_StringArray = var_DefaultValues;
         bool test = logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_37.Out;
         if (test == true)

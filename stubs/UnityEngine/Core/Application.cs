@@ -44,8 +44,12 @@ namespace UnityEngine
         public static bool HasQuit { get; private set; }
 
         public static void OpenURL(string url) { OpenedUrls.Add(url); }
-        public static void Quit() { HasQuit = true; }
-        public static void Quit(int exitCode) { HasQuit = true; }
+        public static void Quit() { Quit(0); }
+        public static void Quit(int exitCode)
+        {
+            HasQuit = true;
+            StandIn.Host.Quitting();
+        }
         public static bool CanStreamedLevelBeLoaded(string levelName) { return true; }
         public static bool CanStreamedLevelBeLoaded(int levelIndex) { return levelIndex >= 0; }
     }

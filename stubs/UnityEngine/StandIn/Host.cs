@@ -126,6 +126,8 @@ namespace UnityEngine.StandIn
             Call(m, enabled ? "OnEnable" : "OnDisable");
         }
 
+        /// <summary>The application quits: every live behaviour hears OnApplicationQuit.</summary>
+        internal static void Quitting() { foreach (MonoBehaviour b in Behaviours()) Call(b, "OnApplicationQuit"); }
         internal static void QueueDestroy(Object o) { if (!destroyQueue.Contains(o)) destroyQueue.Add(o); }
         static void FlushDestroyed()
         {

@@ -23,7 +23,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       Color uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361 = new Color(0f, 0f, 0f, 1f);
       // pass Input parameters
       // pass Output parameters
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadInt(uScriptAct_MemoryStreamReader_Stream_361, ref uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, ref uScriptAct_MemoryStreamReader_IntData_System_Int32_361, ref uScriptAct_MemoryStreamReader_FloatData_System_Single_361, ref uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, ref uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, ref uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, ref uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadInt(uScriptAct_MemoryStreamReader_Stream_361, out uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, out uScriptAct_MemoryStreamReader_IntData_System_Int32_361, out uScriptAct_MemoryStreamReader_FloatData_System_Single_361, out uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, out uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, out uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, out uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
       // pass Output parameters
       local_ByteData_System_Int32 = uScriptAct_MemoryStreamReader_ByteData_System_Int32_361;
       local_IntData_System_Int32 = uScriptAct_MemoryStreamReader_IntData_System_Int32_361;
@@ -44,7 +44,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       Color uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361 = new Color(0f, 0f, 0f, 1f);
       // pass Input parameters
       // pass Output parameters
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadFloat(uScriptAct_MemoryStreamReader_Stream_361, ref uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, ref uScriptAct_MemoryStreamReader_IntData_System_Int32_361, ref uScriptAct_MemoryStreamReader_FloatData_System_Single_361, ref uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, ref uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, ref uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, ref uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadFloat(uScriptAct_MemoryStreamReader_Stream_361, out uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, out uScriptAct_MemoryStreamReader_IntData_System_Int32_361, out uScriptAct_MemoryStreamReader_FloatData_System_Single_361, out uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, out uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, out uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, out uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
       // pass Output parameters
       local_ByteData_System_Int32 = uScriptAct_MemoryStreamReader_ByteData_System_Int32_361;
       local_IntData_System_Int32 = uScriptAct_MemoryStreamReader_IntData_System_Int32_361;
@@ -65,7 +65,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       Color uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361 = new Color(0f, 0f, 0f, 1f);
       // pass Input parameters
       // pass Output parameters
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadVector3(uScriptAct_MemoryStreamReader_Stream_361, ref uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, ref uScriptAct_MemoryStreamReader_IntData_System_Int32_361, ref uScriptAct_MemoryStreamReader_FloatData_System_Single_361, ref uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, ref uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, ref uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, ref uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadVector3(uScriptAct_MemoryStreamReader_Stream_361, out uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, out uScriptAct_MemoryStreamReader_IntData_System_Int32_361, out uScriptAct_MemoryStreamReader_FloatData_System_Single_361, out uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, out uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, out uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, out uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
       // pass Output parameters
       local_ByteData_System_Int32 = uScriptAct_MemoryStreamReader_ByteData_System_Int32_361;
       local_IntData_System_Int32 = uScriptAct_MemoryStreamReader_IntData_System_Int32_361;
@@ -86,7 +86,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       Color uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361 = new Color(0f, 0f, 0f, 1f);
       // pass Input parameters
       // pass Output parameters
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadVector4(uScriptAct_MemoryStreamReader_Stream_361, ref uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, ref uScriptAct_MemoryStreamReader_IntData_System_Int32_361, ref uScriptAct_MemoryStreamReader_FloatData_System_Single_361, ref uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, ref uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, ref uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, ref uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadVector4(uScriptAct_MemoryStreamReader_Stream_361, out uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, out uScriptAct_MemoryStreamReader_IntData_System_Int32_361, out uScriptAct_MemoryStreamReader_FloatData_System_Single_361, out uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, out uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, out uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, out uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
       // pass Output parameters
       local_ByteData_System_Int32 = uScriptAct_MemoryStreamReader_ByteData_System_Int32_361;
       local_IntData_System_Int32 = uScriptAct_MemoryStreamReader_IntData_System_Int32_361;
@@ -107,7 +107,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       Color uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361 = new Color(0f, 0f, 0f, 1f);
       // pass Input parameters
       // pass Output parameters
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadQuaternion(uScriptAct_MemoryStreamReader_Stream_361, ref uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, ref uScriptAct_MemoryStreamReader_IntData_System_Int32_361, ref uScriptAct_MemoryStreamReader_FloatData_System_Single_361, ref uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, ref uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, ref uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, ref uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadQuaternion(uScriptAct_MemoryStreamReader_Stream_361, out uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, out uScriptAct_MemoryStreamReader_IntData_System_Int32_361, out uScriptAct_MemoryStreamReader_FloatData_System_Single_361, out uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, out uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, out uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, out uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
       // pass Output parameters
       local_ByteData_System_Int32 = uScriptAct_MemoryStreamReader_ByteData_System_Int32_361;
       local_IntData_System_Int32 = uScriptAct_MemoryStreamReader_IntData_System_Int32_361;
@@ -128,7 +128,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       Color uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361 = new Color(0f, 0f, 0f, 1f);
       // pass Input parameters
       // pass Output parameters
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadColor(uScriptAct_MemoryStreamReader_Stream_361, ref uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, ref uScriptAct_MemoryStreamReader_IntData_System_Int32_361, ref uScriptAct_MemoryStreamReader_FloatData_System_Single_361, ref uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, ref uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, ref uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, ref uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_361.ReadColor(uScriptAct_MemoryStreamReader_Stream_361, out uScriptAct_MemoryStreamReader_ByteData_System_Int32_361, out uScriptAct_MemoryStreamReader_IntData_System_Int32_361, out uScriptAct_MemoryStreamReader_FloatData_System_Single_361, out uScriptAct_MemoryStreamReader_Vector3Data_UnityEngine_Vector3_361, out uScriptAct_MemoryStreamReader_Vector4Data_UnityEngine_Vector4_361, out uScriptAct_MemoryStreamReader_QuaternionData_UnityEngine_Quaternion_361, out uScriptAct_MemoryStreamReader_ColorData_UnityEngine_Color_361);
       // pass Output parameters
       local_ByteData_System_Int32 = uScriptAct_MemoryStreamReader_ByteData_System_Int32_361;
       local_IntData_System_Int32 = uScriptAct_MemoryStreamReader_IntData_System_Int32_361;
@@ -351,7 +351,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       int logic_uScriptAct_GetRemoteDelayTime_ReceivedMessageDelay_System_Int32_394 = (int) 0;
       // pass Input parameters
       logic_uScriptAct_GetRemoteDelayTime_MessageDelay_394 = (int) this.local_MessageTime_System_Int32;
-      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_394.In(logic_uScriptAct_GetRemoteDelayTime_Connection_394, logic_uScriptAct_GetRemoteDelayTime_MessageDelay_394, ref logic_uScriptAct_GetRemoteDelayTime_ReceivedMessageDelay_System_Int32_394);
+      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_394.In(logic_uScriptAct_GetRemoteDelayTime_Connection_394, logic_uScriptAct_GetRemoteDelayTime_MessageDelay_394, out logic_uScriptAct_GetRemoteDelayTime_ReceivedMessageDelay_System_Int32_394);
       // pass Output parameters
       local_NetDelayMS_System_Int32 = (int) logic_uScriptAct_GetRemoteDelayTime_ReceivedMessageDelay_System_Int32_394;
       bool Out = logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_394.Out;
@@ -374,7 +374,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       logic_uScriptAct_GetPersistentDataFloat_Index_397 = (string) this.local_MatchTimeKey_System_String;
       logic_uScriptAct_GetPersistentDataFloat_Collection_397 = (string) this.local_GameplayCollection_System_String;
       logic_uScriptAct_GetPersistentDataFloat_Fail_397 = (float) this.local_MatchDuration_System_Single;
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_397.In(logic_uScriptAct_GetPersistentDataFloat_Index_397, logic_uScriptAct_GetPersistentDataFloat_Collection_397, logic_uScriptAct_GetPersistentDataFloat_DataStore_397, logic_uScriptAct_GetPersistentDataFloat_Fail_397, ref logic_uScriptAct_GetPersistentDataFloat_Value_SystemSingle_397);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_397.In(logic_uScriptAct_GetPersistentDataFloat_Index_397, logic_uScriptAct_GetPersistentDataFloat_Collection_397, logic_uScriptAct_GetPersistentDataFloat_DataStore_397, logic_uScriptAct_GetPersistentDataFloat_Fail_397, out logic_uScriptAct_GetPersistentDataFloat_Value_SystemSingle_397);
       // pass Output parameters
       local_MatchTime_System_Single = (float) logic_uScriptAct_GetPersistentDataFloat_Value_SystemSingle_397;
       bool Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_397.Out;
@@ -392,7 +392,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       float logic_uScriptAct_ConvertIntToFloat_Value_406_404 = (float) 0;
       // pass Input parameters
       logic_uScriptAct_ConvertIntToFloat_A_404 = (int) this.local_NetDelayMS_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_404.In(logic_uScriptAct_ConvertIntToFloat_A_404, ref logic_uScriptAct_ConvertIntToFloat_Value_406_404);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_404.In(logic_uScriptAct_ConvertIntToFloat_A_404, out logic_uScriptAct_ConvertIntToFloat_Value_406_404);
       // pass Output parameters
       local_406_System_Single = (float) logic_uScriptAct_ConvertIntToFloat_Value_406_404;
       bool Out = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_404.Out;
@@ -475,7 +475,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       // pass Input parameters
       logic_uScriptAct_GetPersistentDataFloat_Index_417 = (string) this.local_MatchDurationKey_System_String;
       logic_uScriptAct_GetPersistentDataFloat_Collection_417 = (string) this.local_GameplayCollection_System_String;
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_417.In(logic_uScriptAct_GetPersistentDataFloat_Index_417, logic_uScriptAct_GetPersistentDataFloat_Collection_417, logic_uScriptAct_GetPersistentDataFloat_DataStore_417, logic_uScriptAct_GetPersistentDataFloat_Fail_417, ref logic_uScriptAct_GetPersistentDataFloat_Value_SystemSingle_417);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_417.In(logic_uScriptAct_GetPersistentDataFloat_Index_417, logic_uScriptAct_GetPersistentDataFloat_Collection_417, logic_uScriptAct_GetPersistentDataFloat_DataStore_417, logic_uScriptAct_GetPersistentDataFloat_Fail_417, out logic_uScriptAct_GetPersistentDataFloat_Value_SystemSingle_417);
       // pass Output parameters
       local_MatchDuration_System_Single = (float) logic_uScriptAct_GetPersistentDataFloat_Value_SystemSingle_417;
       bool Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_417.Out;
@@ -579,7 +579,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       int logic_uScriptAct_ProcessCustomMessage_MessageDelay_433 = (int) 0;
       // pass Input parameters
       logic_uScriptAct_ProcessCustomMessage_MsgObj_433 = (NetworkMessage) this.local_MessageObj_UnityEngine_Networking_NetworkMessage;
-      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_433.In(logic_uScriptAct_ProcessCustomMessage_MsgObj_433, ref logic_uScriptAct_ProcessCustomMessage_Key_433, ref logic_uScriptAct_ProcessCustomMessage_Player_433, ref logic_uScriptAct_ProcessCustomMessage_MessageDelay_433);
+      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_433.In(logic_uScriptAct_ProcessCustomMessage_MsgObj_433, out logic_uScriptAct_ProcessCustomMessage_Key_433, out logic_uScriptAct_ProcessCustomMessage_Player_433, out logic_uScriptAct_ProcessCustomMessage_MessageDelay_433);
       // pass Output parameters
       local_MessageTime_System_Int32 = (int) logic_uScriptAct_ProcessCustomMessage_MessageDelay_433;
       bool Out = logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_433.Out;
@@ -886,7 +886,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
       // pass Input parameters
       logic_uScriptAct_GetPersistentDataInt_Index_482 = (string) this.local_MostRecentSeed_System_String;
       logic_uScriptAct_GetPersistentDataInt_Collection_482 = (string) this.local_DefaultCollection_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_482.In(logic_uScriptAct_GetPersistentDataInt_Index_482, logic_uScriptAct_GetPersistentDataInt_Collection_482, logic_uScriptAct_GetPersistentDataInt_DataStore_482, logic_uScriptAct_GetPersistentDataInt_Fail_482, ref logic_uScriptAct_GetPersistentDataInt_Value_SystemInt32_482);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_482.In(logic_uScriptAct_GetPersistentDataInt_Index_482, logic_uScriptAct_GetPersistentDataInt_Collection_482, logic_uScriptAct_GetPersistentDataInt_DataStore_482, logic_uScriptAct_GetPersistentDataInt_Fail_482, out logic_uScriptAct_GetPersistentDataInt_Value_SystemInt32_482);
       // pass Output parameters
       local_Seed_System_Int32 = (int) logic_uScriptAct_GetPersistentDataInt_Value_SystemInt32_482;
    }

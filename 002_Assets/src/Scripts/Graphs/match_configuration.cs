@@ -388,7 +388,7 @@ public partial class MatchConfiguration : uScriptLogic
       bool bValue = (bool)false;
       strKey = (string)local_MPActive_System_String;
       strCollection = (string)local_MPCollection_System_String;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_270.In(strKey, strCollection, eType, bFallback, ref bValue);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_270.In(strKey, strCollection, eType, bFallback, out bValue);
       local_Multiplayer_System_Boolean = (bool)bValue;
       bool bOut = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_270.Out;
       if ( bOut == true )
@@ -517,7 +517,7 @@ public partial class MatchConfiguration : uScriptLogic
       int iValue = (int)0;
       strKey = (string)local_TeamCountKey_System_String;
       strCollection = (string)local_MPCollection_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_297.In(strKey, strCollection, eType, iFallback, ref iValue);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_297.In(strKey, strCollection, eType, iFallback, out iValue);
       local_Count_System_Int32 = (int)iValue;
       bool bOut = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_297.Out;
       if ( bOut == true )
@@ -685,7 +685,7 @@ public partial class MatchConfiguration : uScriptLogic
       int iValue = (int)0;
       strKey = (string)local_PointsToWinKey_System_String;
       strCollection = (string)local_GameplayCollection_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_333.In(strKey, strCollection, eType, iFallback, ref iValue);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_333.In(strKey, strCollection, eType, iFallback, out iValue);
       local_PointsToWin_System_Int32 = (int)iValue;
       bool bOut = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_333.Out;
       if ( bOut == true )

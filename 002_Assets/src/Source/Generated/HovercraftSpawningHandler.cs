@@ -505,7 +505,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             }
             local_366_UnityEngine_GameObject = (GameObject)HovercraftInstancePrefab;
          }
-         logic_uScriptAct_GetIdentityAssetId_uScriptAct_GetIdentityAssetId_52.In( local_366_UnityEngine_GameObject, ref local_367_System_String, ref local_368_System_Boolean );
+         logic_uScriptAct_GetIdentityAssetId_uScriptAct_GetIdentityAssetId_52.In( local_366_UnityEngine_GameObject, out local_367_System_String, out local_368_System_Boolean );
          local_AssetId_System_String = (string)local_367_System_String;
       }
       bool local_371 = (bool) logic_uScriptAct_GetIdentityAssetId_uScriptAct_GetIdentityAssetId_52.Out;
@@ -603,7 +603,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
       int local_363_System_Int32 = (int)0;
       local_359_System_String = (string)( local_MPCount_System_String );
       local_360_System_String = (string)( local_MPCollection_System_String );
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_71.In( local_359_System_String, local_360_System_String, local_361_DataType, local_362_System_Int32, ref local_363_System_Int32 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_71.In( local_359_System_String, local_360_System_String, local_361_DataType, local_362_System_Int32, out local_363_System_Int32 );
       local_PlayerCount_System_Int32 = (int)local_363_System_Int32;
       bool local_358 = (bool) logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_71.Out;
       if( local_358 == true )

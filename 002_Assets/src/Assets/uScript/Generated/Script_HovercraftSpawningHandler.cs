@@ -229,7 +229,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_311_baseArray || local_311_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_311_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_310.RemoveFromList( local_311_itemObject, local_311_listPosition, out local_311_baseArray, out local_311_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_310.RemoveFromList( local_311_itemObject, local_311_listPosition, ref local_311_baseArray, out local_311_ResultCount );
       local_Team1Players_UnityEngine_GameObjectArray = local_311_baseArray;
       local_Team1Count_System_Int32 = local_311_ResultCount;
       {
@@ -259,7 +259,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_312_baseArray || local_312_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_312_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_310.RemoveFromEnd( local_312_itemObject, local_312_listPosition, out local_312_baseArray, out local_312_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_310.RemoveFromEnd( local_312_itemObject, local_312_listPosition, ref local_312_baseArray, out local_312_ResultCount );
       local_Team1Players_UnityEngine_GameObjectArray = local_312_baseArray;
       local_Team1Count_System_Int32 = local_312_ResultCount;
       {
@@ -289,7 +289,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_313_baseArray || local_313_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_313_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_310.RemoveAtIndex( local_313_itemObject, local_313_listPosition, out local_313_baseArray, out local_313_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_310.RemoveAtIndex( local_313_itemObject, local_313_listPosition, ref local_313_baseArray, out local_313_ResultCount );
       local_Team1Players_UnityEngine_GameObjectArray = local_313_baseArray;
       local_Team1Count_System_Int32 = local_313_ResultCount;
       {
@@ -319,7 +319,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_315_baseArray || local_315_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_315_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_314.RemoveFromList( local_315_itemObject, local_315_listPosition, out local_315_baseArray, out local_315_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_314.RemoveFromList( local_315_itemObject, local_315_listPosition, ref local_315_baseArray, out local_315_ResultCount );
       local_Team2Players_UnityEngine_GameObjectArray = local_315_baseArray;
       local_Team2Count_System_Int32 = local_315_ResultCount;
       {
@@ -349,7 +349,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_316_baseArray || local_316_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_316_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_314.RemoveFromEnd( local_316_itemObject, local_316_listPosition, out local_316_baseArray, out local_316_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_314.RemoveFromEnd( local_316_itemObject, local_316_listPosition, ref local_316_baseArray, out local_316_ResultCount );
       local_Team2Players_UnityEngine_GameObjectArray = local_316_baseArray;
       local_Team2Count_System_Int32 = local_316_ResultCount;
       {
@@ -379,7 +379,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_317_baseArray || local_317_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_317_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_314.RemoveAtIndex( local_317_itemObject, local_317_listPosition, out local_317_baseArray, out local_317_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_314.RemoveAtIndex( local_317_itemObject, local_317_listPosition, ref local_317_baseArray, out local_317_ResultCount );
       local_Team2Players_UnityEngine_GameObjectArray = local_317_baseArray;
       local_Team2Count_System_Int32 = local_317_ResultCount;
       {
@@ -409,7 +409,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_320_baseArray || local_320_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_320_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_319.RemoveFromList( local_320_itemObject, local_320_listPosition, out local_320_baseArray, out local_320_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_319.RemoveFromList( local_320_itemObject, local_320_listPosition, ref local_320_baseArray, out local_320_ResultCount );
       local_Team3Players_UnityEngine_GameObjectArray = local_320_baseArray;
       local_Team3Count_System_Int32 = local_320_ResultCount;
       {
@@ -439,7 +439,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_321_baseArray || local_321_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_321_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_319.RemoveFromEnd( local_321_itemObject, local_321_listPosition, out local_321_baseArray, out local_321_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_319.RemoveFromEnd( local_321_itemObject, local_321_listPosition, ref local_321_baseArray, out local_321_ResultCount );
       local_Team3Players_UnityEngine_GameObjectArray = local_321_baseArray;
       local_Team3Count_System_Int32 = local_321_ResultCount;
       {
@@ -469,7 +469,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          if( null == local_324_baseArray || local_324_baseArray.Length < x1 ) { System.Array.Resize<UnityEngine.GameObject>(ref local_324_baseArray, x1); }
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_319.RemoveAtIndex( local_324_itemObject, local_324_listPosition, out local_324_baseArray, out local_324_ResultCount );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_319.RemoveAtIndex( local_324_itemObject, local_324_listPosition, ref local_324_baseArray, out local_324_ResultCount );
       local_Team3Players_UnityEngine_GameObjectArray = local_324_baseArray;
       local_Team3Count_System_Int32 = local_324_ResultCount;
       {

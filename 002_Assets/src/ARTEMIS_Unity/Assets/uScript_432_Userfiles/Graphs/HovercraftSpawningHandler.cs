@@ -25,7 +25,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          }
          
          
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.RemoveFromList( local_RemoveItem_UnityEngine_GameObject, local_Index_System_Int32, ref local_updatedList_UnityEngine_GameObjectArray, ref local_updatedCount_System_Int32 );
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.RemoveFromList( local_RemoveItem_UnityEngine_GameObject, local_Index_System_Int32, ref local_updatedList_UnityEngine_GameObjectArray, out local_updatedCount_System_Int32 );
          this.local_InstanceList_UnityEngine_GameObjectArray = local_updatedList_UnityEngine_GameObjectArray;
          this.local_InstanceCount_System_Int32 = local_updatedCount_System_Int32;
          bool test = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.Out;
@@ -56,7 +56,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          }
          
          
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.RemoveFromEnd( local_RemoveItem_UnityEngine_GameObject, local_Index_System_Int32, ref local_updatedList_UnityEngine_GameObjectArray, ref local_updatedCount_System_Int32 );
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.RemoveFromEnd( local_RemoveItem_UnityEngine_GameObject, local_Index_System_Int32, ref local_updatedList_UnityEngine_GameObjectArray, out local_updatedCount_System_Int32 );
          this.local_InstanceList_UnityEngine_GameObjectArray = local_updatedList_UnityEngine_GameObjectArray;
          this.local_InstanceCount_System_Int32 = local_updatedCount_System_Int32;
          bool test = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.Out;
@@ -87,7 +87,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          }
          
          
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.RemoveAtIndex( local_RemoveItem_UnityEngine_GameObject, local_Index_System_Int32, ref local_updatedList_UnityEngine_GameObjectArray, ref local_updatedCount_System_Int32 );
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.RemoveAtIndex( local_RemoveItem_UnityEngine_GameObject, local_Index_System_Int32, ref local_updatedList_UnityEngine_GameObjectArray, out local_updatedCount_System_Int32 );
          this.local_InstanceList_UnityEngine_GameObjectArray = local_updatedList_UnityEngine_GameObjectArray;
          this.local_InstanceCount_System_Int32 = local_updatedCount_System_Int32;
          bool test = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_75.Out;
@@ -553,7 +553,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          
          local_Name_System_String = this.local_122_System_String;
          
-         logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_123.In( local_Name_System_String, local_Position_UnityEngineVector3, ref local_Value_UnityEngine_GameObject );
+         logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_123.In( local_Name_System_String, local_Position_UnityEngineVector3, out local_Value_UnityEngine_GameObject );
          this.local_ShutdownIterator_UnityEngine_GameObject = local_Value_UnityEngine_GameObject;
          
          if (((UnityEngine.Object)(this.local_ShutdownIterator_UnityEngine_GameObject_previous) != (UnityEngine.Object)(this.local_ShutdownIterator_UnityEngine_GameObject)) || false == m_RegisteredForEvents)

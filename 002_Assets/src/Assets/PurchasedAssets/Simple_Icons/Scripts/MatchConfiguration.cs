@@ -572,7 +572,7 @@ public partial class MatchConfiguration : uScriptLogic
         int local_LocalPlayerLevel_System_Int32 = (int)0;
         local_LevelKey_System_String = this.local_LevelKey_System_String;
         local_InstanceCollection_System_String = this.local_InstanceCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_458.In(local_LevelKey_System_String, local_InstanceCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, ref local_LocalPlayerLevel_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_458.In(local_LevelKey_System_String, local_InstanceCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, out local_LocalPlayerLevel_System_Int32);
         this.local_LocalPlayerLevel_System_Int32 = local_LocalPlayerLevel_System_Int32;
         {
             bool test_0 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_458.Out;
@@ -654,7 +654,7 @@ public partial class MatchConfiguration : uScriptLogic
         int local_LocalPlayerStarLevel_System_Int32 = (int)0;
         local_StarLevel_System_String = this.local_StarLevelKey_System_String;
         local_ModelCollection_System_String = this.local_ModelCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_468.In(local_StarLevel_System_String, local_ModelCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, ref local_LocalPlayerStarLevel_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_468.In(local_StarLevel_System_String, local_ModelCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, out local_LocalPlayerStarLevel_System_Int32);
         this.local_LocalPlayerStarLevel_System_Int32 = local_LocalPlayerStarLevel_System_Int32;
         {
             bool test_0 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_468.Out;

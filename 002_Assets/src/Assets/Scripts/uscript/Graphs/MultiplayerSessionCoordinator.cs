@@ -77,7 +77,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void Relay_In_917()
     {
         System.Int32 local_1_System_Int32 = (System.Int32) 0;
-        logic_uScriptAct_ClientConfigure_uScriptAct_ClientConfigure_917.In(ref local_1_System_Int32);
+        logic_uScriptAct_ClientConfigure_uScriptAct_ClientConfigure_917.In(out local_1_System_Int32);
         local_MaxConnections_System_Int32 = local_1_System_Int32;
         System.Boolean local_2_System_Boolean = logic_uScriptAct_ClientConfigure_uScriptAct_ClientConfigure_917.Out;
         if(local_2_System_Boolean == true)
@@ -342,7 +342,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         {
             System.Array.Resize<System.String>(ref local_3_System_String_Array, index);
         }
-        logic_uScriptAct_GetPersistentDataStringKeys_uScriptAct_GetPersistentDataStringKeys_954.In(local_1_System_String, local_2_FortressData_DataType, ref local_3_System_String_Array);
+        logic_uScriptAct_GetPersistentDataStringKeys_uScriptAct_GetPersistentDataStringKeys_954.In(local_1_System_String, local_2_FortressData_DataType, out local_3_System_String_Array);
         local_GLRegionsKeys_System_StringArray = local_3_System_String_Array;
         System.Boolean local_4_System_Boolean = logic_uScriptAct_GetPersistentDataStringKeys_uScriptAct_GetPersistentDataStringKeys_954.Out;
         if(local_4_System_Boolean == true)
@@ -735,7 +735,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void Relay_In_999()
     {
         System.Int32 local_1_System_Int32 = (System.Int32) 0;
-        logic_uScriptAct_AGL_ServerGetTerminationTime_uScriptAct_AGL_ServerGetTerminationTime_999.In(ref local_1_System_Int32);
+        logic_uScriptAct_AGL_ServerGetTerminationTime_uScriptAct_AGL_ServerGetTerminationTime_999.In(out local_1_System_Int32);
         local_TimeTillShutdown_System_Int32 = local_1_System_Int32;
         System.Boolean local_2_System_Boolean = logic_uScriptAct_AGL_ServerGetTerminationTime_uScriptAct_AGL_ServerGetTerminationTime_999.Out;
         System.Boolean local_3_System_Boolean = logic_uScriptAct_AGL_ServerGetTerminationTime_uScriptAct_AGL_ServerGetTerminationTime_999.Success;
@@ -942,7 +942,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         System.String local_2_System_String = System.String.Empty;
         System.Int32 local_3_System_Int32 = (System.Int32) 0;
         local_1_System_String = local_GLNewPlayerId_System_String;
-        logic_uScriptAct_AGL_ServerGetPlayerTeamInfo_uScriptAct_AGL_ServerGetPlayerTeamInfo_1014.In(local_1_System_String, ref local_2_System_String, ref local_3_System_Int32);
+        logic_uScriptAct_AGL_ServerGetPlayerTeamInfo_uScriptAct_AGL_ServerGetPlayerTeamInfo_1014.In(local_1_System_String, out local_2_System_String, out local_3_System_Int32);
         local_TeamId_System_Int32 = local_3_System_Int32;
         System.Boolean local_4_System_Boolean = logic_uScriptAct_AGL_ServerGetPlayerTeamInfo_uScriptAct_AGL_ServerGetPlayerTeamInfo_1014.Found;
         System.Boolean local_5_System_Boolean = logic_uScriptAct_AGL_ServerGetPlayerTeamInfo_uScriptAct_AGL_ServerGetPlayerTeamInfo_1014.NotFound;

@@ -610,7 +610,7 @@ public class ServerInit : uScriptLogic
       {
          UnityEngine.GameObject uScriptAct_GetRootObject_17 = (UnityEngine.GameObject)owner_Connection_18;
          UnityEngine.GameObject uScriptAct_GetRootRoot_17 = null;
-         logic_uScriptAct_GetRoot_uScriptAct_GetRoot_17.In(uScriptAct_GetRootObject_17, ref uScriptAct_GetRootRoot_17);
+         logic_uScriptAct_GetRoot_uScriptAct_GetRoot_17.In(uScriptAct_GetRootObject_17, out uScriptAct_GetRootRoot_17);
          local_Root_UnityEngine_GameObject = uScriptAct_GetRootRoot_17;
          if ( UnityEngine.Object.ReferenceEquals(local_Root_UnityEngine_GameObject_previous, local_Root_UnityEngine_GameObject) == false || m_RegisteredForEvents == false )
          {
@@ -774,7 +774,7 @@ void Relay_Stop_25()
          bool uScriptAct_GetPersistentDataBoolData_31 = (bool) false;
          uScriptAct_GetPersistentDataBoolDataKey_31 = (string)local_GameLiftKey_System_String;
          uScriptAct_GetPersistentDataBoolCollection_31 = (string)local_MPCollection_System_String;
-         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_31.In(uScriptAct_GetPersistentDataBoolDataKey_31, uScriptAct_GetPersistentDataBoolCollection_31, uScriptAct_GetPersistentDataBoolDataType_31, uScriptAct_GetPersistentDataBoolFallback_31, ref uScriptAct_GetPersistentDataBoolData_31);
+         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_31.In(uScriptAct_GetPersistentDataBoolDataKey_31, uScriptAct_GetPersistentDataBoolCollection_31, uScriptAct_GetPersistentDataBoolDataType_31, uScriptAct_GetPersistentDataBoolFallback_31, out uScriptAct_GetPersistentDataBoolData_31);
          local_GameLift_System_Boolean = uScriptAct_GetPersistentDataBoolData_31;
          bool uScriptAct_GetPersistentDataBoolOut_31 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_31.Out;
          if (uScriptAct_GetPersistentDataBoolOut_31 == true)
@@ -914,7 +914,7 @@ void Relay_Stop_25()
          string uScriptAct_FindObjectGameobjectName_49 = String.Empty;
          UnityEngine.GameObject uScriptAct_FindObjectObject_49 = null;
          uScriptAct_FindObjectGameobjectName_49 = (string)local_42_System_String;
-         logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_49.In(uScriptAct_FindObjectGameobjectName_49, ref uScriptAct_FindObjectObject_49);
+         logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_49.In(uScriptAct_FindObjectGameobjectName_49, out uScriptAct_FindObjectObject_49);
          local_MPManager_UnityEngine_GameObject = uScriptAct_FindObjectObject_49;
          if ( UnityEngine.Object.ReferenceEquals(local_MPManager_UnityEngine_GameObject_previous, local_MPManager_UnityEngine_GameObject) == false || m_RegisteredForEvents == false )
          {
@@ -937,7 +937,7 @@ void Relay_Stop_25()
          string uScriptAct_FindObjectGameobjectName_51 = String.Empty;
          UnityEngine.GameObject uScriptAct_FindObjectObject_51 = null;
          uScriptAct_FindObjectGameobjectName_51 = (string)local_50_System_String;
-         logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_51.In(uScriptAct_FindObjectGameobjectName_51, ref uScriptAct_FindObjectObject_51);
+         logic_uScriptAct_FindGameObject_uScriptAct_FindGameObject_51.In(uScriptAct_FindObjectGameobjectName_51, out uScriptAct_FindObjectObject_51);
          local_GameplayRoot_UnityEngine_GameObject = uScriptAct_FindObjectObject_51;
          if ( UnityEngine.Object.ReferenceEquals(local_GameplayRoot_UnityEngine_GameObject_previous, local_GameplayRoot_UnityEngine_GameObject) == false || m_RegisteredForEvents == false )
          {

@@ -28,7 +28,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
                 System.Array.Resize< UnityEngine.GameObject  >(ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, d___arrayAvailableSize);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_133.RemoveFromList( local_39_UnityEngine_GameObject, local_40_System_Int32, ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, ref local_ValidPlayerCount_System_Int32_1_out );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_133.RemoveFromList( local_39_UnityEngine_GameObject, local_40_System_Int32, ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, out local_ValidPlayerCount_System_Int32_1_out );
         local_ValidPlayers_UnityEngine_GameObjectArray = local_ValidPlayers_UnityEngine_GameObjectArray_1_out;
         local_ValidPlayerCount_System_Int32 = local_ValidPlayerCount_System_Int32_1_out;
         {
@@ -60,7 +60,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
                 System.Array.Resize< UnityEngine.GameObject  >(ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, d___arrayAvailableSize);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_133.RemoveFromEnd( local_39_UnityEngine_GameObject, local_40_System_Int32, ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, ref local_ValidPlayerCount_System_Int32_1_out );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_133.RemoveFromEnd( local_39_UnityEngine_GameObject, local_40_System_Int32, ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, out local_ValidPlayerCount_System_Int32_1_out );
         local_ValidPlayers_UnityEngine_GameObjectArray = local_ValidPlayers_UnityEngine_GameObjectArray_1_out;
         local_ValidPlayerCount_System_Int32 = local_ValidPlayerCount_System_Int32_1_out;
         {
@@ -92,7 +92,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
                 System.Array.Resize< UnityEngine.GameObject  >(ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, d___arrayAvailableSize);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_133.RemoveAtIndex( local_39_UnityEngine_GameObject, local_40_System_Int32, ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, ref local_ValidPlayerCount_System_Int32_1_out );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_133.RemoveAtIndex( local_39_UnityEngine_GameObject, local_40_System_Int32, ref local_ValidPlayers_UnityEngine_GameObjectArray_1_out, out local_ValidPlayerCount_System_Int32_1_out );
         local_ValidPlayers_UnityEngine_GameObjectArray = local_ValidPlayers_UnityEngine_GameObjectArray_1_out;
         local_ValidPlayerCount_System_Int32 = local_ValidPlayerCount_System_Int32_1_out;
         {
@@ -215,7 +215,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         UnityEngine.Vector3 local_184_UnityEngine_Vector3 = new Vector3( (float)((float)0), (float)((float)0), (float)((float)0) );
         UnityEngine.GameObject local_183_UnityEngine_GameObject = null;
         local_156_System_String = this.local_156_System_String;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_155.In( local_156_System_String, local_184_UnityEngine_Vector3, ref local_183_UnityEngine_GameObject );
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_155.In( local_156_System_String, local_184_UnityEngine_Vector3, out local_183_UnityEngine_GameObject );
         local_PlayerSpriteIterator_UnityEngine_GameObject = local_183_UnityEngine_GameObject;
         if (
                          (((UnityEngine.Object)local_PlayerSpriteIterator_UnityEngine_GameObject_previous) != ((UnityEngine.Object)local_PlayerSpriteIterator_UnityEngine_GameObject))
@@ -350,7 +350,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         local_212_UnityEngine_GameObject = ClientMessageHandler;
         local_169_System_String = this.local_169_System_String;
-        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_168.In( local_212_UnityEngine_GameObject, local_169_System_String, ref local_StartSessionId_System_Int32_1_out );
+        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_168.In( local_212_UnityEngine_GameObject, local_169_System_String, out local_StartSessionId_System_Int32_1_out );
         local_StartSessionId_System_Int32 = local_StartSessionId_System_Int32_1_out;
         {
             bool test_0 = logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_168.Out;
@@ -798,7 +798,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         }
         local_216_UnityEngine_GameObject = ServerMessageHandler;
         local_210_System_String = this.local_210_System_String;
-        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_209.In( local_216_UnityEngine_GameObject, local_210_System_String, ref local_RequestPlayerId_System_Int32_1_out );
+        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_209.In( local_216_UnityEngine_GameObject, local_210_System_String, out local_RequestPlayerId_System_Int32_1_out );
         local_RequestPlayerId_System_Int32 = local_RequestPlayerId_System_Int32_1_out;
         {
             bool test_0 = logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_209.Out;
