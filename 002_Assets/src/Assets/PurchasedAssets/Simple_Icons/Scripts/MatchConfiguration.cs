@@ -1101,6 +1101,29 @@ public partial class MatchConfiguration : uScriptLogic
         }
     }
 
+    private void Relay_In_555()
+    {
+        int local_TeamToTest_System_Int32 = (int)0;
+        int local_CurrentTeam_System_Int32 = (int)0;
+        local_TeamToTest_System_Int32 = (int)this.local_TeamToTest_System_Int32;
+        local_CurrentTeam_System_Int32 = (int)this.local_CurrentTeam_System_Int32;
+        this.logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_555.In(local_TeamToTest_System_Int32, local_CurrentTeam_System_Int32);
+        {
+            bool test_0 = this.logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_555.NotEqualTo;
+            if (true == test_0)
+            {
+                Relay_In_529();
+            }
+        }
+    }
+
+    private void Relay_False_553()
+    {
+        bool local_OutBool_Boolean = default(bool);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_553.False(ref local_OutBool_Boolean);
+        this.TeamLevelBalancing = local_OutBool_Boolean;
+    }
+
     private void Relay_True_553()
     {
         bool local_OutBool_Boolean = default(bool);

@@ -7,7 +7,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
 	void Instance_OnReceiveSignal_666(object o, uScript_ReceiveSignalString.ReceiveSignalEventArgs e)
 	{
 		event_UnityEngine_GameObject_Signal_666 = (System.String)e.Signal;
-		event_UnityEngine_GameObject_EventData_666 = (UnityEngine.GameObject)e.EventData;
+		event_UnityEngine_GameObject_EventData_666 = (System.String)e.EventData;
 		Relay_OnReceiveSignal_666();
 	}
 
