@@ -3,8 +3,8 @@ using UnityEngine.Networking;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 6 Multiplayer: the connection settings that the client and server share, and the Memory Stream nodes that
-// the multiplayer graphs use to pack their messages.
+// Part 6 Multiplayer: the connection settings that the client and server share, the Memory Stream nodes that the
+// multiplayer graphs use to pack their messages, and the graphs of the part that run.
 public class MultiplayerTests
 {
     [Fact]
@@ -49,5 +49,23 @@ public class MultiplayerTests
         Assert.Equal(42, i);
         Assert.Equal(new Vector3(1f, 2f, 3f), v3);
         Assert.True(reader.EndOfStream);
+    }
+
+    [Fact]
+    public void ASpawnedObjectShowsItsVisualsWhenToldItIsActive()
+    {
+        Host.Reset();
+        var visuals = new GameObject("Visuals");
+        visuals.SetActive(false);
+        var go = new GameObject("Spawned");
+        var handler = go.AddComponent<SpawnDataHandler_Component>();
+        handler.ExposedVariables.Visuals = visuals;
+        Host.Run(1);
+        Assert.False(visuals.activeSelf);
+
+        new uScriptAct_SendSignalBool().SendSignal(go, "SetActive", true);
+        Host.Run(1);
+
+        Assert.True(visuals.activeSelf);
     }
 }
