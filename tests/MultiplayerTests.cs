@@ -68,4 +68,34 @@ public class MultiplayerTests
 
         Assert.True(visuals.activeSelf);
     }
+
+    [Fact]
+    public void QueuedUpdateRequestsAreAnsweredWhenTheServerFlushesTheQueue()
+    {
+        Host.Reset();
+        Assert.True(NetworkServer.Listen(7777));
+        var client = new NetworkClient();
+        client.Connect("localhost", 7777);
+        Host.Run(2);
+        var player = new GameObject("Player");
+        player.AddComponent<NetworkIdentity>();
+        Assert.True(NetworkServer.AddPlayerForConnection(NetworkServer.connections[0], player, 0));
+        short messageId = (short)(MsgType.Highest + 1);
+        byte[] received = null;
+        client.RegisterHandler(messageId, message => received = message.reader.ReadMessage<NetworkCustomMessage>().rawData);
+
+        var owner = new GameObject("Hovercraft");
+        owner.AddComponent<NetworkIdentity>();
+        NetworkServer.Spawn(owner);
+        var queue = new UpdateRequestMessageQueue();
+        queue.SetParent(owner);
+        queue.Start();
+        queue.Update_Request(player, owner, messageId, 0, string.Empty);
+        Host.Run(2);
+        Assert.Null(received);
+
+        queue.Flush_Queue(null, owner, messageId, 0, new byte[] { 7, 8 });
+        Host.Run(2);
+        Assert.Equal(new byte[] { 7, 8 }, received);
+    }
 }
