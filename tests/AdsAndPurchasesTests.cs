@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class AdsAndPurchasesTests
+{
+    [Fact]
+    public void GoogleBillingPurchaseFailsAndTheTransactionEventSaysSo()
+    {
+        Host.Reset();
+        new GameObject("Billing").AddComponent<GoogleBillingEventManager>();
+        var events = new GameObject("Events").AddComponent<uScript_GoogleBillingTransaction>();
+        var heard = new List<string>();
+        events.TransactionSucceededEvent += (o, e) => heard.Add("succeeded " + e.ProductId);
+        events.TransactionFailedEvent += (o, e) => heard.Add("failed " + e.ProductId);
+        Host.Run(1);
+
+        new uScriptAct_GB_PurchaseProduct().In("coins_500", 1);
+
+        Assert.Equal(new[] { "failed coins_500" }, heard);
+    }
+
+    [Fact]
+    public void UnityAdsShowsOnlyAPlacementThatHasAnAdReady()
+    {
+        Host.Reset();
+        var ads = new GameObject("UnityAds").AddComponent<UnityAdsManager>();
+        var heard = new List<string>();
+        ads.OnVideoFailed = p => heard.Add("failed " + p);
+        ads.OnVideoCompleted = p => heard.Add("completed " + p);
+        Host.Run(1);
+        new uScriptAct_UAds_Initialize().In("ios-app", "android-app");
+
+        new uScriptAct_UAds_ShowAd().In("ios-video", "rewardedVideo");
+        Advertisement.SetReady("rewardedVideo", true);
+        new uScriptAct_UAds_ShowAd().In("ios-video", "rewardedVideo");
+
+        Assert.Equal(new[] { "failed rewardedVideo", "completed rewardedVideo" }, heard);
+    }
+
+    [Fact]
+    public void UnityAdsShowsNothingBeforeItIsInitialized()
+    {
+        Host.Reset();
+        var ads = new GameObject("UnityAds").AddComponent<UnityAdsManager>();
+        var heard = new List<string>();
+        ads.OnVideoFailed = p => heard.Add("failed " + p);
+        ads.OnVideoCompleted = p => heard.Add("completed " + p);
+        Host.Run(1);
+        Advertisement.SetReady("rewardedVideo", true);
+
+        new uScriptAct_UAds_ShowAd().In("ios-video", "rewardedVideo");
+
+        Assert.Equal(new[] { "failed rewardedVideo" }, heard);
+    }
+}

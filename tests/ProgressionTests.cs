@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class ProgressionTests
+{
+    static GameObject Category(string name, string prize)
+    {
+        var cat = new GameObject(name);
+        new GameObject(prize).transform.parent = cat.transform;
+        return cat;
+    }
+
+    [Fact]
+    public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
+    {
+        Host.Reset();
+        var common = Category("Common", "CommonPrize");
+        var rare = Category("Rare", "RarePrize");
+        var go = new GameObject("CratePrizeSelector");
+        var c = go.AddComponent<CratePrizeSelector_Component>();
+        c.CatList = new[] { common, rare };
+        c.CatChanceList = new[] { 0f, 5f };
+        Host.Run(1);
+        var awarded = new List<string>();
+        foreach (GameObject prize in new[] { common.transform.GetChild(0).gameObject, rare.transform.GetChild(0).gameObject })
+        {
+            string name = prize.name;
+            prize.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => awarded.Add(name + " " + e.Signal);
+        }
+
+        for (int i = 0; i < 5; i++) new uScriptAct_SendSignal().SendSignal(go, "SelectCat");
+
+        Assert.Equal(5, awarded.Count);
+        Assert.All(awarded, a => Assert.Equal("RarePrize PrizeAward", a));
+    }
+}
