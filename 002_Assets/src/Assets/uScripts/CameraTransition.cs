@@ -5,8 +5,8 @@ public partial class CameraTransition : uScriptLogic
     private string event_UnityEngine_GameObject_Signal_282 = string.Empty;
     private string event_UnityEngine_GameObject_Signal_5 = string.Empty;
     private string event_UnityEngine_GameObject_Signal_586 = string.Empty;
-    private string local_SetSnapshot_System_String = string.Empty;
-    private string local_SetTarget_System_String = string.Empty;
+    private string local_SetSnapshot_System_String = "SetSnapshot";
+    private string local_SetTarget_System_String = "SetTarget";
     private uScriptAct_CreateRenderTexture logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_20 = new uScriptAct_CreateRenderTexture( );
     private uScriptAct_CreateRenderTexture logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_32 = new uScriptAct_CreateRenderTexture( );
     private uScriptAct_DivideInt logic_uScriptAct_DivideInt_uScriptAct_DivideInt_41 = new uScriptAct_DivideInt( );

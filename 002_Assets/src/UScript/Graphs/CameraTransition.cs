@@ -10,17 +10,17 @@ using Random = UnityEngine.Random;
 
 	public partial class CameraTransition : uScriptLogic
 	{
-		private string local_Available1_System_String = string.Empty;
-		private string local_Available2_System_String = string.Empty;
-		private string local_HighPerfDevice_System_String = string.Empty;
-		private string local_MainTex_System_String = string.Empty;
-		private string local_MatTexture1_System_String = string.Empty;
-		private string local_MatTexture2_System_String = string.Empty;
+		private string local_Available1_System_String = "Available1";
+		private string local_Available2_System_String = "Available2";
+		private string local_HighPerfDevice_System_String = "HighPerfDevice";
+		private string local_MainTex_System_String = "_MainTex";
+		private string local_MatTexture1_System_String = "MatTexture1";
+		private string local_MatTexture2_System_String = "MatTexture2";
 		private UnityEngine.Vector3 local_RayEnd_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
 		private UnityEngine.Vector3 local_RayStart_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
-		private string local_ReducedFeaturesDevice_System_String = string.Empty;
-		private string local_SetHandler_System_String = string.Empty;
-		private string local_Settings_System_String = string.Empty;
+		private string local_ReducedFeaturesDevice_System_String = "ReducedFeaturesDevice";
+		private string local_SetHandler_System_String = "SetHandler";
+		private string local_Settings_System_String = "Settings";
 		private uScriptAct_CreateRenderTexture logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_532 = new uScriptAct_CreateRenderTexture( );
 		private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_573 = new uScriptAct_Delay( );
 		private uScriptAct_DestroyObject logic_uScriptAct_DestroyObject_uScriptAct_DestroyObject_617 = new uScriptAct_DestroyObject( );

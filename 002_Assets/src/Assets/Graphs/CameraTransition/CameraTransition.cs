@@ -14,10 +14,10 @@ public partial class CameraTransition : uScriptLogic
     private UnityEngine.Vector3 local_RotateCenter_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
     private UnityEngine.Vector3 local_RotationAxis_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
     private UnityEngine.Vector3 local_Scale_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
-    private string local_SetDirection_System_String = string.Empty;
+    private string local_SetDirection_System_String = "SetDirection";
     private UnityEngine.Vector3 local_TestDirection_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
     private int local_Transition_System_Int32 = (int) 0;
-    private string local_Transition_System_String = string.Empty;
+    private string local_Transition_System_String = "Transition";
     private UnityEngine.Quaternion local_WorldRot_UnityEngine_Quaternion = new Quaternion( (float)0, (float)0, (float)0, (float)1 );
     private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_166 = new uScriptAct_AddTwoFloats( );
     private uScriptAct_AddTwoVector3s logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_82 = new uScriptAct_AddTwoVector3s( );

@@ -80,7 +80,7 @@ public partial class CameraTransition : uScriptLogic {
    private UnityEngine.Vector3 local_Position_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
    private float local_RayLength_System_Single = (float) 0;
    private UnityEngine.Vector3 local_RayRange_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
-   private string local_RecreatedBuffers_System_String = string.Empty;
+   private string local_RecreatedBuffers_System_String = "RecreatedBuffers";
    private UnityEngine.Rect local_SnapShotViewport_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );
    private UnityEngine.Rect local_TargetViewport_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );
    private UnityEngine.Rect local_Viewport_UnityEngine_Rect = new Rect( (float)0, (float)0, (float)0, (float)0 );

@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class CameraTransition : uScriptLogic
 {
    private UnityEngine.Color local_FadePlaneColor_UnityEngine_Color = new UnityEngine.Color( (float)0, (float)0, (float)0, (float)1 );
-   private string local_LowMemoryDevice_System_String = string.Empty;
+   private string local_LowMemoryDevice_System_String = "LowMemoryDevice";
    private uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_457 = new uScriptAct_AddTwoFloats( );
    private uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_501 = new uScriptAct_AssignMaterialColor( );
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_508 = new uScriptAct_Delay( );
