@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum KeyCode { None = 0, Return = 13, Space = 32, KeypadEnter = 271, UpArrow = 273, DownArrow = 274, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325 }
+    public enum KeyCode { None = 0, Return = 13, Escape = 27, Space = 32, KeypadEnter = 271, UpArrow = 273, DownArrow = 274, Mouse0 = 323, Mouse1 = 324, Mouse2 = 325 }
 
     public static partial class Input
     {
