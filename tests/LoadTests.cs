@@ -4,14 +4,49 @@ using UnityEngine.SceneManagement;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 1, boot: LoadToScene, the graph of the scene that takes the game to its next scene, run through the player
-// loop with the persisted data that the menus leave for it. (Load itself is not in the build yet.)
+// Part 1, boot: Load (the game's boot graph) and LoadToScene (the graph of the scene that takes the game to its next
+// scene), run through the player loop with the persisted data that the menus leave for them.
 public class LoadTests
 {
+    static readonly string[] buildScenes = { "Load", "Scene1", "Scene2", "Scene3", "Scene4", "Gameplay5", "Gameplay6", "Gameplay7" };
+
+    static Load_Component StartLoad(string destination)
+    {
+        Host.Reset();
+        SceneManager.BuildScenes.Clear();
+        SceneManager.BuildScenes.AddRange(buildScenes);
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        if (destination != null)
+            PersistentData.Instance.SetString("DestinationScene", "Settings", PersistentData.DataType.Persistent, destination);
+        var c = new GameObject("Load").AddComponent<Load_Component>();
+        Host.Run(300);
+        return c;
+    }
+
+    [Fact]
+    public void LoadReadsThePersistedDestinationAndAsksForAGameplayScene()
+    {
+        var c = StartLoad("Gameplay6");
+        Assert.Equal("Gameplay6", c.ExposedVariables.DestinationScene);
+        Assert.Single(Host.ScenesAskedFor);
+        Assert.Contains(Host.ScenesAskedFor[0], new[] { "Gameplay5", "Gameplay6", "Gameplay7" });
+    }
+
+    [Fact]
+    public void WithNoPersistedDestinationLoadTakesTheEmptyDefaultAndStillAsksForAGameplayScene()
+    {
+        var c = StartLoad(null);
+        Assert.Equal("", c.ExposedVariables.DestinationScene);
+        Assert.Single(Host.ScenesAskedFor);
+        Assert.StartsWith("Gameplay", Host.ScenesAskedFor[0]);
+    }
     static LoadToScene_Component StartLoadToScene(int? destinationIndex)
     {
         Host.Reset();
-        SceneManager.BuildScenes.AddRange(new[] { "Load", "Scene1", "Scene2", "Scene3", "Scene4", "Gameplay5", "Gameplay6", "Gameplay7" });
+        SceneManager.BuildScenes.Clear();
+        SceneManager.BuildScenes.AddRange(buildScenes);
         SingletonMonoBehavior<PersistentData>.ResetInstance();
         new GameObject("PersistentData").AddComponent<PersistentData>();
         Host.Run(1);
