@@ -112,4 +112,37 @@ public class CombatTests
         Assert.All(shots, o => Assert.Equal("PoolPrefab(Clone)", o.transform.parent.parent.name));
         Assert.Contains("ProjectilesLoaded", heard);
     }
+
+    [Fact]
+    public void AWeaponSystemConfigurationHandsEachWeaponSystemItsManagersOrItsCollectionAndThenIsDone()
+    {
+        Host.Reset();
+        var heard = new List<string>();
+        GameObject WeaponSystem(string name)
+        {
+            var ws = new GameObject(name);
+            ws.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(name + " " + e.Signal + " " + e.EventData.name);
+            ws.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(name + " " + e.Signal + " " + e.EventData);
+            return ws;
+        }
+        var systems = new[] { WeaponSystem("Cannon"), WeaponSystem("Laser") };
+        var owner = new GameObject("Hovercraft");
+        var projectiles = new GameObject("ProjectileManager");
+        var targeting = new GameObject("TargetingManager");
+        var configuration = new WeaponSystemConfiguration();
+        configuration.SetParent(owner);
+        int done = 0;
+        configuration.Done += (o, e) => done++;
+
+        configuration.Managers_Only(new GameObject("ConfigureIterator"), systems, owner, projectiles, targeting, "Player1Weapons", "Racer");
+        Assert.Equal(new[] {
+            "Cannon SetOwner Hovercraft", "Cannon SetProjectileManager ProjectileManager", "Cannon SetTargetingManager TargetingManager",
+            "Laser SetOwner Hovercraft", "Laser SetProjectileManager ProjectileManager", "Laser SetTargetingManager TargetingManager" }, heard);
+        Assert.Equal(1, done);
+
+        heard.Clear();
+        configuration.Collection_Data_Only(new GameObject("ConfigureIterator"), systems, owner, projectiles, targeting, "Player1Weapons", "Racer");
+        Assert.Equal(new[] { "Cannon SetInstanceCollection Player1Weapons", "Laser SetInstanceCollection Player1Weapons" }, heard);
+        Assert.Equal(2, done);
+    }
 }

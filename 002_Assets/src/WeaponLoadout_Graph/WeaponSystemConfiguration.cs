@@ -145,11 +145,13 @@ public class WeaponSystemConfiguration : uScriptLogic
 	
 	void Relay_Outputs_2()
 	{
-		if ( logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_2.Iteration == true )
+		bool test_0 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_2.Iteration;
+		bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_2.Done;
+		if ( test_0 == true )
 		{
 			Relay_In_4();
 		}
-		if ( logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_2.Done == true )
+		if ( test_1 == true )
 		{
 			Relay_Done_14();
 		}
