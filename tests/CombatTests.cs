@@ -145,4 +145,38 @@ public class CombatTests
         Assert.Equal(new[] { "Cannon SetInstanceCollection Player1Weapons", "Laser SetInstanceCollection Player1Weapons" }, heard);
         Assert.Equal(2, done);
     }
+
+    [Fact]
+    public void ALaserShownByASignalSpansItsStartAndEndEachFrameUntilASignalHidesIt()
+    {
+        Host.Reset();
+        var start = new GameObject("Muzzle");
+        start.transform.position = new Vector3(1f, 2f, 3f);
+        var end = new GameObject("Hit");
+        end.transform.position = new Vector3(4f, 5f, 6f);
+        var line = new GameObject("Line");
+        var renderer = line.AddComponent<LineRenderer>();
+        renderer.positionCount = 2;
+        line.SetActive(false);
+        var laser = new GameObject("Laser");
+        var effect = laser.AddComponent<LaserEffect_Component>();
+        effect.LineRenderer = line;
+        effect.LocationStart = start;
+        effect.LocationEnd = end;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalBool().SendSignal(laser, "Fire", true);
+        Host.Run(1);
+        Assert.True(line.activeSelf);
+        Assert.Equal(new Vector3(1f, 2f, 3f), renderer.GetPosition(0));
+        Assert.Equal(new Vector3(4f, 5f, 6f), renderer.GetPosition(1));
+
+        end.transform.position = new Vector3(7f, 8f, 9f);
+        Host.Run(1);
+        Assert.Equal(new Vector3(7f, 8f, 9f), renderer.GetPosition(1));
+
+        new uScriptAct_SendSignalBool().SendSignal(laser, "Fire", false);
+        Host.Run(30);
+        Assert.False(line.activeSelf);
+    }
 }
