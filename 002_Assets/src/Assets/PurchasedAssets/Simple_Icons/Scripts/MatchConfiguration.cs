@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using uScript;
 using UnityEngine;
 #pragma warning disable 0414
 
@@ -573,7 +572,7 @@ public partial class MatchConfiguration : uScriptLogic
         int local_LocalPlayerLevel_System_Int32 = (int)0;
         local_LevelKey_System_String = this.local_LevelKey_System_String;
         local_InstanceCollection_System_String = this.local_InstanceCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_458.In(local_LevelKey_System_String, local_InstanceCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, ref local_LocalPlayerLevel_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_458.In(local_LevelKey_System_String, local_InstanceCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, out local_LocalPlayerLevel_System_Int32);
         this.local_LocalPlayerLevel_System_Int32 = local_LocalPlayerLevel_System_Int32;
         {
             bool test_0 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_458.Out;
@@ -655,7 +654,7 @@ public partial class MatchConfiguration : uScriptLogic
         int local_LocalPlayerStarLevel_System_Int32 = (int)0;
         local_StarLevel_System_String = this.local_StarLevelKey_System_String;
         local_ModelCollection_System_String = this.local_ModelCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_468.In(local_StarLevel_System_String, local_ModelCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, ref local_LocalPlayerStarLevel_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_468.In(local_StarLevel_System_String, local_ModelCollection_System_String, local_DataType_PersistentData_DataType, local_Index_System_Int32, out local_LocalPlayerStarLevel_System_Int32);
         this.local_LocalPlayerStarLevel_System_Int32 = local_LocalPlayerStarLevel_System_Int32;
         {
             bool test_0 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_468.Out;
@@ -1100,6 +1099,29 @@ public partial class MatchConfiguration : uScriptLogic
                 Relay_False_553();
             }
         }
+    }
+
+    private void Relay_In_555()
+    {
+        int local_TeamToTest_System_Int32 = (int)0;
+        int local_CurrentTeam_System_Int32 = (int)0;
+        local_TeamToTest_System_Int32 = (int)this.local_TeamToTest_System_Int32;
+        local_CurrentTeam_System_Int32 = (int)this.local_CurrentTeam_System_Int32;
+        this.logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_555.In(local_TeamToTest_System_Int32, local_CurrentTeam_System_Int32);
+        {
+            bool test_0 = this.logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_555.NotEqualTo;
+            if (true == test_0)
+            {
+                Relay_In_529();
+            }
+        }
+    }
+
+    private void Relay_False_553()
+    {
+        bool local_OutBool_Boolean = default(bool);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_553.False(ref local_OutBool_Boolean);
+        this.TeamLevelBalancing = local_OutBool_Boolean;
     }
 
     private void Relay_True_553()
