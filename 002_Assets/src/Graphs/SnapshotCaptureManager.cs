@@ -1,4 +1,5 @@
 using System;
+using PreviewLabs;
 using UnityEngine;
 
 public partial class SnapshotCaptureManager : uScriptLogic

@@ -680,7 +680,7 @@ public partial class VoxelCollisionManagement : uScriptLogic {
         if (e == null || e.Length < o) {
             Array.Resize<UnityEngine.GameObject>(ref e, o);
         }
-        logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_434.In(c, ref d, ref e, ref g);
+        logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_434.In(c, out d, out e, out g);
         local_Groups_UnityEngine_GameObjectArray = e;
         local_GroupCount_System_Int32 = g;
         System.Boolean t;

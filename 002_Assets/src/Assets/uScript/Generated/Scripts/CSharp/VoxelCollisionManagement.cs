@@ -404,7 +404,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_GetPersistentDataInt_DefaultValue = (int)0;
          // setup default output values because there is no event null check
          uScriptAct_GetPersistentDataInt_Value = (int)0;
-         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_8.In(uScriptAct_GetPersistentDataInt_KeyName, uScriptAct_GetPersistentDataInt_FileName, uScriptAct_GetPersistentDataInt_KeyType, uScriptAct_GetPersistentDataInt_DefaultValue, ref uScriptAct_GetPersistentDataInt_Value);
+         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_8.In(uScriptAct_GetPersistentDataInt_KeyName, uScriptAct_GetPersistentDataInt_FileName, uScriptAct_GetPersistentDataInt_KeyType, uScriptAct_GetPersistentDataInt_DefaultValue, out uScriptAct_GetPersistentDataInt_Value);
          // pass local variables back try to avoid setting from null events if possible
          local_MaxVoxels_System_Int32 = uScriptAct_GetPersistentDataInt_Value;
          // setup variables for null events
@@ -445,7 +445,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_InstantiateGameObject_AsChild = (bool)false;
          // setup default output values because there is no event null check
          uScriptAct_InstantiateGameObject_SpawnedObject = null;
-         logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_11.In(uScriptAct_InstantiateGameObject_Object, uScriptAct_InstantiateGameObject_Position, uScriptAct_InstantiateGameObject_Rotation, uScriptAct_InstantiateGameObject_AsChild, ref uScriptAct_InstantiateGameObject_SpawnedObject);
+         logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_11.In(uScriptAct_InstantiateGameObject_Object, uScriptAct_InstantiateGameObject_Position, uScriptAct_InstantiateGameObject_Rotation, uScriptAct_InstantiateGameObject_AsChild, out uScriptAct_InstantiateGameObject_SpawnedObject);
          // pass local variables back try to avoid setting from null events if possible
          local_GroupObj_UnityEngine_GameObject = uScriptAct_InstantiateGameObject_SpawnedObject;
          if ((local_GroupObj_UnityEngine_GameObject_previous != local_GroupObj_UnityEngine_GameObject || !m_RegisteredForEvents))
@@ -734,7 +734,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_ConvertFloatToInt_Value = (float)local_474_System_Single;
          // setup default output values because there is no event null check
          uScriptAct_ConvertFloatToInt_IntegerValue = (int)0;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_30.In(uScriptAct_ConvertFloatToInt_Value, ref uScriptAct_ConvertFloatToInt_IntegerValue);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_30.In(uScriptAct_ConvertFloatToInt_Value, out uScriptAct_ConvertFloatToInt_IntegerValue);
          // pass local variables back try to avoid setting from null events if possible
          local_RowCount_System_Int32 = uScriptAct_ConvertFloatToInt_IntegerValue;
          // setup variables for null events
@@ -757,7 +757,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_ConvertFloatToInt_Value = (float)local_478_System_Single;
          // setup default output values because there is no event null check
          uScriptAct_ConvertFloatToInt_IntegerValue = (int)0;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_32.In(uScriptAct_ConvertFloatToInt_Value, ref uScriptAct_ConvertFloatToInt_IntegerValue);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_32.In(uScriptAct_ConvertFloatToInt_Value, out uScriptAct_ConvertFloatToInt_IntegerValue);
          // pass local variables back try to avoid setting from null events if possible
          local_ColCount_System_Int32 = uScriptAct_ConvertFloatToInt_IntegerValue;
          // setup variables for null events
@@ -780,7 +780,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_ConvertFloatToInt_Value = (float)local_482_System_Single;
          // setup default output values because there is no event null check
          uScriptAct_ConvertFloatToInt_IntegerValue = (int)0;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_35.In(uScriptAct_ConvertFloatToInt_Value, ref uScriptAct_ConvertFloatToInt_IntegerValue);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_35.In(uScriptAct_ConvertFloatToInt_Value, out uScriptAct_ConvertFloatToInt_IntegerValue);
          // pass local variables back try to avoid setting from null events if possible
          local_RowCount_System_Int32 = uScriptAct_ConvertFloatToInt_IntegerValue;
          // setup variables for null events
@@ -803,7 +803,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_ConvertFloatToInt_Value = (float)local_485_System_Single;
          // setup default output values because there is no event null check
          uScriptAct_ConvertFloatToInt_IntegerValue = (int)0;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_36.In(uScriptAct_ConvertFloatToInt_Value, ref uScriptAct_ConvertFloatToInt_IntegerValue);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_36.In(uScriptAct_ConvertFloatToInt_Value, out uScriptAct_ConvertFloatToInt_IntegerValue);
          // pass local variables back try to avoid setting from null events if possible
          local_ColCount_System_Int32 = uScriptAct_ConvertFloatToInt_IntegerValue;
          // setup variables for null events
@@ -826,7 +826,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_ConvertFloatToInt_Value = (float)local_488_System_Single;
          // setup default output values because there is no event null check
          uScriptAct_ConvertFloatToInt_IntegerValue = (int)0;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_41.In(uScriptAct_ConvertFloatToInt_Value, ref uScriptAct_ConvertFloatToInt_IntegerValue);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_41.In(uScriptAct_ConvertFloatToInt_Value, out uScriptAct_ConvertFloatToInt_IntegerValue);
          // pass local variables back try to avoid setting from null events if possible
          local_RowCount_System_Int32 = uScriptAct_ConvertFloatToInt_IntegerValue;
          // setup variables for null events
@@ -849,7 +849,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          uScriptAct_ConvertFloatToInt_Value = (float)local_491_System_Single;
          // setup default output values because there is no event null check
          uScriptAct_ConvertFloatToInt_IntegerValue = (int)0;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_43.In(uScriptAct_ConvertFloatToInt_Value, ref uScriptAct_ConvertFloatToInt_IntegerValue);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_43.In(uScriptAct_ConvertFloatToInt_Value, out uScriptAct_ConvertFloatToInt_IntegerValue);
          // pass local variables back try to avoid setting from null events if possible
          local_ColCount_System_Int32 = uScriptAct_ConvertFloatToInt_IntegerValue;
          // setup variables for null events
