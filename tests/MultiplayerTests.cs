@@ -3,8 +3,8 @@ using UnityEngine.Networking;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 6 Multiplayer: the connection settings that the client and server share, and the Memory Stream nodes that
-// the multiplayer graphs use to pack their messages.
+// Part 6 Multiplayer: the connection settings that the client and server share, the Memory Stream nodes that the
+// multiplayer graphs use to pack their messages, and the graphs of the part that run.
 public class MultiplayerTests
 {
     [Fact]
@@ -49,5 +49,53 @@ public class MultiplayerTests
         Assert.Equal(42, i);
         Assert.Equal(new Vector3(1f, 2f, 3f), v3);
         Assert.True(reader.EndOfStream);
+    }
+
+    [Fact]
+    public void ASpawnedObjectShowsItsVisualsWhenToldItIsActive()
+    {
+        Host.Reset();
+        var visuals = new GameObject("Visuals");
+        visuals.SetActive(false);
+        var go = new GameObject("Spawned");
+        var handler = go.AddComponent<SpawnDataHandler_Component>();
+        handler.ExposedVariables.Visuals = visuals;
+        Host.Run(1);
+        Assert.False(visuals.activeSelf);
+
+        new uScriptAct_SendSignalBool().SendSignal(go, "SetActive", true);
+        Host.Run(1);
+
+        Assert.True(visuals.activeSelf);
+    }
+
+    [Fact]
+    public void QueuedUpdateRequestsAreAnsweredWhenTheServerFlushesTheQueue()
+    {
+        Host.Reset();
+        Assert.True(NetworkServer.Listen(7777));
+        var client = new NetworkClient();
+        client.Connect("localhost", 7777);
+        Host.Run(2);
+        var player = new GameObject("Player");
+        player.AddComponent<NetworkIdentity>();
+        Assert.True(NetworkServer.AddPlayerForConnection(NetworkServer.connections[0], player, 0));
+        short messageId = (short)(MsgType.Highest + 1);
+        byte[] received = null;
+        client.RegisterHandler(messageId, message => received = message.reader.ReadMessage<NetworkCustomMessage>().rawData);
+
+        var owner = new GameObject("Hovercraft");
+        owner.AddComponent<NetworkIdentity>();
+        NetworkServer.Spawn(owner);
+        var queue = new UpdateRequestMessageQueue();
+        queue.SetParent(owner);
+        queue.Start();
+        queue.Update_Request(player, owner, messageId, 0, string.Empty);
+        Host.Run(2);
+        Assert.Null(received);
+
+        queue.Flush_Queue(null, owner, messageId, 0, new byte[] { 7, 8 });
+        Host.Run(2);
+        Assert.Equal(new byte[] { 7, 8 }, received);
     }
 }
