@@ -811,7 +811,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_1.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_1.In(out position, out frameDelta, out totalDelta, out touchId);
       local_TouchId_System_Int32 = touchId;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_1.Out )
       {
@@ -968,7 +968,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    void Relay_In_22()
    {
       int touchCount = 0;
-      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_22.In(ref touchCount);
+      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_22.In(out touchCount);
       local_TouchCount_System_Int32 = touchCount;
       if ( logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_22.Out )
       {
@@ -983,7 +983,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_27.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_27.In(out position, out frameDelta, out totalDelta, out touchId);
       local_37_UnityEngine_Vector2 = position;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_27.Out )
       {
@@ -1043,7 +1043,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    void Relay_In_38()
    {
       int touchCount = 0;
-      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_38.In(ref touchCount);
+      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_38.In(out touchCount);
       local_TouchCount_System_Int32 = touchCount;
       if ( logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_38.Out )
       {
@@ -1282,7 +1282,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    void Relay_In_81()
    {
       int touchCount = 0;
-      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_81.In(ref touchCount);
+      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_81.In(out touchCount);
       local_TouchCount_System_Int32 = touchCount;
       if ( logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_81.Out )
       {
@@ -1308,7 +1308,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_92.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_92.In(out position, out frameDelta, out totalDelta, out touchId);
       local_84_UnityEngine_Vector2 = position;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_92.Out )
       {
@@ -1322,7 +1322,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_95.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_95.In(out position, out frameDelta, out totalDelta, out touchId);
       local_TouchId_System_Int32 = touchId;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_95.Out )
       {
@@ -1470,7 +1470,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_115.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_115.In(out position, out frameDelta, out totalDelta, out touchId);
       local_TouchId_System_Int32 = touchId;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_115.Out )
       {
@@ -1688,7 +1688,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    void Relay_In_152()
    {
       int touchCount = 0;
-      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_152.In(ref touchCount);
+      logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_152.In(out touchCount);
       local_TouchCount_System_Int32 = touchCount;
       if ( logic_uScriptAct_GetInputTouchCount_uScriptAct_GetInputTouchCount_152.Out )
       {
@@ -1872,7 +1872,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_182.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_182.In(out position, out frameDelta, out totalDelta, out touchId);
       local_DragCurr1_UnityEngine_Vector2 = position;
       local_DragFrameDelta_UnityEngine_Vector2 = frameDelta;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_182.Out )
@@ -1887,7 +1887,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.Vector2 frameDelta = new UnityEngine.Vector2( );
       UnityEngine.Vector2 totalDelta = new UnityEngine.Vector2( (float) 0, (float) 0 );
       int touchId = 0;
-      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_185.In(ref position, ref frameDelta, ref totalDelta, ref touchId);
+      logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_185.In(out position, out frameDelta, out totalDelta, out touchId);
       local_DragCurr2_UnityEngine_Vector2 = position;
       local_DragFrameDelta_UnityEngine_Vector2 = frameDelta;
       if ( logic_uScriptAct_NGUI_Get_CurrentTouchInfo_uScriptAct_NGUI_Get_CurrentTouchInfo_185.Out )
@@ -2048,7 +2048,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       UnityEngine.GameObject firstObject = null;
       UnityEngine.GameObject secondObject = null;
       UnityEngine.GameObject inputObject = null;
-      logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_216.In(ref firstObject, ref secondObject, ref inputObject);
+      logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_216.In(out firstObject, out secondObject, out inputObject);
       local_InputObj_UnityEngine_GameObject = inputObject;
       SyncInputObjectPrevious();
       if ( logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_216.Out )
@@ -2131,7 +2131,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    {
       float axisValue = (float) 0;
       float axisRaw = (float) 0;
-      logic_uScriptAct_GetAxis_uScriptAct_GetAxis_234.In(external_258, ref axisValue, ref axisRaw);
+      logic_uScriptAct_GetAxis_uScriptAct_GetAxis_234.In(external_258, out axisValue, out axisRaw);
       local_ScrollData_System_Single = axisRaw;
       if ( logic_uScriptAct_GetAxis_uScriptAct_GetAxis_234.Out )
       {
@@ -2143,7 +2143,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    {
       float axisValue = (float) 0;
       float axisRaw = (float) 0;
-      logic_uScriptAct_GetAxis_uScriptAct_GetAxis_235.In(external_259, ref axisValue, ref axisRaw);
+      logic_uScriptAct_GetAxis_uScriptAct_GetAxis_235.In(external_259, out axisValue, out axisRaw);
       local_237_System_Single = axisRaw;
       if ( logic_uScriptAct_GetAxis_uScriptAct_GetAxis_235.Out )
       {
@@ -2177,7 +2177,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    {
       float axisValue = (float) 0;
       float axisRaw = (float) 0;
-      logic_uScriptAct_GetAxis_uScriptAct_GetAxis_243.In(local_ScrollWheel_System_String, ref axisValue, ref axisRaw);
+      logic_uScriptAct_GetAxis_uScriptAct_GetAxis_243.In(local_ScrollWheel_System_String, out axisValue, out axisRaw);
       local_247_System_Single = axisValue;
       if ( logic_uScriptAct_GetAxis_uScriptAct_GetAxis_243.Out )
       {
@@ -2236,7 +2236,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    void Relay_In_254()
    {
       float result = (float) 0;
-      logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_254.In(local_DragMagPrev_System_Single, ref result);
+      logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_254.In(local_DragMagPrev_System_Single, out result);
       local_DragMagPrev_System_Single = result;
       if ( logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_254.Out )
       {
@@ -2247,7 +2247,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
    void Relay_In_255()
    {
       float result = (float) 0;
-      logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_255.In(local_DragMagCurr_System_Single, ref result);
+      logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_255.In(local_DragMagCurr_System_Single, out result);
       local_DragMagCurr_System_Single = result;
       if ( logic_uScriptAct_NGUI_AdjustPixelValueByDPI_uScriptAct_NGUI_AdjustPixelValueByDPI_255.Out )
       {

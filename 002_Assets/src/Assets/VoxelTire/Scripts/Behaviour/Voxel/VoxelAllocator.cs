@@ -686,7 +686,7 @@ public class VoxelAllocator : uScriptLogic
             int data = (int)0;
             Tag = local_39_System_String;
             Collection = local_45_System_String;
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_11.In(Tag, Collection, dataType, defaultValue, ref data);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_11.In(Tag, Collection, dataType, defaultValue, out data);
             local_MaxVoxels_System_Int32 = data;
         }
         // uScriptAct_GetPersistentDataInt
@@ -789,7 +789,7 @@ public class VoxelAllocator : uScriptLogic
             int data = (int)0;
             Tag = local_50_System_String;
             Collection = DataCollection;
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.In(Tag, Collection, dataType, defaultValue, ref data);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.In(Tag, Collection, dataType, defaultValue, out data);
             local_Count_System_Int32 = data;
         }
         // uScriptAct_GetPersistentDataInt
@@ -821,7 +821,7 @@ public class VoxelAllocator : uScriptLogic
             }	
             original = VoxelPrefab;
             position = local_Position_UnityEngine_Vector3;
-            logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_24.In(original, position, rotation, IgnoreParent, ref instance);
+            logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_24.In(original, position, rotation, IgnoreParent, out instance);
             local_Instance_UnityEngine_GameObject = instance;
             if ( local_Instance_UnityEngine_GameObject_previous != local_Instance_UnityEngine_GameObject  || m_RegisteredForEvents == false)
             {
@@ -1062,7 +1062,7 @@ public class VoxelAllocator : uScriptLogic
             int data = (int)0;
             Tag = local_46_System_String;
             Collection = local_44_System_String;
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_32.In(Tag, Collection, dataType, defaultValue, ref data);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_32.In(Tag, Collection, dataType, defaultValue, out data);
             local_MaxVoxels_System_Int32 = data;
         }
         // uScriptAct_GetPersistentDataInt
@@ -1595,7 +1595,7 @@ public class VoxelAllocator : uScriptLogic
             {
                 System.Array.Resize<UnityEngine.GameObject>(ref children, childrenLength);
             }
-            logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_188.In(target, ref parent, ref children, ref childCount);
+            logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_188.In(target, out parent, out children, out childCount);
             local_AllocatedVoxels_UnityEngine_GameObjectArray = children;
         }
     }
