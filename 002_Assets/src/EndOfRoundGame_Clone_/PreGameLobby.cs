@@ -408,7 +408,7 @@ public partial class PreGameLobby : uScriptLogic
 
 		messageTypeName_e = (System.String) local_221_System_String;
 
-		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_214.In(gameObject_c, messageTypeName_e, ref messageTypeId_b );
+		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_214.In(gameObject_c, messageTypeName_e, out messageTypeId_b );
 		
 		local_ReportModelId_System_Int32 = messageTypeId_b;
 
@@ -455,7 +455,7 @@ public partial class PreGameLobby : uScriptLogic
 
 		messageTypeName_e = (System.String) local_210_System_String;
 
-		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_218.In(gameObject_c, messageTypeName_e, ref messageTypeId_b );
+		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_218.In(gameObject_c, messageTypeName_e, out messageTypeId_b );
 		
 		local_SceneVoteId_System_Int32 = messageTypeId_b;
 
@@ -514,7 +514,7 @@ public partial class PreGameLobby : uScriptLogic
 
 		messageTypeName_e = (System.String) local_217_System_String;
 
-		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_220.In(gameObject_c, messageTypeName_e, ref messageTypeId_b );
+		logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_220.In(gameObject_c, messageTypeName_e, out messageTypeId_b );
 		
 		local_SceneTargetId_System_Int32 = messageTypeId_b;
 
@@ -840,7 +840,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadByte( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadByte( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	
@@ -855,7 +855,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadInt( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadInt( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	
@@ -870,7 +870,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadFloat( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadFloat( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	
@@ -885,7 +885,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadVector3( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadVector3( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	
@@ -900,7 +900,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadVector4( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadVector4( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	
@@ -915,7 +915,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadQuaternion( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadQuaternion( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	
@@ -930,7 +930,7 @@ public partial class PreGameLobby : uScriptLogic
 		UnityEngine.Quaternion QuaternionValue_k = new UnityEngine.Quaternion( 0f, 0f, 0f, 0f );
 		UnityEngine.Color ColorValue_m = new UnityEngine.Color( 0f, 0f, 0f, 1f );
 		
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadColor( memoryStream_l, ref ByteValue_d, ref IntValue_g, ref FloatValue_h, ref Vector3Value_i, ref Vector4Value_j, ref QuaternionValue_k, ref ColorValue_m );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_239.ReadColor( memoryStream_l, out ByteValue_d, out IntValue_g, out FloatValue_h, out Vector3Value_i, out Vector4Value_j, out QuaternionValue_k, out ColorValue_m );
 		local_ByteData_System_Int32 = ByteValue_d;
 	}
 	

@@ -441,7 +441,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.GameObject Out_Target_UnityEngine_GameObject = default(UnityEngine.GameObject);
       int Out_MessageId_System_Int32 = default(int);
       local_237_UnityEngine_Networking_NetworkMessage = local_MessageObj_UnityEngine_Networking_NetworkMessage;
-      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_285.In(local_237_UnityEngine_Networking_NetworkMessage, ref Out_Message_Object, ref Out_Target_UnityEngine_GameObject, ref Out_MessageId_System_Int32);
+      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_285.In(local_237_UnityEngine_Networking_NetworkMessage, out Out_Message_Object, out Out_Target_UnityEngine_GameObject, out Out_MessageId_System_Int32);
       local_MessageData_System_Object = Out_Message_Object;
       bool Out_Out_System_Boolean = logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_285.Out;
       if (Out_Out_System_Boolean == true)
@@ -457,7 +457,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.GameObject Out_Target_UnityEngine_GameObject = default(UnityEngine.GameObject);
       int Out_MessageId_System_Int32 = default(int);
       local_315_UnityEngine_Networking_NetworkMessage = local_MessageObj_UnityEngine_Networking_NetworkMessage;
-      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_289.In(local_315_UnityEngine_Networking_NetworkMessage, ref Out_Message_Object, ref Out_Target_UnityEngine_GameObject, ref Out_MessageId_System_Int32);
+      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_289.In(local_315_UnityEngine_Networking_NetworkMessage, out Out_Message_Object, out Out_Target_UnityEngine_GameObject, out Out_MessageId_System_Int32);
       local_MessageData_System_Object = Out_Message_Object;
       bool Out_Out_System_Boolean = logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_289.Out;
       if (Out_Out_System_Boolean == true)
@@ -476,7 +476,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_175_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_177_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_180_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadByte(local_137_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_140_System_Int32, ref local_146_System_Single, ref local_150_UnityEngine_Vector3, ref local_175_UnityEngine_Vector4, ref local_177_UnityEngine_Quaternion, ref local_180_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadByte(local_137_UnityEngine_GameObject, out Out_Value_System_Int32, out local_140_System_Int32, out local_146_System_Single, out local_150_UnityEngine_Vector3, out local_175_UnityEngine_Vector4, out local_177_UnityEngine_Quaternion, out local_180_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 
@@ -490,7 +490,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_227_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_230_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_233_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadInt(local_188_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_191_System_Int32, ref local_193_System_Single, ref local_210_UnityEngine_Vector3, ref local_227_UnityEngine_Vector4, ref local_230_UnityEngine_Quaternion, ref local_233_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadInt(local_188_UnityEngine_GameObject, out Out_Value_System_Int32, out local_191_System_Int32, out local_193_System_Single, out local_210_UnityEngine_Vector3, out local_227_UnityEngine_Vector4, out local_230_UnityEngine_Quaternion, out local_233_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 
@@ -504,7 +504,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_276_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_278_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_280_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadFloat(local_255_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_258_System_Int32, ref local_260_System_Single, ref local_265_UnityEngine_Vector3, ref local_276_UnityEngine_Vector4, ref local_278_UnityEngine_Quaternion, ref local_280_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadFloat(local_255_UnityEngine_GameObject, out Out_Value_System_Int32, out local_258_System_Int32, out local_260_System_Single, out local_265_UnityEngine_Vector3, out local_276_UnityEngine_Vector4, out local_278_UnityEngine_Quaternion, out local_280_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 
@@ -518,7 +518,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_308_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_311_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_314_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadVector3(local_289_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_292_System_Int32, ref local_294_System_Single, ref local_297_UnityEngine_Vector3, ref local_308_UnityEngine_Vector4, ref local_311_UnityEngine_Quaternion, ref local_314_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadVector3(local_289_UnityEngine_GameObject, out Out_Value_System_Int32, out local_292_System_Int32, out local_294_System_Single, out local_297_UnityEngine_Vector3, out local_308_UnityEngine_Vector4, out local_311_UnityEngine_Quaternion, out local_314_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 
@@ -532,7 +532,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_338_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_341_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_344_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadVector4(local_319_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_322_System_Int32, ref local_324_System_Single, ref local_327_UnityEngine_Vector3, ref local_338_UnityEngine_Vector4, ref local_341_UnityEngine_Quaternion, ref local_344_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadVector4(local_319_UnityEngine_GameObject, out Out_Value_System_Int32, out local_322_System_Int32, out local_324_System_Single, out local_327_UnityEngine_Vector3, out local_338_UnityEngine_Vector4, out local_341_UnityEngine_Quaternion, out local_344_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 
@@ -546,7 +546,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_368_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_371_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_374_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadQuaternion(local_349_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_352_System_Int32, ref local_354_System_Single, ref local_357_UnityEngine_Vector3, ref local_368_UnityEngine_Vector4, ref local_371_UnityEngine_Quaternion, ref local_374_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadQuaternion(local_349_UnityEngine_GameObject, out Out_Value_System_Int32, out local_352_System_Int32, out local_354_System_Single, out local_357_UnityEngine_Vector3, out local_368_UnityEngine_Vector4, out local_371_UnityEngine_Quaternion, out local_374_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 
@@ -560,7 +560,7 @@ public partial class PreGameLobby : uScriptLogic
       UnityEngine.Vector4 local_400_UnityEngine_Vector4 = new Vector4();
       UnityEngine.Quaternion local_403_UnityEngine_Quaternion = new Quaternion();
       UnityEngine.Color local_406_UnityEngine_Color = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadColor(local_381_UnityEngine_GameObject, ref Out_Value_System_Int32, ref local_384_System_Int32, ref local_386_System_Single, ref local_389_UnityEngine_Vector3, ref local_400_UnityEngine_Vector4, ref local_403_UnityEngine_Quaternion, ref local_406_UnityEngine_Color);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_292.ReadColor(local_381_UnityEngine_GameObject, out Out_Value_System_Int32, out local_384_System_Int32, out local_386_System_Single, out local_389_UnityEngine_Vector3, out local_400_UnityEngine_Vector4, out local_403_UnityEngine_Quaternion, out local_406_UnityEngine_Color);
       local_LevelToLoadIndex_System_Int32 = Out_Value_System_Int32;
    }
 

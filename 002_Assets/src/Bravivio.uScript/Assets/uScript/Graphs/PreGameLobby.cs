@@ -259,7 +259,7 @@ public partial class PreGameLobby : uScriptLogic
         string local_155_System_String = default(string);
         // Local variables are initialized to default values.
         
-        logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_408.In(ref local_133_System_Int32, ref local_134_System_Int32, ref local_135_System_String, ref local_136_System_Boolean, ref local_137_System_Boolean, ref local_138_System_Boolean, ref local_139_System_Boolean, ref local_140_System_Int32, ref local_141_UnityEngine_RuntimePlatform, ref local_142_System_String, ref local_143_System_String, ref local_144_System_String, ref local_145_System_String, ref local_146_System_String, ref local_147_System_String, ref local_148_UnityEngine_SystemLanguage, ref local_149_UnityEngine_NetworkReachability, ref local_150_System_Boolean, ref local_151_System_String, ref local_152_System_Boolean, ref local_153_System_Int32, ref local_154_UnityEngine_ThreadPriority, ref local_155_System_String);
+        logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_408.In(out local_133_System_Int32, out local_134_System_Int32, out local_135_System_String, out local_136_System_Boolean, out local_137_System_Boolean, out local_138_System_Boolean, out local_139_System_Boolean, out local_140_System_Int32, out local_141_UnityEngine_RuntimePlatform, out local_142_System_String, out local_143_System_String, out local_144_System_String, out local_145_System_String, out local_146_System_String, out local_147_System_String, out local_148_UnityEngine_SystemLanguage, out local_149_UnityEngine_NetworkReachability, out local_150_System_Boolean, out local_151_System_String, out local_152_System_Boolean, out local_153_System_Int32, out local_154_UnityEngine_ThreadPriority, out local_155_System_String);
         local_IsEditor_System_Boolean = local_136_System_Boolean;
         local_StreamingAssetPath_System_String = local_145_System_String;
         {
@@ -1048,7 +1048,7 @@ public partial class PreGameLobby : uScriptLogic
         {
             System.Array.Resize<string>(ref local_129_System_String_Array, local_444_System_Int32);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_474.In(local_127_System_String_Array, ref local_128_System_String, ref local_129_System_String_Array);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_474.In(local_127_System_String_Array, out local_128_System_String, out local_129_System_String_Array);
         local_StatusText_System_String = local_128_System_String;
         {
             bool test_61 = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_474.Out;
@@ -1115,7 +1115,7 @@ public partial class PreGameLobby : uScriptLogic
         
         local_449_System_String = local_MPValidPlayers_System_String;
         local_450_System_String = local_MPCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_483.In(local_449_System_String, local_450_System_String, local_456_PersistentData_DataType, local_457_System_Int32, ref local_458_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_483.In(local_449_System_String, local_450_System_String, local_456_PersistentData_DataType, local_457_System_Int32, out local_458_System_Int32);
         local_PlayerCount_System_Int32 = local_458_System_Int32;
         {
             bool test_65 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_483.Out;
@@ -1141,7 +1141,7 @@ public partial class PreGameLobby : uScriptLogic
         
         local_449_System_String = local_HCNPCCount_System_String;
         local_450_System_String = local_GameplayCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_486.In(local_449_System_String, local_450_System_String, local_456_PersistentData_DataType, local_457_System_Int32, ref local_458_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_486.In(local_449_System_String, local_450_System_String, local_456_PersistentData_DataType, local_457_System_Int32, out local_458_System_Int32);
         local_PlayerCount_System_Int32 = local_458_System_Int32;
         {
             bool test_66 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_486.Out;
@@ -1305,7 +1305,7 @@ public partial class PreGameLobby : uScriptLogic
         {
             System.Array.Resize<string>(ref local_505_System_String_Array, local_507_System_Int32);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_501.In(local_503_System_String_Array, ref local_504_System_String, ref local_505_System_String_Array);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_501.In(local_503_System_String_Array, out local_504_System_String, out local_505_System_String_Array);
         local_ReadyText_System_String = local_504_System_String;
         {
             bool test_71 = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_501.Out;
