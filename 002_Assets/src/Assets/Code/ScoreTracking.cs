@@ -1,11 +1,5 @@
 using UnityEngine;
 using System;
-using Frankenstein.LIV;
-using SelbeNex;
-using PixelCore;
-using PixelMultiplayer;
-using PixelMultiplayer.uScript;
-using Frankenstein;
 [FriendlyName("Score Tracking", "")]
 [NodePath("Graphs")]
 [System.Serializable]

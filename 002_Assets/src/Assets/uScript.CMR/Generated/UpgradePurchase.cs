@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-using uScriptConditional = uScript_Conditional;
 
 #region Component
 [UnityEngine.AddComponentMenu("uScript/Graphs/UpgradePurchase")]

@@ -174,7 +174,7 @@ public class GameplayOverlay : uScriptLogic
          Vector3 local_58_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
          fooComponent = external_27;
          fooVector = external_26;
-         logic_uScriptAct_WorldToScreenPosition_uScriptAct_WorldToScreenPosition_2.In(fooComponent, fooVector, ref local_57_UnityEngine_Vector2, ref local_58_UnityEngine_Vector3);
+         logic_uScriptAct_WorldToScreenPosition_uScriptAct_WorldToScreenPosition_2.In(fooComponent, fooVector, out local_57_UnityEngine_Vector2, out local_58_UnityEngine_Vector3);
          local_ScreenPos2D_UnityEngine_Vector2 = local_57_UnityEngine_Vector2;
          local_ScreenPos3D_UnityEngine_Vector3 = local_58_UnityEngine_Vector3;
          if ( logic_uScriptAct_WorldToScreenPosition_uScriptAct_WorldToScreenPosition_2.Out )
@@ -292,7 +292,7 @@ public class GameplayOverlay : uScriptLogic
          Vector3 local_24_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
          fooComponent = external_31;
          fooVector = local_ClampedPos_UnityEngine_Vector2;
-         logic_uScriptAct_ScreenToWorldPosition_uScriptAct_ScreenToWorldPosition_20.In(fooComponent, fooVector, ref local_24_UnityEngine_Vector3);
+         logic_uScriptAct_ScreenToWorldPosition_uScriptAct_ScreenToWorldPosition_20.In(fooComponent, fooVector, out local_24_UnityEngine_Vector3);
          external_28 = local_24_UnityEngine_Vector3;
          if ( logic_uScriptAct_ScreenToWorldPosition_uScriptAct_ScreenToWorldPosition_20.Out )
          {
@@ -841,7 +841,7 @@ public class GameplayOverlay : uScriptLogic
          float local_107_System_Single = (float)0;
          float local_108_System_Single = (float)0;
          pSizeAdjustCamera = external_31;
-         logic_uScriptAct_NGUI_Get_PixelSizeAdjustment_uScriptAct_NGUI_Get_PixelSizeAdjustment_103.In(pSizeAdjustCamera, ref local_107_System_Single, ref local_108_System_Single);
+         logic_uScriptAct_NGUI_Get_PixelSizeAdjustment_uScriptAct_NGUI_Get_PixelSizeAdjustment_103.In(pSizeAdjustCamera, out local_107_System_Single, out local_108_System_Single);
          local_UIScale_System_Single = local_107_System_Single;
          if ( logic_uScriptAct_NGUI_Get_PixelSizeAdjustment_uScriptAct_NGUI_Get_PixelSizeAdjustment_103.Out )
          {

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using uScriptRuntime;
 
 [UnityEngine.AddComponentMenu("uScript/Graphs/MarketItemSelected")]
 public class MarketItemSelected_Component : uScriptCode
