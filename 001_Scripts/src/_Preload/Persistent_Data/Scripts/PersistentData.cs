@@ -33,6 +33,11 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 		/// The key value pair is persistent or temporary.
 		/// </summary>
 		All = 2,
+
+		// The other names that the graphs give these types.
+		ALL = All,
+		Instance = Temporary, Runtime = Temporary, Scene = Temporary, Session = Temporary, Sessions = Temporary, Temp = Temporary, VOLATILE = Temporary, Variable = Temporary, Volatile = Temporary,
+		Application = Persistent, BOOL = Persistent, Base = Persistent, Binary = Persistent, Bool = Persistent, Boolean = Persistent, Checkpoint = Persistent, Collection = Persistent, Collections = Persistent, Config = Persistent, Content = Persistent, DATA_TYPE_FLOAT = Persistent, Data = Persistent, DataType_String = Persistent, Data_Global = Persistent, Data_Local = Persistent, Default = Persistent, Device = Persistent, Encrypted = Persistent, External = Persistent, FLOAT = Persistent, File = Persistent, FileAppPrefs = Persistent, FileAppPrefsSave = Persistent, Float = Persistent, Game = Persistent, GamerPrefs = Persistent, Generic = Persistent, Global = Persistent, INT = Persistent, Increment = Persistent, Int = Persistent, IntIndexArray = Persistent, Integer = Persistent, KEY = Persistent, Key = Persistent, LOCAL_FILE = Persistent, Level = Persistent, Local = Persistent, Local_Generic = Persistent, Model = Persistent, NORMAL = Persistent, NULL = Persistent, None = Persistent, Normal = Persistent, Number = Persistent, Object = Persistent, Permanent = Persistent, PersistentData = Persistent, Player = Persistent, PlayerPref = Persistent, PlayerPrefs = Persistent, Playerprefs = Persistent, Profile = Persistent, Public = Persistent, STRING = Persistent, Save = Persistent, SaveSetAndFile = Persistent, Server = Persistent, Settings = Persistent, Shared = Persistent, Static = Persistent, Str = Persistent, String = Persistent, System = Persistent, System_Single = Persistent, Time = Persistent, TinyDB = Persistent, Unknown = Persistent, User = Persistent, World = Persistent,
 	}
 
 	/// <summary>
