@@ -239,7 +239,7 @@ public partial class AttackCoordinator : uScriptLogic
         {
             Array.Resize<GameObject>(ref list, minSize);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.RemoveFromList(target, index, ref list, ref listCount);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.RemoveFromList(target, index, ref list, out listCount);
         local_OwnerList_UnityEngine_GameObjectArray = list;
         local_OwnerCount_System_Int32 = listCount;
         bool done = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.Out;
@@ -267,7 +267,7 @@ public partial class AttackCoordinator : uScriptLogic
         {
             Array.Resize<GameObject>(ref list, minSize);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.RemoveFromEnd(target, index, ref list, ref listCount);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.RemoveFromEnd(target, index, ref list, out listCount);
         local_OwnerList_UnityEngine_GameObjectArray = list;
         local_OwnerCount_System_Int32 = listCount;
         bool done = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.Out;
@@ -295,7 +295,7 @@ public partial class AttackCoordinator : uScriptLogic
         {
             Array.Resize<GameObject>(ref list, minSize);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.RemoveAtIndex(target, index, ref list, ref listCount);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.RemoveAtIndex(target, index, ref list, out listCount);
         local_OwnerList_UnityEngine_GameObjectArray = list;
         local_OwnerCount_System_Int32 = listCount;
         bool done = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_181.Out;

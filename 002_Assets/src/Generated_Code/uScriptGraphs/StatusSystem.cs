@@ -66,7 +66,7 @@ public partial class StatusSystem : uScriptLogic {
         else {
             local_127_System_String_Array = new System.String[local_131_System_Int32];
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_29.In(local_128_System_String_Array, ref local_134_System_String, ref local_127_System_String_Array);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_29.In(local_128_System_String_Array, out local_134_System_String, out local_127_System_String_Array);
         local_CoreText_System_String = local_134_System_String;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_29.Out) {
             Relay_In_33();
@@ -98,7 +98,7 @@ public partial class StatusSystem : uScriptLogic {
         else {
             local_127_System_String_Array = new System.String[local_131_System_Int32];
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_33.In(local_128_System_String_Array, ref local_134_System_String, ref local_127_System_String_Array);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_33.In(local_128_System_String_Array, out local_134_System_String, out local_127_System_String_Array);
         local_ThrusterText_System_String = local_134_System_String;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_33.Out) {
             Relay_In_213();

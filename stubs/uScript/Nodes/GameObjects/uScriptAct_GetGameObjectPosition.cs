@@ -23,4 +23,12 @@ public class uScriptAct_GetGameObjectPosition : uScriptLogic
     {
         Position = Target == null ? Vector3.zero : Space == Space.World ? Target.transform.position : Target.transform.localPosition;
     }
+
+    /// <summary>In with the Position socket that some graphs bind by ref.</summary>
+    public void In<T0>(GameObject Target, ref T0 Position, Space Space)
+    {
+        Vector3 _Position;
+        In(Target, out _Position, Space);
+        Position = (T0)(object)_Position;
+    }
 }

@@ -23,4 +23,12 @@ public class uScriptAct_GetGameObjectRotation : uScriptLogic
     {
         Rotation = Target == null ? Quaternion.identity : Space == Space.World ? Target.transform.rotation : Target.transform.localRotation;
     }
+
+    /// <summary>In with the Rotation socket that some graphs bind by ref.</summary>
+    public void In<T0>(GameObject Target, ref T0 Rotation, Space Space)
+    {
+        Quaternion _Rotation;
+        In(Target, out _Rotation, Space);
+        Rotation = (T0)(object)_Rotation;
+    }
 }

@@ -31,4 +31,16 @@ public class uScriptAct_GetGameObjectScale : uScriptLogic
         Y = Scale.y;
         Z = Scale.z;
     }
+
+    /// <summary>In with the output sockets that some graphs bind by ref.</summary>
+    public void In<T0, T1, T2, T3>(GameObject Target, ref T0 Scale, ref T1 X, ref T2 Y, ref T3 Z)
+    {
+        Vector3 _Scale;
+        float _X, _Y, _Z;
+        In(Target, out _Scale, out _X, out _Y, out _Z);
+        Scale = (T0)(object)_Scale;
+        X = (T1)(object)_X;
+        Y = (T2)(object)_Y;
+        Z = (T3)(object)_Z;
+    }
 }

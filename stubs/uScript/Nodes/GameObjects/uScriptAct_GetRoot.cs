@@ -18,4 +18,12 @@ public class uScriptAct_GetRoot : uScriptLogic
     {
         Root = Target == null ? null : Target.transform.root.gameObject;
     }
+
+    /// <summary>In with the Root socket that some graphs bind by ref.</summary>
+    public void In<T0>(GameObject Target, ref T0 Root)
+    {
+        GameObject _Root;
+        In(Target, out _Root);
+        Root = (T0)(object)_Root;
+    }
 }

@@ -153,7 +153,7 @@ public partial class WeaponLoadout : uScriptLogic
 		
 		local_1_System_String = this.local_ProbabilityKey_System_String;
 		local_2_System_String = this.local_LoadoutCollection_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_949.In(local_1_System_String, local_2_System_String, local_3_PersistentData_DataType, local_4_System_Int32, ref local_5_System_Int32);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_949.In(local_1_System_String, local_2_System_String, local_3_PersistentData_DataType, local_4_System_Int32, out local_5_System_Int32);
 		this.local_Index_System_Int32 = local_5_System_Int32;
 		{
 			bool test = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_949.Out;
@@ -579,7 +579,7 @@ public partial class WeaponLoadout : uScriptLogic
 		
 		local_1_System_String = this.local_VoxelSizeKey_System_String;
 		local_2_System_String = this.local_GameplayCounts_System_String;
-		logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_997.In(local_1_System_String, local_2_System_String, local_3_PersistentData_DataType, local_4_System_Single, ref local_5_System_Single);
+		logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_997.In(local_1_System_String, local_2_System_String, local_3_PersistentData_DataType, local_4_System_Single, out local_5_System_Single);
 		this.local_VoxelSize_System_Single = local_5_System_Single;
 		{
 			bool test = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_997.Out;

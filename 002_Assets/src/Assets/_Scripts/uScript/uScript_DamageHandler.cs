@@ -68,7 +68,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadByte(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadByte(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;
@@ -97,7 +97,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadInt(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadInt(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;
@@ -126,7 +126,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadFloat(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadFloat(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;
@@ -155,7 +155,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadVector3(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadVector3(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;
@@ -184,7 +184,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadVector4(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadVector4(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;
@@ -213,7 +213,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadQuaternion(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadQuaternion(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;
@@ -242,7 +242,7 @@ public partial class DamageHandler : uScriptLogic
         Quaternion MessageDataQuat = new Quaternion(0,0,0,0);
         Color MessageDataColor = new Color(0,0,0,1);
         
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadColor(Target, ref MessageDataByte, ref MessageDataInt, ref MessageDataFloat, ref MessageDataVector3, ref MessageDataVector4, ref MessageDataQuat, ref MessageDataColor);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_227.ReadColor(Target, out MessageDataByte, out MessageDataInt, out MessageDataFloat, out MessageDataVector3, out MessageDataVector4, out MessageDataQuat, out MessageDataColor);
         local_ByteData_System_Int32 = MessageDataByte;
         local_IntData_System_Int32 = MessageDataInt;
         local_FloatData_System_Single = MessageDataFloat;

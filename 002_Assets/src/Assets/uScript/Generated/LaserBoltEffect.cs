@@ -991,7 +991,7 @@ public class LaserBoltEffect : uScriptLogic
       float f3 = (float)0;
       animationCurve1 = this.WidthInterpCurve;
       f2 = this.local_CurrentInterp_System_Single;
-      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_54.In(animationCurve1, f2, ref f3);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_54.In(animationCurve1, f2, out f3);
       local_WidthScale_System_Single = f3;
       bool Out = logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_54.Out;
       if (Out == true) {
@@ -1005,7 +1005,7 @@ public class LaserBoltEffect : uScriptLogic
       float f3 = (float)0;
       animationCurve1 = this.WidthInterpCurve;
       f2 = this.local_CurrentInterp_System_Single;
-      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_58.In(animationCurve1, f2, ref f3);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_58.In(animationCurve1, f2, out f3);
       local_WidthScale_System_Single = f3;
       bool Out = logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_58.Out;
       if (Out == true) {

@@ -670,7 +670,7 @@ public partial class AttackCoordinator : uScriptLogic
          }
 
          int local_152_System_Int32 = 0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromList(local_152_UnityEngine_GameObject, local_153_System_Int32, ref local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_, ref local_152_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromList(local_152_UnityEngine_GameObject, local_153_System_Int32, ref local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_, out local_152_System_Int32);
          NodeList = local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_;
          local_NodeCount_System_Int32 = (int) local_152_System_Int32;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.Out)
@@ -713,7 +713,7 @@ public partial class AttackCoordinator : uScriptLogic
          }
 
          int local_152_System_Int32 = 0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromEnd(local_152_UnityEngine_GameObject, local_153_System_Int32, ref local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_, ref local_152_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromEnd(local_152_UnityEngine_GameObject, local_153_System_Int32, ref local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_, out local_152_System_Int32);
          NodeList = local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_;
          local_NodeCount_System_Int32 = (int) local_152_System_Int32;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.Out)
@@ -756,7 +756,7 @@ public partial class AttackCoordinator : uScriptLogic
          }
 
          int local_152_System_Int32 = 0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveAtIndex(local_152_UnityEngine_GameObject, local_153_System_Int32, ref local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_, ref local_152_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveAtIndex(local_152_UnityEngine_GameObject, local_153_System_Int32, ref local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_, out local_152_System_Int32);
          NodeList = local_154_System_Collections_Generic_List_1_UnityEngine_GameObject_;
          local_NodeCount_System_Int32 = (int) local_152_System_Int32;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.Out)
@@ -799,7 +799,7 @@ public partial class AttackCoordinator : uScriptLogic
          }
 
          int local_159_System_Int32 = 0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.RemoveFromList(local_159_UnityEngine_GameObject, local_160_System_Int32, ref local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_, ref local_159_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.RemoveFromList(local_159_UnityEngine_GameObject, local_160_System_Int32, ref local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_, out local_159_System_Int32);
          local_ActiveList_UnityEngine_GameObjectArray = local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_;
          local_ActiveNodes_System_Int32 = (int) local_159_System_Int32;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.Out)
@@ -842,7 +842,7 @@ public partial class AttackCoordinator : uScriptLogic
          }
 
          int local_159_System_Int32 = 0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.RemoveFromEnd(local_159_UnityEngine_GameObject, local_160_System_Int32, ref local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_, ref local_159_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.RemoveFromEnd(local_159_UnityEngine_GameObject, local_160_System_Int32, ref local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_, out local_159_System_Int32);
          local_ActiveList_UnityEngine_GameObjectArray = local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_;
          local_ActiveNodes_System_Int32 = (int) local_159_System_Int32;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.Out)
@@ -885,7 +885,7 @@ public partial class AttackCoordinator : uScriptLogic
          }
 
          int local_159_System_Int32 = 0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.RemoveAtIndex(local_159_UnityEngine_GameObject, local_160_System_Int32, ref local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_, ref local_159_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.RemoveAtIndex(local_159_UnityEngine_GameObject, local_160_System_Int32, ref local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_, out local_159_System_Int32);
          local_ActiveList_UnityEngine_GameObjectArray = local_161_System_Collections_Generic_List_1_UnityEngine_GameObject_;
          local_ActiveNodes_System_Int32 = (int) local_159_System_Int32;
          if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_158.Out)

@@ -25,7 +25,7 @@ using Object = UnityEngine.Object; //Resolves ambiguity with System.Object
                     System.Array.Resize<UnityEngine.GameObject>(ref local_2473_UnityEngine_GameObjectArray, Index + 0);
                 }
             }
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.RemoveFromList( local_6_UnityEngine_GameObject, local_7_System_Int32, out local_2473_UnityEngine_GameObjectArray, out local_8_System_Int32 );
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.RemoveFromList( local_6_UnityEngine_GameObject, local_7_System_Int32, ref local_2473_UnityEngine_GameObjectArray, out local_8_System_Int32 );
             local_WeaponNodes_UnityEngine_GameObjectArray = local_2473_UnityEngine_GameObjectArray;
             local_WeaponNodeCount_System_Int32 = local_8_System_Int32;
             if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.Out == true)
@@ -57,7 +57,7 @@ using Object = UnityEngine.Object; //Resolves ambiguity with System.Object
                     System.Array.Resize<UnityEngine.GameObject>(ref local_2473_UnityEngine_GameObjectArray, Index + 0);
                 }
             }
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.RemoveFromEnd( local_6_UnityEngine_GameObject, local_7_System_Int32, out local_2473_UnityEngine_GameObjectArray, out local_8_System_Int32 );
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.RemoveFromEnd( local_6_UnityEngine_GameObject, local_7_System_Int32, ref local_2473_UnityEngine_GameObjectArray, out local_8_System_Int32 );
             local_WeaponNodes_UnityEngine_GameObjectArray = local_2473_UnityEngine_GameObjectArray;
             local_WeaponNodeCount_System_Int32 = local_8_System_Int32;
             if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.Out == true)
@@ -89,7 +89,7 @@ using Object = UnityEngine.Object; //Resolves ambiguity with System.Object
                     System.Array.Resize<UnityEngine.GameObject>(ref local_2473_UnityEngine_GameObjectArray, Index + 0);
                 }
             }
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.RemoveAtIndex( local_6_UnityEngine_GameObject, local_7_System_Int32, out local_2473_UnityEngine_GameObjectArray, out local_8_System_Int32 );
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.RemoveAtIndex( local_6_UnityEngine_GameObject, local_7_System_Int32, ref local_2473_UnityEngine_GameObjectArray, out local_8_System_Int32 );
             local_WeaponNodes_UnityEngine_GameObjectArray = local_2473_UnityEngine_GameObjectArray;
             local_WeaponNodeCount_System_Int32 = local_8_System_Int32;
             if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_126.Out == true)

@@ -516,7 +516,7 @@ public partial class ImpactDamage : uScriptLogic
             float value = 0f;
             curve = SplashDamageFalloff;
             time = local_Falloff_System_Single;
-            logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_273.In(curve, time, ref value);
+            logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_273.In(curve, time, out value);
             local_Falloff_System_Single = value;
             if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_273.Out)
             {
@@ -623,7 +623,7 @@ public partial class ImpactDamage : uScriptLogic
                 }
             }
             target = Collider;
-            logic_uScriptAct_GetSphereColliderDimensions_uScriptAct_GetSphereColliderDimensions_287.In(target, ref center, ref radius, worldSpace);
+            logic_uScriptAct_GetSphereColliderDimensions_uScriptAct_GetSphereColliderDimensions_287.In(target, out center, out radius, worldSpace);
             local_ColliderRadius_System_Single = radius;
             if (logic_uScriptAct_GetSphereColliderDimensions_uScriptAct_GetSphereColliderDimensions_287.Out)
             {

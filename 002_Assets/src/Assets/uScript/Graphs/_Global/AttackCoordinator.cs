@@ -468,7 +468,7 @@ public partial class AttackCoordinator : uScriptLogic
     {
         LayerMask local_lm_UnityEngine_LayerMask = (LayerMask)ProjectileLayer;
         int local_347_System_Int32 = (int)0;
-        logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_349.In(local_lm_UnityEngine_LayerMask, ref local_347_System_Int32);
+        logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_349.In(local_lm_UnityEngine_LayerMask, out local_347_System_Int32);
         local_ProjectileLayerInt_System_Int32 = local_347_System_Int32;
         bool test_0 = logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_349.Out;
         if (true == test_0)
@@ -689,7 +689,7 @@ public partial class AttackCoordinator : uScriptLogic
     {
         LayerMask local_lm_UnityEngine_LayerMask = (LayerMask)DamageLayer;
         int local_371_System_Int32 = (int)0;
-        logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_374.In(local_lm_UnityEngine_LayerMask, ref local_371_System_Int32);
+        logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_374.In(local_lm_UnityEngine_LayerMask, out local_371_System_Int32);
         local_DamageLayerInt_System_Int32 = local_371_System_Int32;
         bool test_0 = logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_374.Out;
         if (true == test_0)
@@ -779,7 +779,7 @@ public partial class AttackCoordinator : uScriptLogic
     {
         float local_390_System_Single = (float)local_389_System_Single;
         int local_391_System_Int32 = (int)0;
-        logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_390.In(local_390_System_Single, ref local_391_System_Int32);
+        logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_390.In(local_390_System_Single, out local_391_System_Int32);
         local_RandSeed_System_Int32 = local_391_System_Int32;
     }
     

@@ -846,7 +846,7 @@ public partial class AmmoManager : uScriptLogic
             playerID = local_167_System_String;
          }
          type = PersistentData.DataType.Local_Generic;
-         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_172.In(name, playerID, type, value, ref playerValue);
+         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_172.In(name, playerID, type, value, out playerValue);
          {
             local_DefaultMulti_System_Single = playerValue;
          }
@@ -876,7 +876,7 @@ public partial class AmmoManager : uScriptLogic
          {
             defaultValue = local_DefaultMulti_System_Single;
          }
-         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_175.In(name, playerID, type, defaultValue, ref playerValue);
+         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_175.In(name, playerID, type, defaultValue, out playerValue);
          {
             local_AmmoMulti_System_Single = playerValue;
          }
