@@ -20,9 +20,37 @@ public class TrackTrafficTests
         c.ExposedVariables._Update(0.1f, 100f, false);
         c.ExposedVariables._Update(0.3f, 100f, false);
 
+        // The first update after a reset only sets where the count starts.
         Assert.Equal(2, done.Count);
+        Assert.Equal(0f, done[0].Accumulation, 3);
         Assert.Equal(30f, done[1].Distance, 3);
         Assert.Equal(20f, done[1].Delta, 3);
-        Assert.Equal(30f, done[1].Accumulation, 3);
+        Assert.Equal(20f, done[1].Accumulation, 3);
+    }
+
+    [Fact]
+    public void TrafficObjectAvoidanceMakesItsAvoidanceIteratorOnStart()
+    {
+        Host.Reset();
+        var go = new GameObject("Car");
+        go.AddComponent<TrafficObjectAvoidance_Component>();
+        Host.Run(2);
+
+        var iterator = GameObject.Find("AvoidanceIterator");
+        Assert.NotNull(iterator);
+        Assert.NotNull(iterator.GetComponent<uScript_ForLoopGameObject>());
+    }
+
+    [Fact]
+    public void TrackSegmentManagerMakesItsShuffleIteratorOnLateStart()
+    {
+        Host.Reset();
+        var go = new GameObject("Track");
+        go.AddComponent<TrackSegmentManager_Component>();
+        Host.Run(3);
+
+        var iterator = GameObject.Find("ShuffleIterator");
+        Assert.NotNull(iterator);
+        Assert.NotNull(iterator.GetComponent<uScript_ForLoop>());
     }
 }

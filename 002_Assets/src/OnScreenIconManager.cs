@@ -1030,7 +1030,7 @@ public class OnScreenIconManager : uScriptLogic
          if (local_List_UnityEngine_GameObjectArray == null || local_List_UnityEngine_GameObjectArray.Length < FixedSize)
          System.Array.Resize(ref local_List_UnityEngine_GameObjectArray, FixedSize);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromList( local_Item_UnityEngine_GameObject, local_Total_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_Available_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromList( local_Item_UnityEngine_GameObject, local_Total_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_Available_System_Int32 );
       Icons = local_List_UnityEngine_GameObjectArray;
       this.local_Available_System_Int32 = local_Available_System_Int32;
       bool test = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.Out;
@@ -1059,7 +1059,7 @@ public class OnScreenIconManager : uScriptLogic
          if (local_List_UnityEngine_GameObjectArray == null || local_List_UnityEngine_GameObjectArray.Length < FixedSize)
          System.Array.Resize(ref local_List_UnityEngine_GameObjectArray, FixedSize);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromEnd( local_Item_UnityEngine_GameObject, local_Total_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_Available_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromEnd( local_Item_UnityEngine_GameObject, local_Total_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_Available_System_Int32 );
       Icons = local_List_UnityEngine_GameObjectArray;
       this.local_Available_System_Int32 = local_Available_System_Int32;
       bool test = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.Out;
@@ -1088,7 +1088,7 @@ public class OnScreenIconManager : uScriptLogic
          if (local_List_UnityEngine_GameObjectArray == null || local_List_UnityEngine_GameObjectArray.Length < FixedSize)
          System.Array.Resize(ref local_List_UnityEngine_GameObjectArray, FixedSize);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveAtIndex( local_Item_UnityEngine_GameObject, local_Total_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_Available_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveAtIndex( local_Item_UnityEngine_GameObject, local_Total_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_Available_System_Int32 );
       Icons = local_List_UnityEngine_GameObjectArray;
       this.local_Available_System_Int32 = local_Available_System_Int32;
       bool test = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.Out;
@@ -1938,7 +1938,7 @@ public class OnScreenIconManager : uScriptLogic
          local_Icon_UnityEngine_GameObject_previous = local_Icon_UnityEngine_GameObject;
       }
       local_GameObject_UnityEngine_GameObject = local_Icon_UnityEngine_GameObject;
-      logic_uScriptAct_GetParent_uScriptAct_GetParent_67.In(local_GameObject_UnityEngine_GameObject, ref local_Parent_UnityEngine_GameObject);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_67.In(local_GameObject_UnityEngine_GameObject, out local_Parent_UnityEngine_GameObject);
       local_Root_UnityEngine_GameObject = local_Parent_UnityEngine_GameObject;
       if ( local_Root_UnityEngine_GameObject_previous != local_Root_UnityEngine_GameObject ||
        !m_RegisteredForEvents )
@@ -2005,7 +2005,7 @@ public class OnScreenIconManager : uScriptLogic
          local_Icon_UnityEngine_GameObject_previous = local_Icon_UnityEngine_GameObject;
       }
       local_GameObject_UnityEngine_GameObject = local_Icon_UnityEngine_GameObject;
-      logic_uScriptAct_GetParent_uScriptAct_GetParent_75.In(local_GameObject_UnityEngine_GameObject, ref local_Parent_UnityEngine_GameObject);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_75.In(local_GameObject_UnityEngine_GameObject, out local_Parent_UnityEngine_GameObject);
       local_Root_UnityEngine_GameObject = local_Parent_UnityEngine_GameObject;
       if ( local_Root_UnityEngine_GameObject_previous != local_Root_UnityEngine_GameObject ||
        !m_RegisteredForEvents )
@@ -2937,7 +2937,7 @@ public class OnScreenIconManager : uScriptLogic
          InactiveIconPositionNode_previous = InactiveIconPositionNode;
       }
       local_GameObject_UnityEngine_GameObject = InactiveIconPositionNode;
-      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_176.In(local_GameObject_UnityEngine_GameObject, ref local_Vector3_UnityEngine_Vector3, local_Space_UnityEngine_Space);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_176.In(local_GameObject_UnityEngine_GameObject, out local_Vector3_UnityEngine_Vector3, local_Space_UnityEngine_Space);
       local_InactiveIconPosition_UnityEngine_Vector3 = local_Vector3_UnityEngine_Vector3;
       bool test = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_176.Out;
 
@@ -3045,7 +3045,7 @@ public class OnScreenIconManager : uScriptLogic
          InactiveIconPositionNode_previous = InactiveIconPositionNode;
       }
       local_GameObject_UnityEngine_GameObject = InactiveIconPositionNode;
-      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_191.In(local_GameObject_UnityEngine_GameObject, ref local_Vector3_UnityEngine_Vector3, local_Space_UnityEngine_Space);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_191.In(local_GameObject_UnityEngine_GameObject, out local_Vector3_UnityEngine_Vector3, local_Space_UnityEngine_Space);
       local_InactiveIconPosition_UnityEngine_Vector3 = local_Vector3_UnityEngine_Vector3;
       bool test = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_191.Out;
 

@@ -281,7 +281,7 @@ public partial class TrafficManager : uScriptLogic
         string logic_uScriptAct_GetPersistentDataString_Value_384 = string.Empty;
         logic_uScriptAct_GetPersistentDataString_Key_384 = (string)local_SpawnRecordingKey_System_String;
         logic_uScriptAct_GetPersistentDataString_CollectionKey_384 = (string)local_RecordingCollection_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_384.In(logic_uScriptAct_GetPersistentDataString_Key_384, logic_uScriptAct_GetPersistentDataString_CollectionKey_384, logic_uScriptAct_GetPersistentDataString_DataType_384, logic_uScriptAct_GetPersistentDataString_Default_384, ref logic_uScriptAct_GetPersistentDataString_Value_384);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_384.In(logic_uScriptAct_GetPersistentDataString_Key_384, logic_uScriptAct_GetPersistentDataString_CollectionKey_384, logic_uScriptAct_GetPersistentDataString_DataType_384, logic_uScriptAct_GetPersistentDataString_Default_384, out logic_uScriptAct_GetPersistentDataString_Value_384);
         local_SpawnRecording_System_String = logic_uScriptAct_GetPersistentDataString_Value_384;
         bool logic_uScriptAct_GetPersistentDataString_Out_384 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_384.Out;
         if (logic_uScriptAct_GetPersistentDataString_Out_384 == true)
@@ -458,7 +458,7 @@ public partial class TrafficManager : uScriptLogic
         if(local_Prefab_UnityEngine_GameObject_previous != local_Prefab_UnityEngine_GameObject || !m_RegisteredForEvents)
         { local_Prefab_UnityEngine_GameObject_previous = local_Prefab_UnityEngine_GameObject;}
         logic_uScriptAct_GetGameObjectName_Object_416 = (UnityEngine.GameObject)local_Prefab_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_416.In(logic_uScriptAct_GetGameObjectName_Object_416, ref logic_uScriptAct_GetGameObjectName_Value_416);
+        logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_416.In(logic_uScriptAct_GetGameObjectName_Object_416, out logic_uScriptAct_GetGameObjectName_Value_416);
         local_418_System_String = logic_uScriptAct_GetGameObjectName_Value_416;
         bool logic_uScriptAct_GetGameObjectName_Out_416 = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_416.Out;
         if (logic_uScriptAct_GetGameObjectName_Out_416 == true)

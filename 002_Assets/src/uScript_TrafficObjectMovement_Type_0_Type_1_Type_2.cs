@@ -1311,7 +1311,7 @@ public class TrafficObjectMovement : uScriptLogic
     private void Relay_In_69()
     {
         float value = 0f;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_69.In(local_LaneIndex_System_Int32, ref value);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_69.In(local_LaneIndex_System_Int32, out value);
         local_OffsetScale_System_Single = value;
         if (logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_69.Out)
         {
@@ -1462,7 +1462,7 @@ public class TrafficObjectMovement : uScriptLogic
     private void Relay_In_113()
     {
         float sample = 0f;
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_113.In(LaneChangePosInterp, local_LaneChangeInterp_System_Single, ref sample);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_113.In(LaneChangePosInterp, local_LaneChangeInterp_System_Single, out sample);
         local_Lerp_System_Single = sample;
         if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_113.Out)
         {
@@ -1473,7 +1473,7 @@ public class TrafficObjectMovement : uScriptLogic
     private void Relay_In_120()
     {
         float sample = 0f;
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_120.In(LaneChangeRotInterp, local_LaneChangeInterp_System_Single, ref sample);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_120.In(LaneChangeRotInterp, local_LaneChangeInterp_System_Single, out sample);
         local_Lerp_System_Single = sample;
         if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_120.Out)
         {
@@ -1937,7 +1937,7 @@ public class TrafficObjectMovement : uScriptLogic
     private void Relay_In_243()
     {
         float sample = 0f;
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_243.In(SpawnPosInterp, local_Time_System_Single, ref sample);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_243.In(SpawnPosInterp, local_Time_System_Single, out sample);
         local_Interp_System_Single = sample;
         if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_243.Out)
         {

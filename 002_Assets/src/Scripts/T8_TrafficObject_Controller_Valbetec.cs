@@ -1343,7 +1343,7 @@ public class TrafficObjectController : uScriptLogic
         PersistentData.DataType local_Type_uScriptAct_DataType = (PersistentData.DataType)(PersistentData.DataType.System);
         bool local_UsingEncryption_System_Boolean = (bool)false;
         bool local_Value_System_Boolean = (bool)false;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_67.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_UsingEncryption_System_Boolean, ref local_Value_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_67.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_UsingEncryption_System_Boolean, out local_Value_System_Boolean);
         local_SFXOff__System_Boolean = (bool)local_Value_System_Boolean;
         bool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_67_Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_67.Out;
         if (true == logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_67_Out)
@@ -1703,7 +1703,7 @@ public class TrafficObjectController : uScriptLogic
         PersistentData.DataType local_Type_uScriptAct_DataType = (PersistentData.DataType)(PersistentData.DataType.Session);
         bool local_UsingEncryption_System_Boolean = (bool)false;
         bool local_Value_System_Boolean = (bool)false;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_UsingEncryption_System_Boolean, ref local_Value_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_UsingEncryption_System_Boolean, out local_Value_System_Boolean);
         local_HCMoving__System_Boolean = (bool)local_Value_System_Boolean;
         bool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119_Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119.Out;
         if (true == logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119_Out)
@@ -2221,7 +2221,7 @@ public class TrafficObjectController : uScriptLogic
         PersistentData.DataType local_Type_uScriptAct_DataType = (PersistentData.DataType)(PersistentData.DataType.Session);
         int local_DefaultValue_System_Int32 = (int)0;
         int local_Value_System_Int32 = (int)0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_202.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_202.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
         local_Coins2Session_System_Int32 = (int)local_Value_System_Int32;
         bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_202_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_202.Out;
         if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_202_Out)
@@ -2236,7 +2236,7 @@ public class TrafficObjectController : uScriptLogic
         PersistentData.DataType local_Type_uScriptAct_DataType = (PersistentData.DataType)(PersistentData.DataType.Session);
         int local_DefaultValue_System_Int32 = (int)0;
         int local_Value_System_Int32 = (int)0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_205.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_205.In(local_Key_System_String, local_File_System_String, local_Type_uScriptAct_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
         local_Coins2Max_System_Int32 = (int)local_Value_System_Int32;
         bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_205_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_205.Out;
         if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_205_Out)

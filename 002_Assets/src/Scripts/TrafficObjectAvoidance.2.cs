@@ -432,7 +432,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
          }
       }
       logic_uScriptAct_GetBoxColliderDimensions_GameObject_333 = local_CloseObj_UnityEngine_GameObject;
-      logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_333.In(logic_uScriptAct_GetBoxColliderDimensions_GameObject_333, ref logic_uScriptAct_GetBoxColliderDimensions_Position_333, out logic_uScriptAct_GetBoxColliderDimensions_Dimensions_333, logic_uScriptAct_GetBoxColliderDimensions_ExcludeY_333);
+      logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_333.In(logic_uScriptAct_GetBoxColliderDimensions_GameObject_333, out logic_uScriptAct_GetBoxColliderDimensions_Position_333, out logic_uScriptAct_GetBoxColliderDimensions_Dimensions_333, logic_uScriptAct_GetBoxColliderDimensions_ExcludeY_333);
       local_332_UnityEngine_Vector3 = logic_uScriptAct_GetBoxColliderDimensions_Dimensions_333;
       if ( logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_333.Out )
       {

@@ -237,7 +237,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
         float local_Value_System_Single = 0f;
         local_Curve_UnityEngine_AnimationCurve = (AnimationCurve)ActiveObjectsOverTime;
         local_Time_System_Single = (float)local_RunTime_System_Single;
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_292.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_292.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, out local_Value_System_Single);
         local_291_System_Single = local_Value_System_Single;
         bool logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_292_Out = logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_292.Out;
         if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_292_Out == true)
@@ -672,7 +672,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
         int local_IntI_System_Int32 = 0;
         float local_IntF_System_Single = 0f;
         local_IntI_System_Int32 = (int)local_SignalInt_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_349.In(local_IntI_System_Int32, ref local_IntF_System_Single);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_349.In(local_IntI_System_Int32, out local_IntF_System_Single);
         local_MaxActiveObjs_System_Single = local_IntF_System_Single;
     }
 
@@ -781,7 +781,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
         int local_IntI_System_Int32 = 0;
         float local_IntF_System_Single = 0f;
         local_IntI_System_Int32 = (int)ObjectPoolSize;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_367.In(local_IntI_System_Int32, ref local_IntF_System_Single);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_367.In(local_IntI_System_Int32, out local_IntF_System_Single);
         local_MaxActiveObjs_System_Single = local_IntF_System_Single;
         bool logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_367_Out = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_367.Out;
         if (logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_367_Out == true)

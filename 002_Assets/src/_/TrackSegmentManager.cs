@@ -171,6 +171,10 @@ public partial class TrackSegmentManager : uScriptLogic
 		logic_TrackDistanceAccumulation_TrackDistanceAccumulation_419.Update_Done += new TrackDistanceAccumulation.uScriptEventHandler(TrackDistanceAccumulation_Update_Done_419);
 		logic_TrackDistanceAccumulation_TrackDistanceAccumulation_419.Reset_Done += new TrackDistanceAccumulation.uScriptEventHandler(TrackDistanceAccumulation_Reset_Done_419);
 	}
+	private void SyncUnityHooks()
+	{
+		RegisterForUnityHooks();
+	}
 	public void Start()
 	{SyncUnityHooks();
 		m_RegisteredForEvents = true;

@@ -109,6 +109,8 @@ namespace UnityEngine.AI
         public bool updateRotation { get { return agentUpdateRotation; } set { agentUpdateRotation = value; } }
         public bool updateUpAxis { get { return agentUpdateUpAxis; } set { agentUpdateUpAxis = value; } }
         public Vector3 velocity { get { return agentVelocity; } set { agentVelocity = value; } }
+        /// <summary>The velocity toward the destination at the agent's speed; zero once within the stopping distance.</summary>
+        public Vector3 desiredVelocity { get { return agentDestination.HasValue && remainingDistance > agentStoppingDistance ? (agentDestination.Value - nextPosition).normalized * agentSpeed : Vector3.zero; } }
         bool isOnNavMesh { get { return NavMesh.Inside(nextPosition); } }
 
         /// <summary>The agent's simulated position; with updatePosition it is the transform's position.</summary>

@@ -124,7 +124,7 @@ public partial class TrackSegmentManager : uScriptLogic
                 local_SegSpline_UnityEngine_GameObject_previous = local_SegSpline_UnityEngine_GameObject;
             }
             Spline_uScriptAct_GetSplineLength_415 = (GameObject)local_SegSpline_UnityEngine_GameObject;
-            logic_uScriptAct_GetSplineLength_uScriptAct_GetSplineLength_415.In(Spline_uScriptAct_GetSplineLength_415, ref Length_uScriptAct_GetSplineLength_415);
+            logic_uScriptAct_GetSplineLength_uScriptAct_GetSplineLength_415.In(Spline_uScriptAct_GetSplineLength_415, out Length_uScriptAct_GetSplineLength_415);
             local_SplineLength_System_Single = (float)(Length_uScriptAct_GetSplineLength_415);
     }
     

@@ -243,7 +243,7 @@ public partial class TrafficCoordinator : uScriptLogic
         {
             Array.Resize<GameObject>(ref list, minimumLength);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_412.RemoveFromList(target, index, ref list, ref count);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_412.RemoveFromList(target, index, ref list, out count);
         local_ActiveList_UnityEngine_GameObjectArray = list;
         local_CurrentActive_System_Int32 = count;
     }
@@ -263,7 +263,7 @@ public partial class TrafficCoordinator : uScriptLogic
         {
             Array.Resize<GameObject>(ref list, minimumLength);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_412.RemoveFromEnd(target, index, ref list, ref count);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_412.RemoveFromEnd(target, index, ref list, out count);
         local_ActiveList_UnityEngine_GameObjectArray = list;
         local_CurrentActive_System_Int32 = count;
     }
@@ -283,7 +283,7 @@ public partial class TrafficCoordinator : uScriptLogic
         {
             Array.Resize<GameObject>(ref list, minimumLength);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_412.RemoveAtIndex(target, index, ref list, ref count);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_412.RemoveAtIndex(target, index, ref list, out count);
         local_ActiveList_UnityEngine_GameObjectArray = list;
         local_CurrentActive_System_Int32 = count;
     }
@@ -434,7 +434,7 @@ public partial class TrafficCoordinator : uScriptLogic
         AnimationCurve curve = SpeedScaleOverTime;
         float time = local_RunTime_System_Single;
         float sample = 0f;
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_448.In(curve, time, ref sample);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_448.In(curve, time, out sample);
         local_SpeedScale_System_Single = sample;
     }
 

@@ -280,7 +280,7 @@ public partial class TrafficManager : uScriptLogic
             }
         }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromList(local_57_UnityEngine_GameObject, local_183_System_Int32, out local_184_UnityEngine_GameObjectArray, out local_252_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromList(local_57_UnityEngine_GameObject, local_183_System_Int32, ref local_184_UnityEngine_GameObjectArray, out local_252_System_Int32);
         }
         local_InstanceList_UnityEngine_GameObjectArray = local_184_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = local_252_System_Int32;
@@ -311,7 +311,7 @@ public partial class TrafficManager : uScriptLogic
             }
         }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromEnd(local_57_UnityEngine_GameObject, local_183_System_Int32, out local_184_UnityEngine_GameObjectArray, out local_252_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromEnd(local_57_UnityEngine_GameObject, local_183_System_Int32, ref local_184_UnityEngine_GameObjectArray, out local_252_System_Int32);
         }
         local_InstanceList_UnityEngine_GameObjectArray = local_184_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = local_252_System_Int32;
@@ -342,7 +342,7 @@ public partial class TrafficManager : uScriptLogic
             }
         }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveAtIndex(local_57_UnityEngine_GameObject, local_183_System_Int32, out local_184_UnityEngine_GameObjectArray, out local_252_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveAtIndex(local_57_UnityEngine_GameObject, local_183_System_Int32, ref local_184_UnityEngine_GameObjectArray, out local_252_System_Int32);
         }
         local_InstanceList_UnityEngine_GameObjectArray = local_184_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = local_252_System_Int32;
@@ -492,7 +492,7 @@ public partial class TrafficManager : uScriptLogic
             }
         }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromList(local_171_UnityEngine_GameObject, local_175_System_Int32, out local_181_UnityEngine_GameObjectArray, out local_187_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromList(local_171_UnityEngine_GameObject, local_175_System_Int32, ref local_181_UnityEngine_GameObjectArray, out local_187_System_Int32);
         }
         local_ActiveList_UnityEngine_GameObjectArray = local_181_UnityEngine_GameObjectArray;
         local_CurrentActive_System_Int32 = local_187_System_Int32;
@@ -522,7 +522,7 @@ public partial class TrafficManager : uScriptLogic
             }
         }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromEnd(local_171_UnityEngine_GameObject, local_175_System_Int32, out local_181_UnityEngine_GameObjectArray, out local_187_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromEnd(local_171_UnityEngine_GameObject, local_175_System_Int32, ref local_181_UnityEngine_GameObjectArray, out local_187_System_Int32);
         }
         local_ActiveList_UnityEngine_GameObjectArray = local_181_UnityEngine_GameObjectArray;
         local_CurrentActive_System_Int32 = local_187_System_Int32;
@@ -552,7 +552,7 @@ public partial class TrafficManager : uScriptLogic
             }
         }
         {
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveAtIndex(local_171_UnityEngine_GameObject, local_175_System_Int32, out local_181_UnityEngine_GameObjectArray, out local_187_System_Int32);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveAtIndex(local_171_UnityEngine_GameObject, local_175_System_Int32, ref local_181_UnityEngine_GameObjectArray, out local_187_System_Int32);
         }
         local_ActiveList_UnityEngine_GameObjectArray = local_181_UnityEngine_GameObjectArray;
         local_CurrentActive_System_Int32 = local_187_System_Int32;

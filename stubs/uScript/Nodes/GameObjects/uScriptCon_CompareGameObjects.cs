@@ -43,4 +43,13 @@ public class uScriptCon_CompareGameObjects : uScriptLogic
             || (CompareByTag && A.tag == B.tag)
             || (CompareByName && A.name == B.name);
     }
+
+    /// <summary>In with the results bound to out sockets, as some graphs wire it: Same, Different, and NullSame when both are missing.</summary>
+    public void In(GameObject A, GameObject B, out bool Same, out bool Different, out bool NullSame)
+    {
+        In(A, B, false, false, false);
+        Same = m_CompareValue;
+        Different = !m_CompareValue;
+        NullSame = A == null && B == null;
+    }
 }

@@ -259,7 +259,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
          bool local_17_System_Boolean = false;
          UnityEngine.GameObject local_17_UnityEngine_GameObject = null;
          
-         logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_17.In(local_17_System_Object, local_17_UnityEngine_Vector3, local_17_UnityEngine_Quaternion, local_17_System_Boolean, ref local_17_UnityEngine_GameObject)
+         logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_17.In(local_17_System_Object, local_17_UnityEngine_Vector3, local_17_UnityEngine_Quaternion, local_17_System_Boolean, out local_17_UnityEngine_GameObject)
          ;
          local_NewInstance_UnityEngine_GameObject = local_17_UnityEngine_GameObject;
          {

@@ -16,7 +16,7 @@ if (((System.Array)local_7_UnityEngine_GameObjectArray_uniqueName) == null || ((
 {
 System.Array.Resize<GameObject>(ref local_7_UnityEngine_GameObjectArray_uniqueName, (int) 0);
 }
-logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveAtIndex( local_1_UnityEngine_GameObject, local_2_System_Int32, ref local_7_UnityEngine_GameObjectArray_uniqueName, ref local_9_System_Int32 );
+logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_236.RemoveAtIndex( local_1_UnityEngine_GameObject, local_2_System_Int32, ref local_7_UnityEngine_GameObjectArray_uniqueName, out local_9_System_Int32 );
 local_PreviousSurfaces_UnityEngine_GameObjectArray = (GameObject[])(local_7_UnityEngine_GameObjectArray_uniqueName);
 local_PreviousCount_System_Int32 = (int)(local_9_System_Int32);
 }
@@ -331,7 +331,7 @@ Relay_In_274();
 private void Relay_In_266()
 {
 UnityEngine.Vector3 local_0_UnityEngine_Vector3 = new Vector3(0f,0f,0f);
-logic_uScriptAct_GetGravity_uScriptAct_GetGravity_266.In( ref local_0_UnityEngine_Vector3 );
+logic_uScriptAct_GetGravity_uScriptAct_GetGravity_266.In( out local_0_UnityEngine_Vector3 );
 local_InitialGravity_UnityEngine_Vector3 = (UnityEngine.Vector3)local_0_UnityEngine_Vector3;
 }
 private void Relay_In_270()

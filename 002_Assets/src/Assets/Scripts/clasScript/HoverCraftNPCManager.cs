@@ -567,7 +567,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
             local_Collection_System_String = local_GameplayCollection_System_String;
         }
         {
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_117.In(local_Key_System_String, local_Collection_System_String, local_Type_PersistentDataDataType, local_Default_System_Int32, ref local_Value_System_Int32);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_117.In(local_Key_System_String, local_Collection_System_String, local_Type_PersistentDataDataType, local_Default_System_Int32, out local_Value_System_Int32);
         }
         {
             local_CurrentNPCCount_System_Int32 = local_Value_System_Int32;
@@ -586,7 +586,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
             local_116_System_Int32 = local_CurrentNPCCount_System_Int32;
         }
         {
-            logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_120.In(local_116_System_Int32, ref local_Result_System_Single);
+            logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_120.In(local_116_System_Int32, out local_Result_System_Single);
         }
         {
             local_InstanceOffset_System_Single = local_Result_System_Single;

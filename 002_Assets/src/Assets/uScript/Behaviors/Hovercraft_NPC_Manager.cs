@@ -121,7 +121,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
          int SplatVar6 = (int) 0;
          if (null == local_GotKeys_System_StringArray || local_GotKeys_System_StringArray.Length < SplatVar6) {System.Array.Resize<System.String>(ref local_GotKeys_System_StringArray, SplatVar6); }
       }
-      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_175.In(local_Key_System_String, local_FunctionType_PersistentDataType, ref local_GotKeys_System_StringArray);
+      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_175.In(local_Key_System_String, local_FunctionType_PersistentDataType, out local_GotKeys_System_StringArray);
       local_GameHovercrafts_System_StringArray = local_GotKeys_System_StringArray;
    }
    
@@ -548,7 +548,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
          int SplatVar29 = (int) 0;
          if (null == local_System_Array_UnityEngine_GameObject || local_System_Array_UnityEngine_GameObject.Length < SplatVar29) {System.Array.Resize<UnityEngine.GameObject>(ref local_System_Array_UnityEngine_GameObject, SplatVar29); }
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_226.RemoveFromList(local_Object2_UnityEngine_GameObject, local_Index_System_Int32, ref local_System_Array_UnityEngine_GameObject, ref local_ResultCount_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_226.RemoveFromList(local_Object2_UnityEngine_GameObject, local_Index_System_Int32, ref local_System_Array_UnityEngine_GameObject, out local_ResultCount_System_Int32);
       local_PendingLaunchInstances_UnityEngine_GameObjectArray = local_System_Array_UnityEngine_GameObject;
       local_PendingCount_System_Int32 = local_ResultCount_System_Int32;
    }
@@ -564,7 +564,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
          int SplatVar30 = (int) 0;
          if (null == local_System_Array_UnityEngine_GameObject || local_System_Array_UnityEngine_GameObject.Length < SplatVar30) {System.Array.Resize<UnityEngine.GameObject>(ref local_System_Array_UnityEngine_GameObject, SplatVar30); }
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_226.RemoveFromEnd(local_Value_UnityEngine_GameObject, local_Index_System_Int32, ref local_System_Array_UnityEngine_GameObject, ref local_ResultCount_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_226.RemoveFromEnd(local_Value_UnityEngine_GameObject, local_Index_System_Int32, ref local_System_Array_UnityEngine_GameObject, out local_ResultCount_System_Int32);
       local_PendingLaunchInstances_UnityEngine_GameObjectArray = local_System_Array_UnityEngine_GameObject;
       local_PendingCount_System_Int32 = local_ResultCount_System_Int32;
    }
@@ -580,7 +580,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
          int SplatVar31 = (int) 0;
          if (null == local_System_Array_UnityEngine_GameObject || local_System_Array_UnityEngine_GameObject.Length < SplatVar31) {System.Array.Resize<UnityEngine.GameObject>(ref local_System_Array_UnityEngine_GameObject, SplatVar31); }
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_226.RemoveAtIndex(local_Value_UnityEngine_GameObject, local_Index_System_Int32, ref local_System_Array_UnityEngine_GameObject, ref local_ResultCount_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_226.RemoveAtIndex(local_Value_UnityEngine_GameObject, local_Index_System_Int32, ref local_System_Array_UnityEngine_GameObject, out local_ResultCount_System_Int32);
       local_PendingLaunchInstances_UnityEngine_GameObjectArray = local_System_Array_UnityEngine_GameObject;
       local_PendingCount_System_Int32 = local_ResultCount_System_Int32;
    }

@@ -385,7 +385,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic {
             Visuals_previous = Visuals;
         }
         target = Visuals;
-        logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_151.In(target, ref center, ref size, useScale);
+        logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_151.In(target, out center, out size, useScale);
         local_152_UnityEngine_Vector3 = size;
         bool isDone = logic_uScriptAct_GetBoxColliderDimensions_uScriptAct_GetBoxColliderDimensions_151.Out;
         if (isDone) {

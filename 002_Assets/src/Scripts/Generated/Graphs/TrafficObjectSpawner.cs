@@ -657,7 +657,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       {
          System.Array.Resize<UnityEngine.GameObject>(ref local_5_UnityEngine_GameObject_Array, local_7_System_Int32);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.RemoveFromList(local_1_UnityEngine_GameObject, local_3_System_Int32, ref local_5_UnityEngine_GameObject_Array, ref local_6_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.RemoveFromList(local_1_UnityEngine_GameObject, local_3_System_Int32, ref local_5_UnityEngine_GameObject_Array, out local_6_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_5_UnityEngine_GameObject_Array;
       local_InstanceCount_System_Int32 = (System.Int32)local_6_System_Int32;
       bool test_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.Out;
@@ -679,7 +679,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       {
          System.Array.Resize<UnityEngine.GameObject>(ref local_5_UnityEngine_GameObject_Array, local_7_System_Int32);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.RemoveFromEnd(local_1_UnityEngine_GameObject, local_3_System_Int32, ref local_5_UnityEngine_GameObject_Array, ref local_6_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.RemoveFromEnd(local_1_UnityEngine_GameObject, local_3_System_Int32, ref local_5_UnityEngine_GameObject_Array, out local_6_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_5_UnityEngine_GameObject_Array;
       local_InstanceCount_System_Int32 = (System.Int32)local_6_System_Int32;
       bool test_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.Out;
@@ -701,7 +701,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       {
          System.Array.Resize<UnityEngine.GameObject>(ref local_5_UnityEngine_GameObject_Array, local_7_System_Int32);
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.RemoveAtIndex(local_1_UnityEngine_GameObject, local_3_System_Int32, ref local_5_UnityEngine_GameObject_Array, ref local_6_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.RemoveAtIndex(local_1_UnityEngine_GameObject, local_3_System_Int32, ref local_5_UnityEngine_GameObject_Array, out local_6_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_5_UnityEngine_GameObject_Array;
       local_InstanceCount_System_Int32 = (System.Int32)local_6_System_Int32;
       bool test_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_173.Out;

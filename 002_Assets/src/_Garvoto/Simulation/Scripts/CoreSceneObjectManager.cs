@@ -525,7 +525,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
 		}
 		local_Owner_UnityEngine_GameObject_p = (UnityEngine.GameObject)Owner;
 		local_NameToFind_System_String_p = (string)local_NameToFind_System_String;
-		logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_186.In(local_Owner_UnityEngine_GameObject_p, local_NameToFind_System_String_p, ref local_Result_UnityEngine_GameObject_p);
+		logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_186.In(local_Owner_UnityEngine_GameObject_p, local_NameToFind_System_String_p, out local_Result_UnityEngine_GameObject_p);
 		local_Result_UnityEngine_GameObject = (UnityEngine.GameObject)local_Result_UnityEngine_GameObject_p;
 		if ((local_Result_UnityEngine_GameObject_previous != local_Result_UnityEngine_GameObject)
 		|| !m_RegisteredForEvents)

@@ -521,7 +521,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
             local_539, 
             local_540, 
             local_554_System_Boolean, 
-            ref local_552_System_Boolean);
+            out local_552_System_Boolean);
         this.local_Loaded_System_Boolean = local_552_System_Boolean;
         bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_264.Out;
         if ( test_0 == true )
@@ -596,7 +596,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
             local_588, 
             local_589, 
             local_593_System_Boolean, 
-            ref local_605_System_Boolean);
+            out local_605_System_Boolean);
         this.local_Loaded_System_Boolean = local_605_System_Boolean;
         bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_277.Out;
         if ( test_0 == true )
@@ -653,7 +653,7 @@ public partial class CoreSceneObjectManager : uScriptLogic
             local_652, 
             local_653, 
             local_654_System_Boolean, 
-            ref local_656_System_Boolean);
+            out local_656_System_Boolean);
         this.local_InitialLoadCompleted_System_Boolean = local_656_System_Boolean;
         bool test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_284.Out;
         if ( test_0 == true )

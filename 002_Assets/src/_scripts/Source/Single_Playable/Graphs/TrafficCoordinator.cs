@@ -76,7 +76,7 @@ public partial class TrafficCoordinator : uScriptLogic
         GameObject handler = MPClientMessageHandler;
         string handlerName = local_577_System_String;
         int typeId = 0;
-        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_576.In(handler, handlerName, ref typeId);
+        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_576.In(handler, handlerName, out typeId);
         local_SpawnMessageId_System_Int32 = typeId;
         if (logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_576.Out)
             Relay_SetInActive_567();
@@ -105,7 +105,7 @@ public partial class TrafficCoordinator : uScriptLogic
     {
         GameObject owner = null;
         object stream = string.Empty;
-        logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_581.In(owner, ref stream);
+        logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_581.In(owner, out stream);
         local_RecordStream_System_Object = stream;
         if (logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_581.Out)
             Relay_In_222();

@@ -943,7 +943,7 @@ private void Relay_In_514()
 System.Single local_530_System_Single = (float) 0;
 System.Int32 local_523_System_Int32 = (int) 0;
 local_530_System_Single = (System.Single)(local_515_System_Single);
-logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_514.In(local_530_System_Single, ref local_523_System_Int32);
+logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_514.In(local_530_System_Single, out local_523_System_Int32);
 local_RandSeed_System_Int32 = local_523_System_Int32;
 }
 private void Relay_In_519()

@@ -156,7 +156,7 @@ public partial class TrafficManager : uScriptLogic
          }
       }
       local_42_UnityEngine_GameObject = local_Prefab_UnityEngine_GameObject;
-      logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_26.In(local_42_UnityEngine_GameObject, local_36_UnityEngine_Vector3, local_37_UnityEngine_Quaternion, local_43_System_Boolean, ref local_NewInstance_UnityEngine_GameObject);
+      logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_26.In(local_42_UnityEngine_GameObject, local_36_UnityEngine_Vector3, local_37_UnityEngine_Quaternion, local_43_System_Boolean, out local_NewInstance_UnityEngine_GameObject);
       
       local_Instance_UnityEngine_GameObject = local_NewInstance_UnityEngine_GameObject;
       {
@@ -194,7 +194,7 @@ public partial class TrafficManager : uScriptLogic
          }
       }
       local_30_UnityEngine_GameObject = local_Instance_UnityEngine_GameObject;
-      logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_29.In(local_30_UnityEngine_GameObject, ref local_Name_System_String);
+      logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_29.In(local_30_UnityEngine_GameObject, out local_Name_System_String);
       
       local_InstanceName_System_String = local_Name_System_String;
       bool test = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_29.Out;
@@ -589,7 +589,7 @@ public partial class TrafficManager : uScriptLogic
       
       local_AnimCurve_UnityEngine_AnimationCurve = ActiveObjectsOverTime;
       local_Time_System_Single = (float)local_RunTime_System_Single;
-      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_65.In(local_AnimCurve_UnityEngine_AnimationCurve, local_Time_System_Single, ref local_Result_System_Single);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_65.In(local_AnimCurve_UnityEngine_AnimationCurve, local_Time_System_Single, out local_Result_System_Single);
       
       local_74_System_Single = local_Result_System_Single;
       bool test = logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_65.Out;

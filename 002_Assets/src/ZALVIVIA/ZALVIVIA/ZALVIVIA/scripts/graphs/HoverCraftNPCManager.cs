@@ -15,7 +15,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
 		local_354_System_String_UnityTypeConversionNode = (System.String)local_TeamKey_System_String;
 		local_353_System_String_UnityTypeConversionNode = (System.String)local_InstanceCollection_System_String;
 		
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_586.In(local_354_System_String_UnityTypeConversionNode, local_353_System_String_UnityTypeConversionNode, local_355_UnityEngine_Object, local_358_System_Int32, ref local_587_System_Int32);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_586.In(local_354_System_String_UnityTypeConversionNode, local_353_System_String_UnityTypeConversionNode, local_355_UnityEngine_Object, local_358_System_Int32, out local_587_System_Int32);
 		this.local_587_System_Int32 = local_587_System_Int32;
 		if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_586.Out == true )
 		{
@@ -196,7 +196,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
 		local_629_System_String = (System.String)local_MPActive_System_String;
 		local_628_System_String = (System.String)local_MPCollection_System_String;
 		
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_613.In(local_629_System_String, local_628_System_String, local_630_UnityEngine_Object, local_633_System_Boolean, ref local_627_System_Boolean);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_613.In(local_629_System_String, local_628_System_String, local_630_UnityEngine_Object, local_633_System_Boolean, out local_627_System_Boolean);
 		this.local_Multiplayer_System_Boolean = local_627_System_Boolean;
 		if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_613.Out == true )
 		{
@@ -319,7 +319,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
 		
 		local_646_System_String = (System.String)local_631_System_String;
 		
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_630.In(local_646_System_String, local_645_System_String, local_648_UnityEngine_Object, local_644_System_Boolean, ref local_629_System_Boolean);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_630.In(local_646_System_String, local_645_System_String, local_648_UnityEngine_Object, local_644_System_Boolean, out local_629_System_Boolean);
 		this.local_LocalPlayerNPC_System_Boolean = local_629_System_Boolean;
 		if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_630.Out == true )
 		{
@@ -410,7 +410,7 @@ public partial class HoverCraftNPCManager : uScriptLogic
 		}
 		local_654_UnityEngine_GameObject = local_Hovercraft_UnityEngine_GameObject;
 		
-		logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_644.In(local_654_UnityEngine_GameObject, local_658_System_String, ref local_648_UnityEngine_GameObject);
+		logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_644.In(local_654_UnityEngine_GameObject, local_658_System_String, out local_648_UnityEngine_GameObject);
 		this.local_HovercraftAgent_UnityEngine_GameObject = local_648_UnityEngine_GameObject;
 		if ( local_HovercraftAgent_UnityEngine_GameObject_previous != local_HovercraftAgent_UnityEngine_GameObject || false == m_RegisteredForEvents )
 		{

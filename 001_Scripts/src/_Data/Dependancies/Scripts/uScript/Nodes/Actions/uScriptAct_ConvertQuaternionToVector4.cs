@@ -21,4 +21,9 @@ public class uScriptAct_ConvertQuaternionToVector4 : uScriptLogic
 			return true;
 		}
 	}
+
+	public void In(Quaternion input, out Vector4 output)
+	{
+		output = new Vector4(input.x, input.y, input.z, input.w);
+	}
 }

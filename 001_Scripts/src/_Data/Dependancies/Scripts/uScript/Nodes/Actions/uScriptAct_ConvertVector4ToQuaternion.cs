@@ -21,4 +21,9 @@ public class uScriptAct_ConvertVector4ToQuaternion : uScriptLogic
 			return true;
 		}
 	}
+
+	public void In(Vector4 input, out Quaternion output)
+	{
+		output = new Quaternion(input.x, input.y, input.z, input.w);
+	}
 }
