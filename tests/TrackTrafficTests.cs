@@ -53,4 +53,29 @@ public class TrackTrafficTests
         Assert.NotNull(iterator);
         Assert.NotNull(iterator.GetComponent<uScript_ForLoop>());
     }
+
+    [Fact]
+    public void TrackSegmentSplinePutsItsEndPointsWhereTheSplineStartsAndEnds()
+    {
+        Host.Reset();
+        var splineObject = new GameObject("Spline");
+        var spline = splineObject.AddComponent<Spline>();
+        foreach (var z in new[] { 0f, 50f, 100f })
+        {
+            var node = new GameObject("Node");
+            node.transform.position = new Vector3(10f, 0f, z);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        var segment = new GameObject("Segment");
+        var c = segment.AddComponent<TrackSegmentSpline_Component>();
+        c.ExposedVariables.Spline = splineObject;
+        Host.Run(2);
+
+        var start = GameObject.Find("Start Point");
+        var end = GameObject.Find("End Point");
+        Assert.NotNull(start);
+        Assert.NotNull(end);
+        Assert.True(Vector3.Distance(new Vector3(10f, 0f, 0f), start.transform.position) < 0.01f);
+        Assert.True(Vector3.Distance(new Vector3(10f, 0f, 100f), end.transform.position) < 0.01f);
+    }
 }
