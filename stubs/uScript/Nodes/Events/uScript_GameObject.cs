@@ -1,10 +1,9 @@
-// Stand-in for uScript's GameObject event node: fires when its GameObject is enabled, disabled or destroyed.
+// Stand-in for uScript's GameObject Events node: fires when its GameObject is enabled, disabled or destroyed.
 using System;
 using UnityEngine;
 
 [NodePath("Events/GameObject Events")]
-[FriendlyName("GameObject Events", "Fires when this GameObject is enabled, disabled or destroyed.")]
-[NodeToolTip("Fires when this GameObject is enabled, disabled or destroyed.")]
+[FriendlyName("GameObject Events", "Fires an event signal when its GameObject is enabled, disabled or destroyed.")]
 public class uScript_GameObject : uScriptEvent
 {
     public delegate void uScriptEventHandler(object sender, System.EventArgs args);
@@ -18,9 +17,9 @@ public class uScript_GameObject : uScriptEvent
     [FriendlyName("On Destroy")]
     public event uScriptEventHandler DestroyEvent;
 
-    private void OnEnable() { if (EnableEvent != null) EnableEvent(this, System.EventArgs.Empty); }
+    private void OnEnable() { if (EnableEvent != null) EnableEvent(this, new System.EventArgs()); }
 
-    private void OnDisable() { if (DisableEvent != null) DisableEvent(this, System.EventArgs.Empty); }
+    private void OnDisable() { if (DisableEvent != null) DisableEvent(this, new System.EventArgs()); }
 
-    private void OnDestroy() { if (DestroyEvent != null) DestroyEvent(this, System.EventArgs.Empty); }
+    private void OnDestroy() { if (DestroyEvent != null) DestroyEvent(this, new System.EventArgs()); }
 }
