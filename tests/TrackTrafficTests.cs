@@ -20,9 +20,62 @@ public class TrackTrafficTests
         c.ExposedVariables._Update(0.1f, 100f, false);
         c.ExposedVariables._Update(0.3f, 100f, false);
 
+        // The first update after a reset only sets where the count starts.
         Assert.Equal(2, done.Count);
+        Assert.Equal(0f, done[0].Accumulation, 3);
         Assert.Equal(30f, done[1].Distance, 3);
         Assert.Equal(20f, done[1].Delta, 3);
-        Assert.Equal(30f, done[1].Accumulation, 3);
+        Assert.Equal(20f, done[1].Accumulation, 3);
+    }
+
+    [Fact]
+    public void TrafficObjectAvoidanceMakesItsAvoidanceIteratorOnStart()
+    {
+        Host.Reset();
+        var go = new GameObject("Car");
+        go.AddComponent<TrafficObjectAvoidance_Component>();
+        Host.Run(2);
+
+        var iterator = GameObject.Find("AvoidanceIterator");
+        Assert.NotNull(iterator);
+        Assert.NotNull(iterator.GetComponent<uScript_ForLoopGameObject>());
+    }
+
+    [Fact]
+    public void TrackSegmentManagerMakesItsShuffleIteratorOnLateStart()
+    {
+        Host.Reset();
+        var go = new GameObject("Track");
+        go.AddComponent<TrackSegmentManager_Component>();
+        Host.Run(3);
+
+        var iterator = GameObject.Find("ShuffleIterator");
+        Assert.NotNull(iterator);
+        Assert.NotNull(iterator.GetComponent<uScript_ForLoop>());
+    }
+
+    [Fact]
+    public void TrackSegmentSplinePutsItsEndPointsWhereTheSplineStartsAndEnds()
+    {
+        Host.Reset();
+        var splineObject = new GameObject("Spline");
+        var spline = splineObject.AddComponent<Spline>();
+        foreach (var z in new[] { 0f, 50f, 100f })
+        {
+            var node = new GameObject("Node");
+            node.transform.position = new Vector3(10f, 0f, z);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        var segment = new GameObject("Segment");
+        var c = segment.AddComponent<TrackSegmentSpline_Component>();
+        c.ExposedVariables.Spline = splineObject;
+        Host.Run(2);
+
+        var start = GameObject.Find("Start Point");
+        var end = GameObject.Find("End Point");
+        Assert.NotNull(start);
+        Assert.NotNull(end);
+        Assert.True(Vector3.Distance(new Vector3(10f, 0f, 0f), start.transform.position) < 0.01f);
+        Assert.True(Vector3.Distance(new Vector3(10f, 0f, 100f), end.transform.position) < 0.01f);
     }
 }
