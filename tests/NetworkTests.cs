@@ -31,4 +31,34 @@ public class NetworkTests
         Host.Run(2);
         Assert.Equal(new byte[] { 1, 2, 3 }, received);
     }
+
+    // The GameLift client of 001_Scripts over the local fleet that stands behind the Lambda functions it invokes.
+    [Fact]
+    public void AGameSessionTakesAPlayerAndRefusesAJoinToAnUnknownSession()
+    {
+        Host.Reset();
+        var data = new GameObject("PersistentData").AddComponent<PersistentData>();
+        data.SetString("CognitoRegion", "Cognito", PersistentData.DataType.Persistent, "us-east-1");
+        data.SetString("CognitoPool", "Cognito", PersistentData.DataType.Persistent, "us-east-1:pool");
+        data.SetString("LambdaRegion", "Lambda", PersistentData.DataType.Persistent, "us-east-1");
+        data.SetString("GLPlayerId", "MultiplayerProfile", PersistentData.DataType.Persistent, "player-1");
+        var client = new GameObject("GameLift").AddComponent<AmazonGameLiftClientManager>();
+        Assert.True(client.InitializeClient("us-east-1", null));
+
+        string sessionId = null, fleetId = null;
+        client.OnGameSessionCreateCompletion += (id, fleet, region, valid, ready, ip, port) => { sessionId = id; fleetId = fleet; };
+        Assert.True(client.CreateNewGameSession(2, null));
+        Host.Run(2);
+        Assert.StartsWith("gsess-", sessionId);
+
+        var joins = new System.Collections.Generic.List<string>();
+        client.CreatePlayerSessionInGameSession(sessionId, fleetId, null, (playerSession, ip, port) => joins.Add(playerSession + "/" + port));
+        Host.Run(2);
+        client.CreatePlayerSessionInGameSession("gsess-unknown", fleetId, null, (playerSession, ip, port) => joins.Add(playerSession + "/" + port));
+        Host.Run(2);
+        Assert.Equal(2, joins.Count);
+        Assert.StartsWith("psess-", joins[0]);
+        Assert.Equal(client.PlayerSessionId + "/0", joins[0]);
+        Assert.Equal("/-1", joins[1]);
+    }
 }
