@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+// Issue 3, the uScript standard nodes: the rules the graphs rest on (signals reach their listener, compare nodes pick
+// the branch, Delay fires over frames, persistent data set by one node is read by another, list nodes hold items),
+// each through a graph of the build as the player joins it.
+public class NodeRulesTests
+{
+    // TutorialBank: on "MenuOpened" it reads TutorialCardsSaw (persistent bool), and if unseen waits a Delay, then
+    // signals "MenuOpen" to the cards and records them seen; on "TutorialClose" it signals "MenuClose" and records seen.
+    static GameObject StartTutorialBank(List<string> cardSignals)
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var cards = new GameObject("TutorialCards");
+        cards.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => cardSignals.Add(e.Signal);
+        var go = new GameObject("TutorialBank");
+        go.AddComponent<TutorialBank_Component>().TutorialCards = cards;
+        Host.Run(1);
+        return go;
+    }
+
+    static void Signal(GameObject target, string signal) { new uScriptAct_SendSignal().SendSignal(target, signal); }
+
+    static bool Saw() { return PersistentData.Instance.GetBool("TutorialCardsSaw", "Default", PersistentData.DataType.Persistent); }
+
+    [Fact]
+    public void ASignalSentToTheGraphsObjectReachesItsReceiverAndTheGraphSignalsOn()
+    {
+        var got = new List<string>();
+        var bank = StartTutorialBank(got);
+        Signal(bank, "TutorialClose");
+        Assert.Equal(new[] { "MenuClose" }, got);
+    }
+
+    [Fact]
+    public void CompareStringTakesTheSameBranchOnlyForTheMatchingSignal()
+    {
+        var got = new List<string>();
+        var bank = StartTutorialBank(got);
+        Signal(bank, "tutorialclose");
+        Signal(bank, "Other");
+        Host.Run(5);
+        Assert.Empty(got);
+        Assert.False(Saw());
+    }
+
+    [Fact]
+    public void DelayFiresAfterDelayFromTheFrameUpdateNotFromIn()
+    {
+        var got = new List<string>();
+        var bank = StartTutorialBank(got);
+        Signal(bank, "MenuOpened");
+        Assert.Empty(got);
+        Host.Run(1);
+        Assert.Equal(new[] { "MenuOpen" }, got);
+        Host.Run(5);
+        Assert.Single(got);
+    }
+
+    [Fact]
+    public void PersistentDataSetByOneNodeIsReadByAnotherSoTheCardsOpenOnlyOnce()
+    {
+        var got = new List<string>();
+        var bank = StartTutorialBank(got);
+        Assert.False(Saw());
+        Signal(bank, "MenuOpened");
+        Host.Run(2);
+        Assert.True(Saw());
+        Signal(bank, "MenuOpened");
+        Host.Run(2);
+        Assert.Equal(new[] { "MenuOpen" }, got);
+    }
+}
