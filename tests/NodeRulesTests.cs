@@ -74,4 +74,38 @@ public class NodeRulesTests
         Host.Run(2);
         Assert.Equal(new[] { "MenuOpen" }, got);
     }
+
+    // EnemyLockOnManager: a pool of lock-on markers in LockOns. "GetLockOn" (data: the asker) takes the Last marker off the
+    // list while the Available count (list size) compares greater than 0, activates its parent and signals "LockOn" to
+    // the asker with it; "LockOnReturn" (data: the marker) puts it back at the end of the list.
+    [Fact]
+    public void ListNodesTakeTheLastMarkerOffThePoolAndPutReturnedOnesBack()
+    {
+        Host.Reset();
+        GameObject Marker(string name) { var p = new GameObject(name + "Holder"); p.SetActive(false); var m = new GameObject(name); m.transform.parent = p.transform; return m; }
+        var a = Marker("A"); var b = Marker("B");
+        var manager = new GameObject("EnemyLockOnManager");
+        var c = manager.AddComponent<EnemyLockOnManager_Component>();
+        c.ExposedVariables.LockOns = new[] { a, b };
+        var asker = new GameObject("Asker");
+        var given = new List<GameObject>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "LockOn") given.Add(e.EventData); };
+        Host.Run(2);
+        var send = new uScriptAct_SendSignalGameObject();
+
+        send.SendSignal(manager, "GetLockOn", asker);
+        Assert.Equal(new[] { b }, given);
+        Assert.Equal(new[] { a }, c.ExposedVariables.LockOns);
+        Assert.True(b.transform.parent.gameObject.activeSelf);
+        send.SendSignal(manager, "GetLockOn", asker);
+        send.SendSignal(manager, "GetLockOn", asker);
+        Assert.Equal(new[] { b, a }, given);
+        Assert.Empty(c.ExposedVariables.LockOns);
+
+        send.SendSignal(manager, "LockOnReturn", b);
+        Assert.Equal(new[] { b }, c.ExposedVariables.LockOns);
+        Assert.False(b.transform.parent.gameObject.activeSelf);
+        send.SendSignal(manager, "GetLockOn", asker);
+        Assert.Equal(new[] { b, a, b }, given);
+    }
 }
