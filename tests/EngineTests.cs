@@ -24,4 +24,61 @@ public class EngineTests
         Host.Run(1);
         Assert.True(Vector3.Angle(billboard.transform.forward, camera.transform.forward) < 0.01f);
     }
+
+    [Fact]
+    public void PersistentDataActionsSaveAStringAndLoadItBack()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+
+        new uScriptAct_SetPersistentDataString().In("pilot", "Default", PersistentData.DataType.Persistent, "Nova");
+        Host.Run(1);
+        string value;
+        new uScriptAct_GetPersistentDataString().In("pilot", "Default", PersistentData.DataType.Persistent, "none", out value);
+        Assert.Equal("Nova", value);
+
+        new uScriptAct_GetPersistentDataString().In("pilot", "Default", PersistentData.DataType.Temporary, "none", out value);
+        Assert.Equal("none", value);
+    }
+
+    [Fact]
+    public void SetDestinationForAgentSendsTheAgentOnlyToAPlaceOnTheNavMesh()
+    {
+        Host.Reset();
+        UnityEngine.AI.NavMesh.Areas.Add(new Bounds(Vector3.zero, new Vector3(100f, 2f, 100f)));
+        var craft = new GameObject("Craft");
+        var agent = craft.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        Host.Run(1);
+
+        var node = new uScriptAct_SetDestinationForAgent();
+        node.In(craft, new Vector3(20f, 0f, -15f));
+        Assert.True(node.True);
+        Assert.Equal(new Vector3(20f, 0f, -15f), agent.destination);
+
+        node.In(craft, new Vector3(500f, 0f, 0f));
+        Assert.True(node.False);
+        Assert.Equal(new Vector3(20f, 0f, -15f), agent.destination);
+    }
+
+    [Fact]
+    public void ClosestPointParamOnSplineFindsWhereAlongTheTrackAPositionLies()
+    {
+        Host.Reset();
+        var track = new GameObject("Track");
+        var spline = track.AddComponent<Spline>();
+        foreach (float x in new[] { 0f, 10f, 20f, 30f, 40f })
+        {
+            var node = new GameObject("Node");
+            node.transform.position = new Vector3(x, 0f, 0f);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        Host.Run(1);
+
+        float param;
+        new uScriptAct_GetClosestPointParamOnSpline().In(track, new Vector3(10f, 3f, 0f), 0f, 1f, 5, out param);
+        Assert.Equal(0.25f, param, 2);
+        new uScriptAct_GetClosestPointParamOnSpline().In(track, new Vector3(10f, 3f, 0f), 0.5f, 1f, 5, out param);
+        Assert.Equal(0.5f, param, 2);
+    }
 }
