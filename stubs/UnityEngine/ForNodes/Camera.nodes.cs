@@ -21,6 +21,7 @@ namespace UnityEngine
             RenderTexture.active = targetTexture;
             gameObject.SendMessage("OnRenderObject", null, SendMessageOptions.DontRequireReceiver);
             gameObject.SendMessage("OnPostRender", null, SendMessageOptions.DontRequireReceiver);
+            if (onPostRender != null) onPostRender(this);
         }
 
         public void SetReplacementShader(Shader shader, string replacementTag) { replacementShader = shader; this.replacementTag = replacementTag; }

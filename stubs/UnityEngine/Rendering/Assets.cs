@@ -63,6 +63,9 @@ namespace UnityEngine
         public void SetTexture(int nameID, Texture value) { properties[nameID] = value; }
         public Texture GetTexture(string name) { return GetTexture(Shader.PropertyToID(name)); }
         public Texture GetTexture(int nameID) { return properties.TryGetValue(nameID, out object v) ? v as Texture : null; }
+        public void SetMatrix(int nameID, Matrix4x4 value) { properties[nameID] = value; }
+        readonly HashSet<string> keywords = new HashSet<string>();
+        public void EnableKeyword(string keyword) { keywords.Add(keyword); }
 
         // A texture's offset and scale are kept as the property "<name>_ST" (scale x, y, offset z, w).
         Vector4 ST(int nameID) { return Get(Shader.PropertyToID(Shader.NameOf(nameID) + "_ST"), new Vector4(1f, 1f, 0f, 0f)); }
@@ -214,6 +217,8 @@ namespace UnityEngine
         public Vector4[] tangents { get { return (Vector4[])meshTangents.Clone(); } set { meshTangents = value == null ? new Vector4[0] : (Vector4[])value.Clone(); } }
         public Bounds bounds { get { return meshBounds; } set { meshBounds = value; } }
 
+        public bool isReadable { get { return true; } }
+        public void GetVertices(List<Vector3> outVertices) { outVertices.Clear(); outVertices.AddRange(meshVertices); }
         public void SetVertices(List<Vector3> inVertices) { vertices = inVertices.ToArray(); }
         public void SetNormals(List<Vector3> inNormals) { normals = inNormals.ToArray(); }
         public void SetColors(List<Color> inColors) { colors = inColors.ToArray(); }

@@ -62,6 +62,21 @@ namespace UnityEngine
             set { customProjection = value; }
         }
 
+        public enum MonoOrStereoscopicEye { Mono, Left, Right }
+        public delegate void CameraCallback(Camera cam);
+        /// <summary>Called with each camera after it renders.</summary>
+        public static CameraCallback onPostRender;
+
+        /// <summary>The four corners (bottom left, top left, top right, bottom right) of the viewport area at distance z, in camera space.</summary>
+        public void CalculateFrustumCorners(Rect viewport, float z, MonoOrStereoscopicEye eye, Vector3[] outCorners)
+        {
+            float halfH = cameraOrthographic ? cameraOrthographicSize : Mathf.Tan(cameraFieldOfView * 0.5f * Mathf.Deg2Rad) * z;
+            float halfW = halfH * aspect;
+            float[] xs = { viewport.xMin, viewport.xMin, viewport.xMax, viewport.xMax };
+            float[] ys = { viewport.yMin, viewport.yMax, viewport.yMax, viewport.yMin };
+            for (int i = 0; i < 4; i++) outCorners[i] = new Vector3((xs[i] * 2f - 1f) * halfW, (ys[i] * 2f - 1f) * halfH, z);
+        }
+
         public Vector3 WorldToViewportPoint(Vector3 position)
         {
             Vector3 view = worldToCameraMatrix.MultiplyPoint3x4(position);
