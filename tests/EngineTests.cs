@@ -81,4 +81,34 @@ public class EngineTests
         new uScriptAct_GetClosestPointParamOnSpline().In(track, new Vector3(10f, 3f, 0f), 0.5f, 1f, 5, out param);
         Assert.Equal(0.5f, param, 2);
     }
+
+    [Fact]
+    public void WaterDisplacementLowersTheWaterMeshByTheMapCameraChannelEachFrame()
+    {
+        Host.Reset();
+        var mapCameraObject = new GameObject("MapCamera");
+        mapCameraObject.transform.position = new Vector3(0f, 10f, 0f);
+        mapCameraObject.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+        var mapCamera = mapCameraObject.AddComponent<Camera>();
+        mapCamera.clearFlags = CameraClearFlags.SolidColor;
+        mapCamera.backgroundColor = new Color(0.5f, 0f, 0f, 1f);
+        var water = new GameObject("Water");
+        var mesh = new Mesh();
+        mesh.vertices = new[] { new Vector3(-1f, 0f, -1f), new Vector3(-1f, 0f, 1f), new Vector3(1f, 0f, 1f), new Vector3(1f, 0f, -1f) };
+        mesh.triangles = new[] { 0, 1, 2, 0, 2, 3 };
+        water.AddComponent<MeshFilter>().sharedMesh = mesh;
+        water.AddComponent<MeshRenderer>();
+
+        var holder = new GameObject("Displacement");
+        holder.SetActive(false);
+        var displacement = holder.AddComponent<LowPolyWaterDisplacementMapping>();
+        displacement.mapCamera = mapCamera;
+        displacement.meshObjects = new[] { water };
+        displacement.displacementScale = 4f;
+        displacement.setBoundsFromCameraFrustum = true;
+        holder.SetActive(true);
+        Host.Run(1);
+
+        foreach (Vector3 v in mesh.vertices) Assert.Equal(-2f, v.y, 3);
+    }
 }

@@ -157,7 +157,6 @@ namespace UnityEngine
 
     public partial class RenderTexture : Texture
     {
-        Color[] pixels;
         public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format)
         {
@@ -170,12 +169,12 @@ namespace UnityEngine
         public int antiAliasing { get; set; } = 1;
         public bool useMipMap { get; set; }
         public bool autoGenerateMips { get; set; } = true;
-        public bool Create() { pixels = new Color[texWidth * texHeight]; return true; }
-        internal protected override Object CloneShallow() { var copy = (RenderTexture)base.CloneShallow(); copy.pixels = pixels == null ? null : (Color[])pixels.Clone(); return copy; }
+        public bool Create() { renderPixels = new Color[texWidth * texHeight]; return true; }
+        internal protected override Object CloneShallow() { var copy = (RenderTexture)base.CloneShallow(); copy.renderPixels = renderPixels == null ? null : (Color[])renderPixels.Clone(); return copy; }
         internal Color GetPixel(int x, int y)
         {
-            if (pixels == null || x < 0 || y < 0 || x >= texWidth || y >= texHeight) return Color.clear;
-            return pixels[y * texWidth + x];
+            if (renderPixels == null || x < 0 || y < 0 || x >= texWidth || y >= texHeight) return Color.clear;
+            return renderPixels[y * texWidth + x];
         }
     }
 
