@@ -31,4 +31,116 @@ public class NguiTests
         Host.Run(1);
         Assert.True(far.activeSelf);
     }
+
+    [Fact]
+    public void LabelTextSetByTheGraphIsReadBack()
+    {
+        Host.Reset();
+        var go = new GameObject("Label");
+        go.AddComponent<UILabel>();
+        new uScriptAct_NGUI_Set_LabelValue().In(go, "Lap 3");
+        new uScriptAct_NGUI_Get_LabelValue().In(go, out string text);
+        Assert.Equal("Lap 3", text);
+    }
+
+    [Fact]
+    public void SliderValueIsSetAndSnapsToTheStepsSet()
+    {
+        Host.Reset();
+        var go = new GameObject("Slider");
+        var slider = go.AddComponent<UISlider>();
+        new uScriptAct_NGUI_Set_SliderValue().In(go, 0.3f);
+        Assert.Equal(0.3f, slider.value, 3);
+        new uScriptAct_NGUI_Set_SliderSteps().In(go, 3);
+        Assert.Equal(0.5f, slider.value, 3);
+    }
+
+    [Fact]
+    public void TweenPlayedToItsEndFiresTheTweenerEvent()
+    {
+        Host.Reset();
+        var go = new GameObject("Bar");
+        var slider = go.AddComponent<UISlider>();
+        var tween = go.AddComponent<TweenSlider>();
+        tween.tweenGroup = 2;
+        var events = go.AddComponent<uScript_NGUI_UITweener>();
+        int finishedGroup = -1;
+        events.TweenerFinishedEvent += (s, a) => finishedGroup = a.TweenGroup;
+        new uScriptAct_NGUI_SetUITweeners().In(new[] { go }, 0f, 0, true, false);
+        Assert.Equal(0f, slider.value, 3);
+
+        Host.Run(30);
+        Assert.Equal(-1, finishedGroup);
+        Host.Run(30);
+        Assert.Equal(2, finishedGroup);
+        Assert.Equal(1f, slider.value, 3);
+    }
+
+    [Fact]
+    public void InitTweenSliderReplaysAFinishedTweenAndReportsWhenDone()
+    {
+        Host.Reset();
+        var go = new GameObject("Bar");
+        var slider = go.AddComponent<UISlider>();
+        var tween = go.AddComponent<TweenSlider>();
+        tween.enabled = false;
+        var node = new uScriptAct_NGUI_InitTweenSlider();
+        node.In(go, 0.2f, 0.6f, 0.5f, 0f, true);
+        Assert.True(tween.enabled);
+        Assert.True(node.DrivenUpdate());
+        Assert.False(node.Finished);
+        Host.Run(40);
+        Assert.Equal(0.6f, slider.value, 3);
+        node.DrivenUpdate();
+        Assert.True(node.Finished);
+        Assert.False(node.DrivenUpdate());
+    }
+
+    [Fact]
+    public void ToggledTweenPlaysBackToItsStart()
+    {
+        Host.Reset();
+        var go = new GameObject("Bar");
+        var slider = go.AddComponent<UISlider>();
+        var tween = go.AddComponent<TweenSlider>();
+        Host.Run(60);
+        Assert.Equal(1f, slider.value, 3);
+        new uScriptAct_NGUI_ToggleUITweenersDirection().In(new[] { go }, 0, false);
+        Host.Run(60);
+        Assert.Equal(0f, slider.value, 3);
+    }
+
+    [Fact]
+    public void WidgetSizeSetByTheGraphIsReadBackAndHiddenWhenTransparent()
+    {
+        Host.Reset();
+        var go = new GameObject("Widget");
+        go.AddComponent<UISprite>();
+        new uScriptAct_NGUI_Set_UIWidgetWidth().In(go, 64);
+        new uScriptAct_NGUI_Set_UIWidgetHeight().In(go, 32);
+        new uScriptAct_NGUI_Get_UIWidgetWidthHeight().In(go, out int w, out int h);
+        Assert.Equal((64, 32), (w, h));
+
+        new uScriptAct_NGUI_Get_UIWidgetVisibility().In(go, out bool visible);
+        Assert.True(visible);
+        new uScriptAct_NGUI_Set_WidgetColor().In(go, new Color(1f, 1f, 1f, 0f));
+        new uScriptAct_NGUI_Get_UIWidgetVisibility().In(go, out visible);
+        Assert.False(visible);
+    }
+
+    [Fact]
+    public void NodesGivenAGameObjectWithoutTheWidgetLeaveItAloneAndReportNothing()
+    {
+        Host.Reset();
+        var go = new GameObject("Plain");
+        new uScriptAct_NGUI_Set_LabelValue().In(go, "x");
+        new uScriptAct_NGUI_Set_UIWidgetWidth().In(go, 64);
+        new uScriptAct_NGUI_SetUITweeners().In(new GameObject[] { go, null }, 1f, 0, true, false);
+        new uScriptAct_NGUI_Get_LabelValue().In(go, out string text);
+        new uScriptAct_NGUI_Get_UIWidgetWidthHeight().In(go, out int w, out int h);
+        new uScriptAct_NGUI_Get_UIWidgetVisibility().In(go, out bool visible);
+        Assert.Equal(string.Empty, text);
+        Assert.Equal((0, 0, false), (w, h, visible));
+        Assert.Single(go.GetComponents<Component>());
+    }
 }
