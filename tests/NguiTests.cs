@@ -143,4 +143,80 @@ public class NguiTests
         Assert.Equal((0, 0, false), (w, h, visible));
         Assert.Single(go.GetComponents<Component>());
     }
+
+    [Fact]
+    public void ResetUITweenersRewindsOnlyTheGroupAskedForAndReplaysIt()
+    {
+        Host.Reset();
+        var parent = new GameObject("Panel");
+        var a = new GameObject("A"); a.transform.parent = parent.transform;
+        var b = new GameObject("B"); b.transform.parent = parent.transform;
+        var barA = a.AddComponent<UISlider>();
+        var barB = b.AddComponent<UISlider>();
+        a.AddComponent<TweenSlider>().tweenGroup = 1;
+        b.AddComponent<TweenSlider>().tweenGroup = 2;
+        Host.Run(60);
+
+        new uScriptAct_NGUI_ResetUITweeners().In(new[] { parent }, 1, true, true, true);
+        Assert.Equal((0f, 1f), (barA.value, barB.value));
+        Host.Run(60);
+        Assert.Equal(1f, barA.value, 3);
+    }
+
+    [Fact]
+    public void TweenerPropertiesDelayAndLengthenThePlay()
+    {
+        Host.Reset();
+        var go = new GameObject("Bar");
+        var bar = go.AddComponent<UISlider>();
+        go.AddComponent<TweenSlider>();
+        new uScriptAct_NGUI_Set_UITweenerProperties().In(go, 0.5f, 2f, UITweener.Style.Once);
+        Host.Run(50);
+        Assert.Equal(0.25f, bar.value, 2);
+        Host.Run(60);
+        Assert.Equal(1f, bar.value, 3);
+    }
+
+    [Fact]
+    public void InputValueSetByTheGraphRaisesItsChangeAndKeepsTheDefault()
+    {
+        Host.Reset();
+        var go = new GameObject("Name");
+        var input = go.AddComponent<UIInput>();
+        int changes = 0;
+        EventDelegate.Add(input.onChange, () => changes++);
+        new uScriptAct_NGUI_Set_InputValue().In(go, "Pilot", "Enter name");
+        new uScriptAct_NGUI_Set_InputValue().In(go, "Pilot", "");
+        Assert.Equal(("Pilot", "Enter name", 1), (input.value, input.defaultText, changes));
+    }
+
+    [Fact]
+    public void TextureSetPixelPerfectTakesTheTexturesEvenSize()
+    {
+        Host.Reset();
+        var go = new GameObject("Portrait");
+        var widget = go.AddComponent<UITexture>();
+        var tex = new Texture2D(63, 40);
+        new uScriptAct_NGUI_Set_TextureValue().In(go, tex, null, true);
+        Assert.Same(tex, widget.mainTexture);
+        Assert.Equal((64, 40), (widget.width, widget.height));
+    }
+
+    [Fact]
+    public void KeyNavigationFindsTheControlToTheRightAndNoneToTheLeft()
+    {
+        Host.Reset();
+        var play = new GameObject("Play");
+        play.AddComponent<UIKeyNavigation>();
+        var options = new GameObject("Options");
+        options.transform.position = new Vector3(200f, 10f, 0f);
+        options.AddComponent<UIKeyNavigation>();
+        var node = new uScriptAct_NGUI_GetKeyNavigationTargetObject();
+        node.GetRight(play, out GameObject right);
+        Assert.Same(options, right);
+        Assert.True(node.HasTarget);
+        node.GetLeft(play, out GameObject left);
+        Assert.Null(left);
+        Assert.True(node.NoTarget);
+    }
 }
