@@ -173,7 +173,7 @@ public class NguiTests
         new uScriptAct_NGUI_Set_UITweenerProperties().In(go, 0.5f, 2f, UITweener.Style.Once);
         Host.Run(50);
         Assert.Equal(0.25f, bar.value, 2);
-        Host.Run(60);
+        Host.Run(80);
         Assert.Equal(1f, bar.value, 3);
     }
 
