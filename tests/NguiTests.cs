@@ -219,4 +219,85 @@ public class NguiTests
         Assert.Null(left);
         Assert.True(node.NoTarget);
     }
+
+    [Fact]
+    public void WidgetOffThePanelIsHiddenOnlyOnceTheGraphAsksForIt()
+    {
+        Host.Reset();
+        var panel = new GameObject("Panel");
+        panel.AddComponent<UIPanel>();
+        var go = new GameObject("Marker");
+        go.transform.parent = panel.transform;
+        go.AddComponent<UISprite>();
+        go.transform.localPosition = new Vector3(Screen.width * 3f, 0f, 0f);
+        var visibility = new uScriptAct_NGUI_Get_UIWidgetVisibility();
+        visibility.In(go, out bool before);
+        new uScriptAct_NGUI_Set_WidgetHideIfOffScreen().In(new[] { panel }, true);
+        visibility.In(go, out bool after);
+        Assert.Equal((true, false), (before, after));
+    }
+
+    [Fact]
+    public void TweenEndSetToTheCurrentValuePlaysBackToIt()
+    {
+        Host.Reset();
+        var go = new GameObject("Bar");
+        var bar = go.AddComponent<UISlider>();
+        var tween = go.AddComponent<TweenSlider>();
+        tween.enabled = false;
+        bar.value = 0.4f;
+        new uScriptAct_NGUI_Set_TweenEndToCurrent().In(go);
+        new uScriptAct_NGUI_ResetUITweeners().In(new[] { go }, 0, true, false, true);
+        Assert.Equal(0f, bar.value, 3);
+        Host.Run(60);
+        Assert.Equal(0.4f, bar.value, 3);
+    }
+
+    [Fact]
+    public void TweenTransformTargetsMoveTheObjectBetweenThem()
+    {
+        Host.Reset();
+        var go = new GameObject("Camera Rig");
+        go.AddComponent<TweenTransform>();
+        var from = new GameObject("From");
+        var to = new GameObject("To");
+        to.transform.position = new Vector3(10f, 0f, 5f);
+        new uScriptAct_NGUI_Set_TweenTransformTargets().In(go, from, to);
+        Host.Run(60);
+        Assert.Equal(new Vector3(10f, 0f, 5f), go.transform.position);
+    }
+
+    [Fact]
+    public void TurningOffTheDistanceActivatorLeavesFarWidgetsActive()
+    {
+        Host.Reset();
+        var panel = new GameObject("Panel");
+        panel.AddComponent<UIPanel>();
+        var list = new GameObject("List");
+        list.transform.parent = panel.transform;
+        list.AddComponent<UIActivateAtDistanceFromPanel>().distanceFromPanel = new Vector2(100f, 0f);
+        var far = new GameObject("Far");
+        far.transform.parent = list.transform;
+        far.AddComponent<UISprite>();
+        far.transform.localPosition = new Vector3(Screen.width * 2f, 0f, 0f);
+        var node = new uScriptAct_ToggleUIActivateAtDistanceFromPanel();
+        node.TurnOff(list);
+        Host.Run(2);
+        Assert.True(node.TurnedOff);
+        Assert.True(far.activeSelf);
+    }
+
+    [Fact]
+    public void WidgetDimensionsFollowItsSizeAndPlace()
+    {
+        Host.Reset();
+        var go = new GameObject("Box");
+        var widget = go.AddComponent<UIWidget>();
+        widget.width = 40; widget.height = 20;
+        go.transform.position = new Vector3(100f, 50f, 0f);
+        new uScriptAct_NGUI_Get_UIWidgetDimensions().In(go, out Vector4 local, out Vector3[] world);
+        Assert.Equal(new Vector4(-20f, -10f, 20f, 10f), local);
+        Assert.Equal(new Vector3(80f, 40f, 0f), world[0]);
+        Assert.Equal(new Vector3(120f, 60f, 0f), world[2]);
+    }
 }
