@@ -300,4 +300,38 @@ public class NguiTests
         Assert.Equal(new Vector3(80f, 40f, 0f), world[0]);
         Assert.Equal(new Vector3(120f, 60f, 0f), world[2]);
     }
+
+    [Fact]
+    public void RepositionedTableStacksItsActiveRowsDownward()
+    {
+        Host.Reset();
+        var table = new GameObject("Table");
+        table.AddComponent<UITable>();
+        GameObject Row(string name, bool active)
+        {
+            var row = new GameObject(name);
+            row.transform.parent = table.transform;
+            row.AddComponent<UIWidget>().height = 40;
+            row.SetActive(active);
+            return row;
+        }
+        var first = Row("First", true);
+        var hidden = Row("Hidden", false);
+        var second = Row("Second", true);
+        new uScriptAct_NGUI_RepositionTable().In(table);
+        Assert.Equal((-20f, -60f), (first.transform.localPosition.y, second.transform.localPosition.y));
+    }
+
+    [Fact]
+    public void InputSelectedByTheGraphTakesNguiSelectionAndGivesItBack()
+    {
+        Host.Reset();
+        var go = new GameObject("Chat");
+        go.AddComponent<UIInput>();
+        var node = new uScriptAct_NGUI_Set_InputSelected();
+        node.In(go, true);
+        Assert.Same(go, UICamera.selectedObject);
+        node.In(go, false);
+        Assert.Null(UICamera.selectedObject);
+    }
 }
