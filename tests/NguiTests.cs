@@ -334,4 +334,53 @@ public class NguiTests
         node.In(go, false);
         Assert.Null(UICamera.selectedObject);
     }
+
+    static GameObject Button(string name, int depth)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<UISprite>().depth = depth;
+        go.AddComponent<BoxCollider>();
+        return go;
+    }
+
+    static Vector3 ScreenCentre()
+    {
+        var cam = new GameObject("UI Camera");
+        cam.transform.position = new Vector3(0f, 0f, -10f);
+        cam.AddComponent<Camera>();
+        cam.AddComponent<UICamera>();
+        return new Vector3(Screen.width * 0.5f, Screen.height * 0.5f, 0f);
+    }
+
+    [Fact]
+    public void UiRaycastHitsTheTopWidgetAndPassesADisabledButtonBy()
+    {
+        Host.Reset();
+        Vector3 centre = ScreenCentre();
+        var back = Button("Back", 0);
+        var front = Button("Front", 5);
+        var node = new uScriptAct_NGUI_Raycast();
+        node.In(centre, out GameObject hit);
+        Assert.Same(front, hit);
+        Assert.True(node.Obstructed);
+
+        front.AddComponent<UIButton>();
+        new uScriptAct_NGUI_Set_ButtonEnabled().In(front, false);
+        node.In(centre, out hit);
+        Assert.Same(back, hit);
+    }
+
+    [Fact]
+    public void WidgetUnderAnotherIsObscuredAndOnTopIsNot()
+    {
+        Host.Reset();
+        ScreenCentre();
+        var back = Button("Back", 0);
+        var front = Button("Front", 5);
+        var node = new uScriptCon_NGUI_IsWidgetObscured();
+        node.In(back);
+        Assert.True(node.True);
+        node.In(front);
+        Assert.True(node.False);
+    }
 }
