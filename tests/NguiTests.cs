@@ -383,4 +383,20 @@ public class NguiTests
         node.In(front);
         Assert.True(node.False);
     }
+
+    [Fact]
+    public void SelectingAnObjectSendsItsInputEventNodeOnSelectAndTheOldOneOnDeselect()
+    {
+        Host.Reset();
+        var play = new GameObject("Play");
+        var quit = new GameObject("Quit");
+        var heard = new System.Collections.Generic.List<string>();
+        play.AddComponent<uScript_NGUI_Input>().SelectEvent += (s, a) => heard.Add("Play " + a.State);
+        quit.AddComponent<uScript_NGUI_Input>().SelectEvent += (s, a) => heard.Add("Quit " + a.State);
+        var node = new uScriptAct_NGUI_Set_SelectedInputObject();
+        node.In(play, true, UICamera.ControlScheme.Controller);
+        node.In(quit, false, UICamera.ControlScheme.Mouse);
+        Assert.Equal(new[] { "Play True", "Play False", "Quit True" }, heard);
+        Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
+    }
 }
