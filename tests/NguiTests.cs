@@ -399,4 +399,28 @@ public class NguiTests
         Assert.Equal(new[] { "Play True", "Play False", "Quit True" }, heard);
         Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
     }
+
+    [Fact]
+    public void WrapContentShowsOnlyItemsWithinItsRangeAndRedrawsThemOnAFirstTimeWrap()
+    {
+        Host.Reset();
+        var go = new GameObject("Leaderboard");
+        var wrap = go.AddComponent<UIWrapContent>();
+        for (int i = 0; i < 3; i++)
+        {
+            var row = new GameObject("Row" + i);
+            row.transform.parent = go.transform;
+            row.transform.localPosition = new Vector3(0f, -i * 100f, 0f);
+        }
+        var items = new System.Collections.Generic.List<int>();
+        wrap.onInitializeItem = (row, wrapIndex, realIndex) => items.Add(realIndex);
+        new uScriptAct_NGUI_Set_UIWrapContentMinMax().In(go, 0, 1, true);
+        Assert.Equal(new[] { 0, 1 }, items);
+
+        var node = new uScriptAct_NGUI_WrapUIWrapContent();
+        node.In(go, false);
+        Assert.Equal(2, items.Count);
+        node.In(go, true);
+        Assert.Equal(new[] { 0, 1, 0, 1 }, items);
+    }
 }
