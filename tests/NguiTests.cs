@@ -423,4 +423,27 @@ public class NguiTests
         node.In(go, true);
         Assert.Equal(new[] { 0, 1, 0, 1 }, items);
     }
+
+    [Fact]
+    public void WidgetDepthRaisedByTheGraphBringsItOnTop()
+    {
+        Host.Reset();
+        Vector3 centre = ScreenCentre();
+        var back = Button("Back", 0);
+        Button("Front", 5);
+        new uScriptAct_NGUI_Set_UIWidgetDepth().In(back, 10);
+        new uScriptAct_NGUI_Raycast().In(centre, out GameObject hit);
+        Assert.Same(back, hit);
+    }
+
+    [Fact]
+    public void SpriteNameAndFillSetByTheGraphAreKept()
+    {
+        Host.Reset();
+        var go = new GameObject("Boost");
+        var sprite = go.AddComponent<UISprite>();
+        new uScriptAct_NGUI_Set_SpriteValue().In(go, "boost_full");
+        new uScriptAct_NGUI_Set_SpriteFillValue().In(go, 0.25f);
+        Assert.Equal(("boost_full", 0.25f), (sprite.spriteName, sprite.fillAmount));
+    }
 }
