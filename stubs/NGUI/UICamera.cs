@@ -214,7 +214,7 @@ public class UICamera : MonoBehaviour
             if (!Contains(cam.cachedCamera, w.worldCorners, inPos)) continue;
             if (best == null || w.depth >= best.depth) best = w;
         }
-        lastHit = UnityEngine.StandIn.Hits.On(best != null ? best.GetComponent<Collider>() : null);
+        lastHit = new RaycastHit { collider = best != null ? best.GetComponent<Collider>() : null };
         return best != null;
     }
 

@@ -26,19 +26,14 @@ namespace UnityEngine
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.NotReachable;
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
         public static string version { get; set; } = "1.0";
-        public static string unityVersion { get { return "2017.4.0f1"; } }
         public static string identifier { get; set; } = "com.game.hovercraft";
-        public static string bundleIdentifier { get { return identifier; } }
         public static string productName { get; set; } = "Hovercraft";
-        public static string companyName { get; set; } = string.Empty;
         public static string dataPath { get { return AppContext.BaseDirectory; } }
         public static string persistentDataPath { get { return System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hovercraft-persistent"); } }
         public static string temporaryCachePath { get { return System.IO.Path.GetTempPath(); } }
         public static string streamingAssetsPath { get { return System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets"); } }
         public static int targetFrameRate { get; set; } = -1;
         public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
-        public static bool genuine { get { return true; } }
-        public static bool genuineCheckAvailable { get { return false; } }
         /// <summary>Each URL that the game asked to open.</summary>
         public static readonly System.Collections.Generic.List<string> OpenedUrls = new System.Collections.Generic.List<string>();
         public static bool HasQuit { get; private set; }
@@ -50,8 +45,6 @@ namespace UnityEngine
             HasQuit = true;
             StandIn.Host.Quitting();
         }
-        public static bool CanStreamedLevelBeLoaded(string levelName) { return true; }
-        public static bool CanStreamedLevelBeLoaded(int levelIndex) { return levelIndex >= 0; }
     }
 
     public partial struct Resolution
@@ -67,18 +60,9 @@ namespace UnityEngine
         public static int width { get; set; } = 1280;
         public static int height { get; set; } = 720;
         public static float dpi { get; set; } = 96f;
-        public static bool fullScreen { get; set; }
         public static int sleepTimeout { get; set; }
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-        public static bool autorotateToPortrait { get; set; }
-        public static bool autorotateToPortraitUpsideDown { get; set; }
-        public static bool autorotateToLandscapeLeft { get; set; } = true;
-        public static bool autorotateToLandscapeRight { get; set; } = true;
         public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
-        public static Resolution[] resolutions { get { return new[] { currentResolution }; } }
-        public static Rect safeArea { get { return new Rect(0, 0, width, height); } }
-        public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
-        public static void SetResolution(int w, int h, bool full, int preferredRefreshRate) { SetResolution(w, h, full); }
     }
     public static partial class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
 }

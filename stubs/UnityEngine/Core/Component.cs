@@ -72,7 +72,6 @@ namespace UnityEngine
         internal readonly List<Host.Timer> invokes = new List<Host.Timer>();
 
         public bool useGUILayout { get; set; } = true;
-        public bool runInEditMode { get; set; }
 
         public static void print(object message) { Debug.Log(message); }
 
@@ -88,14 +87,9 @@ namespace UnityEngine
         public void StopCoroutine(Coroutine routine) { if (routine != null) routine.routine.stopped = true; }
         public void StopCoroutine(IEnumerator routine) { foreach (var r in routines) if (r.HasTop(routine)) r.stopped = true; }
         public void StopCoroutine(string methodName) { foreach (var r in routines) if (r.methodName == methodName) r.stopped = true; }
-        public void StopAllCoroutines() { foreach (var r in routines) r.stopped = true; }
 
         public void Invoke(string methodName, float time) { invokes.Add(new Host.Timer { methodName = methodName, due = Time.time + time, repeat = -1f }); }
         public void InvokeRepeating(string methodName, float time, float repeatRate) { invokes.Add(new Host.Timer { methodName = methodName, due = Time.time + time, repeat = repeatRate }); }
-        public void CancelInvoke() { invokes.Clear(); }
-        public void CancelInvoke(string methodName) { invokes.RemoveAll(t => t.methodName == methodName); }
-        public bool IsInvoking() { return invokes.Count > 0; }
-        public bool IsInvoking(string methodName) { return invokes.Exists(t => t.methodName == methodName); }
     }
 
     public partial class YieldInstruction { }
