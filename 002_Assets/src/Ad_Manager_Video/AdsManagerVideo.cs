@@ -137,6 +137,338 @@ public partial class AdsManagerVideo : uScriptLogic
         }
     }
     
+    private void SyncUnityHooks()
+    {
+        if ((Object)local_EventListener_UnityEngine_GameObject_previous != (Object)local_EventListener_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            if (null != local_EventListener_UnityEngine_GameObject_previous)
+            {
+                uScript_ReceiveSignalString component = local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalString>();
+                if (null != component)
+                {
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_371;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_78;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_97;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_102;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_121;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_122;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_341;
+                }
+            }
+            local_EventListener_UnityEngine_GameObject_previous = local_EventListener_UnityEngine_GameObject;
+            if (null != local_EventListener_UnityEngine_GameObject)
+            {
+                uScript_ReceiveSignalString component = local_EventListener_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalString>();
+                if (null == component)
+                {
+                    component = local_EventListener_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalString>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_371;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_78;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_97;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_102;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_121;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_122;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_341;
+                }
+            }
+        }
+        if (null == owner_Connection_51 || !m_RegisteredForEvents)
+        {
+            owner_Connection_51 = parentGameObject;
+            if (null != owner_Connection_51)
+            {
+                uScript_ReceiveSignalString component = owner_Connection_51.GetComponent<uScript_ReceiveSignalString>();
+                if (null == component)
+                {
+                    component = owner_Connection_51.AddComponent<uScript_ReceiveSignalString>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_53;
+                }
+            }
+        }
+        if (null == owner_Connection_253 || !m_RegisteredForEvents)
+        {
+            owner_Connection_253 = parentGameObject;
+            if (null != owner_Connection_253)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_253.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_253.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_252;
+                }
+            }
+        }
+        if (null == owner_Connection_263 || !m_RegisteredForEvents)
+        {
+            owner_Connection_263 = parentGameObject;
+            if (null != owner_Connection_263)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_263.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_263.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_259;
+                }
+            }
+        }
+        if (null == owner_Connection_269 || !m_RegisteredForEvents)
+        {
+            owner_Connection_269 = parentGameObject;
+            if (null != owner_Connection_269)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_269.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_269.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_265;
+                }
+            }
+        }
+        if (null == owner_Connection_275 || !m_RegisteredForEvents)
+        {
+            owner_Connection_275 = parentGameObject;
+            if (null != owner_Connection_275)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_275.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_275.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_271;
+                }
+            }
+        }
+        if (null == owner_Connection_281 || !m_RegisteredForEvents)
+        {
+            owner_Connection_281 = parentGameObject;
+            if (null != owner_Connection_281)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_281.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_281.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_277;
+                }
+            }
+        }
+        if (null == owner_Connection_287 || !m_RegisteredForEvents)
+        {
+            owner_Connection_287 = parentGameObject;
+            if (null != owner_Connection_287)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_287.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_287.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_283;
+                }
+            }
+        }
+        if (null == owner_Connection_337 || !m_RegisteredForEvents)
+        {
+            owner_Connection_337 = parentGameObject;
+            if (null != owner_Connection_337)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_337.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_337.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_352;
+                }
+            }
+        }
+        if (null == owner_Connection_367 || !m_RegisteredForEvents)
+        {
+            owner_Connection_367 = parentGameObject;
+            if (null != owner_Connection_367)
+            {
+                uScript_ReceiveSignalGameObject component = owner_Connection_367.GetComponent<uScript_ReceiveSignalGameObject>();
+                if (null == component)
+                {
+                    component = owner_Connection_367.AddComponent<uScript_ReceiveSignalGameObject>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_382;
+                }
+            }
+        }
+    }
+    
+    private void RegisterForUnityHooks()
+    {
+        if ((Object)local_EventListener_UnityEngine_GameObject_previous != (Object)local_EventListener_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            if (null != local_EventListener_UnityEngine_GameObject_previous)
+            {
+                uScript_ReceiveSignalString component = local_EventListener_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalString>();
+                if (null != component)
+                {
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_371;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_78;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_97;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_102;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_121;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_122;
+                    component.OnReceiveSignal -= Instance_OnReceiveSignal_341;
+                }
+            }
+            local_EventListener_UnityEngine_GameObject_previous = local_EventListener_UnityEngine_GameObject;
+            if (null != local_EventListener_UnityEngine_GameObject)
+            {
+                uScript_ReceiveSignalString component = local_EventListener_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalString>();
+                if (null == component)
+                {
+                    component = local_EventListener_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalString>();
+                }
+                if (null != component)
+                {
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_371;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_78;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_97;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_102;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_121;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_122;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_341;
+                }
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_51)
+        {
+            uScript_ReceiveSignalString component = owner_Connection_51.GetComponent<uScript_ReceiveSignalString>();
+            if (null == component)
+            {
+                component = owner_Connection_51.AddComponent<uScript_ReceiveSignalString>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_53;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_253)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_253.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_253.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_252;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_263)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_263.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_263.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_259;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_269)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_269.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_269.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_265;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_275)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_275.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_275.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_271;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_281)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_281.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_281.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_277;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_287)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_287.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_287.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_283;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_337)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_337.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_337.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_352;
+            }
+        }
+        if (!m_RegisteredForEvents && null != owner_Connection_367)
+        {
+            uScript_ReceiveSignalGameObject component = owner_Connection_367.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null == component)
+            {
+                component = owner_Connection_367.AddComponent<uScript_ReceiveSignalGameObject>();
+            }
+            if (null != component)
+            {
+                component.OnReceiveSignal += Instance_OnReceiveSignal_382;
+            }
+        }
+    }
+    
     public override void SetParent(GameObject g) 
     {
         parentGameObject = g;

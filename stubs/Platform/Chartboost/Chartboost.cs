@@ -31,6 +31,8 @@ namespace ChartboostSDK
         public static event Action<CBLocation, CBImpressionError> didFailToLoadInterstitial, didFailToLoadRewardedVideo;
         public static event Action<CBLocation> didDismissInterstitial, didCloseInterstitial, didClickInterstitial, didCacheInterstitial, didCacheRewardedVideo;
         public static event Func<CBLocation, bool> shouldDisplayInterstitial;
+        public static event Action<CBLocation> didDisplayRewardedVideo, didDismissRewardedVideo, didCloseRewardedVideo, didClickRewardedVideo;
+        public static event Action<CBLocation, int> didCompleteRewardedVideo;
 
         /// <summary>For tests only: whether the location has an ad to cache.</summary>
         public static void SetAdReady(string location, bool ready) { AdFill.SetReady(Network, location, ready); }
@@ -58,6 +60,37 @@ namespace ChartboostSDK
             {
                 if (isInitialized() && AdFill.IsReady(Network, location.ToString())) { cachedVideos.Add(location.ToString()); didCacheRewardedVideo?.Invoke(location); }
                 else didFailToLoadRewardedVideo?.Invoke(location, isInitialized() ? CBImpressionError.NoAdFound : CBImpressionError.SessionNotStarted);
+            });
+        }
+
+        /// <summary>Shows a cached interstitial: at the next frame it is displayed if the game lets it
+        /// (shouldDisplayInterstitial), then dismissed and closed. With none cached nothing is shown: it fails with NoAdFound.</summary>
+        public static void showInterstitial(CBLocation location)
+        {
+            bool cached = hasInterstitial(location);
+            if (cached) cachedInterstitials.Remove(location.ToString());
+            Later.Call(() =>
+            {
+                if (!cached) { didFailToLoadInterstitial?.Invoke(location, isInitialized() ? CBImpressionError.NoAdFound : CBImpressionError.SessionNotStarted); return; }
+                if (shouldDisplayInterstitial != null && !shouldDisplayInterstitial(location)) return;
+                didDismissInterstitial?.Invoke(location);
+                didCloseInterstitial?.Invoke(location);
+            });
+        }
+
+        /// <summary>Shows a cached rewarded video: at the next frame it is displayed, completed (no reward amount is
+        /// known here, so 0), dismissed and closed. With none cached nothing is shown: the video fails with NoAdFound.</summary>
+        public static void showRewardedVideo(CBLocation location)
+        {
+            bool cached = hasRewardedVideo(location);
+            if (cached) cachedVideos.Remove(location.ToString());
+            Later.Call(() =>
+            {
+                if (!cached) { didFailToLoadRewardedVideo?.Invoke(location, isInitialized() ? CBImpressionError.NoAdFound : CBImpressionError.SessionNotStarted); return; }
+                didDisplayRewardedVideo?.Invoke(location);
+                didCompleteRewardedVideo?.Invoke(location, 0);
+                didDismissRewardedVideo?.Invoke(location);
+                didCloseRewardedVideo?.Invoke(location);
             });
         }
 

@@ -91,7 +91,7 @@ public partial class AdsManagerStatic : uScriptLogic
                   System.String                  local_ApplovinAndSummary_System_String_2375_UnityEngine_string = local_ApplovinAndSummary_System_String;
                   System.String                  local_2375_Result_UnityEngine_string = default(System.String );
                   
-                  logic_uScriptAct_AL_PreloadInterstitialAd_uScriptAct_AL_PreloadInterstitialAd_2375.In(local_ApploviniOSSummary_System_String_2375_UnityEngine_string, local_ApplovinAndSummary_System_String_2375_UnityEngine_string, out local_2375_Result_UnityEngine_string);
+                  logic_uScriptAct_AL_PreloadInterstitialAd_uScriptAct_AL_PreloadInterstitialAd_2375.In(local_ApploviniOSSummary_System_String_2375_UnityEngine_string, local_ApplovinAndSummary_System_String_2375_UnityEngine_string, ref local_2375_Result_UnityEngine_string);
                   
                   
                   

@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class AdsManagerStatic : uScriptLogic
 {
+    private void RegisterForUnityHooks()
+    {
+        SyncUnityHooks();
+    }
+
     private void SyncUnityHooks()
     {
         if (AdEventListener_previous != AdEventListener || !m_RegisteredForEvents)

@@ -250,7 +250,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String local_316_System_String_of_MakeInterstitial = System.String.Empty;
 		System.String local_316_System_String_of_ResultText = System.String.Empty;
 		local_316_System_String_of_AppID = local_FBiOSSummary_System_String;
-		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_316.In(local_316_System_String_of_AppID, local_316_System_String_of_MakeInterstitial, out local_316_System_String_of_ResultText);
+		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_316.In(local_316_System_String_of_AppID, local_316_System_String_of_MakeInterstitial, ref local_316_System_String_of_ResultText);
 		
 	}
 	private void Relay_In_321()
@@ -296,7 +296,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String local_323_System_String_of_ResultText = System.String.Empty;
 		local_323_System_String_of_AppID = local_FBiOSMain_System_String;
 		local_323_System_String_of_MakeInterstitial = local_FBAndMain_System_String;
-		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_323.In(local_323_System_String_of_AppID, local_323_System_String_of_MakeInterstitial, out local_323_System_String_of_ResultText);
+		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_323.In(local_323_System_String_of_AppID, local_323_System_String_of_MakeInterstitial, ref local_323_System_String_of_ResultText);
 		
 	}
 	private void Relay_SendSignal_326()

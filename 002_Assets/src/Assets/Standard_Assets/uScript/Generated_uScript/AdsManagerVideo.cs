@@ -682,7 +682,7 @@ local_300_System_String = local_FacebookiOSVid_System_String;
 
 local_301_System_String = local_FacebookAndVid_System_String;
 
-logic_uScriptAct_FBA_LoadRewarded_uScriptAct_FBA_LoadRewarded_297.In(local_300_System_String, local_301_System_String, out local_302_System_String);
+logic_uScriptAct_FBA_LoadRewarded_uScriptAct_FBA_LoadRewarded_297.In(local_300_System_String, local_301_System_String, ref local_302_System_String);
 }
 
 private void Relay_In_300()

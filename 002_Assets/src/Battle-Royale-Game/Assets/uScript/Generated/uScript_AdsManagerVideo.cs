@@ -523,7 +523,7 @@ using Object = UnityEngine.Object;
         void Relay_In_40()
         {
             System.String logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_Error_40 = "";
-            logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_uScriptAct_AL_LoadIncentivizedInterstitialAd_40.In(local_ApploviniOSVid_System_String, local_ApplovinAndVid_System_String, out logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_Error_40);
+            logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_uScriptAct_AL_LoadIncentivizedInterstitialAd_40.In(local_ApploviniOSVid_System_String, local_ApplovinAndVid_System_String, ref logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_Error_40);
         }
         
         void Relay_In_41()

@@ -674,7 +674,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Relay_In_138()
    {
       UnityEngine.RuntimePlatform logic_uScriptAct_GetRuntimePlatform_Platform_uScriptAct_GetRuntimePlatform_138 = UnityEngine.RuntimePlatform.OSXEditor;
-      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_138.In(ref logic_uScriptAct_GetRuntimePlatform_Platform_uScriptAct_GetRuntimePlatform_138);
+      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_138.In(out logic_uScriptAct_GetRuntimePlatform_Platform_uScriptAct_GetRuntimePlatform_138);
       local_Platform_UnityEngine_RuntimePlatform = logic_uScriptAct_GetRuntimePlatform_Platform_uScriptAct_GetRuntimePlatform_138;
       
       if (logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_138.Out)
@@ -922,7 +922,7 @@ public partial class AdsManagerStatic : uScriptLogic
    private void Relay_In_175()
    {
       System.String logic_uScriptAct_GMA_ReleaseInterstitial_Return_uScriptAct_GMA_ReleaseInterstitial_175 = (System.String)"";
-      logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_175.In(local_AdMobiOSLoad_System_String, local_AdMobAndLoad_System_String, ref logic_uScriptAct_GMA_ReleaseInterstitial_Return_uScriptAct_GMA_ReleaseInterstitial_175);
+      logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_175.In(local_AdMobiOSLoad_System_String, local_AdMobAndLoad_System_String, out logic_uScriptAct_GMA_ReleaseInterstitial_Return_uScriptAct_GMA_ReleaseInterstitial_175);
       local_StaticAdUnit_System_String = logic_uScriptAct_GMA_ReleaseInterstitial_Return_uScriptAct_GMA_ReleaseInterstitial_175;
       
       if (logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_175.Out)
