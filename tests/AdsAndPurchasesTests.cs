@@ -55,4 +55,36 @@ public class AdsAndPurchasesTests
 
         Assert.Equal(new[] { "failed rewardedVideo" }, heard);
     }
+
+    [Fact]
+    public void ARewardedVideoDoneOnANetworkIsPassedOnAsCoinsEarnedFromThatNetwork()
+    {
+        Host.Reset();
+        var manager = new GameObject("AdsManagerVideo");
+        manager.AddComponent<AdsManagerVideo_Component>();
+        var heard = new List<string>();
+        new GameObject("Shop").AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(manager, "RewardedVideoDoneSupersonic", string.Empty);
+        Host.Run(1);
+
+        Assert.Contains("EarnCoinsDone Supersonic", heard);
+        Assert.Contains(Host.Log, l => l.Contains("Ads Manager Video - Earn Coins Done: Supersonic"));
+    }
+
+    [Fact]
+    public void TheStaticAdManagerHearsThatTheMainMenuAdIsDone()
+    {
+        Host.Reset();
+        var manager = new GameObject("AdsManagerStatic");
+        manager.AddComponent<AdsManagerStatic_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(manager, "MainMenuDone", "Unity");
+        Host.Run(1);
+
+        Assert.Contains(Host.Log, l => l.Contains("Ads Manager Static - Main Menu Done: Unity"));
+        Assert.DoesNotContain(Host.Log, l => l.Contains("Game Summary Done"));
+    }
 }
