@@ -87,4 +87,19 @@ public class AdsAndPurchasesTests
         Assert.Contains(Host.Log, l => l.Contains("Ads Manager Static - Main Menu Done: Unity"));
         Assert.DoesNotContain(Host.Log, l => l.Contains("Game Summary Done"));
     }
+
+    [Fact]
+    public void AdPriorityOverridesReportOnlyTheCollectionThatHasNoPriorityKeys()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        new uScriptAct_SetPersistentDataString().In("Unity", "AdPriorityStatic", (PersistentData.DataType)0, "1");
+        new GameObject("AdPriorityOverrides").AddComponent<AdPriorityOverrides_Component>();
+
+        Host.Run(3);
+
+        Assert.Contains("Ad Priority Override - No string keys found for ad priority collection: AdPriorityVideo", Host.Log);
+        Assert.DoesNotContain(Host.Log, l => l.Contains("collection: AdPriorityStatic"));
+    }
 }

@@ -98,4 +98,16 @@ public class MultiplayerTests
         Host.Run(2);
         Assert.Equal(new byte[] { 7, 8 }, received);
     }
+
+    [Fact]
+    public void TheServerAsksForItsShellSceneWhenItStarts()
+    {
+        Host.Reset();
+        var init = new GameObject("ServerInit").AddComponent<ServerInit_Component>();
+        init.LoadingScene = "Server Lobby";
+
+        Host.Run(2);
+
+        Assert.Equal(new[] { "Server Lobby" }, Host.ScenesAskedFor);
+    }
 }
