@@ -63,7 +63,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         local_637_System_String = local_StarLevelKey_System_String;
         local_637_System_String_0 = local_ModelCollection_System_String;
         // call on the node.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_637.In(local_637_System_String, local_637_System_String_0, local_637_Type, local_637_System_Int32, ref local_637_System_Int32_0);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_637.In(local_637_System_String, local_637_System_String_0, local_637_Type, local_637_System_Int32, out local_637_System_Int32_0);
         // get values from a node.
         // int = int
         local_StarLevel_System_Int32 = local_637_System_Int32_0;
@@ -215,7 +215,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         local_652_System_Object = local_StatsData_System_Object;
         local_652_System_Object_0 = local_GLIDData_System_Object;
         // call on the node.
-        logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_652.In(local_652_System_Object, local_652_System_Object_0, ref local_652_System_Object_2);
+        logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_652.In(local_652_System_Object, local_652_System_Object_0, out local_652_System_Object_2);
         // get values from a node.
         // object = object
         local_StatsData_System_Object = local_652_System_Object_2;
@@ -383,7 +383,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         string local_677_System_String = string.Empty;
         string local_677_System_String_0 = string.Empty;
         // call on the node.
-        logic_uScriptAct_AGL_ClientGetPlayerId_uScriptAct_AGL_ClientGetPlayerId_677.In(ref local_677_System_String, ref local_677_System_String_0);
+        logic_uScriptAct_AGL_ClientGetPlayerId_uScriptAct_AGL_ClientGetPlayerId_677.In(out local_677_System_String, out local_677_System_String_0);
         // get values from a node.
         // string = string
         local_GLPlayerId_System_String = local_677_System_String;
@@ -532,7 +532,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         local_697_System_Object = local_SpawnData_System_Object;
         local_697_System_Object_0 = local_GLIDData_System_Object;
         // call on the node.
-        logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_697.In(local_697_System_Object, local_697_System_Object_0, ref local_697_System_Object_2);
+        logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_697.In(local_697_System_Object, local_697_System_Object_0, out local_697_System_Object_2);
         // get values from a node.
         // object = object
         local_SpawnData_System_Object = local_697_System_Object_2;
@@ -809,7 +809,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         // set a local variable values.
         local_729_UnityEngine_Bounds = local_PaddedModelBounds_UnityEngine_Bounds;
         // call on the node.
-        logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_729.In(local_729_UnityEngine_Bounds, ref local_729_UnityEngine_Vector3_0, ref local_729_UnityEngine_Vector3_1, ref local_729_UnityEngine_Vector3_2, ref local_729_UnityEngine_Vector3_3, ref local_729_UnityEngine_Vector3_4);
+        logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_729.In(local_729_UnityEngine_Bounds, out local_729_UnityEngine_Vector3_0, out local_729_UnityEngine_Vector3_1, out local_729_UnityEngine_Vector3_2, out local_729_UnityEngine_Vector3_3, out local_729_UnityEngine_Vector3_4);
         // get values from a node.
         // UnityEngine.Vector3 = UnityEngine.Vector3
         local_ModelCenter_UnityEngine_Vector3 = local_729_UnityEngine_Vector3_0;
@@ -867,7 +867,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         // set a local variable values.
         local_731_UnityEngine_GameObject = Model;
         // call on the node.
-        logic_uScriptAct_CalculateBoundsForBaseVoxelsInManager_uScriptAct_CalculateBoundsForBaseVoxelsInManager_731.In(local_731_UnityEngine_GameObject, ref local_731_UnityEngine_Vector3, ref local_731_UnityEngine_Bounds_0, ref local_731_UnityEngine_Bounds_1);
+        logic_uScriptAct_CalculateBoundsForBaseVoxelsInManager_uScriptAct_CalculateBoundsForBaseVoxelsInManager_731.In(local_731_UnityEngine_GameObject, out local_731_UnityEngine_Vector3, out local_731_UnityEngine_Bounds_0, out local_731_UnityEngine_Bounds_1);
         // get values from a node.
         // UnityEngine.Vector3 = UnityEngine.Vector3
         local_CenterOfMass_UnityEngine_Vector3 = local_731_UnityEngine_Vector3;
@@ -947,7 +947,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         // set a local variable values.
         local_747_UnityEngine_GameObject = Model;
         // call on the node.
-        logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_747.In(local_747_UnityEngine_GameObject, ref local_747_System_Int32, ref local_747_System_Int32_0);
+        logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_747.In(local_747_UnityEngine_GameObject, out local_747_System_Int32, out local_747_System_Int32_0);
         // get values from a node.
         // int = int
         local_VoxelsTotal_System_Int32 = local_747_System_Int32;

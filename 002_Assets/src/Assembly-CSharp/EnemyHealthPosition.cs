@@ -689,7 +689,7 @@ private void Relay_In_139 () {
       }
       {
       }
-      logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_139.In(ref od, ref oe, ref of);
+      logic_uScriptAct_GetScreenResolution_uScriptAct_GetScreenResolution_139.In(out od, out oe, out of);
       local_ScreenWidth_System_Int32 = (int) od;
       local_ScreenHeight_System_Int32 = (int) oe;
       {
@@ -715,14 +715,14 @@ private void Relay_In_141 () {
       if (cd == null || cd.Length < or) {
           System.Array.Resize<Vector3>(ref cd, or);
       }
-      logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_141.In(ca, ref cb, ref cd);
+      logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_141.In(ca, out cb, out cd);
       local_ScreenBounds_UnityEngine_Vector4 = (UnityEngine.Vector4) cb;
 }
 private void Relay_In_142 () {
       int ca = (int)0;
       float cb = (float)0;
       ca = (int) local_ScreenHeight_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_142.In(ca, ref cb);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_142.In(ca, out cb);
       local_ScreenHeightFloat_System_Single = (float) cb;
       bool Out = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_142.Out;
       if (Out == true) {
@@ -733,7 +733,7 @@ private void Relay_In_145 () {
       int ca = (int)0;
       float cb = (float)0;
       ca = (int) local_ScreenWidth_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_145.In(ca, ref cb);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_145.In(ca, out cb);
       local_ScreenWidthFloat_System_Single = (float) cb;
       bool Out = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_145.Out;
       if (Out == true) {

@@ -373,7 +373,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
       // Call the node function.
       local_Handler_UnityEngine_GameObject = ServerMessageHandler;
       local_Name_System_String = local_419_System_String;
-      logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_418.In(local_Handler_UnityEngine_GameObject, local_Name_System_String, ref local_TypeId_System_Int32);
+      logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_418.In(local_Handler_UnityEngine_GameObject, local_Name_System_String, out local_TypeId_System_Int32);
       // Set local handles of output properties updated by the node function.
       local_MoveUpdateId_System_Int32 = local_TypeId_System_Int32;
       
@@ -409,7 +409,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
       // Call the node function.
       local_Connection_UnityEngine_GameObject = owner_Connection_427;
       local_Timestamp_System_Int32 = local_SendTime_System_Int32;
-      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_425.In(local_Connection_UnityEngine_GameObject, local_Timestamp_System_Int32, ref local_Delay_System_Int32);
+      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_425.In(local_Connection_UnityEngine_GameObject, local_Timestamp_System_Int32, out local_Delay_System_Int32);
       // Set local handles of output properties updated by the node function.
       local_NetDelayMS_System_Int32 = local_Delay_System_Int32;
       
@@ -426,7 +426,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
       float local_FloatValue_System_Single = 0.0f;
       // Call the node function.
       local_Target_System_Int32 = local_NetDelayMS_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_429.In(local_Target_System_Int32, ref local_FloatValue_System_Single);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_429.In(local_Target_System_Int32, out local_FloatValue_System_Single);
       // Set local handles of output properties updated by the node function.
       local_431_System_Single = local_FloatValue_System_Single;
       
@@ -507,7 +507,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
       // Call the node function.
       local_Connection_UnityEngine_GameObject = owner_Connection_443;
       local_Timestamp_System_Int32 = local_MessageTime_System_Int32;
-      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_441.In(local_Connection_UnityEngine_GameObject, local_Timestamp_System_Int32, ref local_Delay_System_Int32);
+      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_441.In(local_Connection_UnityEngine_GameObject, local_Timestamp_System_Int32, out local_Delay_System_Int32);
       // Set local handles of output properties updated by the node function.
       local_NetDelayMS_System_Int32 = local_Delay_System_Int32;
       
@@ -522,7 +522,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
    {
       int local_Timestamp_System_Int32 = 0;
       // Call the node function.
-      logic_uScriptAct_GetNetworkTimestamp_uScriptAct_GetNetworkTimestamp_446.In(ref local_Timestamp_System_Int32);
+      logic_uScriptAct_GetNetworkTimestamp_uScriptAct_GetNetworkTimestamp_446.In(out local_Timestamp_System_Int32);
       // Set local handles of output properties updated by the node function.
       this.local_Timestamp_System_Int32 = local_Timestamp_System_Int32;
       
@@ -702,7 +702,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
       // Call the node function.
       local_First_System_Object = local_MessageBytes_System_Object;
       local_Second_System_Object = local_RemoteMoveBytes_System_Object;
-      logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_453.In(local_First_System_Object, local_Second_System_Object, ref local_Merged_System_Object);
+      logic_uScriptAct_MemoryStreamMerger_uScriptAct_MemoryStreamMerger_453.In(local_First_System_Object, local_Second_System_Object, out local_Merged_System_Object);
       // Set local handles of output properties updated by the node function.
       local_RemoteMoveBytes_System_Object = local_Merged_System_Object;
       

@@ -84,7 +84,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         object param5 = (object)string.Empty;
         object param6 = (object)string.Empty;
         //invoke main method
-        logic_uScriptAct_SaveVoxelModelToStreamWithManager_uScriptAct_SaveVoxelModelToStreamWithManager_388.In( param0, param1, param2, param3, param4, ref param5, ref param6 );
+        logic_uScriptAct_SaveVoxelModelToStreamWithManager_uScriptAct_SaveVoxelModelToStreamWithManager_388.In( param0, param1, param2, param3, param4, out param5, out param6 );
         logic_uScriptAct_SaveVoxelModelToStreamWithManager_Driven_388 = true;
         //set values for all non-null output properties
         local_ModelData_System_Object = param5;
@@ -106,7 +106,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         object param0 = (object)string.Empty;
         object param1 = (object)string.Empty;
         //invoke driven method
-        logic_uScriptAct_SaveVoxelModelToStreamWithManager_Driven_388 = logic_uScriptAct_SaveVoxelModelToStreamWithManager_uScriptAct_SaveVoxelModelToStreamWithManager_388.Driven( ref param0, ref param1 );
+        logic_uScriptAct_SaveVoxelModelToStreamWithManager_Driven_388 = logic_uScriptAct_SaveVoxelModelToStreamWithManager_uScriptAct_SaveVoxelModelToStreamWithManager_388.Driven( out param0, out param1 );
         if ( logic_uScriptAct_SaveVoxelModelToStreamWithManager_Driven_388 == true )
         {
             //set values for all non-null output properties
@@ -170,7 +170,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         int param1 = (int)0;
         int param2 = (int)0;
         //invoke main method
-        logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_391.In( param0, ref param1, ref param2 );
+        logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_391.In( param0, out param1, out param2 );
         //set values for all non-null output properties
         local_VoxelsTotal_System_Int32 = param1;
         bool test = logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_391.Out;
@@ -313,7 +313,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         UnityEngine.Mesh param1 = (UnityEngine.Mesh)default(UnityEngine.Mesh);
         bool param2 = (bool)false;
         //invoke main method
-        logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_402.In( param0, ref param1, param2 );
+        logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_402.In( param0, out param1, param2 );
         //set values for all non-null output properties
         local_ModelMesh_UnityEngine_Mesh = (UnityEngine.Mesh)param1;
         bool test_0 = logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_402.Out;
@@ -353,7 +353,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         object param0 = (object)local_MessageData_System_Object;
         object param1 = (object)string.Empty;
         //invoke main method
-        logic_uScriptAct_SetObject_uScriptAct_SetObject_407.In( param0, ref param1 );
+        logic_uScriptAct_SetObject_uScriptAct_SetObject_407.In( param0, out param1 );
         //set values for all non-null output properties
         local_ModelData_System_Object = param1;
         bool test_0 = logic_uScriptAct_SetObject_uScriptAct_SetObject_407.Out;
@@ -376,7 +376,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         int param1 = (int)0;
         int param2 = (int)0;
         //invoke main method
-        logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_411.In( param0, ref param1, ref param2 );
+        logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_411.In( param0, out param1, out param2 );
         //set values for all non-null output properties
         local_VoxelsTotal_System_Int32 = param1;
         bool test_0 = logic_uScriptAct_GetBaseVoxelCountsFromManager_uScriptAct_GetBaseVoxelCountsFromManager_411.Out;
@@ -399,7 +399,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         UnityEngine.Mesh param2 = (UnityEngine.Mesh)local_ModelMesh_UnityEngine_Mesh;
         UnityEngine.Mesh param3 = (UnityEngine.Mesh)default(UnityEngine.Mesh);
         //invoke main method
-        logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_uScriptAct_BuildMeshFromBaseVoxelsInManager_414.In( param0, param1, param2, ref param3 );
+        logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_uScriptAct_BuildMeshFromBaseVoxelsInManager_414.In( param0, param1, param2, out param3 );
         logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_Driven_414 = true;
         //set values for all non-null output properties
         local_ModelMesh_UnityEngine_Mesh = (UnityEngine.Mesh)param3;
@@ -420,7 +420,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     {
         UnityEngine.Mesh param0 = (UnityEngine.Mesh)default(UnityEngine.Mesh);
         //invoke driven method
-        logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_Driven_414 = logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_uScriptAct_BuildMeshFromBaseVoxelsInManager_414.Driven( ref param0 );
+        logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_Driven_414 = logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_uScriptAct_BuildMeshFromBaseVoxelsInManager_414.Driven( out param0 );
         if ( logic_uScriptAct_BuildMeshFromBaseVoxelsInManager_Driven_414 == true )
         {
             //set values for all non-null output properties
@@ -739,7 +739,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
             System.Array.Resize<GameObject>(ref param2, (int)param2__size);
         }
         //invoke main method
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_450.RemoveFromList( param0, param1, ref param2, ref param3 );
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_450.RemoveFromList( param0, param1, ref param2, out param3 );
         //set values for all non-null output properties
         local_VoxelPowerCores_UnityEngine_GameObjectArray = (GameObject[])param2;
         local_447_System_Int32 = (int)param3;

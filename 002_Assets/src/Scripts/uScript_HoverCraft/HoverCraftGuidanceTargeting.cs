@@ -360,7 +360,7 @@ public partial class HoverCraftGuidanceTargeting : uScriptLogic
       UnityEngine.LayerMask local_81_UnityEngine_LayerMask = (UnityEngine.LayerMask)0;      
       System.Int32 local_81_System_Int32 = (System.Int32) 0;            
       local_81_UnityEngine_LayerMask = CombatTargetingLayer;
-      logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_81.In(local_81_UnityEngine_LayerMask, ref local_81_System_Int32);
+      logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_81.In(local_81_UnityEngine_LayerMask, out local_81_System_Int32);
       
       local_CombatMaskInt_System_Int32 = local_81_System_Int32;
       
@@ -547,7 +547,7 @@ public partial class HoverCraftGuidanceTargeting : uScriptLogic
       System.Single local_108_System_Single_1 = (System.Single) 0;            
       local_108_System_String = local_HealthKey_System_String;      
       local_108_System_String_1 = local_Instance_System_String;      
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_108.In(local_108_System_String, local_108_System_String_1, local_108_DataType, local_108_System_Single, ref local_108_System_Single_1);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_108.In(local_108_System_String, local_108_System_String_1, local_108_DataType, local_108_System_Single, out local_108_System_Single_1);
       
       local_Health_System_Single = local_108_System_Single_1;
       
@@ -567,7 +567,7 @@ public partial class HoverCraftGuidanceTargeting : uScriptLogic
       System.Single local_110_System_Single_1 = (System.Single) 0;            
       local_110_System_String = local_AmmoKey_System_String;      
       local_110_System_String_1 = local_Instance_System_String;      
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_110.In(local_110_System_String, local_110_System_String_1, local_110_DataType, local_110_System_Single, ref local_110_System_Single_1);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_110.In(local_110_System_String, local_110_System_String_1, local_110_DataType, local_110_System_Single, out local_110_System_Single_1);
       
       local_Ammo_System_Single = local_110_System_Single_1;
       
@@ -801,7 +801,7 @@ public partial class HoverCraftGuidanceTargeting : uScriptLogic
       System.Single local_136_System_Single_1 = (System.Single) 0;            
       local_136_System_String = local_DistToTargetKey_System_String;      
       local_136_System_String_1 = local_Instance_System_String;      
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_136.In(local_136_System_String, local_136_System_String_1, local_136_DataType, local_136_System_Single, ref local_136_System_Single_1);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_136.In(local_136_System_String, local_136_System_String_1, local_136_DataType, local_136_System_Single, out local_136_System_Single_1);
       
       local_DistanceToTarget_System_Single = local_136_System_Single_1;
       
@@ -821,7 +821,7 @@ public partial class HoverCraftGuidanceTargeting : uScriptLogic
       System.Single local_139_System_Single_1 = (System.Single) 0;            
       local_139_System_String = local_DistToAgentKey_System_String;      
       local_139_System_String_1 = local_Instance_System_String;      
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_139.In(local_139_System_String, local_139_System_String_1, local_139_DataType, local_139_System_Single, ref local_139_System_Single_1);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_139.In(local_139_System_String, local_139_System_String_1, local_139_DataType, local_139_System_Single, out local_139_System_Single_1);
       
       local_DistanceToAgent_System_Single = local_139_System_Single_1;
       

@@ -232,7 +232,7 @@ public partial class FileDialogListWrapping : uScriptLogic
 		int loopCount = (logic_uScriptAct_GetPersistentDataTimeKeys_Result_16 == null) ? 0 : logic_uScriptAct_GetPersistentDataTimeKeys_Result_16.Length;
 		System.Array.Resize(ref logic_uScriptAct_GetPersistentDataTimeKeys_Result_16, (0 > loopCount) ? 0 : loopCount);
 		}}
-        logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_16.In(logic_uScriptAct_GetPersistentDataTimeKeys_ModelName_16, logic_uScriptAct_GetPersistentDataTimeKeys_DataType_16, ref logic_uScriptAct_GetPersistentDataTimeKeys_Result_16);
+        logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_16.In(logic_uScriptAct_GetPersistentDataTimeKeys_ModelName_16, logic_uScriptAct_GetPersistentDataTimeKeys_DataType_16, out logic_uScriptAct_GetPersistentDataTimeKeys_Result_16);
         local_UserFiles_System_StringArray = (String[])logic_uScriptAct_GetPersistentDataTimeKeys_Result_16;
         if (logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_16.Out)
         {
@@ -249,7 +249,7 @@ public partial class FileDialogListWrapping : uScriptLogic
 		int loopCount = (logic_uScriptAct_GetPersistentDataTimeKeys_Result_17 == null) ? 0 : logic_uScriptAct_GetPersistentDataTimeKeys_Result_17.Length;
 		System.Array.Resize(ref logic_uScriptAct_GetPersistentDataTimeKeys_Result_17, (0 > loopCount) ? 0 : loopCount);
 		}}
-        logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_17.In(logic_uScriptAct_GetPersistentDataTimeKeys_ModelName_17, logic_uScriptAct_GetPersistentDataTimeKeys_DataType_17, ref logic_uScriptAct_GetPersistentDataTimeKeys_Result_17);
+        logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_17.In(logic_uScriptAct_GetPersistentDataTimeKeys_ModelName_17, logic_uScriptAct_GetPersistentDataTimeKeys_DataType_17, out logic_uScriptAct_GetPersistentDataTimeKeys_Result_17);
         local_GameFiles_System_StringArray = (String[])logic_uScriptAct_GetPersistentDataTimeKeys_Result_17;
         if (logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_17.Out)
         {
@@ -579,7 +579,7 @@ public partial class FileDialogListWrapping : uScriptLogic
     {
         System.Int32 logic_uScriptAct_ConvertIntToFloat_IntValue_56 = (System.Int32)local_Index_System_Int32;
         System.Single logic_uScriptAct_ConvertIntToFloat_FloatValue_56 = (System.Single)local_OffsetScale_System_Single;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_56.In(logic_uScriptAct_ConvertIntToFloat_IntValue_56, ref logic_uScriptAct_ConvertIntToFloat_FloatValue_56);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_56.In(logic_uScriptAct_ConvertIntToFloat_IntValue_56, out logic_uScriptAct_ConvertIntToFloat_FloatValue_56);
         local_OffsetScale_System_Single = (System.Single)logic_uScriptAct_ConvertIntToFloat_FloatValue_56;
         if (logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_56.Out)
         {

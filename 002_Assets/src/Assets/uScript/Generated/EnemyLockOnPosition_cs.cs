@@ -708,7 +708,7 @@ if( CheckDiscardCycle ) {
          System.Array.Resize(ref local_Path_UnityEngine_Vector3_Array, size);
       }
       UnityEngine.Vector4 Out;
-      logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_137.In(local_BoundsWidget_UnityEngine_GameObject, out Out, ref local_Path_UnityEngine_Vector3_Array);
+      logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_137.In(local_BoundsWidget_UnityEngine_GameObject, out Out, out local_Path_UnityEngine_Vector3_Array);
       local_ScreenBounds_UnityEngine_Vector4 = Out;
    }
    void Relay_In_140()

@@ -46,7 +46,7 @@ public partial class MultiPlayerPosition : uScriptLogic
             {
                 System.Array.Resize<UnityEngine.Vector3>(ref vOutRef, index0);
             }
-            logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_241.In(gameObject, ref vOut, ref vOutRef);
+            logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_241.In(gameObject, out vOut, out vOutRef);
             local_ScreenBounds_UnityEngine_Vector4 = vOut;
             if(logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_241.Out)
             {
@@ -61,7 +61,7 @@ public partial class MultiPlayerPosition : uScriptLogic
             System.Int32 intValue;
             System.Single floatValue = 0f;
             intValue = (System.Int32)local_ScreenHeight_System_Int32;
-            logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_245.In(intValue, ref floatValue);
+            logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_245.In(intValue, out floatValue);
             local_ScreenHeightFloat_System_Single = floatValue;
         }
     }
@@ -72,7 +72,7 @@ public partial class MultiPlayerPosition : uScriptLogic
             System.Int32 intValue;
             System.Single floatValue = 0f;
             intValue = (System.Int32)local_ScreenWidth_System_Int32;
-            logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_246.In(intValue, ref floatValue);
+            logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_246.In(intValue, out floatValue);
             local_ScreenWidthFloat_System_Single = floatValue;
             if(logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_246.Out)
             {
@@ -317,7 +317,7 @@ public partial class MultiPlayerPosition : uScriptLogic
             {
                 CaneraWorld_previous = CaneraWorld;
             }
-            logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_299.In(gameObject, ref width, ref height);
+            logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_299.In(gameObject, out width, out height);
             local_ScreenWidth_System_Int32 = width;
             local_ScreenHeight_System_Int32 = height;
             if(logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_299.Out)

@@ -44,7 +44,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadByte( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadByte( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -58,7 +58,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadInt( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadInt( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -72,7 +72,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadFloat( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadFloat( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -86,7 +86,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadVector3( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadVector3( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -100,7 +100,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadVector4( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadVector4( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -114,7 +114,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadQuaternion( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadQuaternion( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -128,7 +128,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		Vector4 local_572_UnityEngine_Vector4 = new Vector4 ( (float)0, (float)0, (float)0, (float)0 );
 		Quaternion local_572_UnityEngine_Quaternion = new Quaternion ( (float)0, (float)0, (float)0, (float)0 );
 		Color local_572_UnityEngine_Color = new Color ( (float)0, (float)0, (float)0, (float)1 );
-		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadColor( local_572_GameObject, ref local_572_System_Int32, ref local_572_System_Int321, ref local_572_System_Single, ref local_572_UnityEngine_Vector3, ref local_572_UnityEngine_Vector4, ref local_572_UnityEngine_Quaternion, ref local_572_UnityEngine_Color );
+		logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_572.ReadColor( local_572_GameObject, out local_572_System_Int32, out local_572_System_Int321, out local_572_System_Single, out local_572_UnityEngine_Vector3, out local_572_UnityEngine_Vector4, out local_572_UnityEngine_Quaternion, out local_572_UnityEngine_Color );
 		local_ByteData_System_Int32 = local_572_System_Int32;
 	}
 	
@@ -240,7 +240,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 		NetworkReader local_589_UnityEngine_Networking_NetworkReader = null;
 		object local_589_System_Object = (object)String.Empty;
 		local_589_UnityEngine_Networking_NetworkReader = local_Reader_UnityEngine_Networking_NetworkReader;
-		logic_uScriptAct_NetworkReaderReadBytes_uScriptAct_NetworkReaderReadBytes_589.In( local_589_UnityEngine_Networking_NetworkReader, ref local_589_System_Object );
+		logic_uScriptAct_NetworkReaderReadBytes_uScriptAct_NetworkReaderReadBytes_589.In( local_589_UnityEngine_Networking_NetworkReader, out local_589_System_Object );
 		//set local variables
 		local_SpawnData_System_Object = local_589_System_Object;
 		if ( logic_uScriptAct_NetworkReaderReadBytes_uScriptAct_NetworkReaderReadBytes_589.Out == true )

@@ -24,7 +24,7 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
          Array.Resize< GameObject >( ref local_hardPoints_UnityEngine_GameObjectArray_target_245, local_CurrentAmount_System_Int32_target_245 );
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_245.RemoveFromList( local_HardPoint_UnityEngine_GameObject_target_245, local_HardPointCount_System_Int32_target_245, out local_hardPoints_UnityEngine_GameObjectArray_target_245, out local_Count_System_Int32_target_245 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_245.RemoveFromList( local_HardPoint_UnityEngine_GameObject_target_245, local_HardPointCount_System_Int32_target_245, ref local_hardPoints_UnityEngine_GameObjectArray_target_245, out local_Count_System_Int32_target_245 );
       WeaponHardPoints = local_hardPoints_UnityEngine_GameObjectArray_target_245;
       local_HardPointCount_System_Int32 = local_Count_System_Int32_target_245;
       
@@ -55,7 +55,7 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
          Array.Resize< GameObject >( ref local_hardPoints_UnityEngine_GameObjectArray_target_245, local_CurrentAmount_System_Int32_target_245 );
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_245.RemoveFromEnd( local_HardPoint_UnityEngine_GameObject_target_245, local_HardPointCount_System_Int32_target_245, out local_hardPoints_UnityEngine_GameObjectArray_target_245, out local_Count_System_Int32_target_245 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_245.RemoveFromEnd( local_HardPoint_UnityEngine_GameObject_target_245, local_HardPointCount_System_Int32_target_245, ref local_hardPoints_UnityEngine_GameObjectArray_target_245, out local_Count_System_Int32_target_245 );
       WeaponHardPoints = local_hardPoints_UnityEngine_GameObjectArray_target_245;
       local_HardPointCount_System_Int32 = local_Count_System_Int32_target_245;
       
@@ -86,7 +86,7 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
          Array.Resize< GameObject >( ref local_hardPoints_UnityEngine_GameObjectArray_target_245, local_CurrentAmount_System_Int32_target_245 );
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_245.RemoveAtIndex( local_HardPoint_UnityEngine_GameObject_target_245, local_HardPointCount_System_Int32_target_245, out local_hardPoints_UnityEngine_GameObjectArray_target_245, out local_Count_System_Int32_target_245 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_245.RemoveAtIndex( local_HardPoint_UnityEngine_GameObject_target_245, local_HardPointCount_System_Int32_target_245, ref local_hardPoints_UnityEngine_GameObjectArray_target_245, out local_Count_System_Int32_target_245 );
       WeaponHardPoints = local_hardPoints_UnityEngine_GameObjectArray_target_245;
       local_HardPointCount_System_Int32 = local_Count_System_Int32_target_245;
       

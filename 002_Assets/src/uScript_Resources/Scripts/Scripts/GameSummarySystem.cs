@@ -20,7 +20,7 @@ public partial class GameSummarySystem : uScriptLogic
         {
             System.Array.Resize<string>(ref ChosenDialog, ChosenDialog_length);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_442.In(FinalMessages, ref LocalizedString, ref ChosenDialog);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_442.In(FinalMessages, out LocalizedString, out ChosenDialog);
 
         local_HSTxt_System_String = (string)LocalizedString;
 
@@ -47,7 +47,7 @@ public partial class GameSummarySystem : uScriptLogic
         {
             System.Array.Resize<string>(ref ChosenDialog, ChosenDialog_length);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_445.In(NewDialogID, ref LocalizedString, ref ChosenDialog);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_445.In(NewDialogID, out LocalizedString, out ChosenDialog);
 
         local_NewHSTxt_System_String = (string)LocalizedString;
     }
@@ -407,7 +407,7 @@ public partial class GameSummarySystem : uScriptLogic
             ScoreLabel_previous = ScoreLabel;
         }
         Target = (UnityEngine.GameObject)ScoreLabel;
-        logic_NumberTicker_NumberTicker_493.Initiate(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_493.Initiate(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_Stop_493()
     {
@@ -433,7 +433,7 @@ public partial class GameSummarySystem : uScriptLogic
             ScoreLabel_previous = ScoreLabel;
         }
         Target = (UnityEngine.GameObject)ScoreLabel;
-        logic_NumberTicker_NumberTicker_493.Stop(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_493.Stop(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_Resume_493()
     {
@@ -459,7 +459,7 @@ public partial class GameSummarySystem : uScriptLogic
             ScoreLabel_previous = ScoreLabel;
         }
         Target = (UnityEngine.GameObject)ScoreLabel;
-        logic_NumberTicker_NumberTicker_493.Resume(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_493.Resume(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_In_494()
     {
@@ -588,7 +588,7 @@ public partial class GameSummarySystem : uScriptLogic
             MultiLabel_previous = MultiLabel;
         }
         Target = (UnityEngine.GameObject)MultiLabel;
-        logic_NumberTicker_NumberTicker_504.Initiate(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_504.Initiate(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_Stop_504()
     {
@@ -614,7 +614,7 @@ public partial class GameSummarySystem : uScriptLogic
             MultiLabel_previous = MultiLabel;
         }
         Target = (UnityEngine.GameObject)MultiLabel;
-        logic_NumberTicker_NumberTicker_504.Stop(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_504.Stop(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_Resume_504()
     {
@@ -640,7 +640,7 @@ public partial class GameSummarySystem : uScriptLogic
             MultiLabel_previous = MultiLabel;
         }
         Target = (UnityEngine.GameObject)MultiLabel;
-        logic_NumberTicker_NumberTicker_504.Resume(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_504.Resume(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_In_505()
     {
@@ -820,7 +820,7 @@ public partial class GameSummarySystem : uScriptLogic
             HighScoreNumLabel_previous = HighScoreNumLabel;
         }
         Target = (UnityEngine.GameObject)HighScoreNumLabel;
-        logic_NumberTicker_NumberTicker_515.Initiate(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_515.Initiate(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_Stop_515()
     {
@@ -846,7 +846,7 @@ public partial class GameSummarySystem : uScriptLogic
             HighScoreNumLabel_previous = HighScoreNumLabel;
         }
         Target = (UnityEngine.GameObject)HighScoreNumLabel;
-        logic_NumberTicker_NumberTicker_515.Stop(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_515.Stop(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_Resume_515()
     {
@@ -872,7 +872,7 @@ public partial class GameSummarySystem : uScriptLogic
             HighScoreNumLabel_previous = HighScoreNumLabel;
         }
         Target = (UnityEngine.GameObject)HighScoreNumLabel;
-        logic_NumberTicker_NumberTicker_515.Resume(Seconds, Reverse, FromValue, ToValue, out ElapsedTimeBeforeDelta, out ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
+        logic_NumberTicker_NumberTicker_515.Resume(Seconds, Reverse, FromValue, ToValue, ref ElapsedTimeBeforeDelta, ref ElapsedTime, Duration, DeltaTime, Target, NGUI_Font);
     }
     private void Relay_In_516()
     {
