@@ -110,4 +110,26 @@ public class MultiplayerTests
 
         Assert.Equal(new[] { "Server Lobby" }, Host.ScenesAskedFor);
     }
+
+    [Fact]
+    public void EnablingTheServerHudShowsTheServerElementsAndHidesTheClientOnes()
+    {
+        Host.Reset();
+        var serverRoot = new GameObject("ServerElements");
+        serverRoot.SetActive(false);
+        var clientPanel = new GameObject("ClientPanel");
+        var hud = new GameObject("ServerGamplayHUD").AddComponent<ServerGamplayHUD_Component>();
+        hud.ServerElementRoot = serverRoot;
+        hud.ClientElementsToDisable = new[] { clientPanel };
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(hud.gameObject, "SomethingElse");
+        Host.Run(1);
+        Assert.False(serverRoot.activeSelf);
+
+        new uScriptAct_SendSignal().SendSignal(hud.gameObject, "EnableServerHUD");
+        Host.Run(1);
+
+        Assert.True(serverRoot.activeSelf);
+        Assert.False(clientPanel.activeSelf);
+    }
 }
