@@ -132,4 +132,19 @@ public class MultiplayerTests
         Assert.True(serverRoot.activeSelf);
         Assert.False(clientPanel.activeSelf);
     }
+
+    [Fact]
+    public void ThePreGameLobbyShowsTheStatusItIsSent()
+    {
+        Host.Reset();
+        var status = new GameObject("Status").AddComponent<UILabel>();
+        var lobby = new GameObject("PreGameLobby").AddComponent<PreGameLobby_Component>();
+        lobby.StatusLabel = status.gameObject;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(lobby.gameObject, "SetStatusString", "Match Waiting");
+        Host.Run(1);
+
+        Assert.Equal("Match Waiting", status.text);
+    }
 }
