@@ -102,4 +102,24 @@ public class AdsAndPurchasesTests
         Assert.Contains("Ad Priority Override - No string keys found for ad priority collection: AdPriorityVideo", Host.Log);
         Assert.DoesNotContain(Host.Log, l => l.Contains("collection: AdPriorityStatic"));
     }
+
+    [Fact]
+    public void TheCrossPromotionOpensTheAddressSetForThePromotionPicked()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        foreach (var platform in new[] { "iOS", "Google", "Amazon", "Win" })
+        {
+            new uScriptAct_SetPersistentDataString().In("CrossPromo1" + platform, "Settings", (PersistentData.DataType)1, "https://example.com/promo-one");
+            new uScriptAct_SetPersistentDataString().In("CrossPromo2" + platform, "Settings", (PersistentData.DataType)1, "https://example.com/promo-two");
+        }
+        var promo = new GameObject("CrossPromoSystem").AddComponent<CrossPromoSystem_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(promo.gameObject, "CrossPromo2");
+        Host.Run(1);
+
+        Assert.Equal(new[] { "https://example.com/promo-two" }, Application.OpenedUrls);
+    }
 }

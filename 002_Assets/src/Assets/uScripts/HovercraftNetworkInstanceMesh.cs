@@ -1582,7 +1582,7 @@ public class HovercraftNetworkInstanceMesh : uScriptLogic
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_WorldPosition = new Vector3();
         UnityEngine.Quaternion uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_WorldRotation = new Quaternion();
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_LocalPosition = new Vector3(0f, 0f, 0f);
-        UnityEngine.Quaternion uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_LocalRotation = new Quaternion();
+        UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_LocalRotation = new Vector3();
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_LocalScale = new Vector3(0f, 0f, 0f);
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_LossyWorldScale = new Vector3(0f, 0f, 0f);
         uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_104_Target = owner_Connection_105;
@@ -2343,7 +2343,7 @@ public class HovercraftNetworkInstanceMesh : uScriptLogic
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_WorldPosition = new Vector3();
         UnityEngine.Quaternion uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_WorldRotation = new Quaternion();
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_LocalPosition = new Vector3(0f, 0f, 0f);
-        UnityEngine.Quaternion uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_LocalRotation = new Quaternion();
+        UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_LocalRotation = new Vector3();
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_LocalScale = new Vector3(0f, 0f, 0f);
         UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_LossyWorldScale = new Vector3(0f, 0f, 0f);
         uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_210_Target = owner_Connection_209;
