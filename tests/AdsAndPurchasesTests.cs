@@ -122,4 +122,24 @@ public class AdsAndPurchasesTests
 
         Assert.Equal(new[] { "https://example.com/promo-two" }, Application.OpenedUrls);
     }
+
+    [Fact]
+    public void OpeningTheMenuAsksForAnAdAtOnceUnlessTheModelChanged()
+    {
+        Host.Reset();
+        var menu = new GameObject("MainMenu");
+        var signal = new GameObject("MainMenuAdSignal").AddComponent<MainMenuAdSignal_Component>();
+        signal.MainMenuObj = menu;
+        signal.ModelChanged = true;
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(menu, "MenuOpened");
+        Host.Run(1);
+        Assert.DoesNotContain("AD IMMEDIATE", Host.Log);
+
+        signal.ModelChanged = false;
+        new uScriptAct_SendSignal().SendSignal(menu, "MenuOpened");
+        Host.Run(1);
+
+        Assert.Contains("AD IMMEDIATE", Host.Log);
+    }
 }
