@@ -142,4 +142,19 @@ public class AdsAndPurchasesTests
 
         Assert.Contains("AD IMMEDIATE", Host.Log);
     }
+
+    [Fact]
+    public void PlayingTheExtraVideoHidesItsButton()
+    {
+        Host.Reset();
+        var button = new GameObject("ExtraVidButton");
+        var extra = new GameObject("ExtraVid").AddComponent<ExtraVid_Component>();
+        extra.ExtraVidButton = button;
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(extra.gameObject, "PlayExtraVid");
+        Host.Run(1);
+
+        Assert.False(button.activeSelf);
+    }
 }
