@@ -32,6 +32,185 @@ public class NetworkTests
         Assert.Equal(new byte[] { 1, 2, 3 }, received);
     }
 
+    [Fact]
+    public void AClientStartedByTheClientManagerSendsACustomMessageThatTheServerHandlerReadsBack()
+    {
+        Host.Reset();
+        var server = new GameObject("Server");
+        server.SetActive(false);
+        var handler = server.AddComponent<NetworkMessageServerHandler>();
+        handler.messagesToHandle = new[] { new NetworkMessageHandler.MessageHandler { name = "Score", typeName = "Highest", typeIdOffset = 2 } };
+        NetworkMessage received = null;
+        handler.NetworkMessageEvent += message => received = message;
+        server.SetActive(true);
+        int maxPlayers;
+        new uScriptAct_ServerConfigure().In(out maxPlayers);
+        var listen = new uScriptAct_ServerListen();
+        listen.In("", 7777, null);
+        Assert.True(listen.Success);
+
+        new GameObject("Client").AddComponent<NetworkClientManager>();
+        new uScriptAct_ClientConnectToServer().In("localhost", 7777, null);
+        Host.Run(2);
+        Assert.True(NetworkClientManager.Instance.IsConnected);
+
+        int sentAt = NetworkTransport.GetNetworkTimestamp();
+        new uScriptAct_ClientSendCustomMessage().In(handler.MessageTypeIdWithName("Score"), null, 0, new byte[] { 4, 5, 6 });
+        Host.Run(2);
+        object payload;
+        GameObject target;
+        int timestamp;
+        new uScriptAct_ProcessCustomMessage().In(received, out payload, out target, out timestamp);
+        Assert.Equal(new byte[] { 4, 5, 6 }, payload);
+        Assert.Equal(sentAt, timestamp);
+        Assert.Null(target);
+    }
+
+    static NetworkMessageServerHandler StartServer(params NetworkMessageHandler.MessageHandler[] messages)
+    {
+        var server = new GameObject("Server");
+        server.SetActive(false);
+        var handler = server.AddComponent<NetworkMessageServerHandler>();
+        handler.messagesToHandle = messages;
+        server.SetActive(true);
+        var listen = new uScriptAct_ServerListen();
+        listen.In("", 7777, null);
+        Assert.True(listen.Success);
+        return handler;
+    }
+
+    static NetworkMessageHandler.MessageHandler Message(string name, string typeName, byte offset = 0)
+    {
+        return new NetworkMessageHandler.MessageHandler { name = name, typeName = typeName, typeIdOffset = offset };
+    }
+
+    [Fact]
+    public void TheServerDisconnectingASendersConnectionLeavesTheClientManagerUnconnected()
+    {
+        Host.Reset();
+        var handler = StartServer(Message("Hello", "Highest", 3), Message("Gone", "Disconnect"));
+        var seen = new System.Collections.Generic.List<NetworkMessage>();
+        handler.NetworkMessageEvent += seen.Add;
+        new GameObject("Client").AddComponent<NetworkClientManager>();
+        new uScriptAct_ClientConnectToServer().In("localhost", 7777, null);
+        Host.Run(2);
+        new uScriptAct_ClientSendCustomMessage().In(handler.MessageTypeIdWithName("Hello"), null, 0, null);
+        Host.Run(2);
+        int remote, local;
+        new uScriptAct_GetServerConnectionCount().In(out remote, out local);
+        Assert.Equal(1, remote);
+
+        new uScriptAct_ServerDisconnectPlayerForConnection().In(null, seen[0]);
+        Host.Run(2);
+        Assert.False(NetworkClientManager.Instance.IsConnected);
+        Assert.Equal(MsgType.Disconnect, seen[1].msgType);
+        new uScriptAct_GetServerConnectionCount().In(out remote, out local);
+        Assert.Equal(0, remote);
+    }
+
+    [Fact]
+    public void AClientManagerThatFindsNoServerHandsTheErrorToItsClientHandler()
+    {
+        Host.Reset();
+        new GameObject("Client").AddComponent<NetworkClientManager>();
+        var client = new GameObject("ClientHandler");
+        client.SetActive(false);
+        var handler = client.AddComponent<NetworkMessageClientHandler>();
+        handler.messagesToHandle = new[] { Message("Error", "Error") };
+        NetworkMessage error = null;
+        handler.NetworkMessageEvent += message => error = message;
+        client.SetActive(true);
+
+        new uScriptAct_ClientConnectToServer().In("localhost", 7000, null);
+        Host.Run(2);
+        Assert.False(NetworkClientManager.Instance.IsConnected);
+        string text;
+        int code;
+        new uScriptAct_ProcessErrorMessage().In(error, out text, out code);
+        Assert.Equal(6, code);
+    }
+
+    [Fact]
+    public void ASendToAllLeavesOutTheHostsLocalClientWhenLocalIsNotIncluded()
+    {
+        Host.Reset();
+        StartServer();
+        new GameObject("Host").AddComponent<NetworkClientManager>();
+        var client = new GameObject("ClientHandler");
+        client.SetActive(false);
+        var handler = client.AddComponent<NetworkMessageClientHandler>();
+        handler.messagesToHandle = new[] { Message("News", "Highest", 4) };
+        int localReceived = 0;
+        handler.NetworkMessageEvent += message => localReceived++;
+        client.SetActive(true);
+        new uScriptAct_ClientConnectToLocalServer().In();
+        var remote = new NetworkClient();
+        byte[] remoteReceived = null;
+        remote.RegisterHandler(handler.MessageTypeIdWithName("News"), message => remoteReceived = message.reader.ReadMessage<NetworkCustomMessage>().rawData);
+        remote.Connect("localhost", 7777);
+        Host.Run(2);
+
+        new uScriptAct_ServerSendCustomMessageAll().In(handler.MessageTypeIdWithName("News"), null, 0, new byte[] { 9 }, null, false);
+        Host.Run(2);
+        Assert.Equal(new byte[] { 9 }, remoteReceived);
+        Assert.Equal(0, localReceived);
+
+        new uScriptAct_ServerSendCustomMessageAll().In(handler.MessageTypeIdWithName("News"), null, 0, new byte[] { 9 }, null, true);
+        Host.Run(2);
+        Assert.Equal(1, localReceived);
+    }
+
+    [Fact]
+    public void AMatchMadeInProcessIsListedRefusesAWrongPasswordAndLetsAJoinerConnect()
+    {
+        Host.Reset();
+        var host = new GameObject("HostMatchMaking").AddComponent<NetworkRemoteMatchMaking>();
+        UnityEngine.Networking.Match.MatchInfo created = null;
+        host.MatchCreatedEvent += (info, success) => created = success ? info : null;
+        host.CreateMatch("Canyon Run", 4, "secret", 1000);
+        Host.Run(2);
+        new uScriptAct_ServerListen().In("", 7777, created);
+
+        var joiner = new GameObject("JoinMatchMaking").AddComponent<NetworkRemoteMatchMaking>();
+        var found = new System.Collections.Generic.List<UnityEngine.Networking.Match.MatchInfoSnapshot>();
+        var joins = new System.Collections.Generic.List<UnityEngine.Networking.Match.MatchInfo>();
+        joiner.MatchesReceivedEvent += (matches, success) => found.AddRange(matches);
+        joiner.MatchJoinedEvent += (info, success) => joins.Add(success ? info : null);
+        joiner.ListMatches(0, 10, "canyon", false, 1000);
+        Host.Run(2);
+        Assert.Equal("Canyon Run", Assert.Single(found).name);
+
+        joiner.JoinMatch(found[0].networkId, "guess", 1000);
+        joiner.JoinMatch(found[0].networkId, "secret", 1000);
+        Host.Run(2);
+        Assert.Null(joins[0]);
+        new GameObject("Client").AddComponent<NetworkClientManager>();
+        new uScriptAct_ClientConnectToServer().In(null, 0, joins[1]);
+        Host.Run(2);
+        Assert.True(NetworkClientManager.Instance.IsConnected);
+    }
+
+    [Fact]
+    public void ALocalDiscoveryBroadcastReachesAnotherListenerButNotItsOwnSender()
+    {
+        Host.Reset();
+        var hostDiscovery = new GameObject("HostDiscovery").AddComponent<NetworkLocalDiscoveryManager>();
+        var seekerDiscovery = new GameObject("SeekerDiscovery").AddComponent<NetworkLocalDiscoveryManager>();
+        var heardByHost = new System.Collections.Generic.List<byte[]>();
+        var heardBySeeker = new System.Collections.Generic.List<byte[]>();
+        hostDiscovery.BroadcastReceivedEvent += (address, data) => heardByHost.Add(data);
+        seekerDiscovery.BroadcastReceivedEvent += (address, data) => heardBySeeker.Add(data);
+        Assert.True(seekerDiscovery.StartDiscoveryListening(47777));
+        Assert.True(hostDiscovery.StartDiscoveryBroadcasting(47777, new byte[] { 7, 7, 7 }));
+        Host.Run(2);
+        Assert.Equal(new byte[] { 7, 7, 7 }, Assert.Single(heardBySeeker));
+
+        seekerDiscovery.StopDiscovery();
+        Assert.True(hostDiscovery.StartDiscoveryListening(47777));
+        Host.Run(80);
+        Assert.Empty(heardByHost);
+    }
+
     // The GameLift client of 001_Scripts over the local fleet that stands behind the Lambda functions it invokes.
     [Fact]
     public void AGameSessionTakesAPlayerAndRefusesAJoinToAnUnknownSession()
