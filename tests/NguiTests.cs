@@ -446,4 +446,244 @@ public class NguiTests
         new uScriptAct_NGUI_Set_SpriteFillValue().In(go, 0.25f);
         Assert.Equal(("boost_full", 0.25f), (sprite.spriteName, sprite.fillAmount));
     }
+    static UICameraAxisInputCursor AxisCursor(out Vector3 centre)
+    {
+        centre = ScreenCentre();
+        UICamera.list[0].GetComponent<Camera>().orthographicSize = 1f;
+        var go = new GameObject("Cursor");
+        go.SetActive(false);
+        var cursor = go.AddComponent<UICameraAxisInputCursor>();
+        cursor.axisSensitivityMovement = 10f;
+        cursor.screenEdgeOffsetHorizontal = new Vector2(0f, 40f);
+        go.SetActive(true);
+        return cursor;
+    }
+
+    [Fact]
+    public void TheAxisCursorMovesWithTheStickStopsAtTheScreenEdgeAndIsTheCurrentTouch()
+    {
+        Host.Reset();
+        var touchInfo = new uScriptAct_NGUI_Get_CurrentTouchInfo();
+        touchInfo.In(out Vector2 position, out Vector2 delta, out Vector2 total, out int id);
+        Assert.Equal((Vector2.zero, -100), (position, id));
+        AxisCursor(out Vector3 centre);
+        Input.Axes["Horizontal"] = 1f;
+        Host.Run(1);
+        touchInfo.In(out position, out delta, out total, out id);
+        Assert.Equal(new Vector2(centre.x + 20f, centre.y), position);
+        Assert.Equal(new Vector2(20f, 0f), delta);
+
+        Host.Run(40);
+        touchInfo.In(out position, out delta, out total, out id);
+        Assert.Equal(Screen.width - 40f, position.x);
+    }
+
+    [Fact]
+    public void TheAxisCursorHoversAndSelectsTheButtonUnderItAndElseTheFallThroughHandler()
+    {
+        Host.Reset();
+        var fallThrough = new GameObject("Fall Through");
+        new uScriptAct_NGUI_Set_InputEventHandler().In(fallThrough);
+        AxisCursor(out Vector3 centre);
+        var button = Button("Play", 0);
+        Host.Run(1);
+        var inputs = new uScriptAct_NGUI_Get_InputObjects();
+        inputs.In(out GameObject hover, out GameObject selected, out GameObject touched);
+        Assert.Equal((button, button, (GameObject)null), (hover, selected, touched));
+
+        button.transform.position = new Vector3(5000f, 0f, 0f);
+        Host.Run(2);
+        inputs.In(out hover, out selected, out touched);
+        Assert.Equal((fallThrough, button), (hover, selected));
+    }
+
+    [Fact]
+    public void LocalizedStringsAreLookedUpPerKeyAndAnUnknownKeyReadsAsItself()
+    {
+        Host.Reset();
+        var node = new uScriptAct_NGUI_Get_LocalizedString();
+        node.In(new[] { "menu_play", "", "menu_quit" }, out string first, out string[] all);
+        Assert.Equal("menu_play", first);
+        Assert.Equal(new[] { "menu_play", "", "menu_quit" }, all);
+        node.In(null, out first, out all);
+        Assert.Equal((string.Empty, 0), (first, all.Length));
+    }
+
+    [Fact]
+    public void PixelSizeAdjustmentComesFromTheTargetsOwnRootAmongSeveral()
+    {
+        Host.Reset();
+        try
+        {
+            new GameObject("Root 720").AddComponent<UIRoot>();
+            Screen.height = 1080;
+            var root1080 = new GameObject("Root 1080");
+            root1080.AddComponent<UIRoot>();
+            Screen.height = 720;
+            var label = new GameObject("Label");
+            label.transform.parent = root1080.transform;
+            var node = new uScriptAct_NGUI_Get_PixelSizeAdjustment();
+            node.In(label, out float adjustment, out float height);
+            Assert.Equal((1.5f, 1080f), (adjustment, height));
+            node.In(null, out adjustment, out height);
+            Assert.Equal((1f, 720f), (adjustment, height));
+        }
+        finally { Screen.height = 720; }
+    }
+
+    [Fact]
+    public void CenterMostChildIsTheActiveChildNearestThePanelCentre()
+    {
+        Host.Reset();
+        var panel = new GameObject("Panel");
+        panel.AddComponent<UIPanel>();
+        panel.transform.position = new Vector3(100f, 0f, 0f);
+        GameObject Child(string name, float x, bool active)
+        {
+            var child = new GameObject(name);
+            child.transform.parent = panel.transform;
+            child.transform.localPosition = new Vector3(x, 0f, 0f);
+            child.SetActive(active);
+            return child;
+        }
+        Child("Hidden", 0f, false);
+        Child("Far", -300f, true);
+        var near = Child("Near", 40f, true);
+        new uScriptAct_NGUI_Get_UIPanelCenterMostChild().In(panel, null, out GameObject found);
+        Assert.Same(near, found);
+    }
+
+    [Fact]
+    public void ScrollViewMomentumIsReadWithItsMagnitude()
+    {
+        Host.Reset();
+        var view = new GameObject("Scroll View");
+        view.AddComponent<UIPanel>();
+        var scroll = view.AddComponent<UIScrollView>();
+        var content = new GameObject("Content");
+        content.transform.parent = view.transform;
+        content.AddComponent<UISprite>().width = 5000;
+        scroll.Scroll(0.5f);
+        new uScriptAct_NGUI_Get_UIScrollViewMomentum().In(view, out Vector3 momentum, out float magnitude);
+        Assert.Equal((scroll.currentMomentum, 25f), (momentum, magnitude));
+        Assert.NotEqual(Vector3.zero, momentum);
+    }
+
+    [Fact]
+    public void TheCameraForAnObjectsLayerIsTheUICameraThatDrawsIt()
+    {
+        Host.Reset();
+        var world = new GameObject("World Camera");
+        world.AddComponent<Camera>().cullingMask = 1 << 0;
+        world.AddComponent<UICamera>();
+        var hud = new GameObject("HUD Camera");
+        hud.AddComponent<Camera>().cullingMask = 1 << 5;
+        hud.AddComponent<UICamera>();
+        var label = new GameObject("Label");
+        label.layer = 5;
+        var node = new uScriptAct_NGUI_Get_CameraForObjectLayer();
+        node.In(label, out GameObject camera, out Transform cameraTransform, out Camera component);
+        Assert.Equal((hud, hud.transform, hud.GetComponent<Camera>()), (camera, cameraTransform, component));
+        label.layer = 9;
+        node.In(label, out camera, out cameraTransform, out component);
+        Assert.Null(camera);
+    }
+
+    [Fact]
+    public void PixelValuesScaleFromNinetySixDpiAndAPhoneWithoutDpiCountsAsOneSixty()
+    {
+        Host.Reset();
+        try
+        {
+            Screen.dpi = 192f;
+            var node = new uScriptAct_NGUI_AdjustPixelValueByDPI();
+            node.In(100f, out float adjusted);
+            Assert.Equal(50f, adjusted, 3);
+            Screen.dpi = 0f;
+            Application.platform = RuntimePlatform.Android;
+            node.In(160f, out adjusted);
+            Assert.Equal(96f, adjusted, 3);
+            Application.platform = RuntimePlatform.LinuxPlayer;
+            node.In(160f, out adjusted);
+            Assert.Equal(160f, adjusted, 3);
+        }
+        finally { Screen.dpi = 96f; Application.platform = RuntimePlatform.LinuxPlayer; }
+    }
+
+    [Fact]
+    public void CenterOnChildBringsTheChosenChildToThePanelCentreAndRecenterTheNearest()
+    {
+        Host.Reset();
+        var panel = new GameObject("Panel");
+        panel.AddComponent<UIPanel>();
+        var grid = new GameObject("Grid");
+        grid.transform.parent = panel.transform;
+        grid.AddComponent<UICenterOnChild>();
+        var first = new GameObject("First");
+        first.transform.parent = grid.transform;
+        var second = new GameObject("Second");
+        second.transform.parent = grid.transform;
+        second.transform.localPosition = new Vector3(300f, 0f, 0f);
+
+        new uScriptAct_NGUI_Set_CenterOnChildTarget().In(grid, second);
+        Assert.Equal(Vector3.zero, second.transform.position);
+        Assert.Equal(new Vector2(300f, 0f), panel.GetComponent<UIPanel>().clipOffset);
+
+        panel.transform.localPosition = new Vector3(-60f, 0f, 0f);
+        panel.GetComponent<UIPanel>().clipOffset = new Vector2(60f, 0f);
+        new uScriptAct_NGUI_RecenterUICenterOnChild().In(grid);
+        Assert.Equal(Vector3.zero, first.transform.position);
+    }
+
+    [Fact]
+    public void ReleaseInactiveDrawCallsDestroysOnlyThoseOnInactiveObjects()
+    {
+        Host.Reset();
+        var shown = new GameObject("Shown DC");
+        shown.AddComponent<UIDrawCall>();
+        var hidden = new GameObject("Hidden DC");
+        hidden.AddComponent<UIDrawCall>();
+        hidden.SetActive(false);
+        new uScriptAct_NGUI_ReleaseInactiveDrawCalls().In();
+        Host.Run(1);
+        Assert.False(hidden != null);
+        Assert.True(shown != null);
+    }
+
+    [Fact]
+    public void ResetScrollViewFoldsTheClipOffsetIntoThePositionOrGoesBackToThePivot()
+    {
+        Host.Reset();
+        var view = new GameObject("Scroll View");
+        view.transform.localPosition = new Vector3(10f, 0f, 0f);
+        var panel = view.AddComponent<UIPanel>();
+        view.AddComponent<UIScrollView>();
+        view.transform.localPosition = new Vector3(-90f, 20f, 0f);
+        panel.clipOffset = new Vector2(100f, -20f);
+        var node = new uScriptAct_NGUI_ResetScrollViewPosition();
+        node.In(view, false);
+        Assert.Equal((new Vector3(10f, 0f, 0f), Vector2.zero), (view.transform.localPosition, panel.clipOffset));
+
+        view.transform.localPosition = new Vector3(-50f, 0f, 0f);
+        panel.clipOffset = new Vector2(60f, 0f);
+        node.In(view, true);
+        Assert.Equal((new Vector3(10f, 0f, 0f), Vector2.zero), (view.transform.localPosition, panel.clipOffset));
+    }
+
+    [Fact]
+    public void TweenStartSetToTheCurrentValuePlaysFromIt()
+    {
+        Host.Reset();
+        var go = new GameObject("Bar");
+        var bar = go.AddComponent<UISlider>();
+        var tween = go.AddComponent<TweenSlider>();
+        tween.enabled = false;
+        bar.value = 0.6f;
+        new uScriptAct_NGUI_Set_TweenStartToCurrent().In(go);
+        bar.value = 0f;
+        new uScriptAct_NGUI_ResetUITweeners().In(new[] { go }, 0, true, false, true);
+        Assert.Equal(0.6f, bar.value, 3);
+        Host.Run(60);
+        Assert.Equal(1f, bar.value, 3);
+    }
 }
