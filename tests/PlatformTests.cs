@@ -88,4 +88,119 @@ public class PlatformTests
         ready.In();
         Assert.True(ready.False);
     }
+    [Fact]
+    public void AnAdColonyZoneWithNoFillIsNotShownAndOneTheTestFillsPlaysThrough()
+    {
+        Host.Reset();
+        var manager = new GameObject("AdColony").AddComponent<AdColonyManager>();
+        var videos = new List<string>();
+        manager.OnVideoStarted += (zone, started) => videos.Add(zone + (started ? " started" : " refused"));
+        manager.OnVideoFinished += zone => videos.Add(zone + " finished");
+        new uScriptAct_AC_Configure().In(null, new[] { "vz1" }, null);
+        new uScriptAct_AC_Initialize().In(null, "app1", null);
+        new uScriptAct_AC_RequestVideoAd().In(null, "vz1", null);
+        Host.Run(4);
+        string status;
+        new uScriptAct_AC_GetStatusForZone().In(null, "vz1", null, out status);
+        Assert.Equal("expired", status);
+        new uScriptAct_AC_ShowVideoAd().In(null, "vz1", null);
+        Host.Run(2);
+        Assert.Empty(videos);
+
+        AdColony.Ads.SetAdReady("vz1", true);
+        new uScriptAct_AC_RequestVideoAd().In(null, "vz1", null);
+        Host.Run(2);
+        new uScriptAct_AC_GetStatusForZone().In(null, "vz1", null, out status);
+        Assert.Equal("active", status);
+        new uScriptAct_AC_ShowVideoAd().In(null, "vz1", null);
+        Host.Run(2);
+        Assert.Equal(new[] { "vz1 started", "vz1 finished" }, videos);
+    }
+
+    [Fact]
+    public void AnAppLovinRewardedAdWithNoFillFailsToLoadAndToShowAndGrantsNoReward()
+    {
+        Host.Reset();
+        var manager = new GameObject("AppLovin").AddComponent<AppLovinManager>();
+        var events = new GameObject("AppLovin Events");
+        var adEvents = events.AddComponent<uScript_AppLovin>();
+        var rewards = events.AddComponent<uScript_AppLovinRewards>();
+        var heard = new List<string>();
+        adEvents.OnAdRewardedLoadFailed += (sender, args) => heard.Add("load failed " + args.AdUnit);
+        adEvents.OnAdRewardedDisplayFailed += (sender, args) => heard.Add("show failed " + args.AdUnit);
+        rewards.OnRewardApprovedWithInfo += (sender, args) => heard.Add("reward");
+        Host.Run(1);
+
+        new uScriptAct_AL_InitializeSDK().In("sdk-key", false);
+        string unit = null;
+        new uScriptAct_AL_LoadIncentivizedInterstitialAd().In(null, "reward-unit", ref unit);
+        Host.Run(2);
+        manager.ShowRewardedInterstitial(unit);
+        Host.Run(2);
+        Assert.Equal(new[] { "load failed reward-unit", "show failed reward-unit" }, heard);
+        Assert.False(manager.IsIncentInterstitialReady(unit));
+    }
+
+    [Fact]
+    public void AudienceNetworkLoadsOneAdAtATimeAndTheNextWaitsForTheFirstToFail()
+    {
+        Host.Reset();
+        var manager = new GameObject("Audience Network").AddComponent<AudienceNetworkAdsManager>();
+        var failures = new List<string>();
+        manager.InterstitialAdDidFailWithErrorEvent += (placement, error) => failures.Add(placement);
+        string placement = null;
+        new uScriptAct_FBA_LoadInterstitial().In(null, "first", ref placement);
+        new uScriptAct_FBA_LoadInterstitial().In(null, "second", ref placement);
+        Host.Run(1);
+        Assert.Equal(new[] { "first" }, failures);
+        Host.Run(3);
+        Assert.Equal(new[] { "first", "second" }, failures);
+        var loaded = new uScriptCon_FBA_HasLoadedInterstitial();
+        loaded.In(null, "second", out placement);
+        Assert.True(loaded.False);
+    }
+
+    [Fact]
+    public void AGoogleMobileAdsRewardedAdWithNoFillFailsToLoadAndIsNotPresented()
+    {
+        Host.Reset();
+        var manager = new GameObject("Google Mobile Ads").AddComponent<GoogleMobileAdsManager>();
+        var events = new GameObject("GMA Events").AddComponent<uScript_GoogleMobileAdsRewarded>();
+        var heard = new List<string>();
+        events.RewardedAdFailedToLoadEvent += (sender, args) => heard.Add("load failed");
+        events.RewardedAdOpenedEvent += (sender, args) => heard.Add("opened");
+        Host.Run(1);
+
+        string unit;
+        new uScriptAct_GMA_LoadRewarded().In(null, "gma-reward", out unit);
+        Host.Run(3);
+        Assert.False(manager.IsRewardedLoaded(unit));
+        manager.PresentRewarded(unit);
+        Host.Run(3);
+        Assert.Equal(new[] { "load failed" }, heard);
+    }
+
+    [Fact]
+    public void AGoogleBillingPurchaseStartsAndFailsAndARestoreFindsNothing()
+    {
+        Host.Reset();
+        new GameObject("Google Billing").AddComponent<GoogleBillingEventManager>();
+        var events = new GameObject("Billing Events");
+        var transactions = events.AddComponent<uScript_GoogleBillingTransaction>();
+        var billing = events.AddComponent<uScript_GoogleBilling>();
+        var heard = new List<string>();
+        transactions.TransactionInProgressEvent += (sender, args) => heard.Add("in progress " + args.ProductId);
+        transactions.TransactionSucceededEvent += (sender, args) => heard.Add("succeeded " + args.ProductId);
+        transactions.TransactionFailedEvent += (sender, args) => heard.Add("failed " + args.ProductId);
+        billing.RestoreTransactionsEvent += (sender, args) => heard.Add("restored " + args.Succeeded);
+        Host.Run(1);
+
+        var canBuy = new uScriptCon_GB_CanMakePurchases();
+        canBuy.In();
+        Assert.True(canBuy.False);
+        new uScriptAct_GB_PurchaseProduct().In("hover_gold", 1);
+        new uScriptAct_GB_PurchaseProduct().In("hover_gold", 0);
+        GoogleBillingEventManager.Instance.Data.RestoreCompletedTransactions();
+        Assert.Equal(new[] { "in progress hover_gold", "failed hover_gold", "restored False" }, heard);
+    }
 }
