@@ -203,4 +203,117 @@ public class PlatformTests
         GoogleBillingEventManager.Instance.Data.RestoreCompletedTransactions();
         Assert.Equal(new[] { "in progress hover_gold", "failed hover_gold", "restored False" }, heard);
     }
+    [Fact]
+    public void AVungleLoadAskedBeforeStartWaitsForItAndPlayingWithNoAdCountsAsSkipped()
+    {
+        Host.Reset();
+        var manager = new GameObject("Vungle").AddComponent<VungleAdsManager>();
+        var heard = new List<string>();
+        manager.OnVideoLoadFailed = placement => heard.Add("load failed " + placement);
+        manager.OnVideoStarted = placement => heard.Add("started " + placement);
+        manager.OnVideoSkipped = placement => heard.Add("skipped " + placement);
+        manager.LoadAdForPlacement("LOBBY");
+        Host.Run(2);
+        Assert.Empty(heard);
+
+        manager.Initialize("vungle-app");
+        Host.Run(4);
+        Assert.Equal(new[] { "load failed LOBBY" }, heard);
+        Assert.False(manager.IsAdForPlacementAvailable("LOBBY"));
+        manager.PlayAdForPlacement("LOBBY");
+        Host.Run(2);
+        Assert.Equal(new[] { "load failed LOBBY", "skipped LOBBY" }, heard);
+    }
+
+    [Fact]
+    public void AChartboostInterstitialWithNoFillFailsToCacheAndTheGraphSeesNoneCached()
+    {
+        Host.Reset();
+        var events = new GameObject("Chartboost Events").AddComponent<uScript_ChartboostInterstitial>();
+        var failures = new List<string>();
+        events.DidFailToLoadInterstitialEvent += (sender, args) => failures.Add(args.Location + " " + args.Error);
+        events.DidCacheInterstitialEvent += (sender, args) => failures.Add("cached");
+        Host.Run(1);
+        ChartboostSDK.Chartboost.CreateWithAppId("cb-app", "cb-signature");
+        ChartboostSDK.Chartboost.cacheInterstitial(ChartboostSDK.CBLocation.locationFromName("Garage"));
+        Host.Run(2);
+        Assert.Equal(new[] { "Garage " + (int)ChartboostSDK.CBImpressionError.NoAdFound }, failures);
+        var cached = new uScriptCon_CB_HasCachedInterstitial();
+        cached.In("Garage");
+        Assert.True(cached.False);
+    }
+
+    [Fact]
+    public void GameCenterAndFacebookRefuseSignInAndMakeNoSocialRequests()
+    {
+        Host.Reset();
+        var gameCenter = new GameObject("Game Center").AddComponent<GameCenterDataManager>();
+        new GameObject("Facebook").AddComponent<FacebookDataManager>();
+        int friendEvents = 0;
+        gameCenter.FriendListChangedEvent += count => friendEvents++;
+        bool loginDone = false;
+        gameCenter.Login(() => loginDone = true);
+        Assert.True(loginDone);
+        Assert.False(gameCenter.LoggedIn);
+        Assert.False(gameCenter.RequestFriendData(true, "laps"));
+        Assert.Equal(0, friendEvents);
+
+        var facebook = new uScriptCon_FB_IsLoggedIn();
+        facebook.In();
+        var refresh = new uScriptAct_FB_RefreshFriendList();
+        refresh.In(true);
+        Assert.True(facebook.False);
+        Assert.True(refresh.UsingCache);
+    }
+
+    [Fact]
+    public void ALocalNotificationIsScheduledWithItsTextDelayIdAndJoinedData()
+    {
+        Host.Reset();
+        new uScriptAct_ScheduleLocalNotification().In("Your crate is ready", "Open", 3600, 1, new[] { "crate", "gold" }, 42);
+        var notification = Assert.Single(Prime31.EtceteraAndroid.Notifications);
+        Assert.Equal((3600L, "Open", "Your crate is ready", 42), (notification.secondsFromNow, notification.title, notification.subtitle, notification.requestCode));
+        Assert.Equal(("crate,gold", "large_notificon", "large_notificon"), (notification.extraData, notification.smallIcon, notification.largeIcon));
+
+        new uScriptAct_ScheduleLocalNotification().In("Race again", "Play", 60, 0, null, 42);
+        Assert.Equal("Race again", Assert.Single(Prime31.EtceteraAndroid.Notifications).subtitle);
+    }
+
+    [Fact]
+    public void MegacoolRecordsOnlyOnceStartedAndAnOpenedShareBringsBackItsLinkAndParameter()
+    {
+        Host.Reset();
+        var events = new GameObject("Megacool Events").AddComponent<uScript_Megacool>();
+        var opened = new List<string>();
+        events.ShareOpenedSenderEvent += (sender, args) => opened.Add(args.DeepLink + " " + args.Parameter);
+        Host.Run(1);
+        new uScriptAct_MC_StartRecording().In(true);
+        Assert.False(Megacool.Instance.IsRecording);
+        new uScriptAct_MC_Start().In();
+        new uScriptAct_MC_StartRecording().In(true);
+        Assert.Equal(MegacoolOverflowStrategy.HIGHLIGHT, Megacool.Instance.RecordingConfig.OverflowStrategy);
+
+        new uScriptAct_MC_Share().In("Beat my lap", "fallback.png", "race/42", "track=Canyon");
+        MegacoolShareConfig shared = Assert.Single(Megacool.Instance.Shares);
+        Megacool.Instance.RaiseSentShareOpened(new MegacoolSentShareOpenedEvent { Share = new MegacoolShare { Url = shared.Url, Data = shared.Data } });
+        Assert.Equal(new[] { "race/42 track=Canyon" }, opened);
+    }
+    [Fact]
+    public void CloudBackupFindsNoJavaPluginSoBacksNothingUpButPassesOnARestoredFile()
+    {
+        Host.Reset();
+        Application.platform = RuntimePlatform.Android;
+        try
+        {
+            var backup = new GameObject("Google Backup").AddComponent<GoogleBackupInterface>();
+            var restored = new List<string>();
+            backup.FileRestored += restored.Add;
+            GoogleBackupInterface.BackupFile("profile.dat", "/data/profile.dat");
+            Assert.Equal(new[] { "com.weltarex.nativeutilities.googleservices.GoogleBackup.GetInstance" }, AndroidJavaObject.Calls);
+
+            backup.gameObject.SendMessage("OnFileRestore", "profile.dat");
+            Assert.Equal(new[] { "profile.dat" }, restored);
+        }
+        finally { Application.platform = RuntimePlatform.LinuxPlayer; }
+    }
 }
