@@ -111,4 +111,178 @@ public class EngineTests
 
         foreach (Vector3 v in mesh.vertices) Assert.Equal(-2f, v.y, 3);
     }
+    [Fact]
+    public void AnObjectiveWhoseRequirementIsReachedCollectsItsRewardOnce()
+    {
+        Host.Reset();
+        var data = new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var holder = new GameObject("Win Three Races");
+        holder.SetActive(false);
+        var listener = holder.AddComponent<PersistentDataListenerInt>();
+        listener.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = "RacesWon", type = PersistentData.DataType.Persistent, targetValue = 3, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+        var reward = holder.AddComponent<PersistentDataModifierInt>();
+        reward.stringKey = "Coins";
+        reward.type = PersistentData.DataType.Persistent;
+        reward.targetValue = 100;
+        reward.targetValueIsOffset = true;
+        var objective = holder.AddComponent<Objective>();
+        objective.requirements = new[] { new Objective.Requirement { dataTarget = listener, dataTargetState = Objective.CompletionTarget.GreaterOrEqual } };
+        objective.rewards = new PersistentDataModifier[] { reward };
+        holder.SetActive(true);
+        Host.Run(1);
+
+        data.SetInt("RacesWon", "Default", PersistentData.DataType.Persistent, 2);
+        var status = new uScriptAct_GetObjectiveStatus();
+        status.In(holder, out float progress, out int state);
+        Assert.Equal(((int)Objective.State.Active, 2f / 3f), (state, progress));
+        data.SetInt("RacesWon", "Default", PersistentData.DataType.Persistent, 3);
+        data.SetInt("RacesWon", "Default", PersistentData.DataType.Persistent, 4);
+        status.In(holder, out progress, out state);
+        Assert.Equal((int)Objective.State.RewardsCollected, state);
+        Assert.Equal(100, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void APooledEffectGivesOutItsInstancesUntilExhaustedAndTakesBackFreedOrFinishedOnes()
+    {
+        Host.Reset();
+        SystemInfo.graphicsDeviceType = UnityEngine.Rendering.GraphicsDeviceType.Vulkan;
+        try
+        {
+            new GameObject("Particles").AddComponent<ParticleManager>();
+            var spark = new GameObject("Spark");
+            ParticleSystem source = spark.AddComponent<ParticleSystem>();
+            Assert.Equal(2, ParticleManager.CreatePfxPool(source, 2, 0, false));
+            var get = new uScriptAct_GetParticlePooled();
+            get.In(spark, false, out GameObject first);
+            get.In(spark, true, out GameObject second);
+            get.In(spark, false, out GameObject none);
+            Assert.NotNull(first);
+            Assert.NotNull(second);
+            Assert.Null(none);
+
+            new uScriptAct_FreeParticlePooled().In(spark, first);
+            get.In(spark, false, out GameObject again);
+            Assert.Same(first, again);
+
+            second.SetActive(true);
+            second.GetComponent<ParticleSystem>().Stop();
+            Host.Run(2);
+            get.In(spark, false, out GameObject reused);
+            Assert.Same(second, reused);
+        }
+        finally { SystemInfo.graphicsDeviceType = UnityEngine.Rendering.GraphicsDeviceType.Null; }
+    }
+
+    [Fact]
+    public void LoadLevelAsksForTheSceneAndAnAsyncLoadReportsLoadedOnceDone()
+    {
+        Host.Reset();
+        var load = new uScriptAct_LoadLevel();
+        int loaded = 0;
+        load.Loaded += (sender, args) => loaded++;
+        load.In("Garage", true, false);
+        load.Update();
+        Assert.Equal(0, loaded);
+        Host.Run(1);
+        load.Update();
+        load.Update();
+        Assert.Equal(1, loaded);
+        new uScriptAct_GetActiveScene().In(out UnityEngine.SceneManagement.Scene scene);
+        Assert.Equal("Garage", scene.name);
+        Assert.Equal(new[] { "Garage" }, Host.ScenesAskedFor);
+    }
+
+    [Fact]
+    public void AScreenPointTurnedIntoTheWorldJustPastTheNearPlaneMapsBackToItself()
+    {
+        Host.Reset();
+        var cameraObject = new GameObject("Camera");
+        cameraObject.transform.position = new Vector3(0f, 5f, -10f);
+        var camera = cameraObject.AddComponent<Camera>();
+        new uScriptAct_ScreenToWorldPosition().In(cameraObject, new Vector2(200f, 500f), out Vector3 world);
+        Assert.Equal(camera.nearClipPlane + 0.5f, Vector3.Dot(world - cameraObject.transform.position, cameraObject.transform.forward), 3);
+        new uScriptAct_WorldToScreenPosition().In(cameraObject, world, out Vector2 screen, out Vector3 screen3D);
+        Assert.Equal(200f, screen.x, 2);
+        Assert.Equal(500f, screen.y, 2);
+    }
+
+    [Fact]
+    public void ARenderTextureOfTheCameraIsCopiedIntoATextureTheSizeOfTheAreaAsked()
+    {
+        Host.Reset();
+        new uScriptAct_CreateRenderTexture().In(64, 32, 16, RenderTextureFormat.ARGB32, false, true, out RenderTexture target);
+        var cameraObject = new GameObject("Map Camera");
+        cameraObject.AddComponent<Camera>().targetTexture = target;
+        new uScriptAct_GetCameraRenderTarget().In(cameraObject, out RenderTexture found);
+        Assert.Same(target, found);
+
+        var copy = new uScriptAct_RenderTextureToTexture2D();
+        copy.In(new Texture2D(4, 4), found, new Rect(0f, 0f, 16f, 8f), 0, 0, false, TextureWrapMode.Clamp, out Texture2D picture);
+        Assert.Equal((16, 8, TextureWrapMode.Clamp), (picture.width, picture.height, picture.wrapMode));
+        Assert.Null(RenderTexture.active);
+        copy.In(null, null, new Rect(0f, 0f, 16f, 8f), 0, 0, false, TextureWrapMode.Clamp, out picture);
+        Assert.Null(picture);
+    }
+
+    [Fact]
+    public void CombineChildMeshesMergesTheChildrenAtTheirPlacesAndHidesThem()
+    {
+        Host.Reset();
+        var root = new GameObject("Hull");
+        var combined = root.AddComponent<MeshFilter>();
+        var triangle = new Mesh();
+        triangle.vertices = new[] { Vector3.zero, Vector3.up, Vector3.right };
+        triangle.triangles = new[] { 0, 1, 2 };
+        MeshRenderer Part(float x)
+        {
+            var part = new GameObject("Part");
+            part.transform.parent = root.transform;
+            part.transform.localPosition = new Vector3(x, 0f, 0f);
+            part.AddComponent<MeshFilter>().sharedMesh = triangle;
+            return part.AddComponent<MeshRenderer>();
+        }
+        var left = Part(-2f);
+        var right = Part(2f);
+        new uScriptAct_CombineChildMeshes().In(root, root, true, false);
+        Mesh mesh = combined.sharedMesh;
+        Assert.Equal(new[] { new Vector3(-2f, 0f, 0f), new Vector3(-2f, 1f, 0f), new Vector3(-1f, 0f, 0f), new Vector3(2f, 0f, 0f), new Vector3(2f, 1f, 0f), new Vector3(3f, 0f, 0f) }, mesh.vertices);
+        Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, mesh.triangles);
+        Assert.False(left.enabled || right.enabled);
+    }
+
+    [Fact]
+    public void ARepeatTimedEventFiresAfterItsDelayThenEachIntervalUntilStopped()
+    {
+        Host.Reset();
+        var owner = new GameObject("Graph Owner");
+        var timer = new uScriptAct_RepeatTimedEvent();
+        timer.SetParent(owner);
+        int fired = 0;
+        timer.Output += (sender, args) => fired++;
+        timer.In(0.1f, 0.2f, true);
+        Host.Run(14);
+        Assert.Equal(0, fired);
+        Host.Run(2);
+        Assert.Equal(1, fired);
+        Host.Run(24);
+        Assert.Equal(3, fired);
+        timer.Stop(0.1f, 0.2f, true);
+        Host.Run(30);
+        Assert.Equal(3, fired);
+    }
+
+    [Fact]
+    public void AFloatEncodedToBytesDecodesBackAndTooFewBytesDecodeToMinusOne()
+    {
+        new uScriptAct_FloatByteEncode().In(12.5f, out object bytes);
+        var decode = new uScriptAct_FloatByteDecode();
+        decode.In(bytes, 0, out float value);
+        Assert.Equal(12.5f, value);
+        decode.In(bytes, 1, out value);
+        Assert.Equal(-1f, value);
+        decode.In("not bytes", 0, out value);
+        Assert.Equal(-1f, value);
+    }
 }
