@@ -285,4 +285,83 @@ public class EngineTests
         decode.In("not bytes", 0, out value);
         Assert.Equal(-1f, value);
     }
+    [Fact]
+    public void AForLoopWithAnEventListenerCountsUpOrDownAndStopsWhenAsked()
+    {
+        Host.Reset();
+        var listener = new GameObject("Loop Events").AddComponent<uScript_ForLoop>();
+        var loop = new uScriptCon_ForLoop();
+        var seen = new System.Collections.Generic.List<int>();
+        int stopAt = -1;
+        listener.Iterate += (sender, args) => { seen.Add(args.Iteration); if (args.Iteration == stopAt) loop.Stop(1, 4, false, listener.gameObject); };
+        listener.Finally += (sender, args) => seen.Add(100);
+        loop.In(1, 4, false, listener.gameObject);
+        Assert.Equal(new[] { 1, 2, 3, 100 }, seen);
+        seen.Clear();
+        loop.In(1, 4, true, listener.gameObject);
+        Assert.Equal(new[] { 3, 2, 1, 100 }, seen);
+        seen.Clear();
+        stopAt = 2;
+        loop.In(1, 4, false, listener.gameObject);
+        Assert.Equal(new[] { 1, 2, 100 }, seen);
+    }
+
+    [Fact]
+    public void TheLanguageSelectorPrefersTheRegionFileForTheDeviceLanguageElseEnglish()
+    {
+        Host.Reset();
+        var culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+        Application.systemLanguage = SystemLanguage.Portuguese;
+        try
+        {
+            var selector = new GameObject("Language").AddComponent<LocalizationLanguageSelector>();
+            selector.languages = new[]
+            {
+                new LocalizationLanguageSelector.LanguageLookUp
+                {
+                    engineLanguage = SystemLanguage.Portuguese,
+                    resourceFiles = new[]
+                    {
+                        new LocalizationLanguageSelector.LanguageLookUp.ResourceLookUp { languageCode = "pt", resourceFileName = "pt" },
+                        new LocalizationLanguageSelector.LanguageLookUp.ResourceLookUp { languageCode = "BR", includeRegionCode = true, resourceFileName = "pt-BR" },
+                    },
+                },
+            };
+            Host.Run(1);
+            Assert.Equal("pt-BR", Localization.instance.currentLanguage);
+
+            Host.Reset();
+            Application.systemLanguage = SystemLanguage.German;
+            new GameObject("Language").AddComponent<LocalizationLanguageSelector>().languages = selector.languages;
+            Host.Run(1);
+            Assert.Equal("en", Localization.instance.currentLanguage);
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+            Application.systemLanguage = SystemLanguage.English;
+        }
+    }
+
+    [Fact]
+    public void BoundsChecksTellWhetherTheObjectsColliderMeetsABoxOrHoldsAPointAndSkipAnObjectWithNoBounds()
+    {
+        Host.Reset();
+        var crate = new GameObject("Crate");
+        crate.transform.position = new Vector3(10f, 0f, 0f);
+        crate.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+        var checks = new uScriptAct_GameObjectBoundsChecks();
+        var outcome = new System.Collections.Generic.List<string>();
+        checks.Intersection += (sender, args) => outcome.Add("intersects");
+        checks.NoIntersection += (sender, args) => outcome.Add("apart");
+        checks.Containment += (sender, args) => outcome.Add("contains");
+        checks.NoContainment += (sender, args) => outcome.Add("outside");
+        checks.Intersect(new Vector3(8f, 0f, 0f), new Vector3(3f, 3f, 3f), crate);
+        checks.Intersect(new Vector3(0f, 0f, 0f), new Vector3(3f, 3f, 3f), crate);
+        checks.Contains(new Vector3(10.5f, 0.5f, 0f), Vector3.zero, crate);
+        checks.Contains(new Vector3(12f, 0f, 0f), Vector3.zero, crate);
+        checks.Contains(Vector3.zero, Vector3.zero, new GameObject("Empty"));
+        Assert.Equal(new[] { "intersects", "apart", "contains", "outside" }, outcome);
+    }
 }
