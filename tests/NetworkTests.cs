@@ -211,6 +211,36 @@ public class NetworkTests
         Assert.Empty(heardByHost);
     }
 
+    [Fact]
+    public void ATargetedCustomMessageReachesOnlyTheHandlerOnItsTargetObject()
+    {
+        Host.Reset();
+        StartServer();
+        new GameObject("Host").AddComponent<NetworkClientManager>();
+        new uScriptAct_ClientConnectToLocalServer().In();
+        Host.Run(2);
+        var heard = new System.Collections.Generic.List<string>();
+        GameObject Craft(string name)
+        {
+            var craft = new GameObject(name);
+            craft.SetActive(false);
+            craft.AddComponent<NetworkIdentity>();
+            var handler = craft.AddComponent<NetworkMessageClientHandler>();
+            handler.messagesToHandle = new[] { new NetworkMessageHandler.MessageHandler { name = "Hit", typeName = "Highest", typeIdOffset = 5, targetedCustomMessage = true } };
+            handler.CustomNetworkMessageEvent += (id, target, payload, timestamp) => heard.Add(name + ":" + payload[0]);
+            craft.SetActive(true);
+            NetworkServer.Spawn(craft);
+            return craft;
+        }
+        var red = Craft("Red");
+        Craft("Blue");
+        Host.Run(2);
+
+        new uScriptAct_ServerSendCustomMessageAll().In(MsgType.Highest + 5, red, 0, new byte[] { 7 }, null, true);
+        Host.Run(2);
+        Assert.Equal(new[] { "Red:7" }, heard);
+    }
+
     // The GameLift client of 001_Scripts over the local fleet that stands behind the Lambda functions it invokes.
     [Fact]
     public void AGameSessionTakesAPlayerAndRefusesAJoinToAnUnknownSession()
