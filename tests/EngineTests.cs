@@ -364,4 +364,27 @@ public class EngineTests
         checks.Contains(Vector3.zero, Vector3.zero, new GameObject("Empty"));
         Assert.Equal(new[] { "intersects", "apart", "contains", "outside" }, outcome);
     }
+    [Fact]
+    public void AMaterialColourNodeLooksThePropertyUpOnceAndThenSetsItByTheIdItGaveBack()
+    {
+        Host.Reset();
+        var hull = new Material((Shader)null);
+        var node = new uScriptAct_SetMaterialColorProperty();
+        node.In(hull, "_TintColor", Color.red, -1, out int id);
+        Assert.Equal(Shader.PropertyToID("_TintColor"), id);
+        node.In(hull, "_Unused", Color.blue, id, out int again);
+        Assert.Equal(id, again);
+        Assert.Equal(Color.blue, hull.GetColor("_TintColor"));
+        Assert.Equal(Color.clear, hull.GetColor("_Unused"));
+    }
+
+    [Fact]
+    public void RigidbodyConstraintsSetByTheGraphCombineBothInputs()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var body = craft.AddComponent<Rigidbody>();
+        new uScriptAct_SetRigidbodyConstraints().In(craft, RigidbodyConstraints.FreezeRotation, RigidbodyConstraints.FreezePositionY);
+        Assert.Equal(RigidbodyConstraints.FreezeRotation | RigidbodyConstraints.FreezePositionY, body.constraints);
+    }
 }

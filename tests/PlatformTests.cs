@@ -316,4 +316,19 @@ public class PlatformTests
         }
         finally { Application.platform = RuntimePlatform.LinuxPlayer; }
     }
+    [Fact]
+    public void TheNativeShareInterfaceIsOfferedOnlyOnAnAndroidDevice()
+    {
+        Host.Reset();
+        var available = new uScriptCon_IsShareInterfaceAvailable();
+        available.In();
+        Assert.True(available.False);
+        Application.platform = RuntimePlatform.Android;
+        try
+        {
+            available.In();
+            Assert.True(available.True);
+        }
+        finally { Application.platform = RuntimePlatform.LinuxPlayer; }
+    }
 }
