@@ -444,7 +444,7 @@ public class NotifGarageChecker : uScriptLogic {
 	#region Relays
 	void Relay_In_2() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_2.In(local_NotifWeps_System_String, local_9_System_String, PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_2.In(local_NotifWeps_System_String, local_9_System_String, PersistentData.DataType.Save, 0, out value);
 		local_Count_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_2.Out) {
 			Relay_In_15();
@@ -521,7 +521,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_18() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.In(local_NotifWepVars_System_String, "Notifs", PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.In(local_NotifWepVars_System_String, "Notifs", PersistentData.DataType.Save, 0, out value);
 		local_WepVarInts_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.Out) {
 			Relay_In_21();
@@ -597,7 +597,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_34() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34.In(local_44_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34.In(local_44_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_MaxStars_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34.Out) {
 			Relay_In_56();
@@ -605,7 +605,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_35() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.In(local_48_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.In(local_48_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, out value);
 		local_Lvl_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.Out) {
 			Relay_In_34();
@@ -613,7 +613,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_36() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_36.In(local_46_System_String, local_Model_System_String, PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_36.In(local_46_System_String, local_Model_System_String, PersistentData.DataType.Static, 0, out value);
 		local_Stars_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_36.Out) {
 			Relay_In_35();
@@ -629,7 +629,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_43() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_43.In(local_49_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_43.In(local_49_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_MaxLvl_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_43.Out) {
 			Relay_In_103();
@@ -672,7 +672,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_61() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(local_88_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(local_88_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, out value);
 		local_Parts_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.Out) {
 			Relay_In_101();
@@ -707,7 +707,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_79() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_79.In(local_93_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_79.In(local_93_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, out value);
 		local_UParts_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_79.Out) {
 			Relay_In_74();
@@ -723,7 +723,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_85() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_85.In(local_69_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_85.In(local_69_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_EvolveCost_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_85.Out) {
 			Relay_In_150();
@@ -731,7 +731,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_94() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_94.In(local_82_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_94.In(local_82_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_LvlCost_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_94.Out) {
 			Relay_In_147();
@@ -739,7 +739,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_96() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_96.In(local_67_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_96.In(local_67_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_PartsReq_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_96.Out) {
 			Relay_In_99();
@@ -769,7 +769,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_100() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_100.In(local_92_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_100.In(local_92_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_UPartsReq_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_100.Out) {
 			Relay_In_78();
@@ -815,7 +815,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_108() {
 		string[] keys = new string[0];
-		logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_108.In(local_109_System_String, PersistentData.DataType.Save, ref keys);
+		logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_108.In(local_109_System_String, PersistentData.DataType.Save, out keys);
 		local_ModelList_System_StringArray = keys;
 		if (logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_108.Out) {
 			Relay_In_111();
@@ -940,7 +940,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_141() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_141.In(local_142_System_String, "Default", PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_141.In(local_142_System_String, "Default", PersistentData.DataType.Save, 0, out value);
 		local_Coins_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_141.Out) {
 			Relay_In_81();
@@ -948,7 +948,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_144() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_144.In(local_146_System_String, "Default", PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_144.In(local_146_System_String, "Default", PersistentData.DataType.Save, 0, out value);
 		local_Gems_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_144.Out) {
 			Relay_In_66();
@@ -987,7 +987,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_162() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_162.In(local_215_System_String, "Default", PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_162.In(local_215_System_String, "Default", PersistentData.DataType.Save, 0, out value);
 		local_Coins_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_162.Out) {
 			Relay_In_214();
@@ -1028,7 +1028,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_171() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_171.In(local_185_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_171.In(local_185_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_PartsReq_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_171.Out) {
 			Relay_In_163();
@@ -1036,7 +1036,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_173() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_173.In(local_199_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_173.In(local_199_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, out value);
 		local_UParts_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_173.Out) {
 			Relay_In_195();
@@ -1055,7 +1055,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_182() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_182.In(local_191_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_182.In(local_191_System_String, local_BaseModel_System_String, PersistentData.DataType.Save, 0, out value);
 		local_Parts_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_182.Out) {
 			Relay_In_164();
@@ -1063,7 +1063,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_183() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_183.In(local_161_System_String, "Default", PersistentData.DataType.Save, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_183.In(local_161_System_String, "Default", PersistentData.DataType.Save, 0, out value);
 		local_Gems_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_183.Out) {
 			Relay_In_177();
@@ -1101,7 +1101,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_201() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_201.In(local_197_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_201.In(local_197_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_UPartsReq_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_201.Out) {
 			Relay_In_168();
@@ -1109,7 +1109,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_204() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_204.In(local_188_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_204.In(local_188_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_EvolveCost_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_204.Out) {
 			Relay_In_184();
@@ -1117,7 +1117,7 @@ public class NotifGarageChecker : uScriptLogic {
 	}
 	void Relay_In_208() {
 		int value = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_208.In(local_190_System_String, "Upgrades", PersistentData.DataType.Static, 0, ref value);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_208.In(local_190_System_String, "Upgrades", PersistentData.DataType.Static, 0, out value);
 		local_LvlCost_System_Int32 = value;
 		if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_208.Out) {
 			Relay_In_192();

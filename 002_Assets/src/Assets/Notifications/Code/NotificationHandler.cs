@@ -746,7 +746,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_28_key = local_CrateFree_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_28.In(local_28_key, local_28_scope, local_28_dataType, local_28_name, ref local_28_value, local_28_timeToShow, ref local_28_formattedTime, ref local_28_hours, ref local_28_minutes, ref local_28_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_28.In(local_28_key, local_28_scope, local_28_dataType, local_28_name, out local_28_value, local_28_timeToShow, out local_28_formattedTime, out local_28_hours, out local_28_minutes, out local_28_seconds);
          local_Hours_System_Int32 = (System.Int32)local_28_hours;
          local_Mins_System_Int32 = (System.Int32)local_28_minutes;
          local_Secs_System_Int32 = (System.Int32)local_28_seconds;
@@ -775,7 +775,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_30_key = local_SeasonTime_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_30.In(local_30_key, local_30_scope, local_30_dataType, local_30_name, ref local_30_value, local_30_timeToShow, ref local_30_formattedTime, ref local_30_hours, ref local_30_minutes, ref local_30_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_30.In(local_30_key, local_30_scope, local_30_dataType, local_30_name, out local_30_value, local_30_timeToShow, out local_30_formattedTime, out local_30_hours, out local_30_minutes, out local_30_seconds);
          local_Hours_System_Int32 = (System.Int32)local_30_hours;
          local_Mins_System_Int32 = (System.Int32)local_30_minutes;
          local_Secs_System_Int32 = (System.Int32)local_30_seconds;
@@ -804,7 +804,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_32_key = local_DailyTime_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_32.In(local_32_key, local_32_scope, local_32_dataType, local_32_name, ref local_32_value, local_32_timeToShow, ref local_32_formattedTime, ref local_32_hours, ref local_32_minutes, ref local_32_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_32.In(local_32_key, local_32_scope, local_32_dataType, local_32_name, out local_32_value, local_32_timeToShow, out local_32_formattedTime, out local_32_hours, out local_32_minutes, out local_32_seconds);
          local_Hours_System_Int32 = (System.Int32)local_32_hours;
          local_Mins_System_Int32 = (System.Int32)local_32_minutes;
          local_Secs_System_Int32 = (System.Int32)local_32_seconds;
@@ -835,7 +835,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_39.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_39.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_39.Out;
          if (true == test)
@@ -864,7 +864,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_42.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_42.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_42.Out;
          if (true == test)
@@ -893,7 +893,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_44.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_44.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_44.Out;
          if (true == test)
@@ -922,7 +922,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_49.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_49.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_49.Out;
          if (true == test)
@@ -951,7 +951,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_52.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_52.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_52.Out;
          if (true == test)
@@ -980,7 +980,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_53.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_53.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_53.Out;
          if (true == test)
@@ -1009,7 +1009,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_60.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_60.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_60.Out;
          if (true == test)
@@ -1038,7 +1038,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_61.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_61.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_61.Out;
          if (true == test)
@@ -1149,7 +1149,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_71_key = local_CrateSlot1_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_71.In(local_71_key, local_71_scope, local_71_dataType, local_71_name, ref local_71_value, local_71_timeToShow, ref local_71_formattedTime, ref local_71_hours, ref local_71_minutes, ref local_71_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_71.In(local_71_key, local_71_scope, local_71_dataType, local_71_name, out local_71_value, local_71_timeToShow, out local_71_formattedTime, out local_71_hours, out local_71_minutes, out local_71_seconds);
          local_Hours_System_Int32 = (System.Int32)local_71_hours;
          local_Mins_System_Int32 = (System.Int32)local_71_minutes;
          local_Secs_System_Int32 = (System.Int32)local_71_seconds;
@@ -1220,7 +1220,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_77_key = local_CrateSlot2_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_77.In(local_77_key, local_77_scope, local_77_dataType, local_77_name, ref local_77_value, local_77_timeToShow, ref local_77_formattedTime, ref local_77_hours, ref local_77_minutes, ref local_77_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_77.In(local_77_key, local_77_scope, local_77_dataType, local_77_name, out local_77_value, local_77_timeToShow, out local_77_formattedTime, out local_77_hours, out local_77_minutes, out local_77_seconds);
          local_Hours_System_Int32 = (System.Int32)local_77_hours;
          local_Mins_System_Int32 = (System.Int32)local_77_minutes;
          local_Secs_System_Int32 = (System.Int32)local_77_seconds;
@@ -1291,7 +1291,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_83_key = local_CrateSlot3_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_83.In(local_83_key, local_83_scope, local_83_dataType, local_83_name, ref local_83_value, local_83_timeToShow, ref local_83_formattedTime, ref local_83_hours, ref local_83_minutes, ref local_83_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_83.In(local_83_key, local_83_scope, local_83_dataType, local_83_name, out local_83_value, local_83_timeToShow, out local_83_formattedTime, out local_83_hours, out local_83_minutes, out local_83_seconds);
          local_Hours_System_Int32 = (System.Int32)local_83_hours;
          local_Mins_System_Int32 = (System.Int32)local_83_minutes;
          local_Secs_System_Int32 = (System.Int32)local_83_seconds;
@@ -1362,7 +1362,7 @@ public class NotificationHandler : uScriptLogic
          {
             local_89_key = local_CrateSlot4_System_String;
          }
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_89.In(local_89_key, local_89_scope, local_89_dataType, local_89_name, ref local_89_value, local_89_timeToShow, ref local_89_formattedTime, ref local_89_hours, ref local_89_minutes, ref local_89_seconds);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_89.In(local_89_key, local_89_scope, local_89_dataType, local_89_name, out local_89_value, local_89_timeToShow, out local_89_formattedTime, out local_89_hours, out local_89_minutes, out local_89_seconds);
          local_Hours_System_Int32 = (System.Int32)local_89_hours;
          local_Mins_System_Int32 = (System.Int32)local_89_minutes;
          local_Secs_System_Int32 = (System.Int32)local_89_seconds;
@@ -1393,7 +1393,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_91.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_91.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_91.Out;
          if (true == test)
@@ -1422,7 +1422,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_92.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_92.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_92.Out;
          if (true == test)
@@ -1451,7 +1451,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_97.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_97.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_97.Out;
          if (true == test)
@@ -1480,7 +1480,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_98.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_98.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_98.Out;
          if (true == test)
@@ -1509,7 +1509,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_103.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_103.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_103.Out;
          if (true == test)
@@ -1538,7 +1538,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_104.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_104.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_104.Out;
          if (true == test)
@@ -1567,7 +1567,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_109.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_109.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertAction_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_109.Out;
          if (true == test)
@@ -1596,7 +1596,7 @@ public class NotificationHandler : uScriptLogic
          {
             System.Array.Resize<System.String>(ref paramsTest, 0);
          }
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_110.In(keysTest, ref returnValueTest, ref paramsTest);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_110.In(keysTest, out returnValueTest, out paramsTest);
          local_AlertBody_System_String = (System.String)returnValueTest;
          bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_110.Out;
          if (true == test)

@@ -1025,7 +1025,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.Color local_30_UnityEngine_Color_2_in = this.DefaultRoadMatColor;
       System.Int32 local_30_System_Int32_3_in = (int) this.local_ColorId_System_Int32;
       System.Int32 local_30_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialColorProperty_uScriptAct_SetMaterialColorProperty_30.In( local_30_UnityEngine_Material_0_in, local_30_System_String_1_in, local_30_UnityEngine_Color_2_in, (System.Int32) local_30_System_Int32_3_in, ref local_30_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialColorProperty_uScriptAct_SetMaterialColorProperty_30.In( local_30_UnityEngine_Material_0_in, local_30_System_String_1_in, local_30_UnityEngine_Color_2_in, (System.Int32) local_30_System_Int32_3_in, out local_30_System_Int32_0_out );
       this.local_ColorId_System_Int32 = local_30_System_Int32_0_out;
    }
 
@@ -1036,7 +1036,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.Texture local_33_UnityEngine_Texture_2_in = this.DefaultFogGradient;
       System.Int32 local_33_System_Int32_3_in = (int) this.local_Tex2Id_System_Int32;
       System.Int32 local_33_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_33.In( local_33_UnityEngine_Material_0_in, local_33_System_String_1_in, local_33_UnityEngine_Texture_2_in, (System.Int32) local_33_System_Int32_3_in, ref local_33_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_33.In( local_33_UnityEngine_Material_0_in, local_33_System_String_1_in, local_33_UnityEngine_Texture_2_in, (System.Int32) local_33_System_Int32_3_in, out local_33_System_Int32_0_out );
       this.local_Tex2Id_System_Int32 = local_33_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_33.Out)
       {
@@ -1051,7 +1051,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.Texture local_34_UnityEngine_Texture_2_in = this.DefaultFogGradient;
       System.Int32 local_34_System_Int32_3_in = (int) this.local_Fog2Id_System_Int32;
       System.Int32 local_34_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_34.In( local_34_UnityEngine_Material_0_in, local_34_System_String_1_in, local_34_UnityEngine_Texture_2_in, (System.Int32) local_34_System_Int32_3_in, ref local_34_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_34.In( local_34_UnityEngine_Material_0_in, local_34_System_String_1_in, local_34_UnityEngine_Texture_2_in, (System.Int32) local_34_System_Int32_3_in, out local_34_System_Int32_0_out );
       this.local_Fog2Id_System_Int32 = local_34_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_34.Out)
       {
@@ -1066,7 +1066,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.Texture local_35_UnityEngine_Texture_2_in = this.DefaultFogGradient;
       System.Int32 local_35_System_Int32_3_in = (int) this.local_Text1Id_System_Int32;
       System.Int32 local_35_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_35.In( local_35_UnityEngine_Material_0_in, local_35_System_String_1_in, local_35_UnityEngine_Texture_2_in, (System.Int32) local_35_System_Int32_3_in, ref local_35_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_35.In( local_35_UnityEngine_Material_0_in, local_35_System_String_1_in, local_35_UnityEngine_Texture_2_in, (System.Int32) local_35_System_Int32_3_in, out local_35_System_Int32_0_out );
       this.local_Text1Id_System_Int32 = local_35_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_35.Out)
       {
@@ -1081,7 +1081,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       System.Single local_45_System_Single_2_in = (float) this.local_44_System_Single;
       System.Int32 local_45_System_Int32_3_in = (int) this.local_FogBlendId_System_Int32;
       System.Int32 local_45_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialFloatProperty_uScriptAct_SetMaterialFloatProperty_45.In( local_45_UnityEngine_Material_0_in, local_45_System_String_1_in, local_45_System_Single_2_in, (System.Int32) local_45_System_Int32_3_in, ref local_45_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialFloatProperty_uScriptAct_SetMaterialFloatProperty_45.In( local_45_UnityEngine_Material_0_in, local_45_System_String_1_in, local_45_System_Single_2_in, (System.Int32) local_45_System_Int32_3_in, out local_45_System_Int32_0_out );
       this.local_FogBlendId_System_Int32 = local_45_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialFloatProperty_uScriptAct_SetMaterialFloatProperty_45.Out)
       {
@@ -1096,7 +1096,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.Texture local_49_UnityEngine_Texture_2_in = this.DefaultFogGradient;
       System.Int32 local_49_System_Int32_3_in = (int) this.local_Fog1Id_System_Int32;
       System.Int32 local_49_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_49.In( local_49_UnityEngine_Material_0_in, local_49_System_String_1_in, local_49_UnityEngine_Texture_2_in, (System.Int32) local_49_System_Int32_3_in, ref local_49_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_49.In( local_49_UnityEngine_Material_0_in, local_49_System_String_1_in, local_49_UnityEngine_Texture_2_in, (System.Int32) local_49_System_Int32_3_in, out local_49_System_Int32_0_out );
       this.local_Fog1Id_System_Int32 = local_49_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureProperty_uScriptAct_SetMaterialTextureProperty_49.Out)
       {
@@ -1111,7 +1111,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       System.Single local_50_System_Single_2_in = (float) this.local_54_System_Single;
       System.Int32 local_50_System_Int32_3_in = (int) this.local_TexBlendId_System_Int32;
       System.Int32 local_50_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialFloatProperty_uScriptAct_SetMaterialFloatProperty_50.In( local_50_UnityEngine_Material_0_in, local_50_System_String_1_in, local_50_System_Single_2_in, (System.Int32) local_50_System_Int32_3_in, ref local_50_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialFloatProperty_uScriptAct_SetMaterialFloatProperty_50.In( local_50_UnityEngine_Material_0_in, local_50_System_String_1_in, local_50_System_Single_2_in, (System.Int32) local_50_System_Int32_3_in, out local_50_System_Int32_0_out );
       this.local_TexBlendId_System_Int32 = local_50_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialFloatProperty_uScriptAct_SetMaterialFloatProperty_50.Out)
       {
@@ -1545,7 +1545,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       PersistentData.DataType local_108_PersistentDataDataType0 = PersistentData.DataType.Persistent;
       System.Int32 local_108_System_Int32_3 = (int) -1;
       System.Int32 local_108_System_Int32_0 = default(System.Int32);
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_108.In( local_108_System_String_0, local_108_System_String_1, local_108_PersistentDataDataType0, (System.Int32) local_108_System_Int32_3, ref local_108_System_Int32_0 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_108.In( local_108_System_String_0, local_108_System_String_1, local_108_PersistentDataDataType0, (System.Int32) local_108_System_Int32_3, out local_108_System_Int32_0 );
       this.local_Seed_System_Int32 = local_108_System_Int32_0;
    }
 
@@ -1574,7 +1574,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       System.Int32 local_112_System_Int32_20 = (int) 0;
       UnityEngine.ThreadPriority local_112_UnityEngine_ThreadPriority_21 = default(UnityEngine.ThreadPriority);
       System.String local_112_System_String_22 = "";
-      logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_112.In( ref local_112_System_Int32_0, ref local_112_System_Int32_1, ref local_112_System_String_2, ref local_112_System_Boolean_3, ref local_112_System_Boolean_4, ref local_112_System_Boolean_5, ref local_112_System_Boolean_6, ref local_112_System_Int32_7, ref local_112_UnityEngine_RuntimePlatform_8, ref local_112_System_String_9, ref local_112_System_String_10, ref local_112_System_String_11, ref local_112_System_String_12, ref local_112_System_String_13, ref local_112_System_String_14, ref local_112_UnityEngine_SystemLanguage_15, ref local_112_UnityEngine_NetworkReachability_16, ref local_112_System_Boolean_17, ref local_112_System_String_18, ref local_112_System_Boolean_19, ref local_112_System_Int32_20, ref local_112_UnityEngine_ThreadPriority_21, ref local_112_System_String_22 );
+      logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_112.In( out local_112_System_Int32_0, out local_112_System_Int32_1, out local_112_System_String_2, out local_112_System_Boolean_3, out local_112_System_Boolean_4, out local_112_System_Boolean_5, out local_112_System_Boolean_6, out local_112_System_Int32_7, out local_112_UnityEngine_RuntimePlatform_8, out local_112_System_String_9, out local_112_System_String_10, out local_112_System_String_11, out local_112_System_String_12, out local_112_System_String_13, out local_112_System_String_14, out local_112_UnityEngine_SystemLanguage_15, out local_112_UnityEngine_NetworkReachability_16, out local_112_System_Boolean_17, out local_112_System_String_18, out local_112_System_Boolean_19, out local_112_System_Int32_20, out local_112_UnityEngine_ThreadPriority_21, out local_112_System_String_22 );
       this.local_IsEditor_System_Boolean = local_112_System_Boolean_3;
       if (logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_112.Out)
       {
@@ -1783,7 +1783,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       // 
       // uScriptAct_SetMaterialTextureOffsetProperty logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_140  Set Texture Offset
       // 
-      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_140.In( local_140_UnityEngine_Material_0_in, local_140_System_String_1_in, local_140_UnityEngine_Vector2_2_in, (System.Int32) local_140_System_Int32_3_in, ref local_140_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_140.In( local_140_UnityEngine_Material_0_in, local_140_System_String_1_in, local_140_UnityEngine_Vector2_2_in, (System.Int32) local_140_System_Int32_3_in, out local_140_System_Int32_0_out );
       this.local_Text1Id_System_Int32 = local_140_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_140.Out)
       {
@@ -1802,7 +1802,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       // 
       // uScriptAct_SetMaterialTextureScaleProperty logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_141  Set Texture Scale
       // 
-      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_141.In( local_141_UnityEngine_Material_0_in, local_141_System_String_1_in, local_141_UnityEngine_Vector2_2_in, (System.Int32) local_141_System_Int32_3_in, ref local_141_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_141.In( local_141_UnityEngine_Material_0_in, local_141_System_String_1_in, local_141_UnityEngine_Vector2_2_in, (System.Int32) local_141_System_Int32_3_in, out local_141_System_Int32_0_out );
       this.local_Tex2Id_System_Int32 = local_141_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_141.Out)
       {
@@ -1821,7 +1821,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       // 
       // uScriptAct_SetMaterialTextureScaleProperty logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_146  Set Texture Scale
       // 
-      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_146.In( local_146_UnityEngine_Material_0_in, local_146_System_String_1_in, local_146_UnityEngine_Vector2_2_in, (System.Int32) local_146_System_Int32_3_in, ref local_146_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_146.In( local_146_UnityEngine_Material_0_in, local_146_System_String_1_in, local_146_UnityEngine_Vector2_2_in, (System.Int32) local_146_System_Int32_3_in, out local_146_System_Int32_0_out );
       this.local_Fog2Id_System_Int32 = local_146_System_Int32_0_out;
    }
 
@@ -1833,7 +1833,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       local_147_UnityEngine_Vector2_2_in = (UnityEngine.Vector2)this.local_NewOffset_UnityEngine_Vector2;
       System.Int32 local_147_System_Int32_3_in = (int) this.local_Fog1Id_System_Int32;
       System.Int32 local_147_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_147.In( local_147_UnityEngine_Material_0_in, local_147_System_String_1_in, local_147_UnityEngine_Vector2_2_in, (System.Int32) local_147_System_Int32_3_in, ref local_147_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_147.In( local_147_UnityEngine_Material_0_in, local_147_System_String_1_in, local_147_UnityEngine_Vector2_2_in, (System.Int32) local_147_System_Int32_3_in, out local_147_System_Int32_0_out );
       this.local_Fog1Id_System_Int32 = local_147_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_147.Out)
       {
@@ -1940,7 +1940,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       // 
       // uScriptAct_SetMaterialTextureScaleProperty logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_178  Set Texture Scale
       // 
-      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_178.In( local_178_UnityEngine_Material_0_in, local_178_System_String_1_in, local_178_UnityEngine_Vector2_2_in, (System.Int32) local_178_System_Int32_3_in, ref local_178_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_178.In( local_178_UnityEngine_Material_0_in, local_178_System_String_1_in, local_178_UnityEngine_Vector2_2_in, (System.Int32) local_178_System_Int32_3_in, out local_178_System_Int32_0_out );
       this.local_Text1Id_System_Int32 = local_178_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_178.Out)
       {
@@ -1959,7 +1959,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       // 
       // uScriptAct_SetMaterialTextureOffsetProperty logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_183  Set Texture Offset
       // 
-      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_183.In( local_183_UnityEngine_Material_0_in, local_183_System_String_1_in, local_183_UnityEngine_Vector2_2_in, (System.Int32) local_183_System_Int32_3_in, ref local_183_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_183.In( local_183_UnityEngine_Material_0_in, local_183_System_String_1_in, local_183_UnityEngine_Vector2_2_in, (System.Int32) local_183_System_Int32_3_in, out local_183_System_Int32_0_out );
       this.local_Tex2Id_System_Int32 = local_183_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_183.Out)
       {
@@ -1975,7 +1975,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       local_188_UnityEngine_Vector2_2_in = (UnityEngine.Vector2)this.local_NewOffset_UnityEngine_Vector2;
       System.Int32 local_188_System_Int32_3_in = (int) this.local_Fog2Id_System_Int32;
       System.Int32 local_188_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_188.In( local_188_UnityEngine_Material_0_in, local_188_System_String_1_in, local_188_UnityEngine_Vector2_2_in, (System.Int32) local_188_System_Int32_3_in, ref local_188_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureOffsetProperty_uScriptAct_SetMaterialTextureOffsetProperty_188.In( local_188_UnityEngine_Material_0_in, local_188_System_String_1_in, local_188_UnityEngine_Vector2_2_in, (System.Int32) local_188_System_Int32_3_in, out local_188_System_Int32_0_out );
       this.local_Fog2Id_System_Int32 = local_188_System_Int32_0_out;
    }
 
@@ -1987,7 +1987,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       local_189_UnityEngine_Vector2_2_in = (UnityEngine.Vector2)this.local_NewTiling_UnityEngine_Vector2;
       System.Int32 local_189_System_Int32_3_in = (int) this.local_Fog1Id_System_Int32;
       System.Int32 local_189_System_Int32_0_out = default(System.Int32);
-      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_189.In( local_189_UnityEngine_Material_0_in, local_189_System_String_1_in, local_189_UnityEngine_Vector2_2_in, (System.Int32) local_189_System_Int32_3_in, ref local_189_System_Int32_0_out );
+      logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_189.In( local_189_UnityEngine_Material_0_in, local_189_System_String_1_in, local_189_UnityEngine_Vector2_2_in, (System.Int32) local_189_System_Int32_3_in, out local_189_System_Int32_0_out );
       this.local_Fog1Id_System_Int32 = local_189_System_Int32_0_out;
       if (logic_uScriptAct_SetMaterialTextureScaleProperty_uScriptAct_SetMaterialTextureScaleProperty_189.Out)
       {
@@ -2023,7 +2023,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       // 
       // uScriptAct_GetCameraResolution     uScriptAct_GetCameraResolution_209 
       // 
-      logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_209.In( local_209_UnityEngine_GameObject_0, ref local_209_System_Int32_1, ref local_209_System_Int32_2 );
+      logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_209.In( local_209_UnityEngine_GameObject_0, out local_209_System_Int32_1, out local_209_System_Int32_2 );
       this.local_PixelWidth_System_Int32 = local_209_System_Int32_1;
       this.local_PixelHeight_System_Int32 = local_209_System_Int32_2;
       if (logic_uScriptAct_GetCameraResolution_uScriptAct_GetCameraResolution_209.Out)
@@ -2054,7 +2054,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.AnimationCurve local_205_UnityEngine_AnimationCurve_0_in = this.TextureOffsetForAspectRatio;
       System.Single local_205_System_Single_1_in = (float) this.local_AspectRatio_System_Single;
       System.Single local_205_System_Single_0_out = default(System.Single);
-      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_205.In( local_205_UnityEngine_AnimationCurve_0_in, (System.Single) local_205_System_Single_1_in, ref local_205_System_Single_0_out );
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_205.In( local_205_UnityEngine_AnimationCurve_0_in, (System.Single) local_205_System_Single_1_in, out local_205_System_Single_0_out );
       this.OffsetScale = local_205_System_Single_0_out;
       if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_205.Out)
       {
@@ -2067,7 +2067,7 @@ public class EnvironmentSettingsManager : uScriptLogic
       UnityEngine.AnimationCurve local_214_UnityEngine_AnimationCurve_0_in = this.TextureTilingForAspectRatio;
       System.Single local_214_System_Single_1_in = (float) this.local_AspectRatio_System_Single;
       System.Single local_214_System_Single_0_out = default(System.Single);
-      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_214.In( local_214_UnityEngine_AnimationCurve_0_in, (System.Single) local_214_System_Single_1_in, ref local_214_System_Single_0_out );
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_214.In( local_214_UnityEngine_AnimationCurve_0_in, (System.Single) local_214_System_Single_1_in, out local_214_System_Single_0_out );
       this.TilingScale = local_214_System_Single_0_out;
       if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_214.Out)
       {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptAct;
 
 [Serializable,FriendlyName("Input Blocker", ""),NodePath("Graphs")]
 public class InputBlocker : uScriptLogic

@@ -87,7 +87,7 @@ public class ReplaySettings : uScriptLogic
 		void Relay_In_1()
 		{
 			int level = 0;
-			logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_1.In(ref level);
+			logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_1.In(out level);
 			local_QualityLevel_System_Int32 = level;
 			if ( logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_1.Out )
 			{
@@ -104,7 +104,7 @@ public class ReplaySettings : uScriptLogic
 		void Relay_In_3()
 		{
 			UnityEngine.RuntimePlatform platform = default(UnityEngine.RuntimePlatform);
-			logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_3.In(ref platform);
+			logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_3.In(out platform);
 			local_Platform_UnityEngine_RuntimePlatform = platform;
 			if ( logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_3.Out )
 			{
