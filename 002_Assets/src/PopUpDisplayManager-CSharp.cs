@@ -215,19 +215,19 @@ public partial class PopUpDisplayManager : uScriptLogic
       Relay_OnCustomEvent_132();
    }
    private void Instance_TweenerFinishedEvent_155(object o, uScript_NGUI_UITweener.TriggerEventArgs e) {
-      event_UnityEngine_GameObject_TweenGroup_155 = (UnityEngine.GameObject)e.TweenGroup;
+      event_UnityEngine_GameObject_TweenGroup_155 = e.TweenGroup;
       Relay_TweenerFinishedEvent_155();
    }
    private void Instance_OnReceiveSignal_219(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e) {
-      event_UnityEngine_GameObject_Signal_219 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_219 = e.Signal;
       Relay_OnReceiveSignal_219();
    }
    private void Instance_OnReceiveSignal_225(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e) {
-      event_UnityEngine_GameObject_Signal_225 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_225 = e.Signal;
       Relay_OnReceiveSignal_225();
    }
    private void Instance_OnReceiveSignal_231(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e) {
-      event_UnityEngine_GameObject_Signal_231 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_231 = e.Signal;
       Relay_OnReceiveSignal_231();
    }
    private void Instance_EnableEvent_236(object o, System.EventArgs e) {

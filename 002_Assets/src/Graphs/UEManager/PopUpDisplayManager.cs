@@ -4,6 +4,8 @@ using UnityEngine;
 
 public partial class PopUpDisplayManager : uScriptLogic
 {
+      private GameObject gameObject { get { return parentGameObject; } }
+
       private void Relay_First_11()
       {
 
@@ -287,7 +289,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          System.String[] local_ListIN_System_StringArray = (System.String[])(new System.String[]{local_MessageKey_System_String});
          System.String local_LocalizedString_System_String = string.Empty;
          System.String[] local_ListOUT_System_StringArray = new System.String[0];
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_19.In( local_ListIN_System_StringArray, ref local_LocalizedString_System_String, ref local_ListOUT_System_StringArray );
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_19.In( local_ListIN_System_StringArray, out local_LocalizedString_System_String, out local_ListOUT_System_StringArray );
          local_Message_System_String = (System.String)local_LocalizedString_System_String;
 
          //relay to target node
@@ -303,7 +305,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          System.String[] local_ListIN_System_StringArray = (System.String[])(new System.String[]{local_TitleKey_System_String});
          System.String local_LocalizedString_System_String = string.Empty;
          System.String[] local_ListOUT_System_StringArray = new System.String[0];
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.In( local_ListIN_System_StringArray, ref local_LocalizedString_System_String, ref local_ListOUT_System_StringArray );
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.In( local_ListIN_System_StringArray, out local_LocalizedString_System_String, out local_ListOUT_System_StringArray );
          local_Title_System_String = (System.String)local_LocalizedString_System_String;
 
          //relay to target node
