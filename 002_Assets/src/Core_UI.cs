@@ -4,8 +4,6 @@ using System.Collections.Generic; //Lists
 using System.Collections; //Needed for Coroutines.
 using UnityEngine; // Needed for Unity.
 
-[FriendlyName("Core UI", ""), NodePath("Graphs")]
-[Serializable]
 public partial class CoreUI : uScriptLogic
 {
 	private void Relay_In_168()
@@ -842,7 +840,7 @@ public partial class CoreUI : uScriptLogic
 		int local_268_System_Int32 = 0;
 		local_268_System_Int32 = 0;
 		int local_264_System_Int32 = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_267.In(local_264_System_String, local_266_System_String, local_267_uScript_PersistentData_DataType, local_268_System_Int32, ref local_264_System_Int32);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_267.In(local_264_System_String, local_266_System_String, local_267_uScript_PersistentData_DataType, local_268_System_Int32, out local_264_System_Int32);
 		local_Seed_System_Int32 = local_264_System_Int32;
 		bool test_4 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_267.Out;
 		if(test_4 == true)

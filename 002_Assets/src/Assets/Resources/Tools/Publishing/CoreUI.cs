@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 
-[FriendlyName("Core UI", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class CoreUI : uScriptLogic
 {
     private void Relay_In_467()
