@@ -363,7 +363,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadByte(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadByte(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   
@@ -389,7 +389,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadInt(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadInt(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   
@@ -415,7 +415,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadFloat(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadFloat(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   
@@ -441,7 +441,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadVector3(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadVector3(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   
@@ -467,7 +467,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadVector4(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadVector4(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   
@@ -493,7 +493,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadQuaternion(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadQuaternion(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   
@@ -519,7 +519,7 @@ public class GameplayInputPlayback : uScriptLogic
       Vector4 local_Connection_parameter__5 = new Vector4(0f, 0f, 0f, 0f);
       Quaternion local_Connection_parameter__6 = new Quaternion(0f, 0f, 0f, 0f);
       Color local_Connection_parameter__7 = new Color(0f, 0f, 0f, 1f);
-      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadColor(local_Connection_parameter, ref local_Connection_parameter__1, ref local_Connection_parameter__2, ref local_Connection_parameter__3, ref local_Connection_parameter__4, ref local_Connection_parameter__5, ref local_Connection_parameter__6, ref local_Connection_parameter__7);
+      logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.ReadColor(local_Connection_parameter, out local_Connection_parameter__1, out local_Connection_parameter__2, out local_Connection_parameter__3, out local_Connection_parameter__4, out local_Connection_parameter__5, out local_Connection_parameter__6, out local_Connection_parameter__7);
       local_Code_System_Int32 = (int) local_Connection_parameter__1;
       local_Time_System_Single = (float) local_Connection_parameter__3;
       bool local_Logic_Inverter_True = (bool) logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_1.CanRead;   

@@ -1123,7 +1123,7 @@ public class GameplayCameraProjection : uScriptLogic
         height_58 = ShadowTextureHeight;
         format_58 = ShadowTextureLowQuality;
         useAA_58 = local_BufferAA_System_Boolean;
-        this.logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_58.In(width_58, height_58, depth_58, format_58, useAA_58, antiAliasing_58, ref texture_58);
+        this.logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_58.In(width_58, height_58, depth_58, format_58, useAA_58, antiAliasing_58, out texture_58);
         local_RenderTexture_UnityEngine_RenderTexture = texture_58;
         if (true == this.logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_58.Out)
         {
@@ -1202,7 +1202,7 @@ public class GameplayCameraProjection : uScriptLogic
         }
         gameobject_68 = this.ShadowProjector;
         material_68 = this.ShadowMaterial;
-        this.logic_uScriptAct_SetProjectorMaterial_uScriptAct_SetProjectorMaterial_68.In(gameobject_68, material_68, unique_68, ref instance_68);
+        this.logic_uScriptAct_SetProjectorMaterial_uScriptAct_SetProjectorMaterial_68.In(gameobject_68, material_68, unique_68, out instance_68);
         local_ShadowMaterialInstance_UnityEngine_Material = instance_68;
         if (true == this.logic_uScriptAct_SetProjectorMaterial_uScriptAct_SetProjectorMaterial_68.Out)
         {
@@ -1241,7 +1241,7 @@ public class GameplayCameraProjection : uScriptLogic
     {
         // Quality Settings Get Level 1
         System.Int32 level_76 = (int)0;
-        this.logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_76.In(ref level_76);
+        this.logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_76.In(out level_76);
         local_QualityLevel_System_Int32 = level_76;
         if (true == this.logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_76.Out)
         {
@@ -1260,7 +1260,7 @@ public class GameplayCameraProjection : uScriptLogic
             this.ShadowCamera_previous = this.ShadowCamera;
         }
         gameobject_79 = this.ShadowCamera;
-        this.logic_uScriptAct_GetCameraCullingMask_uScriptAct_GetCameraCullingMask_79.In(gameobject_79, ref mask_79);
+        this.logic_uScriptAct_GetCameraCullingMask_uScriptAct_GetCameraCullingMask_79.In(gameobject_79, out mask_79);
         local_CameraMask_UnityEngine_LayerMask = mask_79;
         if (true == this.logic_uScriptAct_GetCameraCullingMask_uScriptAct_GetCameraCullingMask_79.Out)
         {
@@ -1294,7 +1294,7 @@ public class GameplayCameraProjection : uScriptLogic
         UnityEngine.LayerMask mask_81 = (UnityEngine.LayerMask)0;
         mask1_81 = local_CameraMask_UnityEngine_LayerMask;
         mask2_81 = AdditionalShadowLayers;
-        this.logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_81.In(mask1_81, mask2_81, ref mask_81);
+        this.logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_81.In(mask1_81, mask2_81, out mask_81);
         local_CameraMask_UnityEngine_LayerMask = mask_81;
         if (true == this.logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_81.Out)
         {
@@ -1322,7 +1322,7 @@ public class GameplayCameraProjection : uScriptLogic
         height_92 = ShadowTextureHeight;
         format_92 = ShadowTextureDefault;
         useAA_92 = local_BufferAA_System_Boolean;
-        this.logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_92.In(width_92, height_92, depth_92, format_92, useAA_92, antiAliasing_92, ref texture_92);
+        this.logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_92.In(width_92, height_92, depth_92, format_92, useAA_92, antiAliasing_92, out texture_92);
         local_RenderTexture_UnityEngine_RenderTexture = texture_92;
         if (true == this.logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_92.Out)
         {
@@ -1337,7 +1337,7 @@ public class GameplayCameraProjection : uScriptLogic
         System.String deviceType_93 = (System.String)System.String.Empty;
         System.Int32 shaderCapabilityByte_93 = (int)0;
         System.Int32 apiCapabilityByte_93 = (int)0;
-        this.logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_93.In(ref eventOutput_93, ref deviceType_93, ref shaderCapabilityByte_93, ref apiCapabilityByte_93);
+        this.logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_93.In(out eventOutput_93, out deviceType_93, out shaderCapabilityByte_93, out apiCapabilityByte_93);
         local_GraphicsAPI_System_String = deviceType_93;
         if (true == this.logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_93.Out)
         {
@@ -1469,7 +1469,7 @@ public class GameplayCameraProjection : uScriptLogic
     {
         // Get Runtime Platform 1
         UnityEngine.RuntimePlatform platform_108 = UnityEngine.RuntimePlatform.OSXEditor;
-        this.logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_108.In(ref platform_108);
+        this.logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_108.In(out platform_108);
         local_Platform_UnityEngine_RuntimePlatform = platform_108;
         if (true == this.logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_108.Out)
         {
@@ -1970,7 +1970,7 @@ public class GameplayCameraProjection : uScriptLogic
         System.Single val_168 = (float)0f;
         key_168 = local_CameraZoomKey_System_String;
         collection_168 = local_GameplayCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_168.In(key_168, collection_168, type_168, defaultValue_168, ref val_168);
+        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_168.In(key_168, collection_168, type_168, defaultValue_168, out val_168);
         local_Zoom_System_Single = val_168;
         if (true == this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_168.Out)
         {
@@ -2248,7 +2248,7 @@ public class GameplayCameraProjection : uScriptLogic
         }
         gameobject_203 = MeshDisplacementProjector;
         material_203 = this.ShadowMaterialDisplacement;
-        this.logic_uScriptAct_SetProjectorMaterial_uScriptAct_SetProjectorMaterial_203.In(gameobject_203, material_203, unique_203, ref instance_203);
+        this.logic_uScriptAct_SetProjectorMaterial_uScriptAct_SetProjectorMaterial_203.In(gameobject_203, material_203, unique_203, out instance_203);
         local_DisplacementMaterialInstance_UnityEngine_Material = instance_203;
         if (true == this.logic_uScriptAct_SetProjectorMaterial_uScriptAct_SetProjectorMaterial_203.Out)
         {

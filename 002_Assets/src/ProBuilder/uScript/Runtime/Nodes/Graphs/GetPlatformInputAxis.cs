@@ -148,7 +148,7 @@ public class GetPlatformInputAxis : uScriptLogic
     {
         
         RuntimePlatform platform = default(RuntimePlatform);
-        uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_2.In( ref platform );
+        uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_2.In( out platform );
         
         local_Platform_UnityEngine_RuntimePlatform = platform;
         

@@ -1255,7 +1255,7 @@ public class GamepadSupport : uScriptLogic
         GameObject owner = null;
         GameObject selected = null;
         GameObject draggedObject = null;
-        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_14.In(ref owner, ref selected, ref draggedObject);
+        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_14.In(out owner, out selected, out draggedObject);
         local_HoverObj_UnityEngine_GameObject = owner;
         if (local_HoverObj_UnityEngine_GameObject_previous != local_HoverObj_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -1665,7 +1665,7 @@ public class GamepadSupport : uScriptLogic
         System.Int32 value = (int)0;
         key = (string)local_ModeKey_System_String;
         collection = (string)local_InputCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(key, collection, dataType, defaultValue, ref value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In(key, collection, dataType, defaultValue, out value);
         local_ModelingMode_System_Int32 = (int)value;
         bool test_0 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.Out;
         if (test_0 == true)
@@ -2103,7 +2103,7 @@ public class GamepadSupport : uScriptLogic
         {
             System.Array.Resize<GameObject>(ref list, 0 + comparitor_0);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_106.RemoveFromList(inputValue, outIndex, ref list, ref outIndex_1);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_106.RemoveFromList(inputValue, outIndex, ref list, out outIndex_1);
         MainMenuNonButtonSelectables = list;
     }
     
@@ -2124,7 +2124,7 @@ public class GamepadSupport : uScriptLogic
         {
             System.Array.Resize<GameObject>(ref list, 0 + comparitor_0);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_106.RemoveFromEnd(inputValue, outIndex, ref list, ref outIndex_1);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_106.RemoveFromEnd(inputValue, outIndex, ref list, out outIndex_1);
         MainMenuNonButtonSelectables = list;
     }
     
@@ -2145,7 +2145,7 @@ public class GamepadSupport : uScriptLogic
         {
             System.Array.Resize<GameObject>(ref list, 0 + comparitor_0);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_106.RemoveAtIndex(inputValue, outIndex, ref list, ref outIndex_1);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_106.RemoveAtIndex(inputValue, outIndex, ref list, out outIndex_1);
         MainMenuNonButtonSelectables = list;
     }
     
@@ -2217,7 +2217,7 @@ public class GamepadSupport : uScriptLogic
         {
             System.Array.Resize<GameObject>(ref children, 0 + comparitor_2);
         }
-        logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_113.In(go, ref firstChild, ref children, ref length);
+        logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_113.In(go, out firstChild, out children, out length);
         local_Hovercrafts_UnityEngine_GameObjectArray = children;
         bool test_0 = logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_113.ChildrenFound;
         if (test_0 == true)
@@ -2343,7 +2343,7 @@ public class GamepadSupport : uScriptLogic
         {
             System.Array.Resize<GameObject>(ref children, 0 + comparitor_2);
         }
-        logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_122.In(go, ref firstChild, ref children, ref length);
+        logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_122.In(go, out firstChild, out children, out length);
         local_Hovercrafts_UnityEngine_GameObjectArray = children;
         bool test_0 = logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_122.ChildrenFound;
         if (test_0 == true)
