@@ -124,7 +124,7 @@ public partial class MultiNodeHovering : uScriptLogic
                 int FixDim = (int)(0);
                 if (local_ObjectArray_UnityEngine_GameObject == null || local_ObjectArray_UnityEngine_GameObject.Length < FixDim) { System.Array.Resize(ref local_ObjectArray_UnityEngine_GameObject, FixDim); }
             }
-            this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromList(local_Object_UnityEngine_GameObject, local_Index_System_Int32, out local_ObjectArray_UnityEngine_GameObject, out local_Count_System_Int32);
+            this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromList(local_Object_UnityEngine_GameObject, local_Index_System_Int32, ref local_ObjectArray_UnityEngine_GameObject, out local_Count_System_Int32);
             this.ForceNodes = local_ObjectArray_UnityEngine_GameObject;
             this.local_NodeCount_System_Int32 = local_Count_System_Int32;
             bool True = this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.Out;
@@ -152,7 +152,7 @@ public partial class MultiNodeHovering : uScriptLogic
                 int FixDim = (int)(0);
                 if (local_ObjectArray_UnityEngine_GameObject == null || local_ObjectArray_UnityEngine_GameObject.Length < FixDim) { System.Array.Resize(ref local_ObjectArray_UnityEngine_GameObject, FixDim); }
             }
-            this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromEnd(local_Object_UnityEngine_GameObject, local_Index_System_Int32, out local_ObjectArray_UnityEngine_GameObject, out local_Count_System_Int32);
+            this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveFromEnd(local_Object_UnityEngine_GameObject, local_Index_System_Int32, ref local_ObjectArray_UnityEngine_GameObject, out local_Count_System_Int32);
             this.ForceNodes = local_ObjectArray_UnityEngine_GameObject;
             this.local_NodeCount_System_Int32 = local_Count_System_Int32;
             bool True = this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.Out;
@@ -180,7 +180,7 @@ public partial class MultiNodeHovering : uScriptLogic
                 int FixDim = (int)(0);
                 if (local_ObjectArray_UnityEngine_GameObject == null || local_ObjectArray_UnityEngine_GameObject.Length < FixDim) { System.Array.Resize(ref local_ObjectArray_UnityEngine_GameObject, FixDim); }
             }
-            this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveAtIndex(local_Object_UnityEngine_GameObject, local_Index_System_Int32, out local_ObjectArray_UnityEngine_GameObject, out local_Count_System_Int32);
+            this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.RemoveAtIndex(local_Object_UnityEngine_GameObject, local_Index_System_Int32, ref local_ObjectArray_UnityEngine_GameObject, out local_Count_System_Int32);
             this.ForceNodes = local_ObjectArray_UnityEngine_GameObject;
             this.local_NodeCount_System_Int32 = local_Count_System_Int32;
             bool True = this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_221.Out;

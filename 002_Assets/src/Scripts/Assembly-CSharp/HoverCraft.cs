@@ -261,7 +261,7 @@ public partial class HoverCraft : uScriptLogic
       {
          System.Array.Resize< UnityEngine.GameObject>(ref local2, local4);
       }
-      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_471.RemoveFromList(local0, local1, ref local2, ref local3);
+      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_471.RemoveFromList(local0, local1, ref local2, out local3);
       this.local_VoxelPowerCores_UnityEngine_GameObjectArray = local2;
       this.local_474_System_Int32 = local3;
       bool local5;
@@ -290,7 +290,7 @@ public partial class HoverCraft : uScriptLogic
       {
          System.Array.Resize< UnityEngine.GameObject>(ref local2, local4);
       }
-      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_471.RemoveFromEnd(local0, local1, ref local2, ref local3);
+      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_471.RemoveFromEnd(local0, local1, ref local2, out local3);
       this.local_VoxelPowerCores_UnityEngine_GameObjectArray = local2;
       this.local_474_System_Int32 = local3;
       bool local5;
@@ -319,7 +319,7 @@ public partial class HoverCraft : uScriptLogic
       {
          System.Array.Resize< UnityEngine.GameObject>(ref local2, local4);
       }
-      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_471.RemoveAtIndex(local0, local1, ref local2, ref local3);
+      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_471.RemoveAtIndex(local0, local1, ref local2, out local3);
       this.local_VoxelPowerCores_UnityEngine_GameObjectArray = local2;
       this.local_474_System_Int32 = local3;
       bool local5;
@@ -677,7 +677,7 @@ public partial class HoverCraft : uScriptLogic
       local2 = this.local_InstanceCollection_System_String;
       local3 = PersistentData.DataType.Instance;
       local4 = 1f;
-      this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_519.In(local1, local2, local3, local4, ref local5);
+      this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_519.In(local1, local2, local3, local4, out local5);
       this.local_ConstantForceScale_System_Single = local5;
       bool local6;
       local6 = this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_519.Out;

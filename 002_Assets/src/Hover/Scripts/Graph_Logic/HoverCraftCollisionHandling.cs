@@ -397,7 +397,7 @@ if ((null == removed) || (removed.Length < removedSize))
 {
 System.Array.Resize(ref removed,removedSize);
 }
-logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_87.In(start, count, out list, out listCount, out removed);
+logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_87.In(start, count, ref list, out listCount, out removed);
 local_FreeVoxels_UnityEngine_GameObjectArray = list;
 local_FreeVoxelCount_System_Int32 = listCount;
 local_DismissList_UnityEngine_GameObjectArray = removed;

@@ -125,7 +125,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         GetPersistentDataFloat_2_DefaultValue = 0f;
 
         //GetPersistentFloatData
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_501.In(GetPersistentDataFloat_2_Key, GetPersistentDataFloat_2_VariableName, GetPersistentDataFloat_2_Type, GetPersistentDataFloat_2_DefaultValue, ref GetPersistentDataFloat_2_Value);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_501.In(GetPersistentDataFloat_2_Key, GetPersistentDataFloat_2_VariableName, GetPersistentDataFloat_2_Type, GetPersistentDataFloat_2_DefaultValue, out GetPersistentDataFloat_2_Value);
         local_ImpactRadiusCapGrowth_System_Single = GetPersistentDataFloat_2_Value;
         bool GetPersistentDataFloat_2_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_501.Out;
         {

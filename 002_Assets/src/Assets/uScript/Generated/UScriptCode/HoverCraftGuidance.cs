@@ -242,7 +242,7 @@ public partial class HoverCraftGuidance : uScriptLogic
 		UnityEngine.Quaternion uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_348_Rotation_COPY_222 = new UnityEngine.Quaternion();
 		UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_348_Euler_COPY_222 = new Vector3( (float)0, (float)0, (float)0 );
 		UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_348_LocalPosition_COPY_222 = new Vector3( (float)0, (float)0, (float)0 );
-		UnityEngine.Quaternion uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_348_LocalRotation_COPY_222 = new Quaternion( (float)0, (float)0, (float)0, (float)0 );
+		UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_348_LocalRotation_COPY_222 = new Vector3( (float)0, (float)0, (float)0 );
 		UnityEngine.Vector3 uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_348_LocalEuler_COPY_222 = new Vector3( (float)0, (float)0, (float)0 );
 		{
 			{

@@ -29,7 +29,7 @@ public partial class HoverCraft : uScriptLogic {
             UnityEngine.GameObject Value = default(UnityEngine.GameObject);
             float Mass = (float)0;
             Value = owner_Connection_841;
-            logic_uScriptAct_GetRigidbodyMass_uScriptAct_GetRigidbodyMass_840.In(Value, ref Mass);
+            logic_uScriptAct_GetRigidbodyMass_uScriptAct_GetRigidbodyMass_840.In(Value, out Mass);
             local_Mass_System_Single = Mass;
             bool test_0 = logic_uScriptAct_GetRigidbodyMass_uScriptAct_GetRigidbodyMass_840.Out;
             if (test_0 == true)

@@ -247,7 +247,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_266_System_Single = 0f;
       local_266_System_String = (string)(local_264_System_String);
       local_266_System_String1 = (string)(local_Upgrades_System_String);
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_266.In(local_266_System_String, local_266_System_String1, local_266_PersistentData_DataType2, local_266_System_Single3, ref local_266_System_Single);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_266.In(local_266_System_String, local_266_System_String1, local_266_PersistentData_DataType2, local_266_System_Single3, out local_266_System_Single);
       local_ImpactRadiusCap_System_Single = local_266_System_Single;
       bool bool_Out_266 = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_266.Out;
       if ( bool_Out_266 == true )
