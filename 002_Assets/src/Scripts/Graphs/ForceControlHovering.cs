@@ -13,7 +13,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_ReplayRecording_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_201.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_201.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_201.False;
@@ -52,8 +52,8 @@ public partial class ForceControlHovering : uScriptLogic
         local_O_System_Object = local_RecordStream_System_Object;
         local_F_System_Single = local_RunTime_System_Single;
         logic_GameplayInputPlayback_GameplayInputPlayback_203.Read_Input(
-            recording: local_O_System_Object
-            , time: local_F_System_Single
+            local_O_System_Object
+            , local_F_System_Single
         );
     }
 
@@ -64,8 +64,8 @@ public partial class ForceControlHovering : uScriptLogic
         local_O_System_Object = local_RecordStream_System_Object;
         local_F_System_Single = local_RunTime_System_Single;
         logic_GameplayInputPlayback_GameplayInputPlayback_203.Reset(
-            recording: local_O_System_Object
-            , time: local_F_System_Single
+            local_O_System_Object
+            , local_F_System_Single
         );
     }
 
@@ -106,10 +106,10 @@ public partial class ForceControlHovering : uScriptLogic
         local_Left_System_Single = local_RunTime_System_Single;
         local_Right_System_Single = local_StartTime_System_Single;
         logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_209.In(
-            Left: local_Left_System_Single
-            , Right: local_Right_System_Single
-            , Result: out local_Result_System_Single
-            , NOTC: out local_NOTC_System_Int32
+            local_Left_System_Single
+            , local_Right_System_Single
+            , out local_Result_System_Single
+            , out local_NOTC_System_Int32
         );
         local_RunTime_System_Single = local_Result_System_Single;
         bool test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_209.Out;
@@ -129,10 +129,10 @@ public partial class ForceControlHovering : uScriptLogic
         local_Left_System_Single = local_RunTime_System_Single;
         local_Right_System_Single = local_StartTime_System_Single;
         logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_214.In(
-            Left: local_Left_System_Single
-            , Right: local_Right_System_Single
-            , Result: out local_Result_System_Single
-            , NOTC: out local_NOTC_System_Int32
+            local_Left_System_Single
+            , local_Right_System_Single
+            , out local_Result_System_Single
+            , out local_NOTC_System_Int32
         );
         local_RunTime_System_Single = local_Result_System_Single;
         bool test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_214.Out;
@@ -177,7 +177,7 @@ public partial class ForceControlHovering : uScriptLogic
         int local_UV_System_Int32 = 0;
         local_UV_System_Int32 = local_RecordCode_System_Int32;
         logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_220.In(
-            Switch: local_UV_System_Int32
+            local_UV_System_Int32
         );
     }
 
@@ -189,9 +189,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_Left_UnityEngine_Vector3 = ForceDown;
         local_Right_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_223.In(
-            Left: local_Left_UnityEngine_Vector3
-            , Right: local_Right_UnityEngine_Vector3
-            , Sum: out local_Sum_UnityEngine_Vector3
+            local_Left_UnityEngine_Vector3
+            , local_Right_UnityEngine_Vector3
+            , out local_Sum_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_Sum_UnityEngine_Vector3;
 
@@ -205,9 +205,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_Left_UnityEngine_Vector3 = local_ForceLeft_UnityEngine_Vector3;
         local_Right_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_225.In(
-            Left: local_Left_UnityEngine_Vector3
-            , Right: local_Right_UnityEngine_Vector3
-            , Sum: out local_Sum_UnityEngine_Vector3
+            local_Left_UnityEngine_Vector3
+            , local_Right_UnityEngine_Vector3
+            , out local_Sum_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_Sum_UnityEngine_Vector3;
 
@@ -221,9 +221,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_Left_UnityEngine_Vector3 = local_ForceRight_UnityEngine_Vector3;
         local_Right_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_228.In(
-            Left: local_Left_UnityEngine_Vector3
-            , Right: local_Right_UnityEngine_Vector3
-            , Sum: out local_Sum_UnityEngine_Vector3
+            local_Left_UnityEngine_Vector3
+            , local_Right_UnityEngine_Vector3
+            , out local_Sum_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_Sum_UnityEngine_Vector3;
 
@@ -237,9 +237,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_Left_UnityEngine_Vector3 = ForceUp;
         local_Right_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_229.In(
-            Left: local_Left_UnityEngine_Vector3
-            , Right: local_Right_UnityEngine_Vector3
-            , Sum: out local_Sum_UnityEngine_Vector3
+            local_Left_UnityEngine_Vector3
+            , local_Right_UnityEngine_Vector3
+            , out local_Sum_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_Sum_UnityEngine_Vector3;
 
@@ -250,7 +250,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_RecordPress_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_234.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_234.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_234.False;
@@ -271,7 +271,7 @@ public partial class ForceControlHovering : uScriptLogic
         string local_value_System_String = string.Empty;
         local_value_System_String = local_InputRecording_System_String;
         logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_236.In(
-            value: local_value_System_String
+            local_value_System_String
         );
         bool test_0 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_236.True;
         bool test_1 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_236.False;
@@ -291,7 +291,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_238.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_PlaybackActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_238.SetTrue;
@@ -312,7 +312,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_238.False(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_PlaybackActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_238.SetTrue;
@@ -333,7 +333,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_240.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_InputActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_240.SetFalse;
@@ -348,7 +348,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_240.False(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_InputActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_240.SetFalse;
@@ -364,7 +364,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_PlaybackActive_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_242.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_242.True;
         if (test_0)
@@ -378,7 +378,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_244.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_PlaybackActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_244.SetFalse;
@@ -393,7 +393,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_244.False(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_PlaybackActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_244.SetFalse;
@@ -409,7 +409,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_RecordPress_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_247.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_247.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_247.False;
@@ -430,7 +430,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_RecordPress_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_249.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_249.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_249.False;
@@ -451,7 +451,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_RecordPress_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_251.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_251.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_251.False;
@@ -475,9 +475,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_A_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         local_B_UnityEngine_Vector3 = ForceUp;
         logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_252.In(
-            A: local_A_UnityEngine_Vector3
-            , B: local_B_UnityEngine_Vector3
-            , C: out local_C_UnityEngine_Vector3
+            local_A_UnityEngine_Vector3
+            , local_B_UnityEngine_Vector3
+            , out local_C_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_C_UnityEngine_Vector3;
 
@@ -491,9 +491,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_A_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         local_B_UnityEngine_Vector3 = local_ForceLeft_UnityEngine_Vector3;
         logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_258.In(
-            A: local_A_UnityEngine_Vector3
-            , B: local_B_UnityEngine_Vector3
-            , C: out local_C_UnityEngine_Vector3
+            local_A_UnityEngine_Vector3
+            , local_B_UnityEngine_Vector3
+            , out local_C_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_C_UnityEngine_Vector3;
 
@@ -507,9 +507,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_A_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         local_B_UnityEngine_Vector3 = local_ForceRight_UnityEngine_Vector3;
         logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_261.In(
-            A: local_A_UnityEngine_Vector3
-            , B: local_B_UnityEngine_Vector3
-            , C: out local_C_UnityEngine_Vector3
+            local_A_UnityEngine_Vector3
+            , local_B_UnityEngine_Vector3
+            , out local_C_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_C_UnityEngine_Vector3;
 
@@ -523,9 +523,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_A_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         local_B_UnityEngine_Vector3 = ForceDown;
         logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_266.In(
-            A: local_A_UnityEngine_Vector3
-            , B: local_B_UnityEngine_Vector3
-            , C: out local_C_UnityEngine_Vector3
+            local_A_UnityEngine_Vector3
+            , local_B_UnityEngine_Vector3
+            , out local_C_UnityEngine_Vector3
         );
         local_InputForce_UnityEngine_Vector3 = local_C_UnityEngine_Vector3;
 
@@ -564,9 +564,9 @@ public partial class ForceControlHovering : uScriptLogic
         local_Q_UnityEngine_Quaternion = local_InputOrientation_UnityEngine_Quaternion;
         local_U_UnityEngine_Vector3 = local_ForceToApply_UnityEngine_Vector3;
         logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_272.In(
-            Q: local_Q_UnityEngine_Quaternion
-            , U: local_U_UnityEngine_Vector3
-            , O: out local_O_UnityEngine_Vector3
+            local_Q_UnityEngine_Quaternion
+            , local_U_UnityEngine_Vector3
+            , out local_O_UnityEngine_Vector3
         );
         local_OrientedForce_UnityEngine_Vector3 = local_O_UnityEngine_Vector3;
 
@@ -578,8 +578,8 @@ public partial class ForceControlHovering : uScriptLogic
         UnityEngine.Vector3 local_v_UnityEngine_Vector3_1 = new Vector3();
         local_v_UnityEngine_Vector3 = local_InputForce_UnityEngine_Vector3;
         logic_uScriptAct_SetVector3_uScriptAct_SetVector3_274.In(
-            v: local_v_UnityEngine_Vector3
-            , v_out: out local_v_UnityEngine_Vector3_1
+            local_v_UnityEngine_Vector3
+            , out local_v_UnityEngine_Vector3_1
         );
         local_ForceToApply_UnityEngine_Vector3 = local_v_UnityEngine_Vector3_1;
         bool test_0 = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_274.Out;
@@ -629,8 +629,8 @@ public partial class ForceControlHovering : uScriptLogic
         UnityEngine.Vector3 local_v_UnityEngine_Vector3_previous = new Vector3(0f, 0f, 0f);
         UnityEngine.Vector3 local_v_UnityEngine_Vector3 = new Vector3();
         logic_uScriptAct_SetVector3_uScriptAct_SetVector3_280.In(
-            v: local_v_UnityEngine_Vector3_previous
-            , v_out: out local_v_UnityEngine_Vector3
+            local_v_UnityEngine_Vector3_previous
+            , out local_v_UnityEngine_Vector3
         );
         local_ForceToApply_UnityEngine_Vector3 = local_v_UnityEngine_Vector3;
         local_InputForce_UnityEngine_Vector3 = local_v_UnityEngine_Vector3;
@@ -669,7 +669,7 @@ public partial class ForceControlHovering : uScriptLogic
         string local_value_System_String = string.Empty;
         local_value_System_String = local_SignalString_System_String;
         logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_288.In(
-            value: local_value_System_String
+            local_value_System_String
         );
         bool test_0 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_288.True;
         bool test_1 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_288.False;
@@ -689,7 +689,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_291.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_ReplayRecording_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_291.SetTrue;
@@ -710,7 +710,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_291.False(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_ReplayRecording_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_291.SetTrue;
@@ -736,11 +736,11 @@ public partial class ForceControlHovering : uScriptLogic
         string Out_System_String = string.Empty;
         local_Value_System_String = local_SignalString_System_String;
         logic_uScriptAct_SetString_uScriptAct_SetString_292.In(
-            Value: local_Value_System_String
-            , UseParentValue: local_UseParentValue_System_Boolean
-            , AcceptNullValue: local_AcceptNullValue_System_Boolean
-            , AcceptEmptyValue: local_AcceptEmptyValue_System_Boolean
-            , Out: out Out_System_String
+            local_Value_System_String
+            , local_UseParentValue_System_Boolean
+            , local_AcceptNullValue_System_Boolean
+            , local_AcceptEmptyValue_System_Boolean
+            , out Out_System_String
         );
         local_RecordingCollection_System_String = Out_System_String;
         bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_292.Out;
@@ -783,7 +783,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_InputActive_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_300.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_300.True;
         if (test_0)
@@ -798,7 +798,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_InputActive_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_303.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_303.True;
         if (test_0)
@@ -814,8 +814,8 @@ public partial class ForceControlHovering : uScriptLogic
         float local_value1_System_Single = 0.0f;
         local_value_System_Single = local_SignalFloat_System_Single;
         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_308.In(
-            value: local_value_System_Single
-            , valueOut: out local_value1_System_Single
+            local_value_System_Single
+            , out local_value1_System_Single
         );
         LaunchDelay = local_value1_System_Single;
     }
@@ -865,7 +865,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_316.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_InputActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetFalse;
@@ -880,7 +880,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_316.False(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_InputActive_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetFalse;
@@ -895,7 +895,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_319.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_InputActive_System_Boolean = Out_System_Boolean;
         local_PlaybackActive_System_Boolean = Out_System_Boolean;
@@ -931,7 +931,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_319.False(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_InputActive_System_Boolean = Out_System_Boolean;
         local_PlaybackActive_System_Boolean = Out_System_Boolean;
@@ -974,11 +974,11 @@ public partial class ForceControlHovering : uScriptLogic
         local_Collection_System_String = local_322_System_String;
         local_Key_System_String = local_Upgrades_System_String;
         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_320.In(
-            Collection: local_Collection_System_String
-            , Key: local_Key_System_String
-            , DataType: local_DataType_Parameters_PersistentData_DataType
-            , DefaultValue: local_DefaultValue_System_Single
-            , Value: out local_Value_System_Single
+            local_Key_System_String
+            , local_Collection_System_String
+            , local_DataType_Parameters_PersistentData_DataType
+            , local_DefaultValue_System_Single
+            , out local_Value_System_Single
         );
         local_ForceLevel_System_Single = local_Value_System_Single;
         bool test_0 = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_320.Out;
@@ -997,10 +997,10 @@ public partial class ForceControlHovering : uScriptLogic
         UnityEngine.Vector3 Out_UnityEngine_Vector3 = new Vector3();
         local_x_System_Single = local_ForceLevel_System_Single;
         logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_324.In(
-            x: local_x_System_Single
-            , y: local_y_System_Single
-            , z: local_z_System_Single
-            , SetVector3: out Out_UnityEngine_Vector3
+            local_x_System_Single
+            , local_y_System_Single
+            , local_z_System_Single
+            , out Out_UnityEngine_Vector3
         );
         local_ForceRight_UnityEngine_Vector3 = Out_UnityEngine_Vector3;
         bool test_0 = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_324.Out;
@@ -1017,8 +1017,8 @@ public partial class ForceControlHovering : uScriptLogic
         float local_O_System_Single = 0.0f;
         local_F_System_Single = local_ForceLevel_System_Single;
         logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_326.In(
-            F: local_F_System_Single
-            , O: out local_O_System_Single
+            local_F_System_Single
+            , out local_O_System_Single
         );
         local_ForceLevel_System_Single = local_O_System_Single;
         bool test_0 = logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_326.Out;
@@ -1047,9 +1047,9 @@ public partial class ForceControlHovering : uScriptLogic
 
         local_value_System_Object_Array[test_1++] = local_ForceRight_UnityEngine_Vector3;
         logic_uScriptAct_Log_uScriptAct_Log_328.In(
-            v: local_v_System_Object
-            , value: local_value_System_Object_Array
-            , Target: local_Target_System_Object
+            local_v_System_Object
+            , local_value_System_Object_Array
+            , local_Target_System_Object
         );
     }
 
@@ -1061,10 +1061,10 @@ public partial class ForceControlHovering : uScriptLogic
         UnityEngine.Vector3 Out_UnityEngine_Vector3 = new Vector3();
         local_x_System_Single = local_ForceLevel_System_Single;
         logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_330.In(
-            x: local_x_System_Single
-            , y: local_y_System_Single
-            , z: local_z_System_Single
-            , SetVector3: out Out_UnityEngine_Vector3
+            local_x_System_Single
+            , local_y_System_Single
+            , local_z_System_Single
+            , out Out_UnityEngine_Vector3
         );
         local_ForceLeft_UnityEngine_Vector3 = Out_UnityEngine_Vector3;
         bool test_0 = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_330.Out;
@@ -1093,9 +1093,9 @@ public partial class ForceControlHovering : uScriptLogic
 
         local_value_System_Object_Array[test_1++] = local_ForceLeft_UnityEngine_Vector3;
         logic_uScriptAct_Log_uScriptAct_Log_332.In(
-            v: local_v_System_Object
-            , value: local_value_System_Object_Array
-            , Target: local_Target_System_Object
+            local_v_System_Object
+            , local_value_System_Object_Array
+            , local_Target_System_Object
         );
         bool test_3 = logic_uScriptAct_Log_uScriptAct_Log_332.Out;
         if (test_3)
@@ -1110,7 +1110,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_ReplayRecording_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_336.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_336.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_336.False;
@@ -1136,11 +1136,11 @@ public partial class ForceControlHovering : uScriptLogic
         local_Collection_System_String = local_InputRecordingKey_System_String;
         local_Key_System_String = local_RecordingCollection_System_String;
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_340.In(
-            Collection: local_Collection_System_String
-            , Key: local_Key_System_String
-            , DataType: local_DataType_Parameters_PersistentData_DataType
-            , DefaultValue: local_DefaultValue_System_String
-            , Value: out local_Value_System_String
+            local_Key_System_String
+            , local_Collection_System_String
+            , local_DataType_Parameters_PersistentData_DataType
+            , local_DefaultValue_System_String
+            , out local_Value_System_String
         );
         local_InputRecording_System_String = local_Value_System_String;
         bool test_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_340.Out;
@@ -1156,7 +1156,7 @@ public partial class ForceControlHovering : uScriptLogic
         string local_value_System_String = string.Empty;
         local_value_System_String = local_InputRecording_System_String;
         logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_342.In(
-            value: local_value_System_String
+            local_value_System_String
         );
         bool test_0 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_342.True;
         bool test_1 = logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_342.False;
@@ -1178,8 +1178,8 @@ public partial class ForceControlHovering : uScriptLogic
         object local_Output_System_Object = string.Empty;
         local_Encoded_System_String = local_InputRecording_System_String;
         logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_343.In(
-            Encoded: local_Encoded_System_String
-            , Output: out local_Output_System_Object
+            local_Encoded_System_String
+            , out local_Output_System_Object
         );
         local_RecordStream_System_Object = local_Output_System_Object;
     }
@@ -1199,9 +1199,9 @@ public partial class ForceControlHovering : uScriptLogic
         }
 
         logic_uScriptAct_Log_uScriptAct_Log_347.In(
-            v: local_v_System_Object
-            , value: local_value_System_Object_Array
-            , Target: local_Target_System_Object
+            local_v_System_Object
+            , local_value_System_Object_Array
+            , local_Target_System_Object
         );
     }
 
@@ -1243,7 +1243,7 @@ public partial class ForceControlHovering : uScriptLogic
         bool local_BV = false;
         local_BV = local_LeftApplied_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_356.In(
-            left: local_BV
+            local_BV
         );
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_356.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_356.False;
@@ -1263,7 +1263,7 @@ public partial class ForceControlHovering : uScriptLogic
     {
         bool Out_System_Boolean = false;
         logic_uScriptAct_SetBool_uScriptAct_SetBool_358.True(
-            Out: out Out_System_Boolean
+            out Out_System_Boolean
         );
         local_LeftRecord_System_Boolean = Out_System_Boolean;
         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_358.Out;

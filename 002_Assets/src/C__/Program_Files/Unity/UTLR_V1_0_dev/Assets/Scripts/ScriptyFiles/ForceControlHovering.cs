@@ -310,7 +310,7 @@ public partial class ForceControlHovering : uScriptLogic
       // 5.x Non-looping node.
       // Get local variable as an external parameter if connected.
       ButtonName = local_Fire1_System_String;
-      logic_uScriptAct_GetButton_uScriptAct_GetButton_592.In(ButtonName, ref Out);
+      logic_uScriptAct_GetButton_uScriptAct_GetButton_592.In(ButtonName, out Out);
       local_BoostButton_System_Boolean = Out;
       if (logic_uScriptAct_GetButton_uScriptAct_GetButton_592.Out == true)
       {
@@ -541,7 +541,7 @@ public partial class ForceControlHovering : uScriptLogic
       // 5.x Non-looping node.
       GameObjectTarget = owner_Connection_627;
       // uScriptAct_GetRigidbodyVelocity
-      logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_628.In(GameObjectTarget, ref Velocity, ref Speed);
+      logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_628.In(GameObjectTarget, out Velocity, out Speed);
       local_644_UnityEngine_Vector3 = Velocity;
       if (logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_628.Out == true)
       {
