@@ -1,5 +1,4 @@
 using System;
-using MasterAssets;
 using UnityEngine;
 
 
@@ -422,23 +421,23 @@ public partial class ImpactDamage : uScriptLogic
                {
                   if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject_previous)
                   {
-                     MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
+                     uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
                      if(null != (UnityEngine.Object)component)
                      {
-                        component.OnReceiveSignal -= new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                        component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                      }
                   }
                   local_DamageInstigator_UnityEngine_GameObject_previous = this.local_DamageInstigator_UnityEngine_GameObject;
                   if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject)
                   {
-                     MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
+                     uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
                      if(null == (UnityEngine.Object)component)
                      {
                         component = local_DamageInstigator_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalBool>();
                      }
                      if(null != (UnityEngine.Object)component)
                      {
-                        component.OnReceiveSignal += new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                        component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                      }
                   }
                }
@@ -467,23 +466,23 @@ public partial class ImpactDamage : uScriptLogic
          {
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject_previous)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal -= new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
             local_DamageInstigator_UnityEngine_GameObject_previous = this.local_DamageInstigator_UnityEngine_GameObject;
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
                if(null == (UnityEngine.Object)component)
                {
                   component = local_DamageInstigator_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalBool>();
                }
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal += new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
          }
@@ -518,23 +517,23 @@ public partial class ImpactDamage : uScriptLogic
          {
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject_previous)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal -= new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
             local_DamageInstigator_UnityEngine_GameObject_previous = this.local_DamageInstigator_UnityEngine_GameObject;
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
                if(null == (UnityEngine.Object)component)
                {
                   component = local_DamageInstigator_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalBool>();
                }
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal += new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
          }
@@ -663,23 +662,23 @@ public partial class ImpactDamage : uScriptLogic
          {
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject_previous)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal -= new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
             local_DamageInstigator_UnityEngine_GameObject_previous = this.local_DamageInstigator_UnityEngine_GameObject;
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
                if(null == (UnityEngine.Object)component)
                {
                   component = local_DamageInstigator_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalBool>();
                }
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal += new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
          }
@@ -731,10 +730,10 @@ public partial class ImpactDamage : uScriptLogic
          {
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject_previous)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal -= new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
 
@@ -742,14 +741,14 @@ public partial class ImpactDamage : uScriptLogic
             local_DamageInstigator_UnityEngine_GameObject_previous = this.local_DamageInstigator_UnityEngine_GameObject;
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
                if(null == (UnityEngine.Object)component)
                {
                   component = local_DamageInstigator_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalBool>();
                }
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal += new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
          }
@@ -880,23 +879,23 @@ public partial class ImpactDamage : uScriptLogic
          {
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject_previous)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignalBool>();
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal -= new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal -= new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
             local_DamageInstigator_UnityEngine_GameObject_previous = this.local_DamageInstigator_UnityEngine_GameObject;
             if(null != (UnityEngine.Object)local_DamageInstigator_UnityEngine_GameObject)
             {
-               MasterAssets.uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
+               uScript_ReceiveSignalBool component = local_DamageInstigator_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignalBool>();
                if(null == (UnityEngine.Object)component)
                {
                   component = local_DamageInstigator_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignalBool>();
                }
                if(null != (UnityEngine.Object)component)
                {
-                  component.OnReceiveSignal += new MasterAssets.uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
+                  component.OnReceiveSignal += new uScript_ReceiveSignalBool.uScriptEventHandler(Instance_OnReceiveSignal_383);
                }
             }
          }

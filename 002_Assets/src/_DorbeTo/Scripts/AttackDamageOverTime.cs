@@ -14,6 +14,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    public bool AttackVisualDamageDelay = (bool) true;
    public float BlindFireRange = 200.000000f;
    public bool DebugLogging = true;
+   public float Delay = 1.000000f;
    public float DelayCoolDown = 1.000000f;
    public float DelayWarmUp = 1.000000f;
    private System.String local_192_System_String = (System.String) "Range";
