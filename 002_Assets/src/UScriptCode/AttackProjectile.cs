@@ -5,6 +5,20 @@ using UnityEngine;
 
 public partial class AttackProjectile : uScriptLogic
 {
+   public float DelayCoolDown = 1.000000f;
+   public float FireDuration = 2.000000f;
+   UnityEngine.Vector3 local_TargetPos_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, 0f, 0f);
+   AttackController logic_AttackController_AttackController_0 = new AttackController();
+   GetHovercraftStat logic_GetHovercraftStat_GetHovercraftStat_478 = new GetHovercraftStat( );
+   uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_11 = new uScriptAct_GetGameObjectPosition( );
+   uScriptAct_PlayParticlePooled logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_218 = new uScriptAct_PlayParticlePooled( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_25 = new uScriptAct_SetGameObjectActive( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_19 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_9 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_DoLoop logic_uScriptCon_DoLoop_uScriptCon_DoLoop_44 = new uScriptCon_DoLoop( );
+   uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_61 = new uScriptCon_SequentialGate3Way( );
+   uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_310 = new uScript_GraphEvents( );
 
    //event handlers
    private void Instance_OnUpdate_7(object o, System.EventArgs e)

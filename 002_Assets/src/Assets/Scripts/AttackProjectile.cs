@@ -2,6 +2,31 @@ using UnityEngine;
 
 public partial class AttackProjectile : uScriptLogic
 {
+   uScriptAct_AddToPersistentDataFloat logic_uScriptAct_AddToPersistentDataFloat_uScriptAct_AddToPersistentDataFloat_447 = new uScriptAct_AddToPersistentDataFloat( );
+   uScriptAct_ConvertIntToLayerMask logic_uScriptAct_ConvertIntToLayerMask_uScriptAct_ConvertIntToLayerMask_397 = new uScriptAct_ConvertIntToLayerMask( );
+   uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_639 = new uScriptAct_Log( );
+   uScriptAct_NGUI_Set_WidgetColor logic_uScriptAct_NGUI_Set_WidgetColor_uScriptAct_NGUI_Set_WidgetColor_155 = new uScriptAct_NGUI_Set_WidgetColor( );
+   uScriptAct_SendCustomEventGameObject logic_uScriptAct_SendCustomEventGameObject_uScriptAct_SendCustomEventGameObject_28 = new uScriptAct_SendCustomEventGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_147 = new uScriptAct_SendSignalGameObject();
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_189 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_54 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_82 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalString logic_uScriptAct_SendSignalString_uScriptAct_SendSignalString_255 = new uScriptAct_SendSignalString( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_73 = new uScriptAct_SetFloat();
+   uScriptAct_SetGameObjectPositionRotation logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_117 = new uScriptAct_SetGameObjectPositionRotation( );
+   uScriptAct_SetGameObjectPositionRotation logic_uScriptAct_SetGameObjectPositionRotation_uScriptAct_SetGameObjectPositionRotation_13 = new uScriptAct_SetGameObjectPositionRotation( );
+   uScriptAct_SetGameObjectRotationSingle logic_uScriptAct_SetGameObjectRotationSingle_uScriptAct_SetGameObjectRotationSingle_221 = new uScriptAct_SetGameObjectRotationSingle( );
+   uScriptAct_SetGameObjectRotationSingle logic_uScriptAct_SetGameObjectRotationSingle_uScriptAct_SetGameObjectRotationSingle_234 = new uScriptAct_SetGameObjectRotationSingle( );
+   uScriptAct_SetGameObjectScaleSingle logic_uScriptAct_SetGameObjectScaleSingle_uScriptAct_SetGameObjectScaleSingle_307 = new uScriptAct_SetGameObjectScaleSingle( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_282 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_319 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_37 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_408 = new uScriptAct_SetInt( );
+   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_427 = new uScriptAct_SetInt( );
+   uScriptAct_SetLineRendererColors logic_uScriptAct_SetLineRendererColors_uScriptAct_SetLineRendererColors_17 = new uScriptAct_SetLineRendererColors();
+   uScriptAct_SetLineRendererColors logic_uScriptAct_SetLineRendererColors_uScriptAct_SetLineRendererColors_18 = new uScriptAct_SetLineRendererColors( );
+   uScriptAct_StringFormat logic_uScriptAct_StringFormat_uScriptAct_StringFormat_658 = new uScriptAct_StringFormat( );
+   uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_304 = new uScriptAct_SubtractInt( );
 public override void SetParent(GameObject g) {
 	  parentGameObject = g;
    logic_AttackController_AttackController_0.SetParent(g);

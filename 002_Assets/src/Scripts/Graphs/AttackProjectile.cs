@@ -3,6 +3,85 @@ using UnityEngine;
 
 public partial class AttackProjectile : uScriptLogic
 {
+    public float AmmoCost = 1.000000f;
+    public UnityEngine.LayerMask ProjectileLayer = ((UnityEngine.LayerMask)(1));
+    public float TrackProjectileTargetHeight;
+    public System.String UpgradeConfigEvent = "HoverStart";
+    public System.String WeaponCollection = string.Empty;
+    string event_UnityEngine_GameObject_EventData_452 = "";
+    string event_UnityEngine_GameObject_EventName_359 = "";
+    string event_UnityEngine_GameObject_Signal_452 = "";
+    string event_UnityEngine_GameObject_Signal_461 = "";
+    string event_UnityEngine_GameObject_Signal_465 = "";
+    System.Single local_383_System_Single = (float)0;
+    System.Single local_420_System_Single = (float)0;
+    System.Int32 local_423_System_Int32 = (int)0;
+    System.String local_468_System_String = "Speed";
+    System.String local_471_System_String = "";
+    System.String local_475_System_String = "";
+    System.String local_492_System_String = "";
+    string local_ConfigSpawn_System_String = "ConfigureForSpawn";
+    string local_Event_System_String = string.Empty;
+    UnityEngine.Vector3 local_Offset_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, 0f, 0f);
+    System.Int32 local_RandSeed_System_Int32 = (int)0;
+    System.String local_SetAmmoCollection_System_String = "SetAmmoCollection";
+    string local_SetCurrentSpeed_System_String = "SetCurrentSpeed";
+    System.String local_SetDamageLayer_System_String = "SetDamageLayer";
+    System.String local_SetProjectileLayer_System_String = "SetProjectileLayer";
+    string local_SetRandomRange_System_String = "SetRandomRange";
+    System.String local_SetRandomSeed_System_String = "SetRandomSeed";
+    string local_SetSpawnOrigin_System_String = "SetSpawnOrigin";
+    string local_SetSpeedScale_System_String = "SetSpeedScale";
+    string local_SetSplashRange_System_String = "SetSplashRange";
+    string local_SetSplineOffset_System_String = "SetSplineOffset";
+    System.String local_SetTrackManager_System_String = "SetTrackManager";
+    UnityEngine.Vector3 local_SplineOffset_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+    string local_StepDistance_System_String = "StepDistanceByTime";
+    string local_String_System_String = string.Empty;
+    UnityEngine.Vector3 local_TrackPos_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+    UnityEngine.Quaternion local_TrackRot_UnityEngine_Quaternion = default(UnityEngine.Quaternion);
+    uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_387 = new uScriptAct_AddTwoFloats( );
+    uScriptAct_AddTwoFloats logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_444 = new uScriptAct_AddTwoFloats( );
+    uScriptAct_GetComponentsVector3 logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_336 = new uScriptAct_GetComponentsVector3( );
+    uScriptAct_GetPersistentDataFloat logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_371 = new uScriptAct_GetPersistentDataFloat( );
+    uScriptAct_GetPersistentDataFloat logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_469 = new uScriptAct_GetPersistentDataFloat( );
+    uScriptAct_GetPersistentDataFloat logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_472 = new uScriptAct_GetPersistentDataFloat( );
+    uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_350 = new uScriptAct_GetPositionAndRotation( );
+    uScriptAct_InvertFloat logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_388 = new uScriptAct_InvertFloat( );
+    uScriptAct_InvertQuaternion logic_uScriptAct_InvertQuaternion_uScriptAct_InvertQuaternion_352 = new uScriptAct_InvertQuaternion( );
+    uScriptAct_MultiplyQuaternionVector3 logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_354 = new uScriptAct_MultiplyQuaternionVector3( );
+    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_374 = new uScriptAct_SendSignalFloat( );
+    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_379 = new uScriptAct_SendSignalFloat( );
+    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_381 = new uScriptAct_SendSignalFloat( );
+    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_413 = new uScriptAct_SendSignalFloat( );
+    uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_482 = new uScriptAct_SendSignalFloat( );
+    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_325 = new uScriptAct_SendSignalGameObject( );
+    uScriptAct_SendSignalInt logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_403 = new uScriptAct_SendSignalInt();
+    uScriptAct_SendSignalVector3 logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_333 = new uScriptAct_SendSignalVector3( );
+    uScriptAct_SendSignalVector3 logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_346 = new uScriptAct_SendSignalVector3( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_434 = new uScriptAct_SetBool( );
+    uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_335 = new uScriptAct_SetComponentsVector3( );
+    uScriptAct_SetGameObjectLayer logic_uScriptAct_SetGameObjectLayer_uScriptAct_SetGameObjectLayer_401 = new uScriptAct_SetGameObjectLayer( );
+    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_421 = new uScriptAct_SetInt( );
+    uScriptAct_SetSeededRandomFloat logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_418 = new uScriptAct_SetSeededRandomFloat( );
+    uScriptAct_SetSeededRandomFloat logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_440 = new uScriptAct_SetSeededRandomFloat( );
+    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_450 = new uScriptAct_SetString( );
+    uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_384 = new uScriptAct_SubtractFloat( );
+    uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_328 = new uScriptAct_SubtractVector3();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_312 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_321 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_370 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_438 = new uScriptCon_CompareBool();
+    uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_432 = new uScriptCon_CompareFloatEquality( );
+    uScriptCon_CompareFloatEquality logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_433 = new uScriptCon_CompareFloatEquality( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_316 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_365 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_396 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_406 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_425 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_449 = new uScriptCon_CompareString();
+    uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_362 = new uScriptCon_StringNullOrEmpty();
+    uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_369 = new uScriptCon_StringNullOrEmpty( );
     private void Relay_In_312()
     {
         bool local_312_System_Boolean_UnityEngine_Object_in = (bool)local_EffectsLoaded_System_Boolean;
@@ -345,7 +424,7 @@ public partial class AttackProjectile : uScriptLogic
         PersistentData.DataType local_371_PersistentData_DataType_Type = PersistentData.DataType.Float;
         float local_371_System_Single_UnityEngine_Object_Default = (float)0;
         float local_371_System_Single_UnityEngine_Object_Result = (float)0;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_371.In(local_371_System_String_UnityEngine_Object_Key, local_371_System_String_UnityEngine_Object_Collection, local_371_PersistentData_DataType_Type, local_371_System_Single_UnityEngine_Object_Default, ref local_371_System_Single_UnityEngine_Object_Result);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_371.In(local_371_System_String_UnityEngine_Object_Key, local_371_System_String_UnityEngine_Object_Collection, local_371_PersistentData_DataType_Type, local_371_System_Single_UnityEngine_Object_Default, out local_371_System_Single_UnityEngine_Object_Result);
 
         local_UpgradeSpeed_System_Single = local_371_System_Single_UnityEngine_Object_Result;
 
@@ -504,7 +583,7 @@ public partial class AttackProjectile : uScriptLogic
         int local_397_System_Int32_UnityEngine_Object_IntValue = (int)0;
         UnityEngine.LayerMask local_397_UnityEngine_LayerMask_Object_Value = (UnityEngine.LayerMask)0;
         local_397_System_Int32_UnityEngine_Object_IntValue = (int)local_SignalInt_System_Int32;
-        logic_uScriptAct_ConvertIntToLayerMask_uScriptAct_ConvertIntToLayerMask_397.In(local_397_System_Int32_UnityEngine_Object_IntValue, ref local_397_UnityEngine_LayerMask_Object_Value);
+        logic_uScriptAct_ConvertIntToLayerMask_uScriptAct_ConvertIntToLayerMask_397.In(local_397_System_Int32_UnityEngine_Object_IntValue, out local_397_UnityEngine_LayerMask_Object_Value);
 
         ProjectileLayer = local_397_UnityEngine_LayerMask_Object_Value;
     }
@@ -866,7 +945,7 @@ public partial class AttackProjectile : uScriptLogic
         PersistentData.DataType local_469_PersistentData_DataType_Type = PersistentData.DataType.Float;
         float local_469_System_Single_UnityEngine_Object_Default = (float)0;
         float local_469_System_Single_UnityEngine_Object_Result = (float)0;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_469.In(local_469_System_String_UnityEngine_Object_Key, local_469_System_String_UnityEngine_Object_Collection, local_469_PersistentData_DataType_Type, local_469_System_Single_UnityEngine_Object_Default, ref local_469_System_Single_UnityEngine_Object_Result);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_469.In(local_469_System_String_UnityEngine_Object_Key, local_469_System_String_UnityEngine_Object_Collection, local_469_PersistentData_DataType_Type, local_469_System_Single_UnityEngine_Object_Default, out local_469_System_Single_UnityEngine_Object_Result);
 
         local_Splash_System_Single = local_469_System_Single_UnityEngine_Object_Result;
 
@@ -885,7 +964,7 @@ public partial class AttackProjectile : uScriptLogic
         PersistentData.DataType local_472_PersistentData_DataType_Type = PersistentData.DataType.Float;
         float local_472_System_Single_UnityEngine_Object_Default = (float)0;
         float local_472_System_Single_UnityEngine_Object_Result = (float)0;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_472.In(local_472_System_String_UnityEngine_Object_Key, local_472_System_String_UnityEngine_Object_Collection, local_472_PersistentData_DataType_Type, local_472_System_Single_UnityEngine_Object_Default, ref local_472_System_Single_UnityEngine_Object_Result);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_472.In(local_472_System_String_UnityEngine_Object_Key, local_472_System_String_UnityEngine_Object_Collection, local_472_PersistentData_DataType_Type, local_472_System_Single_UnityEngine_Object_Default, out local_472_System_Single_UnityEngine_Object_Result);
 
         local_WepDmg_System_Single = local_472_System_Single_UnityEngine_Object_Result;
 

@@ -4,6 +4,43 @@ using Object = UnityEngine.Object;
 
 public partial class AttackProjectile : uScriptLogic
 {
+    public Int32 MuzzleParticlePoolSize;
+    public int WarmUpParticlePoolSize = (int) 2;
+    string event_UnityEngine_GameObject_EventData_249 = "";
+    string event_UnityEngine_GameObject_Signal_240 = "";
+    string event_UnityEngine_GameObject_Signal_249 = "";
+    string event_UnityEngine_GameObject_Signal_291 = "";
+    System.String local_ApplyUpgrades_System_String = "ApplyUpgradeValues";
+    System.String local_Deactivate_System_String = "DeactivateAttackNode";
+    System.Int32 local_MuzzlePFXFinal_System_Int32 = (System.Int32) (-1);
+    System.String local_SetVariant_System_String = "SetNodeVariant";
+    string local_SignalString_System_String = string.Empty;
+    System.String local_UpgradeCollection_System_String = System.String.Empty;
+    System.Int32 local_WarmUpPFXFinal_System_Int32 = (System.Int32) (-1);
+    uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_279 = new uScriptAct_AccessListGameObject( );
+    uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_302 = new uScriptAct_AccessListGameObject( );
+    uScriptAct_LoadParticlesPooled logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_270 = new uScriptAct_LoadParticlesPooled( );
+    uScriptAct_LoadParticlesPooled logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_300 = new uScriptAct_LoadParticlesPooled( );
+    uScriptAct_PlayParticlePooled logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_224 = new uScriptAct_PlayParticlePooled( );
+    uScriptAct_SendSignalInt logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_258 = new uScriptAct_SendSignalInt( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_311 = new uScriptAct_SetBool( );
+    uScriptAct_SetGameObjectScaleSingle logic_uScriptAct_SetGameObjectScaleSingle_uScriptAct_SetGameObjectScaleSingle_306 = new uScriptAct_SetGameObjectScaleSingle( );
+    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_273 = new uScriptAct_SetGameObject();
+    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_288 = new uScriptAct_SetInt( );
+    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_242 = new uScriptAct_SetString( );
+    uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_266 = new uScriptAct_SetString( );
+    uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_301 = new uScriptAct_SubtractInt( );
+    uScriptCon_BetweenInts logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_268 = new uScriptCon_BetweenInts( );
+    uScriptCon_BetweenInts logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_299 = new uScriptCon_BetweenInts( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_226 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_229 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_230 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_235 = new uScriptCon_CompareGameObjects();
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_237 = new uScriptCon_CompareGameObjects();
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_253 = new uScriptCon_CompareGameObjects();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_247 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_262 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_280 = new uScriptCon_CompareString( );
     void Relay_Stop_218()
     {
         if (local_MuzzleParticleEffect_UnityEngine_GameObject_previous != local_MuzzleParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -566,7 +603,7 @@ public partial class AttackProjectile : uScriptLogic
         Single local_2265_System_Single = (float)0;
         bool local_2266_System_Boolean = (bool)true;
         Int32 local_2269_System_Int32 = (int)0;
-        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_270.In(local_2257_UnityEngine_GameObject, local_2264_System_Int32, local_2265_System_Single, local_2266_System_Boolean, out local_2269_System_Int32);
+        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_270.In(local_2257_UnityEngine_GameObject, local_2264_System_Int32, (int)local_2265_System_Single, local_2266_System_Boolean, out local_2269_System_Int32);
         {
             bool local_2259_System_Boolean = logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_270.Out;
 
@@ -895,7 +932,7 @@ public partial class AttackProjectile : uScriptLogic
         Single local_3275_System_Single = (float)0;
         bool local_3276_System_Boolean = (bool)true;
         Int32 local_3279_System_Int32 = (int)0;
-        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_300.In(local_3273_UnityEngine_GameObject, local_3274_System_Int32, local_3275_System_Single, local_3276_System_Boolean, out local_3279_System_Int32);
+        logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_300.In(local_3273_UnityEngine_GameObject, local_3274_System_Int32, (int)local_3275_System_Single, local_3276_System_Boolean, out local_3279_System_Int32);
         {
             bool local_3269_System_Boolean = logic_uScriptAct_LoadParticlesPooled_uScriptAct_LoadParticlesPooled_300.Out;
 

@@ -2,6 +2,21 @@ using UnityEngine;
 
 
 public partial class AttackProjectile : uScriptLogic {
+    public System.String AmmoNameKey = "Ammo";
+    public bool LockOnUI;
+    System.String local_657_System_String = "{0}";
+    System.Boolean local_AmmoManagement_System_Boolean = (System.Boolean) true;
+    System.String local_BurstAmmoKey_System_String = (System.String) string.Empty;
+    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_637 = new uScriptAct_Log( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_645 = new uScriptAct_SetBool( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_665 = new uScriptAct_SetBool( );
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_650 = new uScriptAct_SetFloat( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_642 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_648 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_654 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_663 = new uScriptCon_CompareBool( );
+    uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_644 = new uScriptCon_StringNullOrEmpty( );
+    uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_664 = new uScriptCon_StringNullOrEmpty( );
     void Relay_In_637()
     {
         {

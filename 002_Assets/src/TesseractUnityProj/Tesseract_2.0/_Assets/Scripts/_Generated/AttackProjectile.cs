@@ -3,6 +3,40 @@ using UnityEngine;
 
 	public partial class AttackProjectile : uScriptLogic
 	{
+		public float DelayWarmUp = 1.000000f;
+		public UnityEngine.Vector3 LockOnStartSize;
+		UnityEngine.Color local_CurrentColor_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
+		UnityEngine.Vector3 local_CurrentlScale_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+		UnityEngine.Color local_FireColor_UnityEngine_Color = default(UnityEngine.Color);
+		UnityEngine.Color local_LockColor_UnityEngine_Color = default(UnityEngine.Color);
+		System.String local_RequestedPool_System_String = "";
+		System.String local_RequestedProjectile_System_String = "";
+		System.String local_SetLockOn_System_String = "";
+		System.String local_SetProjManager_System_String = "";
+		UnityEngine.Color local_StartColor_UnityEngine_Color = new UnityEngine.Color(0f, 1f, 0f, 1f);
+		System.String local_TrackEnemy_System_String = "TrackEnemy";
+		uScriptAct_InterpolateColorLinearSmooth logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_156 = new uScriptAct_InterpolateColorLinearSmooth( );
+		uScriptAct_InterpolateVector3LinearSmooth logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_145 = new uScriptAct_InterpolateVector3LinearSmooth( );
+		uScriptAct_NGUI_Set_WidgetColor logic_uScriptAct_NGUI_Set_WidgetColor_uScriptAct_NGUI_Set_WidgetColor_194 = new uScriptAct_NGUI_Set_WidgetColor( );
+		uScriptAct_NGUI_Set_WidgetColor logic_uScriptAct_NGUI_Set_WidgetColor_uScriptAct_NGUI_Set_WidgetColor_208 = new uScriptAct_NGUI_Set_WidgetColor( );
+		uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_201 = new uScriptAct_SetBool( );
+		uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_169 = new uScriptAct_SetGameObject( );
+		uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_173 = new uScriptAct_SetGameObject( );
+		uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_184 = new uScriptAct_SetGameObject( );
+		uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_179 = new uScriptCon_CompareBool();
+		uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_203 = new uScriptCon_CompareBool();
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_159 = new uScriptCon_CompareGameObjects( );
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_162 = new uScriptCon_CompareGameObjects();
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_163 = new uScriptCon_CompareGameObjects( );
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_175 = new uScriptCon_CompareGameObjects( );
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_177 = new uScriptCon_CompareGameObjects();
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_182 = new uScriptCon_CompareGameObjects();
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_192 = new uScriptCon_CompareGameObjects( );
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_206 = new uScriptCon_CompareGameObjects();
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_214 = new uScriptCon_CompareGameObjects();
+		uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_217 = new uScriptCon_CompareGameObjects( );
+		uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_198 = new uScriptCon_CompareString();
+		uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_167 = new uScriptCon_StringSwitchSingleArgument( );
 		private void Relay_Begin_145()
 		{
 			UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_StartValue_Set_145 = new UnityEngine.Vector3();
