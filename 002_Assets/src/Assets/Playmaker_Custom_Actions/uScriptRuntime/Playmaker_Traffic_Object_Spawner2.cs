@@ -35,6 +35,11 @@ public partial class TrafficObjectSpawner : uScriptLogic
       logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_676.Finally += new uScriptCon_ForLoopGameObject.uScriptEventHandler( uScriptCon_ForLoopGameObject_Finally_676 );
    }
    
+   private void SyncUnityHooks ()
+   {
+      RegisterForUnityHooks ();
+   }
+   
    public void Start ()
    {
       SyncUnityHooks ();

@@ -1130,7 +1130,7 @@ public class PickupPositionOverlay : uScriptLogic
       {
          Array.Resize<Vector3>(ref Value3, SizeValue4);
       }
-      logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_60.In(Value, out Value2, ref Value3);
+      logic_uScriptAct_NGUI_Get_UIWidgetDimensions_uScriptAct_NGUI_Get_UIWidgetDimensions_60.In(Value, out Value2, out Value3);
       this.local_ScreenBounds_UnityEngine_Vector4 = Value2;
 
 

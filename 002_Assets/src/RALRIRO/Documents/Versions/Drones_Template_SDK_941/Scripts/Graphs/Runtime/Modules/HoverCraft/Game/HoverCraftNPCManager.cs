@@ -11,6 +11,170 @@ using System;
          logic_CoreSceneObjectSearch_CoreSceneObjectSearch_634.OnEnable();
       }
 
+      private void UnregisterEventListeners() {
+         if (null != local_ShutdownIterator_UnityEngine_GameObject)
+         {
+            uScript_ForLoopGameObject component = local_ShutdownIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
+            {
+               component.Iterate -= Instance_Iterate_198;
+               component.Finally -= Instance_Finally_198;
+            }
+         }
+         if (null != local_EventIterator_UnityEngine_GameObject)
+         {
+            uScript_ForLoopGameObject component = local_EventIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
+            {
+               component.Iterate -= Instance_Iterate_311;
+               component.Finally -= Instance_Finally_311;
+            }
+         }
+         if (null != local_SpriteIterator_UnityEngine_GameObject)
+         {
+            uScript_ForLoopGameObject component = local_SpriteIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
+            {
+               component.Iterate -= Instance_Iterate_365;
+               component.Finally -= Instance_Finally_365;
+            }
+         }
+         if (null != local_MatchConfigIterator_UnityEngine_GameObject)
+         {
+            uScript_ForLoopGameObject component = local_MatchConfigIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
+            {
+               component.Iterate -= Instance_Iterate_431;
+               component.Finally -= Instance_Finally_431;
+            }
+         }
+         if (null != SessionController)
+         {
+            uScript_ReceiveSignalGameObject component = SessionController.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null != component)
+            {
+               component.OnReceiveSignal -= Instance_OnReceiveSignal_464;
+            }
+         }
+         if (null != SessionController)
+         {
+            uScript_ReceiveSignal component = SessionController.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+               component.OnReceiveSignal -= Instance_OnReceiveSignal_454;
+            }
+         }
+         if (null != local_TeamLevelIterator_UnityEngine_GameObject)
+         {
+            uScript_ForLoopGameObject component = local_TeamLevelIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+            if (null != component)
+            {
+               component.Iterate -= Instance_Iterate_552;
+               component.Finally -= Instance_Finally_552;
+            }
+         }
+         if (null != local_NewInstance_UnityEngine_GameObject)
+         {
+            uScript_CustomEvent component = local_NewInstance_UnityEngine_GameObject.GetComponent<uScript_CustomEvent>();
+            if (null != component)
+            {
+               component.OnCustomEvent -= Instance_OnCustomEvent_104;
+            }
+         }
+         if (null != owner_Connection_1)
+         {
+            uScript_Global component = owner_Connection_1.GetComponent<uScript_Global>();
+            if (null != component)
+            {
+               component.uScriptStart -= Instance_uScriptStart_2;
+               component.uScriptLateStart -= Instance_uScriptLateStart_2;
+            }
+         }
+         if (null != owner_Connection_38)
+         {
+            uScript_ReceiveSignalInt component = owner_Connection_38.GetComponent<uScript_ReceiveSignalInt>();
+            if (null != component)
+            {
+               component.OnReceiveSignal -= Instance_OnReceiveSignal_37;
+            }
+         }
+         if (null != owner_Connection_47)
+         {
+            uScript_ReceiveSignalString component = owner_Connection_47.GetComponent<uScript_ReceiveSignalString>();
+            if (null != component)
+            {
+               component.OnReceiveSignal -= Instance_OnReceiveSignal_43;
+            }
+         }
+         if (null != owner_Connection_79)
+         {
+            uScript_ReceiveSignalGameObject component = owner_Connection_79.GetComponent<uScript_ReceiveSignalGameObject>();
+            if (null != component)
+            {
+               component.OnReceiveSignal -= Instance_OnReceiveSignal_75;
+            }
+         }
+         if (null != owner_Connection_134)
+         {
+            uScript_CustomEvent component = owner_Connection_134.GetComponent<uScript_CustomEvent>();
+            if (null != component)
+            {
+               component.OnCustomEvent -= Instance_OnCustomEvent_144;
+            }
+         }
+         if (null != owner_Connection_145)
+         {
+            uScript_CustomEvent component = owner_Connection_145.GetComponent<uScript_CustomEvent>();
+            if (null != component)
+            {
+               component.OnCustomEvent -= Instance_OnCustomEvent_140;
+            }
+         }
+         if (null != owner_Connection_149)
+         {
+            uScript_CustomEventBool component = owner_Connection_149.GetComponent<uScript_CustomEventBool>();
+            if (null != component)
+            {
+               component.OnCustomEventBool -= Instance_OnCustomEventBool_137;
+            }
+         }
+         if (null != owner_Connection_171)
+         {
+            uScript_ReceiveSignal component = owner_Connection_171.GetComponent<uScript_ReceiveSignal>();
+            if (null != component)
+            {
+               component.OnReceiveSignal -= Instance_OnReceiveSignal_169;
+            }
+         }
+         if (null != owner_Connection_179)
+         {
+            uScript_MonoBehaviourUpdate component = owner_Connection_179.GetComponent<uScript_MonoBehaviourUpdate>();
+            if (null != component)
+            {
+               component.OnUpdate -= Instance_OnUpdate_178;
+            }
+         }
+         if (null != owner_Connection_382)
+         {
+            uScript_PersistentDataListenerBool component = owner_Connection_382.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null != component)
+            {
+               component.ModificationEvent -= Instance_ModificationEvent_379;
+               component.EqualToTargetEvent -= Instance_EqualToTargetEvent_379;
+               component.LessThanTargetEvent -= Instance_LessThanTargetEvent_379;
+               component.GreaterThanTargetEvent -= Instance_GreaterThanTargetEvent_379;
+            }
+         }
+         if (null != owner_Connection_412)
+         {
+            uScript_CustomEventGameObject component = owner_Connection_412.GetComponent<uScript_CustomEventGameObject>();
+            if (null != component)
+            {
+               component.OnCustomEventGameObject -= Instance_OnCustomEventGameObject_410;
+            }
+         }
+      }
+
       public void OnDisable() {
          logic_CoreSceneObjectSearch_CoreSceneObjectSearch_413.OnDisable();
          logic_CoreSceneObjectSearch_CoreSceneObjectSearch_419.OnDisable();
