@@ -706,4 +706,348 @@ public partial class TrafficManager : uScriptLogic
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteByte( MemoryStreamWriter_Target, MemoryStreamWriter_Index, MemoryStreamWriter_Value, MemoryStreamWriter_FloatValue, MemoryStreamWriter_Vector3, MemoryStreamWriter_Vector4, MemoryStreamWriter_Quaternion, MemoryStreamWriter_Color );
     }
 
+    void Relay_Iterate_280()
+    {
+        local_ObjToUpdate_UnityEngine_GameObject = event_UnityEngine_GameObject_CurrentObject_280;
+        if(local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_ObjToUpdate_UnityEngine_GameObject_previous = local_ObjToUpdate_UnityEngine_GameObject;}
+        Relay_In_284();
+    }
+
+    void Relay_Finally_280()
+    {
+        local_ObjToUpdate_UnityEngine_GameObject = event_UnityEngine_GameObject_CurrentObject_280;
+        if(local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_ObjToUpdate_UnityEngine_GameObject_previous = local_ObjToUpdate_UnityEngine_GameObject;}
+    }
+
+    void Relay_In_284()
+    {
+        UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_Target_284 = null;
+        UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_Position_284 = new UnityEngine.Vector3( );
+        if(Hovercraft_previous != Hovercraft || !m_RegisteredForEvents)
+        { Hovercraft_previous = Hovercraft;}
+        logic_uScriptAct_GetGameObjectPosition_Target_284 = (UnityEngine.GameObject)Hovercraft;
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284.In(logic_uScriptAct_GetGameObjectPosition_Target_284, out logic_uScriptAct_GetGameObjectPosition_Position_284, UnityEngine.Space.World);
+        local_HovercraftPos_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_Position_284;
+        bool logic_uScriptAct_GetGameObjectPosition_Out_284 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284.Out;
+        if (logic_uScriptAct_GetGameObjectPosition_Out_284 == true)
+        {
+            Relay_In_287();
+        }
+    }
+
+    void Relay_In_287()
+    {
+        UnityEngine.GameObject logic_uScriptAct_GetGameObjectPosition_Target_287 = null;
+        UnityEngine.Vector3 logic_uScriptAct_GetGameObjectPosition_Position_287 = new UnityEngine.Vector3( );
+        if(local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_ObjToUpdate_UnityEngine_GameObject_previous = local_ObjToUpdate_UnityEngine_GameObject;}
+        logic_uScriptAct_GetGameObjectPosition_Target_287 = (UnityEngine.GameObject)local_ObjToUpdate_UnityEngine_GameObject;
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287.In(logic_uScriptAct_GetGameObjectPosition_Target_287, out logic_uScriptAct_GetGameObjectPosition_Position_287, UnityEngine.Space.World);
+        local_291_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_Position_287;
+        bool logic_uScriptAct_GetGameObjectPosition_Out_287 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287.Out;
+        if (logic_uScriptAct_GetGameObjectPosition_Out_287 == true)
+        {
+            Relay_In_290();
+        }
+    }
+
+    void Relay_In_290()
+    {
+        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_A_290 = new UnityEngine.Vector3( );
+        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_B_290 = new UnityEngine.Vector3( );
+        UnityEngine.Vector3 logic_uScriptAct_SubtractVector3_Result_290 = new UnityEngine.Vector3( );
+        logic_uScriptAct_SubtractVector3_A_290 = (UnityEngine.Vector3)local_291_UnityEngine_Vector3;
+        logic_uScriptAct_SubtractVector3_B_290 = (UnityEngine.Vector3)local_HovercraftPos_UnityEngine_Vector3;
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290.In(logic_uScriptAct_SubtractVector3_A_290, logic_uScriptAct_SubtractVector3_B_290, out logic_uScriptAct_SubtractVector3_Result_290);
+        local_293_UnityEngine_Vector3 = logic_uScriptAct_SubtractVector3_Result_290;
+        bool logic_uScriptAct_SubtractVector3_Out_290 = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290.Out;
+        if (logic_uScriptAct_SubtractVector3_Out_290 == true)
+        {
+            Relay_In_292();
+        }
+    }
+
+    void Relay_In_292()
+    {
+        UnityEngine.Vector3 logic_uScriptAct_MagnitudeVector3_Target_292 = new UnityEngine.Vector3( );
+        float logic_uScriptAct_MagnitudeVector3_Result_292 = (float)0;
+        logic_uScriptAct_MagnitudeVector3_Target_292 = (UnityEngine.Vector3)local_293_UnityEngine_Vector3;
+        logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292.In(logic_uScriptAct_MagnitudeVector3_Target_292, out logic_uScriptAct_MagnitudeVector3_Result_292);
+        local_295_System_Single = logic_uScriptAct_MagnitudeVector3_Result_292;
+        bool logic_uScriptAct_MagnitudeVector3_Out_292 = logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292.Out;
+        if (logic_uScriptAct_MagnitudeVector3_Out_292 == true)
+        {
+            Relay_In_294();
+        }
+    }
+
+    void Relay_In_294()
+    {
+        float logic_uScriptCon_CompareFloat_A_294 = (float)0;
+        float logic_uScriptCon_CompareFloat_B_294 = (float)0;
+        logic_uScriptCon_CompareFloat_A_294 = (float)local_295_System_Single;
+        logic_uScriptCon_CompareFloat_B_294 = (float)CollisionActivationThreshold;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_294.In(logic_uScriptCon_CompareFloat_A_294, logic_uScriptCon_CompareFloat_B_294);
+        bool logic_uScriptCon_CompareFloat_LessThanOrEqualTo_294 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_294.LessThanOrEqualTo;
+        bool logic_uScriptCon_CompareFloat_GreaterThan_294 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_294.GreaterThan;
+        if (logic_uScriptCon_CompareFloat_LessThanOrEqualTo_294 == true)
+        {
+            Relay_True_299();
+        }
+        if (logic_uScriptCon_CompareFloat_GreaterThan_294 == true)
+        {
+            Relay_False_299();
+        }
+    }
+
+    void Relay_True_299()
+    {
+        bool logic_uScriptAct_SetBool_Bool_299 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_299.True(out logic_uScriptAct_SetBool_Bool_299 );
+        local_CollisionActive_System_Boolean = logic_uScriptAct_SetBool_Bool_299;
+        Relay_SendSignal_298();
+    }
+
+    void Relay_False_299()
+    {
+        bool logic_uScriptAct_SetBool_Bool_299 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_299.False(out logic_uScriptAct_SetBool_Bool_299 );
+        local_CollisionActive_System_Boolean = logic_uScriptAct_SetBool_Bool_299;
+        Relay_SendSignal_298();
+    }
+
+    void Relay_SendSignal_298()
+    {
+        UnityEngine.GameObject SendSignalBool_ToObj = null;
+        string SendSignalBool_Func = string.Empty;
+        bool SendSignalBool_Value = false;
+        if(local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_ObjToUpdate_UnityEngine_GameObject_previous = local_ObjToUpdate_UnityEngine_GameObject;}
+        SendSignalBool_ToObj = (UnityEngine.GameObject)local_ObjToUpdate_UnityEngine_GameObject;
+        SendSignalBool_Func = (string)local_CollidersEnabled_System_String;
+        SendSignalBool_Value = (bool)local_CollisionActive_System_Boolean;
+        logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_298.SendSignal( SendSignalBool_ToObj, SendSignalBool_Func, SendSignalBool_Value );
+    }
+
+    void Relay_In_303()
+    {
+        bool logic_uScriptCon_CompareBool_Bool_303 = false;
+        logic_uScriptCon_CompareBool_Bool_303 = (bool)CollisionTogglingOnDistance;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_303.In(logic_uScriptCon_CompareBool_Bool_303);
+        bool logic_uScriptCon_CompareBool_True_303 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_303.True;
+        bool logic_uScriptCon_CompareBool_False_303 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_303.False;
+        if (logic_uScriptCon_CompareBool_True_303 == true)
+        {
+            Relay_False_305();
+        }
+        if (logic_uScriptCon_CompareBool_False_303 == true)
+        {
+            Relay_True_305();
+        }
+    }
+
+    void Relay_True_305()
+    {
+        bool logic_uScriptAct_SetBool_Bool_305 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_305.True(out logic_uScriptAct_SetBool_Bool_305 );
+        local_CollisionActiveOnSpawn_System_Boolean = logic_uScriptAct_SetBool_Bool_305;
+    }
+
+    void Relay_False_305()
+    {
+        bool logic_uScriptAct_SetBool_Bool_305 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_305.False(out logic_uScriptAct_SetBool_Bool_305 );
+        local_CollisionActiveOnSpawn_System_Boolean = logic_uScriptAct_SetBool_Bool_305;
+    }
+
+    void Relay_SendSignal_309()
+    {
+        UnityEngine.GameObject SendSignalBool_ToObj = null;
+        string SendSignalBool_Func = string.Empty;
+        bool SendSignalBool_Value = false;
+        if(local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_ObjToActivate_UnityEngine_GameObject_previous = local_ObjToActivate_UnityEngine_GameObject;}
+        SendSignalBool_ToObj = (UnityEngine.GameObject)local_ObjToActivate_UnityEngine_GameObject;
+        SendSignalBool_Func = (string)local_CollidersEnabled_System_String;
+        SendSignalBool_Value = (bool)local_CollisionActiveOnSpawn_System_Boolean;
+        logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_309.SendSignal( SendSignalBool_ToObj, SendSignalBool_Func, SendSignalBool_Value );
+    }
+
+    void Relay_In_311()
+    {
+        string logic_uScriptAct_CreateGameObject_Name_311 = string.Empty;
+        UnityEngine.Vector3 logic_uScriptAct_CreateGameObject_Position_311 = new UnityEngine.Vector3( );
+        UnityEngine.GameObject logic_uScriptAct_CreateGameObject_NewGameObject_311 = null;
+        logic_uScriptAct_CreateGameObject_Name_311 = (string)local_312_System_String;
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311.In(logic_uScriptAct_CreateGameObject_Name_311, logic_uScriptAct_CreateGameObject_Position_311, ref logic_uScriptAct_CreateGameObject_NewGameObject_311);
+        local_CollisionIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_NewGameObject_311;
+        if(local_CollisionIterator_UnityEngine_GameObject_previous != local_CollisionIterator_UnityEngine_GameObject || !m_RegisteredForEvents)
+        {
+            if(null != local_CollisionIterator_UnityEngine_GameObject_previous)
+            {
+                uScript_ForLoopGameObject component = local_CollisionIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+                if(null != component)
+                {
+                    component.Iterate -= Instance_Iterate_280;
+                    component.Finally -= Instance_Finally_280;
+                }
+            }
+            local_CollisionIterator_UnityEngine_GameObject_previous = local_CollisionIterator_UnityEngine_GameObject;
+            if(null != local_CollisionIterator_UnityEngine_GameObject)
+            {
+                uScript_ForLoopGameObject component = local_CollisionIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+                if(null == component)
+                {
+                    component = local_CollisionIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+                }
+                if(null != component)
+                {
+                    component.Iterate += Instance_Iterate_280;
+                    component.Finally += Instance_Finally_280;
+                }
+            }
+        }
+    }
+
+    void Relay_SendSignal_316()
+    {
+        UnityEngine.GameObject SendSignalBool_ToObj = null;
+        string SendSignalBool_Func = string.Empty;
+        bool SendSignalBool_Value = false;
+        if(local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_ObjToActivate_UnityEngine_GameObject_previous = local_ObjToActivate_UnityEngine_GameObject;}
+        SendSignalBool_ToObj = (UnityEngine.GameObject)local_ObjToActivate_UnityEngine_GameObject;
+        SendSignalBool_Func = (string)local_ReverseMotion_System_String;
+        SendSignalBool_Value = (bool)local_Reverse__System_Boolean;
+        logic_uScriptAct_SendSignalBool_uScriptAct_SendSignalBool_316.SendSignal( SendSignalBool_ToObj, SendSignalBool_Func, SendSignalBool_Value );
+    }
+
+    void Relay_In_324()
+    {
+        string logic_uScriptAct_GetPersistentDataBool_Key_324 = string.Empty;
+        bool logic_uScriptAct_GetPersistentDataBool_Value_324 = (bool)false;
+        logic_uScriptAct_GetPersistentDataBool_Key_324 = (string)local_325_System_String;
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324.In(logic_uScriptAct_GetPersistentDataBool_Key_324, string.Empty, PersistentData.DataType.Persistent, false, ref logic_uScriptAct_GetPersistentDataBool_Value_324);
+        local_Reverse__System_Boolean = logic_uScriptAct_GetPersistentDataBool_Value_324;
+    }
+
+    void Relay_uScriptEnable_327()
+    {
+        Relay_In_324();
+    }
+
+    void Relay_uScriptDisable_327()
+    {
+    }
+
+    void Relay_uScriptDestroy_327()
+    {
+    }
+
+    void Relay_ModificationEvent_330()
+    {
+        Relay_In_329();
+    }
+
+    void Relay_EqualToTargetEvent_330()
+    {
+    }
+
+    void Relay_LessThanTargetEvent_330()
+    {
+    }
+
+    void Relay_GreaterThanTargetEvent_330()
+    {
+    }
+
+    void Relay_In_329()
+    {
+        string logic_uScriptCon_CompareString_A_329 = string.Empty;
+        string logic_uScriptCon_CompareString_B_329 = string.Empty;
+        logic_uScriptCon_CompareString_A_329 = (string)event_UnityEngine_GameObject_Key_330;
+        logic_uScriptCon_CompareString_B_329 = (string)local_319_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_329.In(logic_uScriptCon_CompareString_A_329, logic_uScriptCon_CompareString_B_329);
+        bool logic_uScriptCon_CompareString_Same_329 = logic_uScriptCon_CompareString_uScriptCon_CompareString_329.Same;
+        if (logic_uScriptCon_CompareString_Same_329 == true)
+        {
+            Relay_In_322();
+        }
+    }
+
+    void Relay_In_322()
+    {
+        bool logic_uScriptCon_CompareBool_Bool_322 = false;
+        logic_uScriptCon_CompareBool_Bool_322 = (bool)event_UnityEngine_GameObject_CurrentValue_330;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_322.In(logic_uScriptCon_CompareBool_Bool_322);
+        bool logic_uScriptCon_CompareBool_True_322 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_322.True;
+        bool logic_uScriptCon_CompareBool_False_322 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_322.False;
+        if (logic_uScriptCon_CompareBool_True_322 == true)
+        {
+            Relay_True_323();
+        }
+        if (logic_uScriptCon_CompareBool_False_322 == true)
+        {
+            Relay_False_323();
+        }
+    }
+
+    void Relay_True_323()
+    {
+        bool logic_uScriptAct_SetBool_Bool_323 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_323.True(out logic_uScriptAct_SetBool_Bool_323 );
+        local_Reverse__System_Boolean = logic_uScriptAct_SetBool_Bool_323;
+    }
+
+    void Relay_False_323()
+    {
+        bool logic_uScriptAct_SetBool_Bool_323 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_323.False(out logic_uScriptAct_SetBool_Bool_323 );
+        local_Reverse__System_Boolean = logic_uScriptAct_SetBool_Bool_323;
+    }
+
+    void Relay_In_334()
+    {
+        UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Target_334 = null;
+        UnityEngine.GameObject logic_uScriptAct_SetGameObjectParent_Parent_334 = null;
+        if(local_Instance_UnityEngine_GameObject_previous != local_Instance_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_Instance_UnityEngine_GameObject_previous = local_Instance_UnityEngine_GameObject;}
+        if(local_CurrentPool_UnityEngine_GameObject_previous != local_CurrentPool_UnityEngine_GameObject || !m_RegisteredForEvents)
+        { local_CurrentPool_UnityEngine_GameObject_previous = local_CurrentPool_UnityEngine_GameObject;}
+        logic_uScriptAct_SetGameObjectParent_Target_334 = (UnityEngine.GameObject)local_Instance_UnityEngine_GameObject;
+        logic_uScriptAct_SetGameObjectParent_Parent_334 = (UnityEngine.GameObject)local_CurrentPool_UnityEngine_GameObject;
+        logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_334.In(logic_uScriptAct_SetGameObjectParent_Target_334, logic_uScriptAct_SetGameObjectParent_Parent_334);
+    }
+
+    void Relay_EmptyList_338()
+    {
+        UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_SourceList_338 = new UnityEngine.GameObject[]{};
+        UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_TargetList_338 = new UnityEngine.GameObject[]{};
+        int logic_uScriptAct_ModifyListGameObject_Count_338 = (int)0;
+        logic_uScriptAct_ModifyListGameObject_TargetList_338 = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObjectArray;
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338.EmptyList(logic_uScriptAct_ModifyListGameObject_SourceList_338, ref logic_uScriptAct_ModifyListGameObject_TargetList_338, out logic_uScriptAct_ModifyListGameObject_Count_338);
+        local_InstanceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_TargetList_338;
+    }
+
+    void Relay_EmptyList_340()
+    {
+        UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_SourceList_340 = new UnityEngine.GameObject[]{};
+        UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_TargetList_340 = new UnityEngine.GameObject[]{};
+        int logic_uScriptAct_ModifyListGameObject_Count_340 = (int)0;
+        logic_uScriptAct_ModifyListGameObject_TargetList_340 = (UnityEngine.GameObject[])local_ActiveList_UnityEngine_GameObjectArray;
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_340.EmptyList(logic_uScriptAct_ModifyListGameObject_SourceList_340, ref logic_uScriptAct_ModifyListGameObject_TargetList_340, out logic_uScriptAct_ModifyListGameObject_Count_340);
+        local_ActiveList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_TargetList_340;
+        local_CurrentActive_System_Int32 = logic_uScriptAct_ModifyListGameObject_Count_340;
+    }
+
+    void Relay_In_345()
+    {
+        int logic_uScriptAct_SetInt_Value_345 = (int)0;
+        int logic_uScriptAct_SetInt_Target_345 = (int)0;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_345.In(logic_uScriptAct_SetInt_Value_345, out logic_uScriptAct_SetInt_Target_345);
+        local_CurrentActive_System_Int32 = logic_uScriptAct_SetInt_Target_345;
+    }
+
 }
