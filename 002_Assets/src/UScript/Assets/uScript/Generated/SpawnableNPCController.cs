@@ -855,4 +855,287 @@ public partial class SpawnableNPCController : uScriptLogic
         }
         return;
     }
+
+    private void Relay_In_67()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String2 = (System.String)string.Empty;
+        local_String = this.local_Signal_System_String;
+        local_String2 = this.local_SetActive_System_String;
+        this.logic_uScriptCon_CompareString_uScriptCon_CompareString_67.In(local_String, local_String2);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_67.Same;
+        if (test_0 == true)
+        {
+            this.Relay_In_5();
+        }
+        return;
+    }
+
+    private void Relay_In_89()
+    {
+        System.String local_String = (System.String)string.Empty;
+        System.String local_String2 = (System.String)string.Empty;
+        local_String = this.local_Signal_System_String;
+        local_String2 = this.local_RefreshPath_System_String;
+        this.logic_uScriptCon_CompareString_uScriptCon_CompareString_89.In(local_String, local_String2);
+        return;
+    }
+
+    private void Relay_True_73()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_73.True(out local_Boolean);
+        this.local_DestinationUpdated_System_Boolean = (System.Boolean)local_Boolean;
+        return;
+    }
+
+    private void Relay_False_73()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_73.False(out local_Boolean);
+        this.local_DestinationUpdated_System_Boolean = (System.Boolean)local_Boolean;
+        return;
+    }
+
+    private void Relay_In_101()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_Active_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.False;
+        //True
+        if (test_0 == true)
+        {
+            this.Relay_False_1();
+        }
+        return;
+    }
+
+    private void Relay_True_103()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_103.True(out local_Boolean);
+        this.local_AgentActive_System_Boolean = (System.Boolean)local_Boolean;
+        return;
+    }
+
+    private void Relay_False_103()
+    {
+        System.Boolean local_Boolean = false;
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_103.False(out local_Boolean);
+        this.local_AgentActive_System_Boolean = (System.Boolean)local_Boolean;
+        return;
+    }
+
+    private void Relay_In_105()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_IsMPActive_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.False;
+        //True
+        if (test_0 == true)
+        {
+            this.Relay_TurnOff_54();
+        }
+        //False
+        if (test_1 == true)
+        {
+            this.Relay_TurnOn_54();
+        }
+        return;
+    }
+
+    private void Relay_In_108()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.NavMeshAgentOrientation;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.False;
+        return;
+    }
+
+    private void Relay_In_109()
+    {
+        System.Boolean local_BooleanValue_System_Boolean = (System.Boolean)false;
+        local_BooleanValue_System_Boolean = this.local_InRange_System_Boolean;
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_109.In(local_BooleanValue_System_Boolean);
+        System.Boolean test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_109.True;
+        System.Boolean test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_109.False;
+        return;
+    }
+
+    private void Relay_In_115()
+    {
+        UnityEngine.GameObject local_A = (UnityEngine.GameObject)null;
+        UnityEngine.GameObject local_B = (UnityEngine.GameObject)null;
+        System.Boolean local_Same = false;
+        System.Boolean local_Different = false;
+        System.Boolean local_NullSame = false;
+        local_A = this.local_CurrentTarget_UnityEngine_GameObject;
+        local_B = this.local_Owner_UnityEngine_GameObject;
+        this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_115.In(local_A, local_B, out local_Same, out local_Different, out local_NullSame);
+        return;
+    }
+
+    private void Relay_SendSignal_116()
+    {
+        UnityEngine.GameObject local_Target = (UnityEngine.GameObject)null;
+        System.String local_Signal = (System.String)string.Empty;
+        UnityEngine.GameObject local_Data = (UnityEngine.GameObject)null;
+        local_Target = this.local_CollisionObj_UnityEngine_GameObject;
+        local_Signal = this.local_GetReceiver_System_String;
+        local_Data = this.parentGameObject;
+        this.logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_116.SendSignal(local_Target, local_Signal, local_Data);
+        return;
+    }
+
+    private void Relay_In_117()
+    {
+        UnityEngine.GameObject local_Value = (UnityEngine.GameObject)null;
+        UnityEngine.GameObject local_Target = (UnityEngine.GameObject)null;
+        local_Value = this.local_SignalObj_UnityEngine_GameObject;
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_117.In(local_Value, out local_Target);
+        this.local_DamageReceiver_UnityEngine_GameObject = local_Target;
+        return;
+    }
+
+    private void Relay_AddDrawCall_127()
+    {
+        this.logic_uScriptAct_Gizmo_DrawRay_uScriptAct_Gizmo_DrawRay_127.AddDrawCall(this.local_Position_UnityEngine_Vector3, this.local_DirectionToTarget_UnityEngine_Vector3, UnityEngine.Color.red, new UnityEngine.Color(1f, 1f, 0f, 1f), (float)0, this.parentGameObject);
+        return;
+    }
+
+    private void Relay_In_131()
+    {
+        UnityEngine.GameObject local_Target = (UnityEngine.GameObject)null;
+        UnityEngine.GameObject local_Root = (UnityEngine.GameObject)null;
+        local_Target = this.local_CollisionObj_UnityEngine_GameObject;
+        this.logic_uScriptAct_GetRoot_uScriptAct_GetRoot_131.In(local_Target, out local_Root);
+        this.local_Root_UnityEngine_GameObject = local_Root;
+        return;
+    }
+
+    private void Relay_In_137()
+    {
+        UnityEngine.Vector3 local_Position = new UnityEngine.Vector3();
+        UnityEngine.Quaternion local_Rotation = new UnityEngine.Quaternion();
+        UnityEngine.Vector3 local_EulerAngles = new UnityEngine.Vector3();
+        UnityEngine.Vector3 local_Forward = new UnityEngine.Vector3();
+        UnityEngine.Vector3 local_Right = new UnityEngine.Vector3();
+        UnityEngine.Vector3 local_Up = new UnityEngine.Vector3();
+        this.logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_137.In(this.local_CurrentTarget_UnityEngine_GameObject, false, out local_Position, out local_Rotation, out local_EulerAngles, out local_Forward, out local_Right, out local_Up);
+        this.local_TargetPosition_UnityEngine_Vector3 = local_Position;
+        this.local_TargetForward_UnityEngine_Vector3 = local_Forward;
+        return;
+    }
+
+    private void Relay_In_138()
+    {
+        UnityEngine.GameObject local_Value = (UnityEngine.GameObject)null;
+        UnityEngine.GameObject local_Target = (UnityEngine.GameObject)null;
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_138.In(local_Value, out local_Target);
+        this.local_CurrentTarget_UnityEngine_GameObject = local_Target;
+        return;
+    }
+
+    private void Relay_In_153()
+    {
+        System.Single local_Value = (System.Single)0;
+        this.logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_153.In(this.AngularSpeedSensitivity, this.local_TargetSpeed_System_Single, out local_Value);
+        this.local_AngularSpeed_System_Single = local_Value;
+        return;
+    }
+
+    private void Relay_In_161()
+    {
+        UnityEngine.Vector3 local_Result = new UnityEngine.Vector3();
+        this.logic_uScriptAct_NormalizeVector3_uScriptAct_NormalizeVector3_161.In(this.local_Velocity_UnityEngine_Vector3, out local_Result);
+        this.local_VelocityNorm_UnityEngine_Vector3 = local_Result;
+        return;
+    }
+
+    private void Relay_In_703()
+    {
+        System.Single local_A = (System.Single)0;
+        System.Single local_B = (System.Single)0;
+        local_A = this.local_RadiusScale_System_Single;
+        local_B = this.local_CurrentRadius_System_Single;
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_703.In(local_A, local_B);
+        return;
+    }
+
+    private void Relay_In_705()
+    {
+        System.Single local_A = (System.Single)0;
+        System.Single local_B = (System.Single)0;
+        local_A = this.local_SpeedScale_System_Single;
+        local_B = this.local_CurrentSpeed_System_Single;
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_705.In(local_A, local_B);
+        return;
+    }
+
+    private void Relay_In_712()
+    {
+        System.Single local_A = (System.Single)0;
+        System.Single local_B = (System.Single)0;
+        local_A = this.local_DistToTarget_System_Single;
+        local_B = this.FaceTargetAtRange;
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_712.In(local_A, local_B);
+        return;
+    }
+
+    private void Relay_In_714()
+    {
+        this.logic_uScriptAct_SetSteeringPropertiesForAgent_uScriptAct_SetSteeringPropertiesForAgent_714.In(this.NavMeshAgent, this.local_AgentSpeed_System_Single, this.local_AngularSpeed_System_Single, this.local_Acceleration_System_Single, this.local_StoppingDist_System_Single);
+        return;
+    }
+
+    private void Relay_OnReceiveSignal_727()
+    {
+        this.local_Signal_System_String = (System.String)this.event_UnityEngine_GameObject_Signal_727;
+        this.local_SignalObj_UnityEngine_GameObject = (UnityEngine.GameObject)this.event_UnityEngine_GameObject_EventData_727;
+        this.Relay_In_661();
+        return;
+    }
+
+    private void Relay_In_729()
+    {
+        UnityEngine.Vector2 local_Output = new UnityEngine.Vector2();
+        this.logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_729.In(this.OnDeathSpawnRadiusMin, this.OnDeathSpawnRadiusMax, out local_Output);
+        this.local_DeathSpawnRadius_UnityEngine_Vector2 = local_Output;
+        return;
+    }
+
+    private void Relay_In_75()
+    {
+        this.logic_uScriptAct_SetDestinationForAgent_uScriptAct_SetDestinationForAgent_75.In(this.NavMeshAgent, this.local_TargetPosition_UnityEngine_Vector3);
+        this.local_PathDestination_UnityEngine_Vector3 = this.local_TargetPosition_UnityEngine_Vector3;
+        return;
+    }
+
+    private void Relay_In_760()
+    {
+        UnityEngine.Vector3 local_Target = new UnityEngine.Vector3();
+        this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_760.In(this.local_LookForward_UnityEngine_Vector3, out local_Target);
+        this.local_LastForward_UnityEngine_Vector3 = local_Target;
+        return;
+    }
+
+    private void Relay_In_77()
+    {
+        this.logic_uScriptAct_SetUpdatePropertiesForAgent_uScriptAct_SetUpdatePropertiesForAgent_77.In(this.NavMeshAgent, this.local_AgentMovement_System_Boolean, this.local_AgentOrientation_System_Boolean, this.local_AgentUp_System_Boolean);
+        return;
+    }
+
+    private void Relay_In_771()
+    {
+        System.Single local_Target = (System.Single)0;
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_771.In((System.Single)0, out local_Target);
+        this.local_Blend_System_Single = local_Target;
+        return;
+    }
 }
