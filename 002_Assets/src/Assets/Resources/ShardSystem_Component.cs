@@ -1,0 +1,35 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/ShardSystem")]
+public class ShardSystem_Component : uScriptCode
+{
+   public ShardSystem ExposedVariables = new ShardSystem();
+   private void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(this.gameObject);
+      if ("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   private void Start()
+   {
+      ExposedVariables.Start();
+   }
+   private void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   private void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   private void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}
