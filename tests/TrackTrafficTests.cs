@@ -78,4 +78,83 @@ public class TrackTrafficTests
         Assert.True(Vector3.Distance(new Vector3(10f, 0f, 0f), start.transform.position) < 0.01f);
         Assert.True(Vector3.Distance(new Vector3(10f, 0f, 100f), end.transform.position) < 0.01f);
     }
+
+    [Fact]
+    public void TrafficSpawnMessageDecodesToWhatWasEncoded()
+    {
+        Host.Reset();
+        var enc = new GameObject("Encoder").AddComponent<TrafficObjectSpawnMessageEncode_Component>();
+        var dec = new GameObject("Decoder").AddComponent<TrafficObjectSpawnMessageDecode_Component>();
+        Host.Run(1);
+        object message = null;
+        TrafficObjectSpawnMessageDecode.LogicEventArgs decoded = null;
+        enc.ExposedVariables.Done += (o, e) => message = e.Message_Data;
+        dec.ExposedVariables.Done += (o, e) => decoded = new TrafficObjectSpawnMessageDecode.LogicEventArgs { Lane_Offset = e.Lane_Offset, Spawn_Distance = e.Spawn_Distance, Random_Range = e.Random_Range, Speed_Scale = e.Speed_Scale, Surface_Index = e.Surface_Index };
+
+        enc.ExposedVariables.Initiate(3, 250.5f, 12f, 1.25f, 2);
+        Assert.NotNull(message);
+        dec.ExposedVariables.Initiate(message);
+
+        Assert.NotNull(decoded);
+        Assert.Equal(3, decoded.Lane_Offset);
+        Assert.Equal(250.5f, decoded.Spawn_Distance, 3);
+        Assert.Equal(12f, decoded.Random_Range, 3);
+        Assert.Equal(1.25f, decoded.Speed_Scale, 3);
+        Assert.Equal(2, decoded.Surface_Index);
+    }
+
+    [Fact]
+    public void TrafficObjectDebrisManagerMakesItsFourDebrisIteratorsUnderItself()
+    {
+        Host.Reset();
+        var go = new GameObject("Debris");
+        go.AddComponent<TrafficObjectDebrisManager_Component>();
+        Host.Run(2);
+
+        foreach (var name in new[] { "DebrisInitIterator", "DebrisActivateIterator", "DebrisDismissIterator", "DebrisResetIterator" })
+        {
+            var iterator = GameObject.Find(name);
+            Assert.NotNull(iterator);
+            Assert.Same(go.transform, iterator.transform.parent);
+            Assert.NotNull(iterator.GetComponent<uScript_ForLoopGameObject>());
+        }
+    }
+
+    [Fact]
+    public void TankerConfigMakesItsSelectIteratorUnderItself()
+    {
+        Host.Reset();
+        var go = new GameObject("Tankers");
+        go.AddComponent<TankerConfig_Component>();
+        Host.Run(2);
+
+        var iterator = GameObject.Find("TankerSelectIterator");
+        Assert.NotNull(iterator);
+        Assert.Same(go.transform, iterator.transform.parent);
+    }
+
+    [Fact]
+    public void OnScreenIconManagerMakesItsResetAndFindTargetIterators()
+    {
+        Host.Reset();
+        var go = new GameObject("Icons");
+        go.AddComponent<OnScreenIconManager_Component>();
+        Host.Run(2);
+
+        Assert.Same(go.transform, GameObject.Find("ResetIterator").transform.parent);
+        Assert.Same(go.transform, GameObject.Find("FindTargetIterator").transform.parent);
+    }
+
+    [Fact]
+    public void HoverCraftNPCManagerSetsUpItsStagingAreaAndIterators()
+    {
+        Host.Reset();
+        var go = new GameObject("NPCs");
+        go.AddComponent<HoverCraftNPCManager_Component>();
+        Host.Run(2);
+
+        foreach (var name in new[] { "StagingAreaNode", "ShutdownIterator", "EventIterator", "SpriteIterator", "MatchConfigIterator", "TeamLevelIterator", "SpawnIterator" })
+            Assert.Same(go.transform, GameObject.Find(name).transform.parent);
+        Assert.NotNull(GameObject.Find("ShutdownIterator").GetComponent<uScript_ForLoopGameObject>());
+    }
 }
