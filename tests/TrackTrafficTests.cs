@@ -157,4 +157,34 @@ public class TrackTrafficTests
             Assert.Same(go.transform, GameObject.Find(name).transform.parent);
         Assert.NotNull(GameObject.Find("ShutdownIterator").GetComponent<uScript_ForLoopGameObject>());
     }
+
+    [Fact]
+    public void TrafficManagerTurnsCollidersOnOnlyForTrafficWithinTheActivationDistance()
+    {
+        Host.Reset();
+        var hovercraft = new GameObject("Hovercraft");
+        var go = new GameObject("Traffic");
+        var c = go.AddComponent<TrafficManager_Component>();
+        c.Hovercraft = hovercraft;
+        c.CollisionActivationThreshold = 100f;
+        Host.Run(1);
+        var loader = new GameObject("Loader");
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", loader, uScriptCustomEvent.SendGroup.All, loader);
+        Host.Run(2);
+
+        var iterator = GameObject.Find("CollisionIterator");
+        Assert.NotNull(iterator);
+        var heard = new List<string>();
+        var near = new GameObject("Near");
+        near.transform.position = new Vector3(0f, 0f, 60f);
+        near.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add("Near " + e.Signal + " " + e.EventData);
+        var far = new GameObject("Far");
+        far.transform.position = new Vector3(0f, 0f, 160f);
+        far.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add("Far " + e.Signal + " " + e.EventData);
+        var loop = iterator.GetComponent<uScript_ForLoopGameObject>();
+        loop.HandleIteration(0, near);
+        loop.HandleIteration(1, far);
+
+        Assert.Equal(new[] { "Near CollidersEnabled True", "Far CollidersEnabled False" }, heard);
+    }
 }
