@@ -766,7 +766,7 @@ public partial class VoxelManagement : uScriptLogic
 
 
       // Categorize routes.
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Item_557, logic_uScriptAct_RemoveFromListGameObject_Index_557, out logic_uScriptAct_RemoveFromListGameObject_Target_557, out logic_uScriptAct_RemoveFromListGameObject_Param_557);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_Item_557, logic_uScriptAct_RemoveFromListGameObject_Index_557, ref logic_uScriptAct_RemoveFromListGameObject_Target_557, out logic_uScriptAct_RemoveFromListGameObject_Param_557);
 
       // Get Outgoing Values
       local_Voxels_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_Target_557;
@@ -802,7 +802,7 @@ public partial class VoxelManagement : uScriptLogic
 
 
       // Categorize routes.
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Item_557, logic_uScriptAct_RemoveFromListGameObject_Index_557, out logic_uScriptAct_RemoveFromListGameObject_Target_557, out logic_uScriptAct_RemoveFromListGameObject_Param_557);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromEnd(logic_uScriptAct_RemoveFromListGameObject_Item_557, logic_uScriptAct_RemoveFromListGameObject_Index_557, ref logic_uScriptAct_RemoveFromListGameObject_Target_557, out logic_uScriptAct_RemoveFromListGameObject_Param_557);
 
       // Get Outgoing Values
       local_Voxels_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_Target_557;
@@ -838,7 +838,7 @@ public partial class VoxelManagement : uScriptLogic
 
 
       // Categorize routes.
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Item_557, logic_uScriptAct_RemoveFromListGameObject_Index_557, out logic_uScriptAct_RemoveFromListGameObject_Target_557, out logic_uScriptAct_RemoveFromListGameObject_Param_557);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveAtIndex(logic_uScriptAct_RemoveFromListGameObject_Item_557, logic_uScriptAct_RemoveFromListGameObject_Index_557, ref logic_uScriptAct_RemoveFromListGameObject_Target_557, out logic_uScriptAct_RemoveFromListGameObject_Param_557);
 
       // Get Outgoing Values
       local_Voxels_UnityEngine_GameObjectArray = logic_uScriptAct_RemoveFromListGameObject_Target_557;

@@ -225,7 +225,7 @@ public partial class VoxelManagement : uScriptLogic
         System.Int32 local_Value_System_Int32 = (int)0;
         local_CollectionName_System_String = this.local_64_System_String;
         local_String_System_String = DataCollection;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In( local_CollectionName_System_String, local_String_System_String, local_DataType_uScriptAct_GetPersistentDataInt, local_Default_System_Int32, ref local_Value_System_Int32 );
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.In( local_CollectionName_System_String, local_String_System_String, local_DataType_uScriptAct_GetPersistentDataInt, local_Default_System_Int32, out local_Value_System_Int32 );
         this.local_CurrentVoxelCount_System_Int32 = local_Value_System_Int32;
         bool test_0 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_61.Out;
         if ( test_0 == true )
@@ -317,7 +317,7 @@ public partial class VoxelManagement : uScriptLogic
         System.Int32 local_Value_System_Int32 = (int)0;
         local_CollectionName_System_String = this.local_81_System_String;
         local_ElementName_System_String = this.local_82_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_79.In( local_CollectionName_System_String, local_ElementName_System_String, local_DataType_uScriptAct_GetPersistentDataInt, local_Default_System_Int32, ref local_Value_System_Int32 );
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_79.In( local_CollectionName_System_String, local_ElementName_System_String, local_DataType_uScriptAct_GetPersistentDataInt, local_Default_System_Int32, out local_Value_System_Int32 );
         this.local_MaxVoxels_System_Int32 = local_Value_System_Int32;
         bool test_0 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_79.Out;
         if ( test_0 == true )

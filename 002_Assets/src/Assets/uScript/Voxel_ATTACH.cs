@@ -498,7 +498,7 @@ public partial class VoxelManagement : uScriptLogic
 	void Relay_In_448()
 	{
 		int count = 0;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_448.In( local_446_System_String ,    DataCollection ,    PersistentData.DataType.Collection ,  0,  ref count );
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_448.In( local_446_System_String ,    DataCollection ,    PersistentData.DataType.Collection ,  0,  out count );
 		local_Count_System_Int32 = count;
 		{
 			// Forward output events

@@ -165,7 +165,7 @@ public partial class VoxelManagement : uScriptLogic
             System.Array.Resize<string>(ref local_696_System_StringArray, index);
          }
       }
-      logic_VoxelSpriteList_VoxelSpriteList_695.Initiate( out local_696_System_StringArray );
+      logic_VoxelSpriteList_VoxelSpriteList_695.Initiate( ref local_696_System_StringArray );
    }
    
    void Relay_In_697()

@@ -216,7 +216,7 @@ public partial class VoxelManagement : uScriptLogic
 			// Target: GetPersistentDataInt
 			key = (string) local_228_System_String;
 			collection = (string) DataCollection;
-			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_226.In(key, collection, dataType, defaultValue, ref value);
+			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_226.In(key, collection, dataType, defaultValue, out value);
 			local_CurrentVoxels_System_Int32 = value;
 			// When the action is finished, signal this relay to continue the execution chain.
 			bool test_2 = (bool) logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_226.Out;
@@ -239,7 +239,7 @@ public partial class VoxelManagement : uScriptLogic
 			// Target: GetPersistentDataInt
 			key = (string) local_233_System_String;
 			collection = (string) DataCollection;
-			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_234.In(key, collection, dataType, defaultValue, ref value);
+			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_234.In(key, collection, dataType, defaultValue, out value);
 			local_MaxVoxels_System_Int32 = value;
 			// When the action is finished, signal this relay to continue the execution chain.
 			bool test_2 = (bool) logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_234.Out;
@@ -344,7 +344,7 @@ public partial class VoxelManagement : uScriptLogic
 			// Target: GetPersistentDataInt
 			key = (string) local_251_System_String;
 			collection = (string) DataCollection;
-			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.In(key, collection, dataType, defaultValue, ref value);
+			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.In(key, collection, dataType, defaultValue, out value);
 			local_Count_System_Int32 = value;
 			// When the action is finished, signal this relay to continue the execution chain.
 			bool test_2 = (bool) logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.Out;
@@ -945,7 +945,7 @@ public partial class VoxelManagement : uScriptLogic
 		{
 			// GetParent
 			// Target: GetParent
-			logic_uScriptAct_GetParent_uScriptAct_GetParent_338.In(voxel, ref parent);
+			logic_uScriptAct_GetParent_uScriptAct_GetParent_338.In(voxel, out parent);
 			local_340_UnityEngine_GameObject = (GameObject) parent;
 		}
 		if (local_340_UnityEngine_GameObject_previous != local_340_UnityEngine_GameObject || m_RegisteredForEvents == false)
