@@ -94,4 +94,22 @@ public class VoxelModellingTests
         Host.Run((int)(0.5f / Host.Step));
         Assert.Equal(Color.blue, go.GetComponent<Renderer>().material.color);
     }
+    [Fact]
+    public void VoxelManagementPaintsTheColorDisplayVoxelWithTheColorOfASetColorSignal()
+    {
+        Host.Reset();
+        var display = new GameObject("ColorDisplay");
+        var voxel = display.AddComponent<Voxel>();
+        var go = new GameObject("VoxelManagement");
+        var c = go.AddComponent<VoxelManagement_Component>();
+        c.ColorDisplayObject = display;
+        Host.Run(2);
+
+        var orange = new Color(1f, 0.5f, 0f, 1f);
+        new uScriptAct_SendSignalColor().SendSignal(go, "SetColor", orange);
+        Assert.Equal(orange, voxel.MeshColor);
+
+        new uScriptAct_SendSignalColor().SendSignal(go, "SomeOtherColor", Color.blue);
+        Assert.Equal(orange, voxel.MeshColor);
+    }
 }
