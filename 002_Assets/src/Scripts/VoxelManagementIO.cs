@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class VoxelManagementIO : uScriptLogic
 {
+    private System.String local_ModelData_System_String = string.Empty;
+    private System.String local_VoxelModel_System_String = string.Empty;
+
     void Relay_In_374()
     {
         System.String local_Data_System_String;

@@ -268,7 +268,7 @@ public partial class VoxelManagementIO : uScriptLogic
       System.Int32 local_Time_System_Int32 = (System.Int32) 0;
       local_Name_System_String = (System.String) SaveModelName;
       local_NameCollection_System_String = (System.String) local_ModelCollections_System_String;
-      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_272.In(local_Name_System_String, local_NameCollection_System_String, local_Type_PersistentDataDataType, local_Default_System_String, ref local_Date_System_String, local_Delimiter_System_String, ref local_NameHolder_System_String, ref local_DateOffset_System_Int32, ref local_TimeOffset_System_Int32, ref local_Time_System_Int32);
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_272.In(local_Name_System_String, local_NameCollection_System_String, local_Type_PersistentDataDataType, local_Default_System_String, out local_Date_System_String, local_Delimiter_System_String, out local_NameHolder_System_String, out local_DateOffset_System_Int32, out local_TimeOffset_System_Int32, out local_Time_System_Int32);
       local_LastDateTime_System_String = (System.String) local_Date_System_String;
       //relay outputs
       System.Boolean local_Out_System_Boolean = (System.Boolean) logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_272.Out;
@@ -291,7 +291,7 @@ public partial class VoxelManagementIO : uScriptLogic
       System.Int32 local_Time_System_Int32 = (System.Int32) 0;
       local_Name_System_String = (System.String) SaveModelName;
       local_NameCollection_System_String = (System.String) local_ModelCollections_System_String;
-      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_278.In(local_Name_System_String, local_NameCollection_System_String, local_Type_PersistentDataDataType, local_Default_System_String, ref local_Date_System_String, local_Delimiter_System_String, ref local_NameHolder_System_String, ref local_DateOffset_System_Int32, ref local_TimeOffset_System_Int32, ref local_Time_System_Int32);
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_278.In(local_Name_System_String, local_NameCollection_System_String, local_Type_PersistentDataDataType, local_Default_System_String, out local_Date_System_String, local_Delimiter_System_String, out local_NameHolder_System_String, out local_DateOffset_System_Int32, out local_TimeOffset_System_Int32, out local_Time_System_Int32);
       local_LastDateTime_System_String = (System.String) local_Date_System_String;
       //relay outputs
       System.Boolean local_Out_System_Boolean = (System.Boolean) logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_278.Out;
@@ -524,7 +524,7 @@ public partial class VoxelManagementIO : uScriptLogic
          System.Array.Resize<System.String>(ref local_Keys_System_StringArray, index + 1);
          local_Keys_System_StringArray[index] = (System.String)(local_310_System_String);
       }
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_309.In(local_Keys_System_StringArray, ref local_Strings_System_String, ref local_Memory_System_StringArray);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_309.In(local_Keys_System_StringArray, out local_Strings_System_String, out local_Memory_System_StringArray);
       local_DefaultName_System_String = (System.String) local_Strings_System_String;
       //relay outputs
       System.Boolean local_Out_System_Boolean = (System.Boolean) logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_309.Out;
@@ -738,7 +738,7 @@ public partial class VoxelManagementIO : uScriptLogic
       System.Int32 local_Time_System_Int32 = (System.Int32) 0;
       local_Name_System_String = (System.String) local_ModelToReload_System_String;
       local_NameCollection_System_String = (System.String) local_ModelCollections_System_String;
-      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_345.In(local_Name_System_String, local_NameCollection_System_String, local_Type_PersistentDataDataType, local_Default_System_String, ref local_DateResult_System_String, local_Delimiter_System_String, ref local_NameHolder_System_String, ref local_DateOffset_System_Int32, ref local_TimeOffset_System_Int32, ref local_Time_System_Int32);
+      logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_345.In(local_Name_System_String, local_NameCollection_System_String, local_Type_PersistentDataDataType, local_Default_System_String, out local_DateResult_System_String, local_Delimiter_System_String, out local_NameHolder_System_String, out local_DateOffset_System_Int32, out local_TimeOffset_System_Int32, out local_Time_System_Int32);
       local_Date_System_String = (System.String) local_DateResult_System_String;
       //relay outputs
       System.Boolean local_Out_System_Boolean = (System.Boolean) logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_345.Out;
@@ -776,7 +776,7 @@ public partial class VoxelManagementIO : uScriptLogic
       System.Int32 local_TotalHoursTime_System_Int32 = (System.Int32) 0;
       local_A_System_String = (System.String) local_Date_System_String;
       local_B_System_String = (System.String) local_LastDateTime_System_String;
-      logic_uScriptAct_SubtractDateTime_uScriptAct_SubtractDateTime_351.In(local_A_System_String, local_B_System_String, ref local_Difference_System_String, local_Absolute_System_Boolean, ref local_YearsTime_System_Int32, ref local_DaysTime_System_Int32, ref local_TotalDaysTime_System_Int32, ref local_TotalHoursTime_System_Int32);
+      logic_uScriptAct_SubtractDateTime_uScriptAct_SubtractDateTime_351.In(local_A_System_String, local_B_System_String, out local_Difference_System_String, local_Absolute_System_Boolean, out local_YearsTime_System_Int32, out local_DaysTime_System_Int32, out local_TotalDaysTime_System_Int32, out local_TotalHoursTime_System_Int32);
       //relay outputs
       System.Boolean local_InPast_System_Boolean = (System.Boolean) logic_uScriptAct_SubtractDateTime_uScriptAct_SubtractDateTime_351.InPast;
       System.Boolean local_InFuture_System_Boolean = (System.Boolean) logic_uScriptAct_SubtractDateTime_uScriptAct_SubtractDateTime_351.InFuture;
