@@ -112,4 +112,23 @@ public class VoxelModellingTests
         new uScriptAct_SendSignalColor().SendSignal(go, "SomeOtherColor", Color.blue);
         Assert.Equal(orange, voxel.MeshColor);
     }
+    [Fact]
+    public void VoxelManagementIORemembersWhetherTheLastModelNamedWasTheUsersOrTheGames()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("VoxelManagementIO");
+        go.AddComponent<VoxelManagementIO_Component>();
+        Host.Run(2);
+
+        bool user;
+        new uScriptAct_SendSignalString().SendSignal(go, "SetUserModelName", "MyCraft");
+        new uScriptAct_GetPersistentDataBool().In("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Int, false, out user);
+        Assert.True(user);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "SetGameModelName", "Vanguard");
+        new uScriptAct_GetPersistentDataBool().In("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Int, true, out user);
+        Assert.False(user);
+    }
 }
