@@ -7,8 +7,9 @@ using UnityEngine;
 public static class uScriptCustomEvent
 {
     /// <summary>Parents: the sender and its parents; Children: the sender and its children; All: every GameObject;
-    /// Self: the sender only; Others: every GameObject but the sender.</summary>
-    public enum SendGroup { Parents, Children, All, Self, Others }
+    /// Self: the sender only; Others: every GameObject but the sender. Group1 and Group2 are the numbered names that
+    /// some generated graphs write for the groups 1 and 2.</summary>
+    public enum SendGroup { Parents, Children, All, Self, Others, Group1 = Children, Group2 = All }
 
     /// <summary>A custom event node: it is offered each custom event reaching its GameObject and keeps those it listens for.</summary>
     public interface IReceiver

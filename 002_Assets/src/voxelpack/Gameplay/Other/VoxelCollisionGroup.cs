@@ -2932,7 +2932,7 @@ local_CountZY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListZY;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromList(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromList(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListZY = var_List;
 local_CountZY_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.Out;
@@ -2958,7 +2958,7 @@ local_CountZY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListZY;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromEnd(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveFromEnd(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListZY = var_List;
 local_CountZY_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.Out;
@@ -2984,7 +2984,7 @@ local_CountZY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListZY;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveAtIndex(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.RemoveAtIndex(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListZY = var_List;
 local_CountZY_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_138.Out;
@@ -3010,7 +3010,7 @@ local_CountZY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListXZ;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromList(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromList(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListXZ = var_List;
 local_CountXZ_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.Out;
@@ -3036,7 +3036,7 @@ local_CountXZ_System_Int32 = var_ListCount;
         }
 		var_List = GroupListXZ;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromEnd(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveFromEnd(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListXZ = var_List;
 local_CountXZ_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.Out;
@@ -3062,7 +3062,7 @@ local_CountXZ_System_Int32 = var_ListCount;
         }
 		var_List = GroupListXZ;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveAtIndex(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.RemoveAtIndex(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListXZ = var_List;
 local_CountXZ_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_143.Out;
@@ -3168,7 +3168,7 @@ local_CountXY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListXY;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromList(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromList(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListXY = var_List;
 local_CountXY_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.Out;
@@ -3194,7 +3194,7 @@ local_CountXY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListXY;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromEnd(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveFromEnd(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListXY = var_List;
 local_CountXY_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.Out;
@@ -3220,7 +3220,7 @@ local_CountXY_System_Int32 = var_ListCount;
         }
 		var_List = GroupListXY;
 		
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveAtIndex(var_Object, out var_Index, ref var_List, out var_ListCount);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.RemoveAtIndex(var_Object, var_Index, ref var_List, out var_ListCount);
 		GroupListXY = var_List;
 local_CountXY_System_Int32 = var_ListCount;
 				bool Out = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_149.Out;

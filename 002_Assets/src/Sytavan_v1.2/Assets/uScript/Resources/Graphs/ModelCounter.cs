@@ -326,7 +326,7 @@ public class ModelCounter : uScriptLogic
                     System.Array.Resize<string>( ref temp_7, temp_3);
                 }
 
-                logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_13.In((System.String)temp_5, (PersistentData.DataType)temp_6, ref temp_7);
+                logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_13.In((System.String)temp_5, (PersistentData.DataType)temp_6, out temp_7);
 
                 local_ModelList_System_StringArray = temp_7;
             }
@@ -364,7 +364,7 @@ public class ModelCounter : uScriptLogic
 
             temp_3 = local_17_System_String;
 
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.In(temp_3, temp_4, temp_5, temp_6, ref temp_7);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.In(temp_3, temp_4, temp_5, temp_6, out temp_7);
 
             local_OwnedCount_System_Int32 = temp_7;
 
