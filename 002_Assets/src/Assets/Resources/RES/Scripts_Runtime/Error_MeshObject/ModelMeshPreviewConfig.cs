@@ -122,7 +122,7 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
     {
         UnityEngine.Mesh local_17_UnityEngine_Mesh = null;
         UnityEngine.Mesh local_18_UnityEngine_Mesh = null;
-        logic_uScriptAct_SetMesh_uScriptAct_SetMesh_224.In(local_17_UnityEngine_Mesh, ref local_18_UnityEngine_Mesh);
+        logic_uScriptAct_SetMesh_uScriptAct_SetMesh_224.In(local_17_UnityEngine_Mesh, out local_18_UnityEngine_Mesh);
         this.local_PreviewMesh_UnityEngine_Mesh = local_18_UnityEngine_Mesh;
         if (logic_uScriptAct_SetMesh_uScriptAct_SetMesh_224.Out == true)
         {
@@ -667,7 +667,7 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
         UnityEngine.Color local_286_UnityEngine_Color = this.local_CurrentPreviewColor_UnityEngine_Color;
         int local_288_System_Int32 = (int) -1;
         int local_289_System_Int32 = (int) 0;
-        logic_uScriptAct_SetMaterialColorProperty_uScriptAct_SetMaterialColorProperty_277.In(local_284_UnityEngine_Material, local_285_System_String, local_286_UnityEngine_Color, local_288_System_Int32, ref local_289_System_Int32);
+        logic_uScriptAct_SetMaterialColorProperty_uScriptAct_SetMaterialColorProperty_277.In(local_284_UnityEngine_Material, local_285_System_String, local_286_UnityEngine_Color, local_288_System_Int32, out local_289_System_Int32);
     }
     
     private void Relay_In_280()
@@ -748,7 +748,7 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
                 }
             }
         }
-        logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_283.In(local_305_UnityEngine_GameObject, local_307_System_Int32, ref local_308_UnityEngine_Material, local_310_System_Boolean);
+        logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_283.In(local_305_UnityEngine_GameObject, local_307_System_Int32, out local_308_UnityEngine_Material, local_310_System_Boolean);
         this.local_PreviewMaterial_UnityEngine_Material = local_308_UnityEngine_Material;
         if (logic_uScriptAct_GetGameObjectMaterial_uScriptAct_GetGameObjectMaterial_283.Out == true)
         {
@@ -763,7 +763,7 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
         UnityEngine.Color local_317_UnityEngine_Color = this.local_286_UnityEngine_Color;
         int local_318_System_Int32 = (int) -1;
         int local_320_System_Int32 = (int) 0;
-        logic_uScriptAct_SetMaterialColorProperty_uScriptAct_SetMaterialColorProperty_287.In(local_315_UnityEngine_Material, local_316_System_String, local_317_UnityEngine_Color, local_318_System_Int32, ref local_320_System_Int32);
+        logic_uScriptAct_SetMaterialColorProperty_uScriptAct_SetMaterialColorProperty_287.In(local_315_UnityEngine_Material, local_316_System_String, local_317_UnityEngine_Color, local_318_System_Int32, out local_320_System_Int32);
     }
     
 }
