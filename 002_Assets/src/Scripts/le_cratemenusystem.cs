@@ -259,7 +259,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.Int32 cache_Default_627 = (int)0;
         System.Int32 cache_Result_627 = (int)0;
         cache_KeyName_627 = (System.String)this.local_626_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_627.In(cache_KeyName_627, cache_GroupName_627, cache_DataType_627, cache_Default_627, ref cache_Result_627);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_627.In(cache_KeyName_627, cache_GroupName_627, cache_DataType_627, cache_Default_627, out cache_Result_627);
         local_QtyInt_System_Int32 = cache_Result_627;
         bool test_1 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_627.Out;
         if (test_1 == true)
@@ -276,7 +276,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.Int32 cache_Default_629 = (int)0;
         System.Int32 cache_Result_629 = (int)0;
         cache_KeyName_629 = (System.String)this.local_630_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_629.In(cache_KeyName_629, cache_GroupName_629, cache_DataType_629, cache_Default_629, ref cache_Result_629);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_629.In(cache_KeyName_629, cache_GroupName_629, cache_DataType_629, cache_Default_629, out cache_Result_629);
         local_QtyInt_System_Int32 = cache_Result_629;
         bool test_1 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_629.Out;
         if (test_1 == true)

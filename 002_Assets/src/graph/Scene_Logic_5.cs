@@ -405,7 +405,7 @@ public partial class GameSummarySystem : uScriptLogic
     
     private void Relay_In_10() {
         System.String local_Version_System_String_target_10 = string.Empty;
-        logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_10.In(ref local_Version_System_String_target_10);
+        logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_10.In(out local_Version_System_String_target_10);
         local_Version_System_String = (System.String) local_Version_System_String_target_10;
         System.Boolean test_5 = logic_uScriptAct_GetBundleVersion_uScriptAct_GetBundleVersion_10.Out;
         // RELAY
@@ -496,7 +496,7 @@ public partial class GameSummarySystem : uScriptLogic
         System.Int32 local_Minute_System_Int32_target_19 = (System.Int32) 0;
         System.Int32 local_Second_System_Int32_target_19 = (System.Int32) 0;
         local_FormatString_System_String_target_19 = (System.String) local_20_System_String;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_19.In(local_FormatString_System_String_target_19, local_Key_System_String_target_19, local_DataType_uScript_Act_GetPersistentDataTime_DataType_target_19, local_TimeString_System_String_target_19, ref local_DefaultValue_System_String_target_19, local_Format_System_String_target_19, ref local_Value_System_String_target_19, ref local_Hour_System_Int32_target_19, ref local_Minute_System_Int32_target_19, ref local_Second_System_Int32_target_19);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_19.In(local_FormatString_System_String_target_19, local_Key_System_String_target_19, local_DataType_uScript_Act_GetPersistentDataTime_DataType_target_19, local_TimeString_System_String_target_19, out local_DefaultValue_System_String_target_19, local_Format_System_String_target_19, out local_Value_System_String_target_19, out local_Hour_System_Int32_target_19, out local_Minute_System_Int32_target_19, out local_Second_System_Int32_target_19);
         System.Boolean test_12 = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_19.InPast;
         System.Boolean test_13 = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_19.InFuture;
         // RELAY
@@ -569,7 +569,7 @@ public partial class GameSummarySystem : uScriptLogic
         System.Int32 local_DefaultValue_System_Int32_target_38 = (System.Int32) 0; // literal
         System.Int32 local_Value_System_Int32_target_38 = (System.Int32) 0;
         local_FormatString_System_String_target_38 = (System.String) local_ShownVKey_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_38.In(local_FormatString_System_String_target_38, local_Key_System_String_target_38, local_DataType_uScript_Act_GetPersistentDataInt_DataType_target_38, local_DefaultValue_System_Int32_target_38, ref local_Value_System_Int32_target_38);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_38.In(local_FormatString_System_String_target_38, local_Key_System_String_target_38, local_DataType_uScript_Act_GetPersistentDataInt_DataType_target_38, local_DefaultValue_System_Int32_target_38, out local_Value_System_Int32_target_38);
         local_ShownCount_System_Int32 = (System.Int32) local_Value_System_Int32_target_38;
         System.Boolean test_17 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_38.Out;
         // RELAY

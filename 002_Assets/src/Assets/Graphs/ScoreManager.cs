@@ -10,7 +10,7 @@ public partial class ScoreManager : uScriptLogic
         int local_Access = 0;
         local_T2Pts = this.local_108_System_String;
         local_IsTeam2 = this.local_107_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.In(local_T2Pts, local_IsTeam2, local_Options, local_Value, ref local_Access);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.In(local_T2Pts, local_IsTeam2, local_Options, local_Value, out local_Access);
         this.local_T2Pts_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.Out;
         if (true == local_Out)
@@ -140,7 +140,7 @@ public partial class ScoreManager : uScriptLogic
         int local_Access = 0;
         local_T2Pts = this.local_135_System_String;
         local_IsTeam2 = this.local_129_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_130.In(local_T2Pts, local_IsTeam2, local_Options, local_Value, ref local_Access);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_130.In(local_T2Pts, local_IsTeam2, local_Options, local_Value, out local_Access);
         this.local_T2Pts_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_130.Out;
         if (true == local_Out)
@@ -158,7 +158,7 @@ public partial class ScoreManager : uScriptLogic
         int local_Access = 0;
         local_T1Pts = this.local_132_System_String;
         local_IsTeam1 = this.local_131_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_136.In(local_T1Pts, local_IsTeam1, local_Options, local_Value, ref local_Access);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_136.In(local_T1Pts, local_IsTeam1, local_Options, local_Value, out local_Access);
         this.local_T1Pts_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_136.Out;
         if (true == local_Out)
@@ -471,7 +471,7 @@ public partial class ScoreManager : uScriptLogic
         int local_Access = 0;
         local_T2Pts = this.local_172_System_String;
         local_Reserved = this.local_169_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_170.In(local_T2Pts, local_Reserved, local_Options, local_Value, ref local_Access);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_170.In(local_T2Pts, local_Reserved, local_Options, local_Value, out local_Access);
         this.local_Points2_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_170.Out;
         if (true == local_Out)
@@ -489,7 +489,7 @@ public partial class ScoreManager : uScriptLogic
         int local_Access = 0;
         local_Reserved = this.local_168_System_String;
         local_T1Pts = this.local_171_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_173.In(local_Reserved, local_T1Pts, local_Options, local_Value, ref local_Access);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_173.In(local_Reserved, local_T1Pts, local_Options, local_Value, out local_Access);
         this.local_Points1_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_173.Out;
         if (true == local_Out)
@@ -771,7 +771,7 @@ public partial class ScoreManager : uScriptLogic
         int local_Access = 0;
         local_MyMatchPoints = this.local_233_System_String;
         local_Context = this.local_InstanceCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_232.In(local_MyMatchPoints, local_Context, local_Options, local_Value, ref local_Access);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_232.In(local_MyMatchPoints, local_Context, local_Options, local_Value, out local_Access);
         this.local_MyPts_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_232.Out;
         if (true == local_Out)
@@ -946,7 +946,7 @@ public partial class ScoreManager : uScriptLogic
         local_PointsToWin = this.local_PointsToWinKey_System_String;
         local_Reserved = this.local_GameplayCollection_System_String;
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_264.In(local_PointsToWin, local_Reserved,
-            local_Options, local_Value, ref local_Access);
+            local_Options, local_Value, out local_Access);
         this.local_PointsToWin_System_Int32 = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_264.Out;
         if (true == local_Out)
@@ -965,7 +965,7 @@ public partial class ScoreManager : uScriptLogic
         local_MatchWinDuration = this.local_MatchWinDurationKey_System_String;
         local_Reserved = this.local_GameplayCollection_System_String;
         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_269.In(local_MatchWinDuration,
-            local_Reserved, local_Options, local_Value, ref local_Access);
+            local_Reserved, local_Options, local_Value, out local_Access);
         this.local_PointWinDuration_System_Single = local_Access;
         bool local_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_269.Out;
         if (true == local_Out)

@@ -196,7 +196,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       int local_163_System_Int32 = (int) 0;
 
       local_147_System_String = local_145_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_147.In( local_147_System_String, local_150_System_String, local_148_PersistentData_DataType, local_151_System_Int32, ref local_163_System_Int32 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_147.In( local_147_System_String, local_150_System_String, local_148_PersistentData_DataType, local_151_System_Int32, out local_163_System_Int32 );
       local_DupeReward_System_Int32 = local_163_System_Int32;
       if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_147.Out )
       {
@@ -321,7 +321,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
             System.Array.Resize<string>( ref local_177_System_String_OutArray, 0 );
          }
       }
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_158.In( local_160_System_String, ref local_158_System_String, ref local_177_System_String_OutArray );
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_158.In( local_160_System_String, out local_158_System_String, out local_177_System_String_OutArray );
       local_DupeTxt_System_String = local_158_System_String;
       if ( logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_158.Out )
       {
@@ -349,7 +349,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
             System.Array.Resize<string>( ref local_178_System_String_OutArray, 0 );
          }
       }
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_161.In( local_163_System_String, ref local_161_System_String, ref local_178_System_String_OutArray );
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_161.In( local_163_System_String, out local_161_System_String, out local_178_System_String_OutArray );
       local_CoinTxt_System_String = local_161_System_String;
       if ( logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_161.Out )
       {
@@ -538,7 +538,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       int local_211_System_Int32 = (int) 0;
 
       local_185_System_String = local_186_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_185.In( local_185_System_String, local_209_System_String, local_188_PersistentData_DataType, local_210_System_Int32, ref local_211_System_Int32 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_185.In( local_185_System_String, local_209_System_String, local_188_PersistentData_DataType, local_210_System_Int32, out local_211_System_Int32 );
       local_PartsOwn_System_Int32 = local_211_System_Int32;
       if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_185.Out )
       {
@@ -555,7 +555,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       int local_212_System_Int32 = (int) 0;
 
       local_190_System_String = local_188_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_190.In( local_190_System_String, local_213_System_String, local_192_PersistentData_DataType, local_214_System_Int32, ref local_212_System_Int32 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_190.In( local_190_System_String, local_213_System_String, local_192_PersistentData_DataType, local_214_System_Int32, out local_212_System_Int32 );
       local_PartsNew_System_Int32 = local_212_System_Int32;
       if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_190.Out )
       {
@@ -570,7 +570,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       float local_193_System_Single = (float) 0;
 
       local_PartsOwn_System_Int322_p3 = local_PartsOwn_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_191.In( local_PartsOwn_System_Int322_p3, ref local_193_System_Single );
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_191.In( local_PartsOwn_System_Int322_p3, out local_193_System_Single );
       local_OwnFlt_System_Single = local_193_System_Single;
       if ( logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_191.Out )
       {
@@ -585,7 +585,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       float local_191_System_Single = (float) 0;
 
       local_PartsOwn_System_Int323_p3 = local_PartsNew_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_193.In( local_PartsOwn_System_Int323_p3, ref local_191_System_Single );
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_193.In( local_PartsOwn_System_Int323_p3, out local_191_System_Single );
       local_NewFlt_System_Single = local_191_System_Single;
       if ( logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_193.Out )
       {
@@ -620,7 +620,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       int local_205_System_Int32 = (int) 0;
 
       local_200_System_String = local_202_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_200.In( local_200_System_String, local_203_System_String, local_201_PersistentData_DataType, local_204_System_Int32, ref local_205_System_Int32 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_200.In( local_200_System_String, local_203_System_String, local_201_PersistentData_DataType, local_204_System_Int32, out local_205_System_Int32 );
       local_PartsGoal_System_Int32 = local_205_System_Int32;
       if ( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_200.Out )
       {
@@ -635,7 +635,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
       float local_206_System_Single = (float) 0;
 
       local_PartsOwn_System_Int324_p3 = local_PartsGoal_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_203.In( local_PartsOwn_System_Int324_p3, ref local_206_System_Single );
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_203.In( local_PartsOwn_System_Int324_p3, out local_206_System_Single );
       local_GoalFlt_System_Single = local_206_System_Single;
       if ( logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_203.Out )
       {

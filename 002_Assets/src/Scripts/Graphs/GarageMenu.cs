@@ -572,7 +572,7 @@ public partial class GarageMenu : uScriptLogic
         PersistentData.DataType dataType = PersistentData.DataType.Save;
         int defaultValue = 0;
         int result = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_308.In(key, collection, dataType, defaultValue, ref result);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_308.In(key, collection, dataType, defaultValue, out result);
         local_CurrentWeps_System_Int32 = result;
         if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_308.Out)
         {
@@ -663,7 +663,7 @@ public partial class GarageMenu : uScriptLogic
         string[] keys = new string[] { local_FileName_System_String };
         string localized = string.Empty;
         string[] localizedAll = new string[0];
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_320.In(keys, ref localized, ref localizedAll);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_320.In(keys, out localized, out localizedAll);
         local_LocName_System_String = localized;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_320.Out)
         {

@@ -178,7 +178,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultDmg_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_251.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_251.In(key, model, dataType, defaultValue, out result);
             local_DmgMulti_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_251_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_251.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_251_Out)
@@ -195,7 +195,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = 0f;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_252.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_252.In(key, model, dataType, defaultValue, out result);
             local_DefaultDmg_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_252_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_252.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_252_Out)
@@ -212,7 +212,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = 0f;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_257.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_257.In(key, model, dataType, defaultValue, out result);
             local_DefaultAmmo_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_257_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_257.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_257_Out)
@@ -229,7 +229,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultAmmo_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_264.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_264.In(key, model, dataType, defaultValue, out result);
             local_AmmoMulti_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_264_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_264.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_264_Out)
@@ -246,7 +246,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = 0f;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_265.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_265.In(key, model, dataType, defaultValue, out result);
             local_DefaultHealth_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_265_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_265.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_265_Out)
@@ -263,7 +263,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultHealth_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_273.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_273.In(key, model, dataType, defaultValue, out result);
             local_HealthMulti_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_273_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_273.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_273_Out)
@@ -280,7 +280,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = 0f;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_274.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_274.In(key, model, dataType, defaultValue, out result);
             local_DefaultSpeed_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_274_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_274.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_274_Out)
@@ -297,7 +297,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultSpeed_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_281.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_281.In(key, model, dataType, defaultValue, out result);
             local_SpeedMulti_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_281_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_281.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_281_Out)
@@ -314,7 +314,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultDmg_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_288.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_288.In(key, model, dataType, defaultValue, out result);
             local_DmgMultiNext_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_288_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_288.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_288_Out)
@@ -331,7 +331,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultAmmo_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_292.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_292.In(key, model, dataType, defaultValue, out result);
             local_AmmoMultiNext_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_292_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_292.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_292_Out)
@@ -348,7 +348,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultHealth_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_297.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_297.In(key, model, dataType, defaultValue, out result);
             local_HealthMultiNext_System_Single = result;
             bool logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_297_Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_297.Out;
             if (logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_297_Out)
@@ -365,7 +365,7 @@ private void Relay_In_232()
             PersistentData.DataType dataType = (PersistentData.DataType)1;
             System.Single defaultValue = local_DefaultSpeed_System_Single;
             System.Single result = 0f;
-            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_301.In(key, model, dataType, defaultValue, ref result);
+            logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_301.In(key, model, dataType, defaultValue, out result);
             local_SpeedMultiNext_System_Single = result;
         }
 
@@ -870,7 +870,7 @@ private void Relay_In_232()
             System.String[] local_382 = new string[]{local_Perk_System_String};
             System.String local_560_System_String = (System.String)"";// (System.String)
             System.String[] local_561 = new string[]{};
-            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_381.In(local_382, ref local_560_System_String, ref local_561);
+            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_381.In(local_382, out local_560_System_String, out local_561);
             local_PerkTxt_System_String = local_560_System_String;
             bool logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_381_Out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_381.Out;
             if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_381_Out)
@@ -885,7 +885,7 @@ private void Relay_In_232()
             System.String[] local_385 = new string[]{local_PerkDesc_System_String};
             System.String local_563_System_String = (System.String)"";// (System.String)
             System.String[] local_564 = new string[]{};
-            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_384.In(local_385, ref local_563_System_String, ref local_564);
+            logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_384.In(local_385, out local_563_System_String, out local_564);
             local_PerkDescTxt_System_String = local_563_System_String;
             bool logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_384_Out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_384.Out;
             if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_384_Out)

@@ -1593,7 +1593,7 @@ public class VariantButton : uScriptLogic
       PersistentData.DataType local_114_uScriptAct_GetPersistentDataInt_DataType_2 = PersistentData.DataType.User;
       int local_114_uScriptAct_GetPersistentDataInt_defaultValue_3 = (int)0;
       int local_114_uScriptAct_GetPersistentDataInt_Value_1_0 = (int)0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.In(collectionFilename, valueKey, local_114_uScriptAct_GetPersistentDataInt_DataType_2, local_114_uScriptAct_GetPersistentDataInt_defaultValue_3, ref local_114_uScriptAct_GetPersistentDataInt_Value_1_0);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.In(collectionFilename, valueKey, local_114_uScriptAct_GetPersistentDataInt_DataType_2, local_114_uScriptAct_GetPersistentDataInt_defaultValue_3, out local_114_uScriptAct_GetPersistentDataInt_Value_1_0);
       local_NotifState_System_Int32 = local_114_uScriptAct_GetPersistentDataInt_Value_1_0;
       switch( logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_110.Out )
       {
@@ -2043,7 +2043,7 @@ public class VariantButton : uScriptLogic
       {
          System.Array.Resize<string>(ref local_168_uScriptAct_NGUI_Get_LocalizedString_Values_2, local_168_uScriptAct_NGUI_Get_LocalizedString_arraySize_1);
       }
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_167.In(local_168_uScriptAct_NGUI_Get_LocalizedString_Keys_0, ref local_168_uScriptAct_NGUI_Get_LocalizedString_Value_1_0, ref local_168_uScriptAct_NGUI_Get_LocalizedString_Values_2);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_167.In(local_168_uScriptAct_NGUI_Get_LocalizedString_Keys_0, out local_168_uScriptAct_NGUI_Get_LocalizedString_Value_1_0, out local_168_uScriptAct_NGUI_Get_LocalizedString_Values_2);
       local_LocName_System_String = local_168_uScriptAct_NGUI_Get_LocalizedString_Value_1_0;
       switch( logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_167.Out )
       {
@@ -2110,7 +2110,7 @@ public class VariantButton : uScriptLogic
       {
          System.Array.Resize<string>(ref local_178_uScriptAct_NGUI_Get_LocalizedString_Values_2, local_178_uScriptAct_NGUI_Get_LocalizedString_arraySize_1);
       }
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_177.In(local_178_uScriptAct_NGUI_Get_LocalizedString_Keys_0, ref local_178_uScriptAct_NGUI_Get_LocalizedString_Value_1_0, ref local_178_uScriptAct_NGUI_Get_LocalizedString_Values_2);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_177.In(local_178_uScriptAct_NGUI_Get_LocalizedString_Keys_0, out local_178_uScriptAct_NGUI_Get_LocalizedString_Value_1_0, out local_178_uScriptAct_NGUI_Get_LocalizedString_Values_2);
       local_LocName_System_String = local_178_uScriptAct_NGUI_Get_LocalizedString_Value_1_0;
       switch( logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_177.Out )
       {

@@ -89,7 +89,7 @@ void Relay_In_3()
         if ((null == local_120_System_String || local_120_System_String.Length < local_127_System_Int32))
             Array.Resize<System.String>(ref local_120_System_String, (int) local_127_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_3.In(local_116_System_String, ref local_118_System_String, ref local_120_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_3.In(local_116_System_String, out local_118_System_String, out local_120_System_String);
 
         local_SCTxt_System_String = local_118_System_String;
 
@@ -116,7 +116,7 @@ void Relay_In_6()
         if ((null == local_137_System_String || local_137_System_String.Length < local_144_System_Int32))
             Array.Resize<System.String>(ref local_137_System_String, (int) local_144_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_6.In(local_133_System_String, ref local_135_System_String, ref local_137_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_6.In(local_133_System_String, out local_135_System_String, out local_137_System_String);
 
         local_HCTxt_System_String = local_135_System_String;
 
@@ -145,7 +145,7 @@ void Relay_In_10()
         if ((null == local_153_System_String || local_153_System_String.Length < local_160_System_Int32))
             Array.Resize<System.String>(ref local_153_System_String, (int) local_160_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_10.In(local_149_System_String, ref local_151_System_String, ref local_153_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_10.In(local_149_System_String, out local_151_System_String, out local_153_System_String);
 
         local_XPTxt_System_String = local_151_System_String;
 
@@ -171,7 +171,7 @@ void Relay_In_12()
         if ((null == local_169_System_String || local_169_System_String.Length < local_176_System_Int32))
             Array.Resize<System.String>(ref local_169_System_String, (int) local_176_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_12.In(local_165_System_String, ref local_167_System_String, ref local_169_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_12.In(local_165_System_String, out local_167_System_String, out local_169_System_String);
 
         local_Crate1Txt_System_String = local_167_System_String;
 
@@ -197,7 +197,7 @@ void Relay_In_17()
         if ((null == local_185_System_String || local_185_System_String.Length < local_192_System_Int32))
             Array.Resize<System.String>(ref local_185_System_String, (int) local_192_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_17.In(local_181_System_String, ref local_183_System_String, ref local_185_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_17.In(local_181_System_String, out local_183_System_String, out local_185_System_String);
 
         local_Crate2Txt_System_String = local_183_System_String;
 
@@ -224,7 +224,7 @@ void Relay_In_20()
         if ((null == local_201_System_String || local_201_System_String.Length < local_208_System_Int32))
             Array.Resize<System.String>(ref local_201_System_String, (int) local_208_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.In(local_197_System_String, ref local_199_System_String, ref local_201_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.In(local_197_System_String, out local_199_System_String, out local_201_System_String);
 
         local_Crate3Txt_System_String = local_199_System_String;
 
@@ -250,7 +250,7 @@ void Relay_In_23()
         if ((null == local_217_System_String || local_217_System_String.Length < local_224_System_Int32))
             Array.Resize<System.String>(ref local_217_System_String, (int) local_224_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_23.In(local_213_System_String, ref local_215_System_String, ref local_217_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_23.In(local_213_System_String, out local_215_System_String, out local_217_System_String);
 
         local_Crate4Txt_System_String = local_215_System_String;
 
@@ -276,7 +276,7 @@ void Relay_In_24()
         if ((null == local_233_System_String || local_233_System_String.Length < local_240_System_Int32))
             Array.Resize<System.String>(ref local_233_System_String, (int) local_240_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_24.In(local_229_System_String, ref local_231_System_String, ref local_233_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_24.In(local_229_System_String, out local_231_System_String, out local_233_System_String);
 
         local_BoostTxt_System_String = local_231_System_String;
 
@@ -588,7 +588,7 @@ void Relay_In_58()
         if ((null == local_331_System_String || local_331_System_String.Length < local_338_System_Int32))
             Array.Resize<System.String>(ref local_331_System_String, (int) local_338_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_58.In(local_327_System_String, ref local_329_System_String, ref local_331_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_58.In(local_327_System_String, out local_329_System_String, out local_331_System_String);
 
         local_SCTxt_System_String = local_329_System_String;
 
@@ -811,7 +811,7 @@ void Relay_In_81()
         if ((null == local_456_System_String || local_456_System_String.Length < local_463_System_Int32))
             Array.Resize<System.String>(ref local_456_System_String, (int) local_463_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_81.In(local_452_System_String, ref local_454_System_String, ref local_456_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_81.In(local_452_System_String, out local_454_System_String, out local_456_System_String);
 
         local_BoostTxt_System_String = local_454_System_String;
 
@@ -907,7 +907,7 @@ void Relay_In_91()
         System.Int32 local_509_System_Int32 = default(System.Int32);
         local_502_System_String = (System.String) local_92_System_String;
 
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_91.In(local_502_System_String, local_504_System_String, local_506_PersistentData_DataType, local_508_System_Int32, ref local_509_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_91.In(local_502_System_String, local_504_System_String, local_506_PersistentData_DataType, local_508_System_Int32, out local_509_System_Int32);
 
         local_LvlUser_System_Int32 = local_509_System_Int32;
 
@@ -1095,7 +1095,7 @@ void Relay_In_113()
         if ((null == local_399_System_String || local_399_System_String.Length < local_406_System_Int32))
             Array.Resize<System.String>(ref local_399_System_String, (int) local_406_System_Int32);
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_113.In(local_395_System_String, ref local_397_System_String, ref local_399_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_113.In(local_395_System_String, out local_397_System_String, out local_399_System_String);
 
         local_ClaimTxt_System_String = local_397_System_String;
 

@@ -138,7 +138,7 @@ public partial class ScoreManager : uScriptLogic
       //pins inputs: 
       local_TO_VALUE_454 = local_TimeToSend_System_Single;
       //branch function call
-      logic_uScriptAct_FloatByteEncode_uScriptAct_FloatByteEncode_454.In(local_TO_VALUE_454, ref local_FROM_BYTES_454);
+      logic_uScriptAct_FloatByteEncode_uScriptAct_FloatByteEncode_454.In(local_TO_VALUE_454, out local_FROM_BYTES_454);
       //actual pin assignment
       local_TimeBytes_System_Object = local_FROM_BYTES_454;
       //branch activity checks
@@ -157,7 +157,7 @@ public partial class ScoreManager : uScriptLogic
       //pins inputs: 
       local_TO_BYTES_455 = local_TimeBytes_System_Object;
       //branch function call
-      logic_uScriptAct_FloatByteDecode_uScriptAct_FloatByteDecode_455.In(local_TO_BYTES_455, local_TO_INDEX_455, ref local_FROM_VALUE_455);
+      logic_uScriptAct_FloatByteDecode_uScriptAct_FloatByteDecode_455.In(local_TO_BYTES_455, local_TO_INDEX_455, out local_FROM_VALUE_455);
       //actual pin assignment
       local_TimeReceived_System_Single = local_FROM_VALUE_455;
       //branch activity checks
@@ -258,7 +258,7 @@ public partial class ScoreManager : uScriptLogic
       //pins inputs: 
       local_MessageObject_474 = local_MessageObject_UnityEngine_Networking_NetworkMessage;
       //branch function call
-      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_474.In(local_MessageObject_474, ref local_Msg_474, ref local_SenderObject_474, ref local_MessageTypeId_474);
+      logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_474.In(local_MessageObject_474, out local_Msg_474, out local_SenderObject_474, out local_MessageTypeId_474);
       //actual pin assignment
       local_TimeBytes_System_Object = local_Msg_474;
       local_MessageTime_System_Int32 = local_MessageTypeId_474;
@@ -298,7 +298,7 @@ public partial class ScoreManager : uScriptLogic
       //pins inputs: 
       local_Int32_477 = local_NetDelayMS_System_Int32;
       //branch function call
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_477.In(local_Int32_477, ref local_Single_477);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_477.In(local_Int32_477, out local_Single_477);
       //actual pin assignment
       local_479_System_Single = local_Single_477;
       //branch activity checks
@@ -317,7 +317,7 @@ public partial class ScoreManager : uScriptLogic
       //pins inputs: 
       local_NetworkID_481 = local_MessageTime_System_Int32;
       //branch function call
-      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_481.In(local_Caller_481, local_NetworkID_481, ref local_DelayTime_481);
+      logic_uScriptAct_GetRemoteDelayTime_uScriptAct_GetRemoteDelayTime_481.In(local_Caller_481, local_NetworkID_481, out local_DelayTime_481);
       //actual pin assignment
       local_NetDelayMS_System_Int32 = local_DelayTime_481;
       //branch activity checks
@@ -564,7 +564,7 @@ public partial class ScoreManager : uScriptLogic
       local_TO_COLLECTION_518 = local_GameplayCollection_System_String;
       local_TO_P_FLOAT_518 = local_TimeLeft_System_Single;
       //branch function call
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_518.In(local_TO_KEY_518, local_TO_COLLECTION_518, local_TO_DATATYPE_518, local_TO_P_FLOAT_518, ref local_FROM_P_FLOAT_518);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_518.In(local_TO_KEY_518, local_TO_COLLECTION_518, local_TO_DATATYPE_518, local_TO_P_FLOAT_518, out local_FROM_P_FLOAT_518);
       //actual pin assignment
       local_Duration_System_Single = local_FROM_P_FLOAT_518;
       //branch activity checks

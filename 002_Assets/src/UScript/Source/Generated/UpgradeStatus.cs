@@ -318,7 +318,7 @@ public partial class UpgradeStatus : uScriptLogic
         int local_Value_System_Int32 = (int)0;
         local_GetFromID_System_String = this.local_17_System_String;
         local_DefaultValue_System_String = this.local_Model_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_15.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Int32, ref local_Value_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_15.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Int32, out local_Value_System_Int32);
         this.local_Stars_System_Int32 = local_Value_System_Int32;
         
         bool Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_15.Out;
@@ -342,7 +342,7 @@ public partial class UpgradeStatus : uScriptLogic
         int local_Value_System_Int32 = (int)0;
         local_GetFromID_System_String = this.local_20_System_String;
         local_DefaultValue_System_String = this.local_BaseModel_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_19.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Int32, ref local_Value_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_19.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Int32, out local_Value_System_Int32);
         this.local_Lvl_System_Int32 = local_Value_System_Int32;
         
         bool Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_19.Out;
@@ -359,7 +359,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         float local_Out_System_Single = (float)0;
         local_Value_System_Int32 = this.local_Stars_System_Int32;
-        this.logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_23.In(local_Value_System_Int32, ref local_Out_System_Single);
+        this.logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_23.In(local_Value_System_Int32, out local_Out_System_Single);
         this.local_StarsFloat_System_Single = local_Out_System_Single;
         
         bool Out = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_23.Out;
@@ -538,7 +538,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         int local_Value_System_Int32 = (int)0;
         local_GetFromID_System_String = this.local_53_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_55.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Int32, ref local_Value_System_Int32);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_55.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Int32, out local_Value_System_Int32);
         this.local_MaxStars_System_Int32 = local_Value_System_Int32;
         
         bool Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_55.Out;
@@ -745,7 +745,7 @@ public partial class UpgradeStatus : uScriptLogic
         float local_Value_System_Single = (float)0;
         local_GetFromID_System_String = this.local_117_System_String;
         local_DefaultValue_System_String = this.local_BaseModel_System_String;
-        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_79.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, ref local_Value_System_Single);
+        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_79.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, out local_Value_System_Single);
         this.local_40_System_Single = local_Value_System_Single;
         
         bool Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_79.Out;
@@ -769,7 +769,7 @@ public partial class UpgradeStatus : uScriptLogic
         float local_Value_System_Single = (float)0;
         local_GetFromID_System_String = this.local_116_System_String;
         local_DefaultValue_System_String = this.local_BaseModel_System_String;
-        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_80.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, ref local_Value_System_Single);
+        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_80.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, out local_Value_System_Single);
         this.local_47_System_Single = local_Value_System_Single;
         
         bool Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_80.Out;
@@ -793,7 +793,7 @@ public partial class UpgradeStatus : uScriptLogic
         float local_Value_System_Single = (float)0;
         local_GetFromID_System_String = this.local_118_System_String;
         local_DefaultValue_System_String = this.local_BaseModel_System_String;
-        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_81.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, ref local_Value_System_Single);
+        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_81.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, out local_Value_System_Single);
         this.local_41_System_Single = local_Value_System_Single;
         
         bool Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_81.Out;
@@ -817,7 +817,7 @@ public partial class UpgradeStatus : uScriptLogic
         float local_Value_System_Single = (float)0;
         local_GetFromID_System_String = this.local_119_System_String;
         local_DefaultValue_System_String = this.local_BaseModel_System_String;
-        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_82.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, ref local_Value_System_Single);
+        this.logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_82.In(local_GetFromID_System_String, local_DefaultValue_System_String, local_DataType_PersistentData_DataType, local_Input_System_Single, out local_Value_System_Single);
         this.local_44_System_Single = local_Value_System_Single;
         
         bool Out = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_82.Out;
@@ -855,7 +855,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         int local_Out_System_Int32 = (int)0;
         local_Value_System_Single = this.local_565_System_Single;
-        this.logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_86.In(local_Value_System_Single, ref local_Out_System_Int32);
+        this.logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_86.In(local_Value_System_Single, out local_Out_System_Int32);
         this.local_Dmg_System_Int32 = local_Out_System_Int32;
         
         bool Out = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_86.Out;
@@ -872,7 +872,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         string local_Out_System_String = string.Empty;
         local_Value_System_Int32 = this.local_Dmg_System_Int32;
-        this.logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_88.In(local_Value_System_Int32, ref local_Out_System_String);
+        this.logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_88.In(local_Value_System_Int32, out local_Out_System_String);
         this.local_89_System_String = local_Out_System_String;
         
         bool Out = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_88.Out;
@@ -891,7 +891,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         string local_Out_System_String = string.Empty;
         local_Value_System_Int32 = this.local_Ammo_System_Int32;
-        this.logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_90.In(local_Value_System_Int32, ref local_Out_System_String);
+        this.logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_90.In(local_Value_System_Int32, out local_Out_System_String);
         this.local_94_System_String = local_Out_System_String;
         
         bool Out = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_90.Out;
@@ -931,7 +931,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         int local_Out_System_Int32 = (int)0;
         local_Value_System_Single = this.local_309_System_Single;
-        this.logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_92.In(local_Value_System_Single, ref local_Out_System_Int32);
+        this.logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_92.In(local_Value_System_Single, out local_Out_System_Int32);
         this.local_Ammo_System_Int32 = local_Out_System_Int32;
         
         bool Out = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_92.Out;
@@ -948,7 +948,7 @@ public partial class UpgradeStatus : uScriptLogic
         
         string local_Out_System_String = string.Empty;
         local_Value_System_Int32 = this.local_Health_System_Int32;
-        this.logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_98.In(local_Value_System_Int32, ref local_Out_System_String);
+        this.logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_98.In(local_Value_System_Int32, out local_Out_System_String);
         this.local_96_System_String = local_Out_System_String;
         
         bool Out = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_98.Out;

@@ -20,7 +20,7 @@ public partial class GameSummarySystem : uScriptLogic
         {
             System.Array.Resize<string>(ref ChosenDialog, ChosenDialog_length);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_442.In(FinalMessages, ref LocalizedString, ref ChosenDialog);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_442.In(FinalMessages, out LocalizedString, out ChosenDialog);
 
         local_HSTxt_System_String = (string)LocalizedString;
 
@@ -47,7 +47,7 @@ public partial class GameSummarySystem : uScriptLogic
         {
             System.Array.Resize<string>(ref ChosenDialog, ChosenDialog_length);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_445.In(NewDialogID, ref LocalizedString, ref ChosenDialog);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_445.In(NewDialogID, out LocalizedString, out ChosenDialog);
 
         local_NewHSTxt_System_String = (string)LocalizedString;
     }

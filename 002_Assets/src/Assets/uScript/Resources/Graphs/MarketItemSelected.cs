@@ -429,7 +429,7 @@ public partial class MarketItemSelected : uScriptLogic
             System.Array.Resize<string>(ref local_236_System_String, local_NumSet_236);
         }
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_234.In(local_233_System_String, out local_235_System_String, ref local_236_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_234.In(local_233_System_String, out local_235_System_String, out local_236_System_String);
         local_Cat_System_String = local_235_System_String;
 
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_234.Out)
@@ -538,7 +538,7 @@ public partial class MarketItemSelected : uScriptLogic
             System.Array.Resize<string>(ref local_259_System_String, local_NumSet_259);
         }
 
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_252.In(local_256_System_String, out local_258_System_String, ref local_259_System_String);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_252.In(local_256_System_String, out local_258_System_String, out local_259_System_String);
         local_Cat_System_String = local_258_System_String;
 
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_252.Out)

@@ -27,7 +27,7 @@ public partial class SeasonPass : uScriptLogic
          local_ProductId_System_String = local_ReceiptId_System_String /*System.String*/;
          System.String Local_StartDate_System_String = "";
          System.String Local_EndDate_System_String = "";
-         logic_uScriptAct_UIAP_GetProductSubscriptionDates_uScriptAct_UIAP_GetProductSubscriptionDates_223.In(local_ProductId_System_String, ref Local_StartDate_System_String, ref Local_EndDate_System_String, local_tf_System_String, local_SendSignal_System_Boolean);
+         logic_uScriptAct_UIAP_GetProductSubscriptionDates_uScriptAct_UIAP_GetProductSubscriptionDates_223.In(local_ProductId_System_String, out Local_StartDate_System_String, out Local_EndDate_System_String, local_tf_System_String, local_SendSignal_System_Boolean);
          local_VIPStart_System_String = Local_StartDate_System_String;
          local_VIPEnd_System_String = Local_EndDate_System_String;
 
@@ -262,7 +262,7 @@ public partial class SeasonPass : uScriptLogic
          System.String[] Local_KeyList_System_String_Array = default(System.String[]);
          Local_KeyList_System_String_Array = local_KeyList_System_String_Array as string[];
          System.String Local_Value_System_String = "";
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_258.In(Local_KeyList_System_String_Array, ref Local_Value_System_String, ref local_Keys_System_String_Array);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_258.In(Local_KeyList_System_String_Array, out Local_Value_System_String, out local_Keys_System_String_Array);
          local_Start1_System_String = Local_Value_System_String;
 
          if ( logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_258.Out )
@@ -280,7 +280,7 @@ public partial class SeasonPass : uScriptLogic
          System.String[] Local_KeyList_System_String_Array = default(System.String[]);
          Local_KeyList_System_String_Array = local_KeyList_System_String_Array as string[];
          System.String Local_Value_System_String = "";
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_262.In(Local_KeyList_System_String_Array, ref Local_Value_System_String, ref local_Keys_System_String_Array);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_262.In(Local_KeyList_System_String_Array, out Local_Value_System_String, out local_Keys_System_String_Array);
          local_Start2_System_String = Local_Value_System_String;
 
          if ( logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_262.Out )
@@ -496,7 +496,7 @@ public partial class SeasonPass : uScriptLogic
          System.Int32 Local_SystemMemorySizeMB_System_Int32 = default(System.Int32);
          UnityEngine.ThreadPriority Local_RunInBackground_ThreadPriority = UnityEngine.ThreadPriority.Low /*UnityEngine.ThreadPriority*/;
          System.String Local_deviceName_System_String = "";
-         logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_289.In(ref Local_AppId_System_Int32, ref Local_BundleVersionCode_System_Int32, ref Local_BundleIdentifier_System_String, ref Local_IsEditor_System_Boolean, ref Local_IsMobilePlatform_System_Boolean, ref Local_IsConsolePlatform_System_Boolean, ref Local_IsWebPlayer_System_Boolean, ref Local_Platform_System_Int32, ref Local_PlatformName_RuntimePlatform, ref Local_Version_System_String, ref Local_ProductName_System_String, ref Local_DataPath_System_String, ref Local_persistentDataPath_System_String, ref Local_temporaryCachePath_System_String, ref Local_SystemLanuage_System_String, ref Local_SystemLanguage_SystemLanguage, ref Local_NetReachablity_NetworkReachability, ref Local_IsPro_System_Boolean, ref Local_uDeviceID_System_String, ref Local_SystemHasBattery_System_Boolean, ref Local_SystemMemorySizeMB_System_Int32, ref Local_RunInBackground_ThreadPriority, ref Local_deviceName_System_String);
+         logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_289.In(out Local_AppId_System_Int32, out Local_BundleVersionCode_System_Int32, out Local_BundleIdentifier_System_String, out Local_IsEditor_System_Boolean, out Local_IsMobilePlatform_System_Boolean, out Local_IsConsolePlatform_System_Boolean, out Local_IsWebPlayer_System_Boolean, out Local_Platform_System_Int32, out Local_PlatformName_RuntimePlatform, out Local_Version_System_String, out Local_ProductName_System_String, out Local_DataPath_System_String, out Local_persistentDataPath_System_String, out Local_temporaryCachePath_System_String, out Local_SystemLanuage_System_String, out Local_SystemLanguage_SystemLanguage, out Local_NetReachablity_NetworkReachability, out Local_IsPro_System_Boolean, out Local_uDeviceID_System_String, out Local_SystemHasBattery_System_Boolean, out Local_SystemMemorySizeMB_System_Int32, out Local_RunInBackground_ThreadPriority, out Local_deviceName_System_String);
          local_IsEditor_System_Boolean = Local_IsEditor_System_Boolean;
 
          if ( logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_289.Out )
@@ -533,7 +533,7 @@ public partial class SeasonPass : uScriptLogic
          System.Int32 Local_ServerYear_System_Int32 = default(System.Int32);
          System.Int32 Local_ServerPSTDay_System_Int32 = default(System.Int32);
          System.Int32 Local_SeverPSTHour_System_Int32 = default(System.Int32);
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_292.In(Local_DataName_System_String, local_SectionName_System_String, local_DataType_PersistentData_DataType, local_SearchValue_System_String, ref Local_ChangeDay_System_String, local_timeFrame_System_String, ref Local_ServerDate_System_String, ref Local_ServerYear_System_Int32, ref Local_ServerPSTDay_System_Int32, ref Local_SeverPSTHour_System_Int32);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_292.In(Local_DataName_System_String, local_SectionName_System_String, local_DataType_PersistentData_DataType, local_SearchValue_System_String, out Local_ChangeDay_System_String, local_timeFrame_System_String, out Local_ServerDate_System_String, out Local_ServerYear_System_Int32, out Local_ServerPSTDay_System_Int32, out Local_SeverPSTHour_System_Int32);
          local_VIPEndPlus1_System_String = Local_ChangeDay_System_String;
 
          if ( logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_292.InPast )
@@ -599,7 +599,7 @@ public partial class SeasonPass : uScriptLogic
          System.Boolean Local_Expired_System_Boolean = default(System.Boolean);
          System.Boolean Local_Cancelled_System_Boolean = default(System.Boolean);
          System.Boolean Local_FreeTrial_System_Boolean = default(System.Boolean);
-         logic_uScriptAct_UIAP_GetProductSubscriptionState_uScriptAct_UIAP_GetProductSubscriptionState_304.In(Local_ProductId_System_String, ref Local_Subbed_System_Boolean, ref Local_Expired_System_Boolean, ref Local_Cancelled_System_Boolean, ref Local_FreeTrial_System_Boolean);
+         logic_uScriptAct_UIAP_GetProductSubscriptionState_uScriptAct_UIAP_GetProductSubscriptionState_304.In(Local_ProductId_System_String, out Local_Subbed_System_Boolean, out Local_Expired_System_Boolean, out Local_Cancelled_System_Boolean, out Local_FreeTrial_System_Boolean);
          local_Subbed_System_Boolean = Local_Subbed_System_Boolean;
          local_Expired_System_Boolean = Local_Expired_System_Boolean;
          local_Cancelled_System_Boolean = Local_Cancelled_System_Boolean;
@@ -634,7 +634,7 @@ public partial class SeasonPass : uScriptLogic
       {
          bool local_Reachable_System_Boolean = default(bool);
          bool local_NotReachable_System_Boolean = default(bool);
-         logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_306.In(ref local_Reachable_System_Boolean, ref local_NotReachable_System_Boolean);
+         logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_306.In(out local_Reachable_System_Boolean, out local_NotReachable_System_Boolean);
          if ( true == logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_306.True )
          {
             Relay_In_243();
@@ -737,7 +737,7 @@ public partial class SeasonPass : uScriptLogic
          System.Int32 Local_ServerYear_System_Int32 = default(System.Int32);
          System.Int32 Local_ServerPSTDay_System_Int32 = default(System.Int32);
          System.Int32 Local_SeverPSTHour_System_Int32 = default(System.Int32);
-         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_319.In(Local_DataName_System_String, local_SectionName_System_String, local_DataType_PersistentData_DataType, local_SearchValue_System_String, ref Local_ChangeDay_System_String, local_timeFrame_System_String, ref Local_ServerDate_System_String, ref Local_ServerYear_System_Int32, ref Local_ServerPSTDay_System_Int32, ref Local_SeverPSTHour_System_Int32);
+         logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_319.In(Local_DataName_System_String, local_SectionName_System_String, local_DataType_PersistentData_DataType, local_SearchValue_System_String, out Local_ChangeDay_System_String, local_timeFrame_System_String, out Local_ServerDate_System_String, out Local_ServerYear_System_Int32, out Local_ServerPSTDay_System_Int32, out Local_SeverPSTHour_System_Int32);
          local_VIPEndPlus1_System_String = Local_ChangeDay_System_String;
 
          if ( logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_319.InPast )
@@ -773,7 +773,7 @@ public partial class SeasonPass : uScriptLogic
          System.Boolean Local_Expired_System_Boolean = default(System.Boolean);
          System.Boolean Local_Cancelled_System_Boolean = default(System.Boolean);
          System.Boolean Local_FreeTrial_System_Boolean = default(System.Boolean);
-         logic_uScriptAct_UIAP_GetProductSubscriptionState_uScriptAct_UIAP_GetProductSubscriptionState_323.In(Local_ProductId_System_String, ref Local_Subbed_System_Boolean, ref Local_Expired_System_Boolean, ref Local_Cancelled_System_Boolean, ref Local_FreeTrial_System_Boolean);
+         logic_uScriptAct_UIAP_GetProductSubscriptionState_uScriptAct_UIAP_GetProductSubscriptionState_323.In(Local_ProductId_System_String, out Local_Subbed_System_Boolean, out Local_Expired_System_Boolean, out Local_Cancelled_System_Boolean, out Local_FreeTrial_System_Boolean);
          local_Subbed_System_Boolean = Local_Subbed_System_Boolean;
          local_Expired_System_Boolean = Local_Expired_System_Boolean;
          local_Cancelled_System_Boolean = Local_Cancelled_System_Boolean;

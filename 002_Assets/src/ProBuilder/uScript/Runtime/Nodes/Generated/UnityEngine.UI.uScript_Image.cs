@@ -213,7 +213,7 @@ public class GiftChance : uScriptLogic
         PersistentData.DataType dataType = PersistentData.DataType.Int;
         System.Int32 errorCodeVariableName = 0;
         System.Int32 value = 0;
-        uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_4.In( keyName, collectionName, dataType, errorCodeVariableName, ref value );
+        uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_4.In( keyName, collectionName, dataType, errorCodeVariableName, out value );
         
         local_GiftIndex_System_Int32 = value;
         

@@ -67,7 +67,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.Int32 local_Value_System_Int32 = (int)0;
 		local_PersistentDataKey_System_String = (System.String)local_32_System_String;
 		local_UID_System_String = (System.String)local_28_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_31.In(local_PersistentDataKey_System_String, local_UID_System_String, local_PersistentData_uScriptAct_Select_Type, local_Default_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_31.In(local_PersistentDataKey_System_String, local_UID_System_String, local_PersistentData_uScriptAct_Select_Type, local_Default_System_Int32, out local_Value_System_Int32);
 		local_Level_System_Int32 = (System.Int32)local_Value_System_Int32;
 		bool local_1_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_31.Out;
 		if (local_1_System_Boolean == true) {
@@ -246,7 +246,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.String[] local_Values_System_StringArray = null;
 		local_Keys_System_StringArray = new System.String[] { local_68_System_String };
 		local_Values_System_StringArray = new System.String[0];
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_70.In(local_Keys_System_StringArray, ref local_Value_System_String, ref local_Values_System_StringArray);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_70.In(local_Keys_System_StringArray, out local_Value_System_String, out local_Values_System_StringArray);
 		local_VIPShort_System_String = (System.String)local_Value_System_String;
 		bool local_10_System_Boolean = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_70.Out;
 		if (local_10_System_Boolean == true) {
@@ -260,7 +260,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.String[] local_Values_System_StringArray = null;
 		local_Keys_System_StringArray = new System.String[] { local_72_System_String };
 		local_Values_System_StringArray = new System.String[0];
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_71.In(local_Keys_System_StringArray, ref local_Value_System_String, ref local_Values_System_StringArray);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_71.In(local_Keys_System_StringArray, out local_Value_System_String, out local_Values_System_StringArray);
 		local_VIPTrial_System_String = (System.String)local_Value_System_String;
 		bool local_10_System_Boolean = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_71.Out;
 		if (local_10_System_Boolean == true) {
@@ -274,7 +274,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.String[] local_Values_System_StringArray = null;
 		local_Keys_System_StringArray = new System.String[] { local_74_System_String };
 		local_Values_System_StringArray = new System.String[0];
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_76.In(local_Keys_System_StringArray, ref local_Value_System_String, ref local_Values_System_StringArray);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_76.In(local_Keys_System_StringArray, out local_Value_System_String, out local_Values_System_StringArray);
 		local_VIPTerms_System_String = (System.String)local_Value_System_String;
 		bool local_6_System_Boolean = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_76.Out;
 		if (local_6_System_Boolean == true) {
@@ -289,7 +289,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.Int32 local_5_System_Int32 = (int)0;
 		System.Int32 local_Value_System_Int32 = (int)0;
 		local_PersistentDataKey_System_String = (System.String)local_78_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.In(local_PersistentDataKey_System_String, local_3_System_String, local_4_uScriptAct_Select_Type, local_5_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.In(local_PersistentDataKey_System_String, local_3_System_String, local_4_uScriptAct_Select_Type, local_5_System_Int32, out local_Value_System_Int32);
 		local_79_System_Int32 = (System.Int32)local_Value_System_Int32;
 		bool local_1_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.Out;
 		if (local_1_System_Boolean == true) {
@@ -304,7 +304,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.Int32 local_5_System_Int32 = (int)0;
 		System.Int32 local_Value_System_Int32 = (int)0;
 		local_PersistentDataKey_System_String = (System.String)local_82_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_80.In(local_PersistentDataKey_System_String, local_3_System_String, local_4_uScriptAct_Select_Type, local_5_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_80.In(local_PersistentDataKey_System_String, local_3_System_String, local_4_uScriptAct_Select_Type, local_5_System_Int32, out local_Value_System_Int32);
 		local_81_System_Int32 = (System.Int32)local_Value_System_Int32;
 		bool local_1_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_80.Out;
 		if (local_1_System_Boolean == true) {
@@ -367,7 +367,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.Int32 local_Integer_System_Int32 = (int)0;
 		System.String local_String_System_String = System.String.Empty;
 		local_Integer_System_Int32 = (System.Int32)local_79_System_Int32;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_86.In(local_Integer_System_Int32, ref local_String_System_String);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_86.In(local_Integer_System_Int32, out local_String_System_String);
 		local_DailySC_System_String = (System.String)local_String_System_String;
 		bool local_1_System_Boolean = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_86.Out;
 		if (local_1_System_Boolean == true) {
@@ -379,7 +379,7 @@ public partial class SeasonPass : uScriptLogic {
 		System.Int32 local_Integer_System_Int32 = (int)0;
 		System.String local_String_System_String = System.String.Empty;
 		local_Integer_System_Int32 = (System.Int32)local_81_System_Int32;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_88.In(local_Integer_System_Int32, ref local_String_System_String);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_88.In(local_Integer_System_Int32, out local_String_System_String);
 		local_DailyHC_System_String = (System.String)local_String_System_String;
 		bool local_1_System_Boolean = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_88.Out;
 		if (local_1_System_Boolean == true) {
@@ -582,7 +582,7 @@ public partial class SeasonPass : uScriptLogic {
 		GameObject local_CancelObject_UnityEngine_GameObject = (GameObject)null;
 		GameObject local_SelectedObject_UnityEngine_GameObject = (GameObject)null;
 		GameObject local_ConfirmObject_UnityEngine_GameObject = (GameObject)null;
-		logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_117.In(ref local_CancelObject_UnityEngine_GameObject, ref local_SelectedObject_UnityEngine_GameObject, ref local_ConfirmObject_UnityEngine_GameObject);
+		logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_117.In(out local_CancelObject_UnityEngine_GameObject, out local_SelectedObject_UnityEngine_GameObject, out local_ConfirmObject_UnityEngine_GameObject);
 		local_PreviousSelection_UnityEngine_GameObject = (GameObject)local_SelectedObject_UnityEngine_GameObject;
 		if (local_PreviousSelection_UnityEngine_GameObject_previous != local_PreviousSelection_UnityEngine_GameObject || m_RegisteredForEvents == false) {
 			local_PreviousSelection_UnityEngine_GameObject_previous = local_PreviousSelection_UnityEngine_GameObject;
