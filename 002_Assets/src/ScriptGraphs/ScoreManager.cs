@@ -714,11 +714,7 @@ public partial class ScoreManager : uScriptLogic
       float B = 0f;
       A = local_MatchTimeReceived_System_Single;
       logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.In(A, B);
-      bool LessThanOrEqualTo = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.LessThanOrEqualTo;
-      bool GreaterThan = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.GreaterThan;
       bool NotEqualTo = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.NotEqualTo;
-      bool LessThan = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.LessThan;
-      bool GreaterThanOrEqualTo = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.GreaterThanOrEqualTo;
       bool EqualTo = logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_73.EqualTo;
       if (EqualTo == true)
       {

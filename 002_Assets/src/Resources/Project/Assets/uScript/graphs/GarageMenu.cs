@@ -241,6 +241,11 @@ public partial class GarageMenu : uScriptLogic
         this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_444.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_444);
     }
     
+    private void SyncUnityHooks()
+    {
+        RegisterForUnityHooks();
+    }
+    
     public void Start()
     {
         SyncUnityHooks();
