@@ -3,6 +3,10 @@ using Object = UnityEngine.Object;
 
 public partial class GameSummarySnapshots : uScriptLogic
 {
+    private float local_24_Single = (float) 0;
+    private float local_LastDelayInterval_float = (float) 0;
+    private float local_EndIntervalVirtualTime_float = (float) 0;
+    private float local_EndIntervalRealTime_float = (float) 0;
 
     private void Relay_DrivenDelay_325()
     {

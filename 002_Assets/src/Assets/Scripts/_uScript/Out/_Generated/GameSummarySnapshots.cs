@@ -84,7 +84,7 @@ public partial class GameSummarySnapshots : uScriptLogic
          local_84_UnityEngine_GameObject_array[Index++] = (UnityEngine.GameObject) ScreenCapture2;
          local_84_UnityEngine_GameObject_array[Index++] = (UnityEngine.GameObject) ScreenCapture1;
       }
-      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_27.In(local_84_UnityEngine_GameObject_array, (uScriptAct_NGUI_ResetUITweeners.AnimationDirection) local_85_System_Int32, local_86_System_Boolean, local_87_System_Boolean, local_88_System_Boolean);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_27.In(local_84_UnityEngine_GameObject_array, local_85_System_Int32, local_86_System_Boolean, local_87_System_Boolean, local_88_System_Boolean);
       switch ( logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_27.Out )
       {
          case true:
@@ -486,7 +486,7 @@ public partial class GameSummarySnapshots : uScriptLogic
          local_64_UnityEngine_GameObject_array[Index++] = (UnityEngine.GameObject) ScreenCapture1;
          local_64_UnityEngine_GameObject_array[Index++] = (UnityEngine.GameObject) ScreenCapture2;
       }
-      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_50.In(local_64_UnityEngine_GameObject_array, (uScriptAct_NGUI_ResetUITweeners.AnimationDirection) local_65_System_Int32, local_66_System_Boolean, local_67_System_Boolean, local_68_System_Boolean);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_50.In(local_64_UnityEngine_GameObject_array, local_65_System_Int32, local_66_System_Boolean, local_67_System_Boolean, local_68_System_Boolean);
       switch ( logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_50.Out )
       {
          case true:
@@ -655,7 +655,7 @@ public partial class GameSummarySnapshots : uScriptLogic
          }
          local_89_UnityEngine_GameObject_array[Index++] = (UnityEngine.GameObject) ScreenCapture1;
       }
-      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_57.In(local_89_UnityEngine_GameObject_array, (uScriptAct_NGUI_ResetUITweeners.AnimationDirection) local_90_System_Int32, local_91_System_Boolean, local_92_System_Boolean, local_93_System_Boolean);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_57.In(local_89_UnityEngine_GameObject_array, local_90_System_Int32, local_91_System_Boolean, local_92_System_Boolean, local_93_System_Boolean);
       switch ( logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_57.Out )
       {
          case true:
@@ -715,7 +715,7 @@ public partial class GameSummarySnapshots : uScriptLogic
          }
          local_94_UnityEngine_GameObject_array[Index++] = (UnityEngine.GameObject) ScreenCapture2;
       }
-      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_60.In(local_94_UnityEngine_GameObject_array, (uScriptAct_NGUI_ResetUITweeners.AnimationDirection) local_95_System_Int32, local_96_System_Boolean, local_97_System_Boolean, local_98_System_Boolean);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_60.In(local_94_UnityEngine_GameObject_array, local_95_System_Int32, local_96_System_Boolean, local_97_System_Boolean, local_98_System_Boolean);
       switch ( logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_60.Out )
       {
          case true:
