@@ -157,4 +157,21 @@ public class AdsAndPurchasesTests
 
         Assert.False(button.activeSelf);
     }
+
+    [Fact]
+    public void AnAdPriorityCollectionWithoutKeysIsReportedAndPicksNoCompany()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var priority = new GameObject("AdsPrioritySystem").AddComponent<AdsPrioritySystem_Component>();
+        var none = new List<string>();
+        priority.ExposedVariables.None += (o, e) => none.Add(e.Ad_Company);
+        Host.Run(2);
+
+        priority.ExposedVariables.Get_Video_Priority("AdPriorityVideo", "AdVideoFallback", "AdReducedVideo", null);
+        Host.Run(1);
+
+        Assert.Contains(Host.Log, l => l.StartsWith("Ad Priority System - No string keys found for ad priority collection"));
+        Assert.Single(none);
+    }
 }
