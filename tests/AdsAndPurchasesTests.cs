@@ -174,4 +174,20 @@ public class AdsAndPurchasesTests
         Assert.Contains(Host.Log, l => l.StartsWith("Ad Priority System - No string keys found for ad priority collection"));
         Assert.Single(none);
     }
+
+    [Fact]
+    public void APurchaseTheUnpaidStoreRefusesTakesTheHandlersFailurePath()
+    {
+        Host.Reset();
+        new GameObject("UnityPurchasing").AddComponent<UnityPurchasingEventManager>();
+        new uScriptAct_UIAP_Init().In(new[] { "coins_500" }, null, null);
+        new GameObject("IAPHandler").AddComponent<IAPHandler_Component>();
+        Host.Run(2);
+
+        new uScriptAct_UIAP_PurchaseProduct().In("coins_500");
+        Host.Run(2);
+
+        Assert.Contains("IAP Handler - Product Transaction: False", Host.Log);
+        Assert.DoesNotContain("IAP Handler - Product Transaction: True", Host.Log);
+    }
 }

@@ -147,4 +147,22 @@ public class MultiplayerTests
 
         Assert.Equal("Match Waiting", status.text);
     }
+
+    [Fact]
+    public void LaunchingTheCountdownShowsItAndCountsFromThree()
+    {
+        Host.Reset();
+        var countDown = new GameObject("CountDown");
+        var label = countDown.AddComponent<UILabel>();
+        countDown.SetActive(false);
+        var launcher = new GameObject("GameplayLauncher").AddComponent<GameplayLauncher_Component>();
+        launcher.CountDown = countDown;
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(launcher.gameObject, "LaunchCountDown");
+        Host.Run(70);
+
+        Assert.True(countDown.activeSelf);
+        Assert.Equal("3", label.text);
+    }
 }

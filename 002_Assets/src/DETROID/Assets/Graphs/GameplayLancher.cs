@@ -1342,7 +1342,7 @@ public class GameplayLauncher : uScriptLogic
     {
         float tempRemainingDelay = 0f;
         logic_uScriptAct_Delay_DrivenDelay_23 = logic_uScriptAct_Delay_uScriptAct_Delay_23.DrivenDelay(out tempRemainingDelay);
-        if (logic_uScriptAct_Delay_DrivenDelay_23 == false && logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay == true )
+        if (logic_uScriptAct_Delay_DrivenDelay_23 == true && logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay == true )
         {
             Relay_In_251();
         }
@@ -2508,7 +2508,7 @@ public class GameplayLauncher : uScriptLogic
     {
         float tempRemainingDelay_1 = 0f;
         logic_uScriptAct_Delay_DrivenDelay_160 = logic_uScriptAct_Delay_uScriptAct_Delay_160.DrivenDelay(out tempRemainingDelay_1);
-        if (logic_uScriptAct_Delay_DrivenDelay_160 == false && logic_uScriptAct_Delay_uScriptAct_Delay_160.AfterDelay == true )
+        if (logic_uScriptAct_Delay_DrivenDelay_160 == true && logic_uScriptAct_Delay_uScriptAct_Delay_160.AfterDelay == true )
         {
             Relay_SetInActive_29();
         }
