@@ -165,4 +165,36 @@ public class MultiplayerTests
         Assert.True(countDown.activeSelf);
         Assert.Equal("3", label.text);
     }
+
+    [Fact]
+    public void ANetworkInstanceSizesItsBoundsColliderToTheSizeItIsSent()
+    {
+        Host.Reset();
+        var bounds = new GameObject("Bounds");
+        var box = bounds.AddComponent<BoxCollider>();
+        var mesh = new GameObject("NetworkInstanceMesh").AddComponent<HovercraftNetworkInstanceMesh_Component>();
+        mesh.BoundsObject = bounds;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalVector3().SendSignal(mesh.gameObject, "SetBoundsSize", new Vector3(2f, 1f, 4f));
+        Host.Run(1);
+
+        Assert.Equal(new Vector3(2f, 1f, 4f), box.size);
+    }
+
+    [Fact]
+    public void ANetworkInstanceBlocksDamageWhenItsOwnerIsToldTo()
+    {
+        Host.Reset();
+        var owner = new GameObject("Hovercraft");
+        var collision = new GameObject("NetworkInstanceCollision").AddComponent<HovercraftNetworkInstanceCollision_Component>();
+        collision.Owner = owner;
+        Host.Run(2);
+        Assert.False(collision.BlockDamage);
+
+        new uScriptAct_SendSignalBool().SendSignal(owner, "BlockDamage", true);
+        Host.Run(1);
+
+        Assert.True(collision.BlockDamage);
+    }
 }
