@@ -197,4 +197,49 @@ public class MultiplayerTests
 
         Assert.True(collision.BlockDamage);
     }
+
+    [Fact]
+    public void APlayerInfoPanelTellsWhoAsksWhichPlayerItShows()
+    {
+        Host.Reset();
+        var player = new GameObject("Player");
+        var asker = new GameObject("PreGameLobby");
+        var heard = new System.Collections.Generic.List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var info = new GameObject("PlayerInfo").AddComponent<PreGameLobbyPlayerInfo_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(info.gameObject, "SetTarget", player);
+        new uScriptAct_SendSignalGameObject().SendSignal(info.gameObject, "GetTarget", asker);
+        Host.Run(1);
+
+        Assert.Same(player, info.ExposedVariables.Player);
+        Assert.Equal(new[] { "CurrentTarget Player" }, heard);
+    }
+
+    [Fact]
+    public void TheSpawningHandlerMakesItsIteratorsWhenItStarts()
+    {
+        Host.Reset();
+        new GameObject("HovercraftSpawningHandler").AddComponent<HovercraftSpawningHandler_Component>();
+
+        Host.Run(2);
+
+        Assert.NotNull(GameObject.Find("PlayerSpriteIterator"));
+        Assert.NotNull(GameObject.Find("MatchConfigIterator"));
+        Assert.NotNull(GameObject.Find("RadiusCheckIterator"));
+    }
+
+    [Fact]
+    public void TheRetryHandlerHangsItsProjectileCullIteratorUnderItself()
+    {
+        Host.Reset();
+        var retry = new GameObject("RetryHandler").AddComponent<RetryHandler_Component>();
+
+        Host.Run(2);
+
+        var iterator = GameObject.Find("ProjectileCullIterator");
+        Assert.NotNull(iterator);
+        Assert.Same(retry.transform, iterator.transform.parent);
+    }
 }
