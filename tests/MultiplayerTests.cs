@@ -242,4 +242,19 @@ public class MultiplayerTests
         Assert.NotNull(iterator);
         Assert.Same(retry.transform, iterator.transform.parent);
     }
+
+    [Fact]
+    public void TheSessionCoordinatorStartsAListeningServerASecondAfterItIsToldTo()
+    {
+        Host.Reset();
+        var coordinator = new GameObject("MultiplayerSessionCoordinator").AddComponent<MultiplayerSessionCoordinator_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(coordinator.gameObject, "StartServerLH");
+        Host.Run(25);
+        Assert.False(NetworkServer.active);
+        Host.Run(30);
+
+        Assert.True(NetworkServer.active);
+    }
 }
