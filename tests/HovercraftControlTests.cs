@@ -99,4 +99,103 @@ public class HovercraftControlTests
         Assert.Equal(new byte[] { 7, 0 }, new[] { bytes[6], bytes[7] });
         Assert.Equal(2.25f, System.BitConverter.ToSingle(bytes, 8));
     }
+    [Fact]
+    public void AxisAlignKeepsOnlyTheDominantComponentOfTheVector()
+    {
+        Host.Reset();
+        var c = new GameObject("AxisAlign").AddComponent<AxisAlignVector3_Component>();
+        Host.Run(1);
+        Vector3 aligned = Vector3.one;
+        c.ExposedVariables.Done += (o, e) => aligned = e.Output_Vector;
+
+        c.ExposedVariables.Initiate(new Vector3(3f, -5f, 1f));
+
+        Assert.Equal(new Vector3(0f, -5f, 0f), aligned);
+    }
+
+    [Fact]
+    public void APlatformInputAxisIsReadFromThePlatformsInputSettingsElseTheAxisNameStands()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var c = new GameObject("Input").AddComponent<GetPlatformInputAxis_Component>();
+        Host.Run(1);
+        PersistentData.Instance.SetString("Boost", "InputSettings " + Application.platform, PersistentData.DataType.Persistent, "Joystick1Button5");
+        var axes = new System.Collections.Generic.List<string>();
+        c.ExposedVariables.Out += (o, e) => axes.Add(e.Platform_Axis);
+
+        c.ExposedVariables.GetAxis("Boost");
+        c.ExposedVariables.GetAxis("Horizontal");
+
+        Assert.Equal(new[] { "Joystick1Button5", "Horizontal" }, axes);
+    }
+
+    [Fact]
+    public void TheRemoteReportsAbsoluteDpadValuesOnlyWhileTheHovercraftPlays()
+    {
+        Host.Reset();
+        var root = new GameObject("GameplayEventRoot");
+        var go = new GameObject("PlatformInput");
+        var c = go.AddComponent<PlatformInputProperties_Component>();
+        c.GameplayEventRoot = root;
+        c.PauseMenu = go;
+        Host.Run(1);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
+        Assert.True(uScriptAct_SetSystemRemoteProperties.ReportAbsoluteDpadValues);
+        Assert.True(uScriptAct_SetSystemRemoteProperties.AllowExitToHome);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        Assert.False(uScriptAct_SetSystemRemoteProperties.ReportAbsoluteDpadValues);
+    }
+    [Fact]
+    public void TheRecenterHandlerAnswersARegistrationWithItself()
+    {
+        Host.Reset();
+        new GameObject("RecenterWorldHandler").AddComponent<RecenterWorldHandler_Component>();
+        var prop = new GameObject("Prop");
+        var heard = new System.Collections.Generic.List<string>();
+        prop.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        Host.Run(1);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("RegisterForRecenter", uScriptCustomEvent.SendGroup.All, prop);
+
+        Assert.Equal(new[] { "RegisterForRecenter RecenterWorldHandler" }, heard);
+    }
+
+    [Fact]
+    public void TheClosestTargetSignalledByTheTargetingNodeIsTrackedAndFaced()
+    {
+        Host.Reset();
+        var node = new GameObject("TargetingNode");
+        var target = new GameObject("Target");
+        target.transform.position = new Vector3(10f, 0f, 0f);
+        var turret = new GameObject("Turret");
+        var c = turret.AddComponent<LookAtTarget_Component>();
+        c.TargetingNode = node;
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(node, "ClosestTarget", target);
+        Host.Run(2);
+
+        Assert.Same(target, c.CurrentTarget);
+        Assert.True(Vector3.Distance(new Vector3(1f, 0f, 0f), turret.transform.forward) < 0.001f, turret.transform.forward.ToString());
+    }
+    [Fact]
+    public void TheCameraPathControllerTakesItsFocalPointAndHandlerFromSignals()
+    {
+        Host.Reset();
+        var go = new GameObject("CameraPath");
+        var c = go.AddComponent<CameraPathSplineController_Component>();
+        var focus = new GameObject("Hovercraft");
+        var handler = new GameObject("Handler");
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetFocalPoint", focus);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetSignalHandler", handler);
+
+        Assert.Same(focus, c.FocalPoint);
+        Assert.Same(handler, c.SignalWithUpdates);
+    }
 }
