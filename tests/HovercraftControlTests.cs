@@ -198,4 +198,51 @@ public class HovercraftControlTests
         Assert.Same(focus, c.FocalPoint);
         Assert.Same(handler, c.SignalWithUpdates);
     }
+    [Fact]
+    public void AHovercraftTakesItsLaunchDelayFromAFloatSignal()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraft");
+        var c = go.AddComponent<HoverCraft_Component>();
+        Host.Run(1);
+
+        new uScriptAct_SendSignalFloat().SendSignal(go, "SetLaunchDelay", 2.5f);
+
+        Assert.Equal(2.5f, c.LaunchDelay);
+    }
+
+    [Fact]
+    public void WithAGraphicsDeviceTheGameplayProjectionClampsTheShadowLightness()
+    {
+        Host.Reset();
+        SystemInfo.graphicsDeviceType = UnityEngine.Rendering.GraphicsDeviceType.Vulkan;
+        try
+        {
+            var shadowCamera = new GameObject("ShadowCamera");
+            shadowCamera.AddComponent<Camera>();
+            var c = new GameObject("Projection").AddComponent<GameplayCameraProjection_Component>();
+            c.ShadowCamera = shadowCamera;
+            c.ShadowLightness = 3f;
+
+            Host.Run(1);
+
+            Assert.Equal(1f, c.ShadowLightness);
+        }
+        finally
+        {
+            SystemInfo.graphicsDeviceType = UnityEngine.Rendering.GraphicsDeviceType.Null;
+        }
+    }
+    [Fact]
+    public void ForceControlTakesItsLaunchDelayFromAFloatSignal()
+    {
+        Host.Reset();
+        var go = new GameObject("ForceControlHovering");
+        var c = go.AddComponent<ForceControlHovering_Component>();
+        Host.Run(1);
+
+        new uScriptAct_SendSignalFloat().SendSignal(go, "SetLaunchDelay", 0.75f);
+
+        Assert.Equal(0.75f, c.LaunchDelay);
+    }
 }
