@@ -94,4 +94,41 @@ public class VoxelModellingTests
         Host.Run((int)(0.5f / Host.Step));
         Assert.Equal(Color.blue, go.GetComponent<Renderer>().material.color);
     }
+    [Fact]
+    public void VoxelManagementPaintsTheColorDisplayVoxelWithTheColorOfASetColorSignal()
+    {
+        Host.Reset();
+        var display = new GameObject("ColorDisplay");
+        var voxel = display.AddComponent<Voxel>();
+        var go = new GameObject("VoxelManagement");
+        var c = go.AddComponent<VoxelManagement_Component>();
+        c.ColorDisplayObject = display;
+        Host.Run(2);
+
+        var orange = new Color(1f, 0.5f, 0f, 1f);
+        new uScriptAct_SendSignalColor().SendSignal(go, "SetColor", orange);
+        Assert.Equal(orange, voxel.MeshColor);
+
+        new uScriptAct_SendSignalColor().SendSignal(go, "SomeOtherColor", Color.blue);
+        Assert.Equal(orange, voxel.MeshColor);
+    }
+    [Fact]
+    public void VoxelManagementIORemembersWhetherTheLastModelNamedWasTheUsersOrTheGames()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("VoxelManagementIO");
+        go.AddComponent<VoxelManagementIO_Component>();
+        Host.Run(2);
+
+        bool user;
+        new uScriptAct_SendSignalString().SendSignal(go, "SetUserModelName", "MyCraft");
+        new uScriptAct_GetPersistentDataBool().In("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Int, false, out user);
+        Assert.True(user);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "SetGameModelName", "Vanguard");
+        new uScriptAct_GetPersistentDataBool().In("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Int, true, out user);
+        Assert.False(user);
+    }
 }
