@@ -245,4 +245,18 @@ public class HovercraftControlTests
 
         Assert.Equal(0.75f, c.LaunchDelay);
     }
+    [Fact]
+    public void WithoutAGraphicsDeviceTheShadowProjectionSwitchesItsCameraOff()
+    {
+        Host.Reset();
+        SystemInfo.graphicsDeviceType = UnityEngine.Rendering.GraphicsDeviceType.Null;
+        var camera = new GameObject("ShadowCamera");
+        camera.AddComponent<Camera>();
+        var c = new GameObject("ShadowProjection").AddComponent<ShadowCameraProjection_Component>();
+        c.Camera = camera;
+
+        Host.Run(1);
+
+        Assert.False(camera.activeSelf);
+    }
 }
