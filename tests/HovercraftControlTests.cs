@@ -99,6 +99,7 @@ public class HovercraftControlTests
         Assert.Equal(new byte[] { 7, 0 }, new[] { bytes[6], bytes[7] });
         Assert.Equal(2.25f, System.BitConverter.ToSingle(bytes, 8));
     }
+
     [Fact]
     public void AxisAlignKeepsOnlyTheDominantComponentOfTheVector()
     {
@@ -149,6 +150,7 @@ public class HovercraftControlTests
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
         Assert.False(uScriptAct_SetSystemRemoteProperties.ReportAbsoluteDpadValues);
     }
+
     [Fact]
     public void TheRecenterHandlerAnswersARegistrationWithItself()
     {
@@ -182,6 +184,7 @@ public class HovercraftControlTests
         Assert.Same(target, c.CurrentTarget);
         Assert.True(Vector3.Distance(new Vector3(1f, 0f, 0f), turret.transform.forward) < 0.001f, turret.transform.forward.ToString());
     }
+
     [Fact]
     public void TheCameraPathControllerTakesItsFocalPointAndHandlerFromSignals()
     {
@@ -198,6 +201,7 @@ public class HovercraftControlTests
         Assert.Same(focus, c.FocalPoint);
         Assert.Same(handler, c.SignalWithUpdates);
     }
+
     [Fact]
     public void AHovercraftTakesItsLaunchDelayFromAFloatSignal()
     {
@@ -233,6 +237,7 @@ public class HovercraftControlTests
             SystemInfo.graphicsDeviceType = UnityEngine.Rendering.GraphicsDeviceType.Null;
         }
     }
+
     [Fact]
     public void ForceControlTakesItsLaunchDelayFromAFloatSignal()
     {
@@ -245,6 +250,7 @@ public class HovercraftControlTests
 
         Assert.Equal(0.75f, c.LaunchDelay);
     }
+
     [Fact]
     public void WithoutAGraphicsDeviceTheShadowProjectionSwitchesItsCameraOff()
     {
