@@ -187,4 +187,37 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "Near CollidersEnabled True", "Far CollidersEnabled False" }, heard);
     }
+
+    [Fact]
+    public void SpawnableNPCControllerHandsMovementAndTurningToItselfOnStart()
+    {
+        Host.Reset();
+        var agentObject = new GameObject("Agent");
+        var agent = agentObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        agent.updatePosition = true;
+        agent.updateRotation = true;
+        agent.updateUpAxis = false;
+        var go = new GameObject("NPC");
+        var c = go.AddComponent<SpawnableNPCController_Component>();
+        c.NavMeshAgent = agentObject;
+        Host.Run(3);
+
+        // The graph moves and turns the NPC itself; the agent only keeps the navmesh's up axis.
+        Assert.False(agent.updatePosition);
+        Assert.False(agent.updateRotation);
+        Assert.True(agent.updateUpAxis);
+    }
+
+    [Fact]
+    public void TrafficObjectSpawnerMakesItsInstanceIteratorsUnderItself()
+    {
+        Host.Reset();
+        var go = new GameObject("Spawner");
+        go.AddComponent<TrafficObjectSpawner_Component>();
+        Host.Run(3);
+
+        Assert.NotNull(GameObject.Find("AllocateInstanceIterator").GetComponent<uScript_ForLoop>());
+        Assert.Same(go.transform, GameObject.Find("InstanceConfigIterator").transform.parent);
+        Assert.Same(go.transform, GameObject.Find("VisibleCountIterator").transform.parent);
+    }
 }
