@@ -220,4 +220,21 @@ public class TrackTrafficTests
         Assert.Same(go.transform, GameObject.Find("InstanceConfigIterator").transform.parent);
         Assert.Same(go.transform, GameObject.Find("VisibleCountIterator").transform.parent);
     }
+
+    [Fact]
+    public void GameplayObjectAttractorConfigTellsItsChildrenTheirAttractorOnLateStart()
+    {
+        Host.Reset();
+        var attractor = new GameObject("Attractor");
+        var go = new GameObject("Pickup");
+        var c = go.AddComponent<GameplayObjectAttractorConfig_Component>();
+        c.AttractorObject = attractor;
+        var child = new GameObject("Shard");
+        child.transform.parent = go.transform;
+        var heard = new List<string>();
+        child.AddComponent<uScript_CustomEventGameObject>().OnCustomEventGameObject += (o, e) => heard.Add(e.EventName + " " + e.EventData.name);
+        Host.Run(3);
+
+        Assert.Equal(new[] { "SetAttractor Attractor" }, heard);
+    }
 }
