@@ -237,4 +237,22 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "SetAttractor Attractor" }, heard);
     }
+
+    [Fact]
+    public void ParticleManagerEventHandlingReleasesParticlesOnResetOnlyInGameplayScenes()
+    {
+        Host.Reset();
+        var go = new GameObject("Particles");
+        var c = go.AddComponent<ParticleManagerEventHandling_Component>();
+        c.MenuScene = "Shell";
+        Host.Run(1);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Arena", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+        Host.Run(2);
+        Assert.True(c.ExposedVariables.ReleaseOnReset);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Shell", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+        Host.Run(2);
+        Assert.False(c.ExposedVariables.ReleaseOnReset);
+    }
 }
