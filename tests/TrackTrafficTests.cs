@@ -255,4 +255,19 @@ public class TrackTrafficTests
         Host.Run(2);
         Assert.False(c.ExposedVariables.ReleaseOnReset);
     }
+
+    [Fact]
+    public void CoreSceneObjectManagerListensOnItsOwnerAndAsksForTheSystemsScene()
+    {
+        Host.Reset();
+        var go = new GameObject("Core");
+        var c = go.AddComponent<CoreSceneObjectManager_Component>();
+        c.Owner = go;
+        c.SystemsScene = "Systems Test";
+        Host.Run(5);
+
+        Assert.NotNull(go.GetComponent<uScript_Level>());
+        Assert.NotNull(go.GetComponent<uScript_CustomEventGameObject>());
+        Assert.Contains(Host.ScenesAskedFor, s => s.StartsWith("Systems Test"));
+    }
 }
