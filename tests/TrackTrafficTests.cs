@@ -270,4 +270,24 @@ public class TrackTrafficTests
         Assert.NotNull(go.GetComponent<uScript_CustomEventGameObject>());
         Assert.Contains(Host.ScenesAskedFor, s => s.StartsWith("Systems Test"));
     }
+
+    [Fact]
+    public void AutoLevelToTrackTiltsTheObjectToTheTrackOrientationItIsSignalled()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var body = new GameObject("Body");
+        body.transform.parent = craft.transform;
+        var c = craft.AddComponent<AutoLevelToTrack_Component>();
+        c.ObjectToOrient = body;
+        Host.Run(2);
+        // Activated, it listens for the track's orientation on the root of the object it orients.
+        new uScriptAct_SendSignalInt().SendSignal(craft, "ActivateAttackNode", 1);
+
+        var track = Quaternion.Euler(0f, 0f, 30f);
+        new uScriptAct_SendSignalQuaternion().SendSignal(craft, "TrackOrientation", track);
+        Host.Run(1);
+
+        Assert.True(Vector3.Angle(track * Vector3.up, body.transform.up) < 0.5f);
+    }
 }
