@@ -290,4 +290,32 @@ public class TrackTrafficTests
 
         Assert.True(Vector3.Angle(track * Vector3.up, body.transform.up) < 0.5f);
     }
+
+    // The halo the blinker switches by its type name.
+    public class Halo : MonoBehaviour { }
+
+    [Fact]
+    public void HaloBlinkerLightsTheRedHalosFirstAndPutsThemOutAfterTheDelay()
+    {
+        Host.Reset();
+        var red = new GameObject("Red");
+        var redHalo = red.AddComponent<Halo>();
+        var blue = new GameObject("Blue");
+        var blueHalo = blue.AddComponent<Halo>();
+        var go = new GameObject("Beacon");
+        go.SetActive(false);
+        var c = go.AddComponent<HaloBlinker_Component>();
+        c.HaloReds = new[] { red };
+        c.HaloBlues = new[] { blue };
+        c.Delay = 0.5f;
+        go.SetActive(true);
+        Host.Run(1);
+
+        Assert.True(redHalo.enabled);
+        Assert.False(blueHalo.enabled);
+        float lit = Time.time;
+        for (int i = 0; i < 500 && redHalo.enabled; i++) Host.Run(1);
+        Assert.False(redHalo.enabled);
+        Assert.InRange(Time.time - lit, 0.45f, 0.6f);
+    }
 }
