@@ -318,4 +318,22 @@ public class TrackTrafficTests
         Assert.False(redHalo.enabled);
         Assert.InRange(Time.time - lit, 0.45f, 0.6f);
     }
+
+    [Fact]
+    public void PickupPositionOverlayAnswersWhoAsksWithThePickupItWasGiven()
+    {
+        Host.Reset();
+        var go = new GameObject("Icon");
+        go.AddComponent<PickupPositionOverlay_Component>();
+        Host.Run(2);
+        var pickup = new GameObject("Pickup");
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetTarget", pickup);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetTarget", asker);
+
+        Assert.Equal(new[] { "CurrentTarget Pickup" }, heard);
+    }
 }
