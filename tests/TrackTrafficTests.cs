@@ -336,4 +336,22 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "CurrentTarget Pickup" }, heard);
     }
+
+    [Fact]
+    public void GameplayObjectTellsWhoAsksWhetherItIsActive()
+    {
+        Host.Reset();
+        var go = new GameObject("Crate");
+        go.AddComponent<GameplayObject_Component>();
+        Host.Run(2);
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetActive", asker);
+        new uScriptAct_SendSignalBool().SendSignal(go, "SetActive", true);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetActive", asker);
+
+        Assert.Equal(new[] { "GetActive False", "GetActive True" }, heard);
+    }
 }
