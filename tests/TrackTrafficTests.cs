@@ -354,4 +354,22 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "GetActive False", "GetActive True" }, heard);
     }
+
+    [Fact]
+    public void TrafficObjectControllerHandsBackThePoolRootItWasGiven()
+    {
+        Host.Reset();
+        var go = new GameObject("Car");
+        go.AddComponent<TrafficObjectController_Component>();
+        Host.Run(2);
+        var pool = new GameObject("TrafficPool");
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetPoolRoot", pool);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetPoolRoot", asker);
+
+        Assert.Equal(new[] { "PoolRoot TrafficPool" }, heard);
+    }
 }
