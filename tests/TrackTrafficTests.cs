@@ -372,4 +372,30 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "PoolRoot TrafficPool" }, heard);
     }
+
+    [Fact]
+    public void TrafficObjectDebrisFollowsWhetherItsVisualsCanBeSeen()
+    {
+        Host.Reset();
+        var visuals = new GameObject("Visuals");
+        var manager = new GameObject("Manager");
+        var heard = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var go = new GameObject("Debris");
+        go.SetActive(false);
+        var c = go.AddComponent<TrafficObjectDebris_Component>();
+        c.ExposedVariables.Visuals = visuals;
+        c.ExposedVariables.Manager = manager;
+        go.SetActive(true);
+        Host.Run(2);
+
+        visuals.SendMessage("OnBecameVisible");
+        Assert.True(c.ExposedVariables.VisualsVisible);
+        Assert.Empty(heard);
+        visuals.SendMessage("OnBecameInvisible");
+        Host.Run(2);
+        // Out of sight, the debris tells its manager it can be taken back.
+        Assert.False(c.ExposedVariables.VisualsVisible);
+        Assert.Equal(new[] { "DebrisNotVisible" }, heard);
+    }
 }
