@@ -187,4 +187,215 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "Near CollidersEnabled True", "Far CollidersEnabled False" }, heard);
     }
+
+    [Fact]
+    public void SpawnableNPCControllerHandsMovementAndTurningToItselfOnStart()
+    {
+        Host.Reset();
+        var agentObject = new GameObject("Agent");
+        var agent = agentObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        agent.updatePosition = true;
+        agent.updateRotation = true;
+        agent.updateUpAxis = false;
+        var go = new GameObject("NPC");
+        var c = go.AddComponent<SpawnableNPCController_Component>();
+        c.NavMeshAgent = agentObject;
+        Host.Run(3);
+
+        // The graph moves and turns the NPC itself; the agent only keeps the navmesh's up axis.
+        Assert.False(agent.updatePosition);
+        Assert.False(agent.updateRotation);
+        Assert.True(agent.updateUpAxis);
+    }
+
+    [Fact]
+    public void TrafficObjectSpawnerMakesItsInstanceIteratorsUnderItself()
+    {
+        Host.Reset();
+        var go = new GameObject("Spawner");
+        go.AddComponent<TrafficObjectSpawner_Component>();
+        Host.Run(3);
+
+        Assert.NotNull(GameObject.Find("AllocateInstanceIterator").GetComponent<uScript_ForLoop>());
+        Assert.Same(go.transform, GameObject.Find("InstanceConfigIterator").transform.parent);
+        Assert.Same(go.transform, GameObject.Find("VisibleCountIterator").transform.parent);
+    }
+
+    [Fact]
+    public void GameplayObjectAttractorConfigTellsItsChildrenTheirAttractorOnLateStart()
+    {
+        Host.Reset();
+        var attractor = new GameObject("Attractor");
+        var go = new GameObject("Pickup");
+        var c = go.AddComponent<GameplayObjectAttractorConfig_Component>();
+        c.AttractorObject = attractor;
+        var child = new GameObject("Shard");
+        child.transform.parent = go.transform;
+        var heard = new List<string>();
+        child.AddComponent<uScript_CustomEventGameObject>().OnCustomEventGameObject += (o, e) => heard.Add(e.EventName + " " + e.EventData.name);
+        Host.Run(3);
+
+        Assert.Equal(new[] { "SetAttractor Attractor" }, heard);
+    }
+
+    [Fact]
+    public void ParticleManagerEventHandlingReleasesParticlesOnResetOnlyInGameplayScenes()
+    {
+        Host.Reset();
+        var go = new GameObject("Particles");
+        var c = go.AddComponent<ParticleManagerEventHandling_Component>();
+        c.MenuScene = "Shell";
+        Host.Run(1);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Arena", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+        Host.Run(2);
+        Assert.True(c.ExposedVariables.ReleaseOnReset);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Shell", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+        Host.Run(2);
+        Assert.False(c.ExposedVariables.ReleaseOnReset);
+    }
+
+    [Fact]
+    public void CoreSceneObjectManagerListensOnItsOwnerAndAsksForTheSystemsScene()
+    {
+        Host.Reset();
+        var go = new GameObject("Core");
+        var c = go.AddComponent<CoreSceneObjectManager_Component>();
+        c.Owner = go;
+        c.SystemsScene = "Systems Test";
+        Host.Run(5);
+
+        Assert.NotNull(go.GetComponent<uScript_Level>());
+        Assert.NotNull(go.GetComponent<uScript_CustomEventGameObject>());
+        Assert.Contains(Host.ScenesAskedFor, s => s.StartsWith("Systems Test"));
+    }
+
+    [Fact]
+    public void AutoLevelToTrackTiltsTheObjectToTheTrackOrientationItIsSignalled()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var body = new GameObject("Body");
+        body.transform.parent = craft.transform;
+        var c = craft.AddComponent<AutoLevelToTrack_Component>();
+        c.ObjectToOrient = body;
+        Host.Run(2);
+        // Activated, it listens for the track's orientation on the root of the object it orients.
+        new uScriptAct_SendSignalInt().SendSignal(craft, "ActivateAttackNode", 1);
+
+        var track = Quaternion.Euler(0f, 0f, 30f);
+        new uScriptAct_SendSignalQuaternion().SendSignal(craft, "TrackOrientation", track);
+        Host.Run(1);
+
+        Assert.True(Vector3.Angle(track * Vector3.up, body.transform.up) < 0.5f);
+    }
+
+    // The halo the blinker switches by its type name.
+    public class Halo : MonoBehaviour { }
+
+    [Fact]
+    public void HaloBlinkerLightsTheRedHalosFirstAndPutsThemOutAfterTheDelay()
+    {
+        Host.Reset();
+        var red = new GameObject("Red");
+        var redHalo = red.AddComponent<Halo>();
+        var blue = new GameObject("Blue");
+        var blueHalo = blue.AddComponent<Halo>();
+        var go = new GameObject("Beacon");
+        go.SetActive(false);
+        var c = go.AddComponent<HaloBlinker_Component>();
+        c.HaloReds = new[] { red };
+        c.HaloBlues = new[] { blue };
+        c.Delay = 0.5f;
+        go.SetActive(true);
+        Host.Run(1);
+
+        Assert.True(redHalo.enabled);
+        Assert.False(blueHalo.enabled);
+        float lit = Time.time;
+        for (int i = 0; i < 500 && redHalo.enabled; i++) Host.Run(1);
+        Assert.False(redHalo.enabled);
+        Assert.InRange(Time.time - lit, 0.45f, 0.6f);
+    }
+
+    [Fact]
+    public void PickupPositionOverlayAnswersWhoAsksWithThePickupItWasGiven()
+    {
+        Host.Reset();
+        var go = new GameObject("Icon");
+        go.AddComponent<PickupPositionOverlay_Component>();
+        Host.Run(2);
+        var pickup = new GameObject("Pickup");
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetTarget", pickup);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetTarget", asker);
+
+        Assert.Equal(new[] { "CurrentTarget Pickup" }, heard);
+    }
+
+    [Fact]
+    public void GameplayObjectTellsWhoAsksWhetherItIsActive()
+    {
+        Host.Reset();
+        var go = new GameObject("Crate");
+        go.AddComponent<GameplayObject_Component>();
+        Host.Run(2);
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetActive", asker);
+        new uScriptAct_SendSignalBool().SendSignal(go, "SetActive", true);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetActive", asker);
+
+        Assert.Equal(new[] { "GetActive False", "GetActive True" }, heard);
+    }
+
+    [Fact]
+    public void TrafficObjectControllerHandsBackThePoolRootItWasGiven()
+    {
+        Host.Reset();
+        var go = new GameObject("Car");
+        go.AddComponent<TrafficObjectController_Component>();
+        Host.Run(2);
+        var pool = new GameObject("TrafficPool");
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetPoolRoot", pool);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetPoolRoot", asker);
+
+        Assert.Equal(new[] { "PoolRoot TrafficPool" }, heard);
+    }
+
+    [Fact]
+    public void TrafficObjectDebrisFollowsWhetherItsVisualsCanBeSeen()
+    {
+        Host.Reset();
+        var visuals = new GameObject("Visuals");
+        var manager = new GameObject("Manager");
+        var heard = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var go = new GameObject("Debris");
+        go.SetActive(false);
+        var c = go.AddComponent<TrafficObjectDebris_Component>();
+        c.ExposedVariables.Visuals = visuals;
+        c.ExposedVariables.Manager = manager;
+        go.SetActive(true);
+        Host.Run(2);
+
+        visuals.SendMessage("OnBecameVisible");
+        Assert.True(c.ExposedVariables.VisualsVisible);
+        Assert.Empty(heard);
+        visuals.SendMessage("OnBecameInvisible");
+        Host.Run(2);
+        // Out of sight, the debris tells its manager it can be taken back.
+        Assert.False(c.ExposedVariables.VisualsVisible);
+        Assert.Equal(new[] { "DebrisNotVisible" }, heard);
+    }
 }
