@@ -950,7 +950,7 @@ owner_Connection_19 = parentGameObject;
                    CoinDisplay_previous = CoinDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = CoinDisplay;
-        logic_NumberTicker_NumberTicker_41.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_41.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Stop_41()
     {
@@ -971,7 +971,7 @@ owner_Connection_19 = parentGameObject;
                    CoinDisplay_previous = CoinDisplay;
                }
                local_SetDisplay_UnityEngineGameObject = CoinDisplay;
-        logic_NumberTicker_NumberTicker_41.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_41.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Resume_41()
     {
@@ -992,7 +992,7 @@ owner_Connection_19 = parentGameObject;
                    CoinDisplay_previous = CoinDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = CoinDisplay;
-        logic_NumberTicker_NumberTicker_41.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_41.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Started_43()
     {
@@ -1026,7 +1026,7 @@ owner_Connection_19 = parentGameObject;
                    BlueprintDisplay_previous = BlueprintDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = BlueprintDisplay;
-        logic_NumberTicker_NumberTicker_43.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_43.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Stop_43()
     {
@@ -1047,7 +1047,7 @@ owner_Connection_19 = parentGameObject;
                    BlueprintDisplay_previous = BlueprintDisplay;
                }
                local_SetDisplay_UnityEngineGameObject = BlueprintDisplay;
-        logic_NumberTicker_NumberTicker_43.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_43.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Resume_43()
     {
@@ -1068,7 +1068,7 @@ owner_Connection_19 = parentGameObject;
                    BlueprintDisplay_previous = BlueprintDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = BlueprintDisplay;
-        logic_NumberTicker_NumberTicker_43.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_43.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_In_49()
     {
@@ -1251,7 +1251,7 @@ owner_Connection_19 = parentGameObject;
                    CoinDisplay_previous = CoinDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = CoinDisplay;
-        logic_NumberTicker_NumberTicker_82.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_82.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Stop_82()
     {
@@ -1272,7 +1272,7 @@ owner_Connection_19 = parentGameObject;
                    CoinDisplay_previous = CoinDisplay;
                }
                local_SetDisplay_UnityEngineGameObject = CoinDisplay;
-        logic_NumberTicker_NumberTicker_82.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_82.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Resume_82()
     {
@@ -1293,7 +1293,7 @@ owner_Connection_19 = parentGameObject;
                    CoinDisplay_previous = CoinDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = CoinDisplay;
-        logic_NumberTicker_NumberTicker_82.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_82.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_In_84()
     {
@@ -1352,7 +1352,7 @@ owner_Connection_19 = parentGameObject;
                    BlueprintDisplay_previous = BlueprintDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = BlueprintDisplay;
-        logic_NumberTicker_NumberTicker_92.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_92.Initiate(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Stop_92()
     {
@@ -1373,7 +1373,7 @@ owner_Connection_19 = parentGameObject;
                    BlueprintDisplay_previous = BlueprintDisplay;
                }
                local_SetDisplay_UnityEngineGameObject = BlueprintDisplay;
-        logic_NumberTicker_NumberTicker_92.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_92.Stop(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_Resume_92()
     {
@@ -1394,7 +1394,7 @@ owner_Connection_19 = parentGameObject;
                    BlueprintDisplay_previous = BlueprintDisplay;
                 }
                 local_SetDisplay_UnityEngineGameObject = BlueprintDisplay;
-        logic_NumberTicker_NumberTicker_92.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, out local_IncrementNumber_System_Single, out local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
+        logic_NumberTicker_NumberTicker_92.Resume(local_UseStartNum_System_Boolean, local_DetailCount_System_Boolean, local_StartNumber_System_Int32, local_EndNumber_System_Int32, ref local_IncrementNumber_System_Single, ref local_TrueInterval_System_Single, local_ScaledTickTime_System_Single, local_ScaledTrueInterval_System_Single, local_SetDisplay_UnityEngineGameObject, local_DisplayFeedback_System_Boolean);
     }
     void Relay_In_93()
     {
