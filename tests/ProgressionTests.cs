@@ -35,4 +35,30 @@ public class ProgressionTests
         Assert.Equal(5, awarded.Count);
         Assert.All(awarded, a => Assert.Equal("RarePrize PrizeAward", a));
     }
+
+    [Fact]
+    public void MarketItemPoolPutsItsPoolAwayOnceTheGraphHasStarted()
+    {
+        Host.Reset();
+        var go = new GameObject("MarketItemPool");
+        go.AddComponent<MarketItemPool_Component>();
+        Host.Run(3);
+        Assert.False(go.activeSelf);
+    }
+
+    [Fact]
+    public void GameplayPointsItemHidesItselfWhenItsTweenFinishes()
+    {
+        Host.Reset();
+        var tweeners = new GameObject("Tweeners");
+        var tween = tweeners.AddComponent<TweenTransform>();
+        tween.duration = 0.05f;
+        var go = new GameObject("PointsItem");
+        var c = go.AddComponent<GameplayPointsItem_Component>();
+        c.Tweeners = tweeners;
+        Host.Run(1);
+        Assert.True(go.activeSelf);
+        Host.Run(30);
+        Assert.False(go.activeSelf);
+    }
 }
