@@ -61,4 +61,24 @@ public class ProgressionTests
         Host.Run(30);
         Assert.False(go.activeSelf);
     }
+
+    static bool SavedBool(string key)
+    {
+        new uScriptAct_GetPersistentDataBool().In(key, "Default", default(PersistentData.DataType), false, out bool value);
+        return value;
+    }
+
+    [Fact]
+    public void GiftRemindSavesThatTheNotificationPromptWasDeclined()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("GiftRemind");
+        go.AddComponent<GiftRemind_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuClosed");
+        Assert.False(SavedBool("LocalNotifRegisterAttempted"));
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Negative");
+        Assert.True(SavedBool("LocalNotifRegisterAttempted"));
+    }
 }
