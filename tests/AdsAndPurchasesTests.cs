@@ -55,4 +55,123 @@ public class AdsAndPurchasesTests
 
         Assert.Equal(new[] { "failed rewardedVideo" }, heard);
     }
+
+    [Fact]
+    public void ARewardedVideoDoneOnANetworkIsPassedOnAsCoinsEarnedFromThatNetwork()
+    {
+        Host.Reset();
+        var manager = new GameObject("AdsManagerVideo");
+        manager.AddComponent<AdsManagerVideo_Component>();
+        var heard = new List<string>();
+        new GameObject("Shop").AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(manager, "RewardedVideoDoneSupersonic", string.Empty);
+        Host.Run(1);
+
+        Assert.Contains("EarnCoinsDone Supersonic", heard);
+        Assert.Contains(Host.Log, l => l.Contains("Ads Manager Video - Earn Coins Done: Supersonic"));
+    }
+
+    [Fact]
+    public void TheStaticAdManagerHearsThatTheMainMenuAdIsDone()
+    {
+        Host.Reset();
+        var manager = new GameObject("AdsManagerStatic");
+        manager.AddComponent<AdsManagerStatic_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(manager, "MainMenuDone", "Unity");
+        Host.Run(1);
+
+        Assert.Contains(Host.Log, l => l.Contains("Ads Manager Static - Main Menu Done: Unity"));
+        Assert.DoesNotContain(Host.Log, l => l.Contains("Game Summary Done"));
+    }
+
+    [Fact]
+    public void AdPriorityOverridesReportOnlyTheCollectionThatHasNoPriorityKeys()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        new uScriptAct_SetPersistentDataString().In("Unity", "AdPriorityStatic", (PersistentData.DataType)0, "1");
+        new GameObject("AdPriorityOverrides").AddComponent<AdPriorityOverrides_Component>();
+
+        Host.Run(3);
+
+        Assert.Contains("Ad Priority Override - No string keys found for ad priority collection: AdPriorityVideo", Host.Log);
+        Assert.DoesNotContain(Host.Log, l => l.Contains("collection: AdPriorityStatic"));
+    }
+
+    [Fact]
+    public void TheCrossPromotionOpensTheAddressSetForThePromotionPicked()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        foreach (var platform in new[] { "iOS", "Google", "Amazon", "Win" })
+        {
+            new uScriptAct_SetPersistentDataString().In("CrossPromo1" + platform, "Settings", (PersistentData.DataType)1, "https://example.com/promo-one");
+            new uScriptAct_SetPersistentDataString().In("CrossPromo2" + platform, "Settings", (PersistentData.DataType)1, "https://example.com/promo-two");
+        }
+        var promo = new GameObject("CrossPromoSystem").AddComponent<CrossPromoSystem_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(promo.gameObject, "CrossPromo2");
+        Host.Run(1);
+
+        Assert.Equal(new[] { "https://example.com/promo-two" }, Application.OpenedUrls);
+    }
+
+    [Fact]
+    public void OpeningTheMenuAsksForAnAdAtOnceUnlessTheModelChanged()
+    {
+        Host.Reset();
+        var menu = new GameObject("MainMenu");
+        var signal = new GameObject("MainMenuAdSignal").AddComponent<MainMenuAdSignal_Component>();
+        signal.MainMenuObj = menu;
+        signal.ModelChanged = true;
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(menu, "MenuOpened");
+        Host.Run(1);
+        Assert.DoesNotContain("AD IMMEDIATE", Host.Log);
+
+        signal.ModelChanged = false;
+        new uScriptAct_SendSignal().SendSignal(menu, "MenuOpened");
+        Host.Run(1);
+
+        Assert.Contains("AD IMMEDIATE", Host.Log);
+    }
+
+    [Fact]
+    public void PlayingTheExtraVideoHidesItsButton()
+    {
+        Host.Reset();
+        var button = new GameObject("ExtraVidButton");
+        var extra = new GameObject("ExtraVid").AddComponent<ExtraVid_Component>();
+        extra.ExtraVidButton = button;
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(extra.gameObject, "PlayExtraVid");
+        Host.Run(1);
+
+        Assert.False(button.activeSelf);
+    }
+
+    [Fact]
+    public void AnAdPriorityCollectionWithoutKeysIsReportedAndPicksNoCompany()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var priority = new GameObject("AdsPrioritySystem").AddComponent<AdsPrioritySystem_Component>();
+        var none = new List<string>();
+        priority.ExposedVariables.None += (o, e) => none.Add(e.Ad_Company);
+        Host.Run(2);
+
+        priority.ExposedVariables.Get_Video_Priority("AdPriorityVideo", "AdVideoFallback", "AdReducedVideo", null);
+        Host.Run(1);
+
+        Assert.Contains(Host.Log, l => l.StartsWith("Ad Priority System - No string keys found for ad priority collection"));
+        Assert.Single(none);
+    }
 }

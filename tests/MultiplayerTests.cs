@@ -98,4 +98,53 @@ public class MultiplayerTests
         Host.Run(2);
         Assert.Equal(new byte[] { 7, 8 }, received);
     }
+
+    [Fact]
+    public void TheServerAsksForItsShellSceneWhenItStarts()
+    {
+        Host.Reset();
+        var init = new GameObject("ServerInit").AddComponent<ServerInit_Component>();
+        init.LoadingScene = "Server Lobby";
+
+        Host.Run(2);
+
+        Assert.Equal(new[] { "Server Lobby" }, Host.ScenesAskedFor);
+    }
+
+    [Fact]
+    public void EnablingTheServerHudShowsTheServerElementsAndHidesTheClientOnes()
+    {
+        Host.Reset();
+        var serverRoot = new GameObject("ServerElements");
+        serverRoot.SetActive(false);
+        var clientPanel = new GameObject("ClientPanel");
+        var hud = new GameObject("ServerGamplayHUD").AddComponent<ServerGamplayHUD_Component>();
+        hud.ServerElementRoot = serverRoot;
+        hud.ClientElementsToDisable = new[] { clientPanel };
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(hud.gameObject, "SomethingElse");
+        Host.Run(1);
+        Assert.False(serverRoot.activeSelf);
+
+        new uScriptAct_SendSignal().SendSignal(hud.gameObject, "EnableServerHUD");
+        Host.Run(1);
+
+        Assert.True(serverRoot.activeSelf);
+        Assert.False(clientPanel.activeSelf);
+    }
+
+    [Fact]
+    public void ThePreGameLobbyShowsTheStatusItIsSent()
+    {
+        Host.Reset();
+        var status = new GameObject("Status").AddComponent<UILabel>();
+        var lobby = new GameObject("PreGameLobby").AddComponent<PreGameLobby_Component>();
+        lobby.StatusLabel = status.gameObject;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(lobby.gameObject, "SetStatusString", "Match Waiting");
+        Host.Run(1);
+
+        Assert.Equal("Match Waiting", status.text);
+    }
 }
