@@ -81,4 +81,47 @@ public class ProgressionTests
         new uScriptAct_SendSignal().SendSignal(go, "PopUp Negative");
         Assert.True(SavedBool("LocalNotifRegisterAttempted"));
     }
+
+    static PrizeMoveOwned_Component OwnedPrize(GameObject prize, GameObject disabledList, int needed)
+    {
+        prize.SetActive(false);
+        var c = prize.AddComponent<PrizeMoveOwned_Component>();
+        c.ExposedVariables.Key = "PrizeOwned";
+        c.ExposedVariables.Collection = "Default";
+        c.ExposedVariables.DataType = PersistentData.DataType.Persistent;
+        c.ExposedVariables.DisabledList = disabledList;
+        c.EqualOrGreaterQTY = needed;
+        c.ListenerInt = new GameObject("ListenerInt");
+        return c;
+    }
+
+    [Fact]
+    public void PrizeMoveOwnedMovesAPrizeOwnedOftenEnoughToTheDisabledList()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("PrizeOwned", "Default", PersistentData.DataType.Persistent, 2);
+        var disabled = new GameObject("DisabledList");
+        var owned = new GameObject("OwnedPrize");
+        var rare = new GameObject("RarePrize");
+        OwnedPrize(owned, disabled, 2);
+        OwnedPrize(rare, disabled, 3);
+        owned.SetActive(true);
+        rare.SetActive(true);
+        Host.Run(1);
+        Assert.Same(disabled.transform, owned.transform.parent);
+        Assert.Null(rare.transform.parent);
+    }
+
+    [Fact]
+    public void PrizeMoveOwnedLogsWhenNoDisabledListIsConnected()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var prize = new GameObject("LonePrize");
+        OwnedPrize(prize, null, 1);
+        prize.SetActive(true);
+        Host.Run(1);
+        Assert.Contains(Host.Log, l => l.Contains("DISABLED LIST NOT CONNECTED: LonePrize"));
+    }
 }
