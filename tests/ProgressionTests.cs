@@ -124,4 +124,17 @@ public class ProgressionTests
         Host.Run(1);
         Assert.Contains(Host.Log, l => l.Contains("DISABLED LIST NOT CONNECTED: LonePrize"));
     }
+
+    [Fact]
+    public void GarageMenuItemKeepsTheFileNameItIsSent()
+    {
+        Host.Reset();
+        var go = new GameObject("GarageMenuItem");
+        var c = go.AddComponent<GarageMenuItem_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(go, "FocusItem", "Ignored");
+        Assert.Equal("", c.CurrentFileName);
+        new uScriptAct_SendSignalString().SendSignal(go, "SetFileName", "Viper_03");
+        Assert.Equal("Viper_03", c.CurrentFileName);
+    }
 }
