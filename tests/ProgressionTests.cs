@@ -35,4 +35,106 @@ public class ProgressionTests
         Assert.Equal(5, awarded.Count);
         Assert.All(awarded, a => Assert.Equal("RarePrize PrizeAward", a));
     }
+
+    [Fact]
+    public void MarketItemPoolPutsItsPoolAwayOnceTheGraphHasStarted()
+    {
+        Host.Reset();
+        var go = new GameObject("MarketItemPool");
+        go.AddComponent<MarketItemPool_Component>();
+        Host.Run(3);
+        Assert.False(go.activeSelf);
+    }
+
+    [Fact]
+    public void GameplayPointsItemHidesItselfWhenItsTweenFinishes()
+    {
+        Host.Reset();
+        var tweeners = new GameObject("Tweeners");
+        var tween = tweeners.AddComponent<TweenTransform>();
+        tween.duration = 0.05f;
+        var go = new GameObject("PointsItem");
+        var c = go.AddComponent<GameplayPointsItem_Component>();
+        c.Tweeners = tweeners;
+        Host.Run(1);
+        Assert.True(go.activeSelf);
+        Host.Run(30);
+        Assert.False(go.activeSelf);
+    }
+
+    static bool SavedBool(string key)
+    {
+        new uScriptAct_GetPersistentDataBool().In(key, "Default", default(PersistentData.DataType), false, out bool value);
+        return value;
+    }
+
+    [Fact]
+    public void GiftRemindSavesThatTheNotificationPromptWasDeclined()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("GiftRemind");
+        go.AddComponent<GiftRemind_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuClosed");
+        Assert.False(SavedBool("LocalNotifRegisterAttempted"));
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Negative");
+        Assert.True(SavedBool("LocalNotifRegisterAttempted"));
+    }
+
+    static PrizeMoveOwned_Component OwnedPrize(GameObject prize, GameObject disabledList, int needed)
+    {
+        prize.SetActive(false);
+        var c = prize.AddComponent<PrizeMoveOwned_Component>();
+        c.ExposedVariables.Key = "PrizeOwned";
+        c.ExposedVariables.Collection = "Default";
+        c.ExposedVariables.DataType = PersistentData.DataType.Persistent;
+        c.ExposedVariables.DisabledList = disabledList;
+        c.EqualOrGreaterQTY = needed;
+        c.ListenerInt = new GameObject("ListenerInt");
+        return c;
+    }
+
+    [Fact]
+    public void PrizeMoveOwnedMovesAPrizeOwnedOftenEnoughToTheDisabledList()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("PrizeOwned", "Default", PersistentData.DataType.Persistent, 2);
+        var disabled = new GameObject("DisabledList");
+        var owned = new GameObject("OwnedPrize");
+        var rare = new GameObject("RarePrize");
+        OwnedPrize(owned, disabled, 2);
+        OwnedPrize(rare, disabled, 3);
+        owned.SetActive(true);
+        rare.SetActive(true);
+        Host.Run(1);
+        Assert.Same(disabled.transform, owned.transform.parent);
+        Assert.Null(rare.transform.parent);
+    }
+
+    [Fact]
+    public void PrizeMoveOwnedLogsWhenNoDisabledListIsConnected()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var prize = new GameObject("LonePrize");
+        OwnedPrize(prize, null, 1);
+        prize.SetActive(true);
+        Host.Run(1);
+        Assert.Contains(Host.Log, l => l.Contains("DISABLED LIST NOT CONNECTED: LonePrize"));
+    }
+
+    [Fact]
+    public void GarageMenuItemKeepsTheFileNameItIsSent()
+    {
+        Host.Reset();
+        var go = new GameObject("GarageMenuItem");
+        var c = go.AddComponent<GarageMenuItem_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(go, "FocusItem", "Ignored");
+        Assert.Equal("", c.CurrentFileName);
+        new uScriptAct_SendSignalString().SendSignal(go, "SetFileName", "Viper_03");
+        Assert.Equal("Viper_03", c.CurrentFileName);
+    }
 }
