@@ -74,7 +74,7 @@ public partial class SoundManager : uScriptLogic
       local_AudioClip_UnityEngine_AudioClip = MusicGameplay;
 
        //   SetAudioClip AudioClip Out UnityEngine.AudioClip Clip
-      logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_158.In(local_AudioClip_UnityEngine_AudioClip, ref local_Clip_UnityEngine_AudioClip);
+      logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_158.In(local_AudioClip_UnityEngine_AudioClip, out local_Clip_UnityEngine_AudioClip);
 
        //   set Variable UnityEngine.AudioClip NextTrack = Variable UnityEngine.AudioClip Clip
       local_NextTrack_UnityEngine_AudioClip = local_Clip_UnityEngine_AudioClip;
@@ -97,7 +97,7 @@ public partial class SoundManager : uScriptLogic
       local_AudioClip_UnityEngine_AudioClip = MusicGame;
 
        //   SetAudioClip AudioClip Out UnityEngine.AudioClip Clip
-      logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_159.In(local_AudioClip_UnityEngine_AudioClip, ref local_Clip_UnityEngine_AudioClip);
+      logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_159.In(local_AudioClip_UnityEngine_AudioClip, out local_Clip_UnityEngine_AudioClip);
 
        //   set Variable UnityEngine.AudioClip NextTrack = Variable UnityEngine.AudioClip Clip
       local_NextTrack_UnityEngine_AudioClip = local_Clip_UnityEngine_AudioClip;
@@ -1051,4 +1051,115 @@ public partial class SoundManager : uScriptLogic
       logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_231.Play(local_to_UnityEngine_GameObject, local_AudioClip_UnityEngine_AudioClip);
    }
 
+   private void Instance_EqualToTargetEvent_197(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_197 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_197 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_197 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_197();
+   }
+
+   private void Instance_GreaterThanTargetEvent_197(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_197 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_197 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_197 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_197();
+   }
+
+   private void Instance_LessThanTargetEvent_197(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_197 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_197 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_197 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_197();
+   }
+
+   private void Instance_ModificationEvent_197(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_197 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_197 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_197 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_197();
+   }
+
+   private void Instance_EqualToTargetEvent_215(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_215 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_215 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_215 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_215();
+   }
+
+   private void Instance_GreaterThanTargetEvent_215(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_215 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_215 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_215 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_215();
+   }
+
+   private void Instance_LessThanTargetEvent_215(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_215 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_215 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_215 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_215();
+   }
+
+   private void Instance_ModificationEvent_215(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_215 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_215 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_215 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_215();
+   }
+
+   private void Instance_EqualToTargetEvent_225(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_225 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_225 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_225 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_225();
+   }
+
+   private void Instance_GreaterThanTargetEvent_225(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_225 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_225 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_225 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_225();
+   }
+
+   private void Instance_LessThanTargetEvent_225(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_225 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_225 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_225 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_225();
+   }
+
+   private void Instance_ModificationEvent_225(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_225 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_225 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_225 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_225();
+   }
+
+   private void Instance_EqualToTargetEvent_242(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_242 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_242 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_242 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_242();
+   }
+
+   private void Instance_GreaterThanTargetEvent_242(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_242 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_242 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_242 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_242();
+   }
+
+   private void Instance_LessThanTargetEvent_242(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_242 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_242 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_242 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_242();
+   }
+
+   private void Instance_ModificationEvent_242(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_242 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_242 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_242 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_242();
+   }
 }

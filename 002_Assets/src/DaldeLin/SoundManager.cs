@@ -1,12 +1,8 @@
 using System;
 using UnityEngine;
-using ProBuilder2.Common;
 using UnityEngine.Networking;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled", "")]
-[System.Serializable]
 public partial class SoundManager : uScriptLogic
 {
     private GameObject parentGameObject;

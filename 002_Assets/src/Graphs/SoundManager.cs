@@ -1,6 +1,4 @@
 using System;
-using AnimationOrTween;
-using ProBuilder2.Common;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -239,7 +239,7 @@ public partial class SoundManager : uScriptLogic {
     bool local_Default_System_Boolean = (bool) false;
     bool local_Value_System_Boolean = (bool) false;
     local_Key_System_String = local_120_System_String;
-    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119.In( local_Key_System_String, local_In_System_String, out local_Value_System_Boolean, local_Default_System_Boolean, local_As_PersistentData_DataType );
+    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119.In( local_Key_System_String, local_In_System_String, local_As_PersistentData_DataType, local_Default_System_Boolean, out local_Value_System_Boolean );
     local_MusicOff__System_Boolean = local_Value_System_Boolean;
     {
       bool test = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_119.Out;
@@ -268,7 +268,7 @@ public partial class SoundManager : uScriptLogic {
     bool local_Default_System_Boolean = (bool) false;
     bool local_Value_System_Boolean = (bool) false;
     local_Key_System_String = local_124_System_String;
-    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123.In( local_Key_System_String, local_In_System_String, out local_Value_System_Boolean, local_Default_System_Boolean, local_As_PersistentData_DataType );
+    logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123.In( local_Key_System_String, local_In_System_String, local_As_PersistentData_DataType, local_Default_System_Boolean, out local_Value_System_Boolean );
     local_SFXOff__System_Boolean = local_Value_System_Boolean;
     {
       bool test = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123.Out;

@@ -1175,4 +1175,431 @@ listener.GreaterThanTargetEvent += Instance_GreaterThanTargetEvent_131;
 }
 
 }
+
+   private void Instance_EqualToTargetEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_131 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_131();
+   }
+
+   private void Instance_GreaterThanTargetEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_131 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_131();
+   }
+
+   private void Instance_LessThanTargetEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_131 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_131();
+   }
+
+   private void Instance_EqualToTargetEvent_147(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_147 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_147 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_147 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_147();
+   }
+
+   private void Instance_GreaterThanTargetEvent_147(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_147 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_147 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_147 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_147();
+   }
+
+   private void Instance_LessThanTargetEvent_147(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_147 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_147 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_147 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_147();
+   }
+
+   private void Instance_ModificationEvent_147(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_147 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_147 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_147 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_147();
+   }
+
+   private void Instance_EqualToTargetEvent_254(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_254 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_254 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_254 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_254();
+   }
+
+   private void Instance_GreaterThanTargetEvent_254(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_254 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_254 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_254 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_254();
+   }
+
+   private void Instance_LessThanTargetEvent_254(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_254 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_254 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_254 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_254();
+   }
+
+   private void Instance_ModificationEvent_254(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_254 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_254 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_254 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_254();
+   }
+
+   private void Instance_EqualToTargetEvent_255(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_255 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_255 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_255 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_255();
+   }
+
+   private void Instance_GreaterThanTargetEvent_255(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_255 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_255 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_255 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_255();
+   }
+
+   private void Instance_LessThanTargetEvent_255(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_255 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_255 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_255 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_255();
+   }
+
+   private void Instance_ModificationEvent_255(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_255 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_255 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_255 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_255();
+   }
+
+   private void Instance_EqualToTargetEvent_282(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_282 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_282 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_282 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_282();
+   }
+
+   private void Instance_GreaterThanTargetEvent_282(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_282 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_282 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_282 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_282();
+   }
+
+   private void Instance_LessThanTargetEvent_282(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_282 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_282 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_282 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_282();
+   }
+
+   private void Instance_ModificationEvent_282(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_282 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_282 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_282 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_282();
+   }
+
+   private void Instance_EqualToTargetEvent_293(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_293 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_293 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_293 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_293();
+   }
+
+   private void Instance_GreaterThanTargetEvent_293(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_293 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_293 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_293 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_293();
+   }
+
+   private void Instance_LessThanTargetEvent_293(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_293 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_293 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_293 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_293();
+   }
+
+   private void Instance_ModificationEvent_293(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_293 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_293 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_293 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_293();
+   }
+
+   private void Instance_EqualToTargetEvent_300(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_300 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_300 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_300 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_300();
+   }
+
+   private void Instance_GreaterThanTargetEvent_300(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_300 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_300 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_300 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_300();
+   }
+
+   private void Instance_LessThanTargetEvent_300(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_300 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_300 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_300 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_300();
+   }
+
+   private void Instance_ModificationEvent_300(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_300 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_300 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_300 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_300();
+   }
+
+   private void Instance_EqualToTargetEvent_310(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_310 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_310 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_310 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_310();
+   }
+
+   private void Instance_GreaterThanTargetEvent_310(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_310 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_310 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_310 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_310();
+   }
+
+   private void Instance_LessThanTargetEvent_310(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_310 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_310 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_310 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_310();
+   }
+
+   private void Instance_ModificationEvent_310(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_310 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_310 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_310 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_310();
+   }
+
+   private void Instance_EqualToTargetEvent_327(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_327 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_327 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_327 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_327();
+   }
+
+   private void Instance_GreaterThanTargetEvent_327(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_327 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_327 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_327 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_327();
+   }
+
+   private void Instance_LessThanTargetEvent_327(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_327 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_327 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_327 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_327();
+   }
+
+   private void Instance_ModificationEvent_327(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_327 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_327 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_327 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_327();
+   }
+
+   private void Instance_EqualToTargetEvent_341(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_341 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_341 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_341 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_341();
+   }
+
+   private void Instance_GreaterThanTargetEvent_341(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_341 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_341 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_341 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_341();
+   }
+
+   private void Instance_LessThanTargetEvent_341(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_341 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_341 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_341 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_341();
+   }
+
+   private void Instance_ModificationEvent_341(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_341 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_341 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_341 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_341();
+   }
+
+   private void Instance_EqualToTargetEvent_481(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_481 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_481 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_481 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_481();
+   }
+
+   private void Instance_GreaterThanTargetEvent_481(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_481 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_481 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_481 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_481();
+   }
+
+   private void Instance_LessThanTargetEvent_481(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_481 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_481 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_481 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_481();
+   }
+
+   private void Instance_ModificationEvent_481(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_481 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_481 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_481 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_481();
+   }
+
+   private void Instance_EqualToTargetEvent_495(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_495 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_495 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_495 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_495();
+   }
+
+   private void Instance_GreaterThanTargetEvent_495(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_495 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_495 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_495 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_495();
+   }
+
+   private void Instance_LessThanTargetEvent_495(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_495 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_495 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_495 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_495();
+   }
+
+   private void Instance_ModificationEvent_495(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_495 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_495 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_495 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_495();
+   }
+
+   private void Instance_EqualToTargetEvent_516(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_516 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_516 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_516 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_516();
+   }
+
+   private void Instance_GreaterThanTargetEvent_516(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_516 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_516 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_516 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_516();
+   }
+
+   private void Instance_LessThanTargetEvent_516(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_516 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_516 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_516 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_516();
+   }
+
+   private void Instance_ModificationEvent_516(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_516 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_516 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_516 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_516();
+   }
+
+   private void Instance_EqualToTargetEvent_533(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_533 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_533 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_533 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_533();
+   }
+
+   private void Instance_GreaterThanTargetEvent_533(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_533 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_533 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_533 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_533();
+   }
+
+   private void Instance_LessThanTargetEvent_533(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_533 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_533 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_533 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_533();
+   }
+
+   private void Instance_ModificationEvent_533(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_533 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_533 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_533 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_533();
+   }
+
+   private void Instance_EqualToTargetEvent_552(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_552 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_552 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_552 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_552();
+   }
+
+   private void Instance_GreaterThanTargetEvent_552(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_552 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_552 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_552 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_552();
+   }
+
+   private void Instance_LessThanTargetEvent_552(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_552 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_552 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_552 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_552();
+   }
+
+   private void Instance_ModificationEvent_552(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_552 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_552 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_552 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_552();
+   }
+
+   private void Instance_EqualToTargetEvent_560(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_560 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_560 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_560 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_560();
+   }
+
+   private void Instance_ModificationEvent_560(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_560 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_560 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_560 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_560();
+   }
 }

@@ -752,4 +752,144 @@ public partial class SoundManager : uScriptLogic
         }
 
     #endregion
+
+   private void Instance_EqualToTargetEvent_349(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_349 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_349 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_349 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_349();
+   }
+
+   private void Instance_GreaterThanTargetEvent_349(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_349 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_349 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_349 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_349();
+   }
+
+   private void Instance_LessThanTargetEvent_349(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_349 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_349 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_349 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_349();
+   }
+
+   private void Instance_ModificationEvent_349(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_349 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_349 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_349 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_349();
+   }
+
+   private void Instance_EqualToTargetEvent_361(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_361 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_361 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_361 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_361();
+   }
+
+   private void Instance_GreaterThanTargetEvent_361(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_361 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_361 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_361 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_361();
+   }
+
+   private void Instance_LessThanTargetEvent_361(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_361 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_361 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_361 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_361();
+   }
+
+   private void Instance_ModificationEvent_361(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_361 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_361 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_361 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_361();
+   }
+
+   private void Instance_EqualToTargetEvent_378(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_378 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_378 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_378 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_378();
+   }
+
+   private void Instance_GreaterThanTargetEvent_378(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_378 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_378 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_378 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_378();
+   }
+
+   private void Instance_LessThanTargetEvent_378(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_378 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_378 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_378 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_378();
+   }
+
+   private void Instance_ModificationEvent_378(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_378 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_378 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_378 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_378();
+   }
+
+   private void Instance_EqualToTargetEvent_394(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_394 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_394 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_394 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_394();
+   }
+
+   private void Instance_GreaterThanTargetEvent_394(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_394 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_394 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_394 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_394();
+   }
+
+   private void Instance_LessThanTargetEvent_394(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_394 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_394 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_394 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_394();
+   }
+
+   private void Instance_ModificationEvent_394(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_394 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_394 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_394 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_394();
+   }
+
+   private void Instance_EqualToTargetEvent_406(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_406 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_406 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_406 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_406();
+   }
+
+   private void Instance_GreaterThanTargetEvent_406(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_406 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_406 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_406 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_406();
+   }
+
+   private void Instance_LessThanTargetEvent_406(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_406 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_406 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_406 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_406();
+   }
+
+   private void Instance_ModificationEvent_406(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_406 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_406 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_406 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_406();
+   }
 }

@@ -4,9 +4,6 @@ using System;
 /// <summary>
 /// Main Sound manager.
 /// </summary>
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class SoundManager : uScriptLogic
 {
 			private System.String local_110_System_String = "HoverStart";

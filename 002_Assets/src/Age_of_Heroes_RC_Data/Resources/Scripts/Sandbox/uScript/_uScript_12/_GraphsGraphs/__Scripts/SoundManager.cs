@@ -1,6 +1,5 @@
 using System;
 
-using uScriptRuntime;
 using UnityEngine;
 
 public partial class SoundManager : uScriptLogic
@@ -559,13 +558,13 @@ public partial class SoundManager : uScriptLogic
    {
       System.String local_409_System_String = (System.String) "";
       System.String local_413_System_String = (System.String) "Default";
-      CoreData.PersistentData.DataType local_416_CoreData_PersistentData_DataType = (CoreData.PersistentData.DataType) CoreData.PersistentData.DataType.Unknown;
+      PersistentData.DataType local_416_CoreData_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Unknown;
       System.Boolean local_419_System_Boolean = (System.Boolean) false;
       System.Boolean local_469_System_Boolean = (System.Boolean) false;
 
       local_409_System_String = (System.String) local_467_System_String;
 
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_465.In(local_409_System_String, local_413_System_String, out local_416_CoreData_PersistentData_DataType, local_419_System_Boolean, out local_469_System_Boolean);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_465.In(local_409_System_String, local_413_System_String, local_416_CoreData_PersistentData_DataType, local_419_System_Boolean, out local_469_System_Boolean);
       local_SFXOff__System_Boolean = (System.Boolean) local_469_System_Boolean;
    }
 
@@ -669,4 +668,143 @@ public partial class SoundManager : uScriptLogic
       logic_uScriptAct_PlayAudioSourceSingleArgument_uScriptAct_PlayAudioSourceSingleArgument_472.Stop( local_480_UnityEngine_GameObject, local_483_UnityEngine_AudioClip );;
    }
 
+   private void Instance_EqualToTargetEvent_409(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_409 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_409 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_409 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_EqualToTargetEvent_409();
+   }
+
+   private void Instance_GreaterThanTargetEvent_409(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_409 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_409 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_409 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_409();
+   }
+
+   private void Instance_LessThanTargetEvent_409(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_409 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_409 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_409 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_LessThanTargetEvent_409();
+   }
+
+   private void Instance_ModificationEvent_409(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_409 = ((PersistentDataEventArgs<bool>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_409 = ((PersistentDataEventArgs<bool>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_409 = ((PersistentDataEventArgs<bool>)e).CurrentValue;
+      Relay_ModificationEvent_409();
+   }
+
+   private void Instance_EqualToTargetEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_426 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_426 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_426 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_426();
+   }
+
+   private void Instance_GreaterThanTargetEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_426 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_426 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_426 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_426();
+   }
+
+   private void Instance_LessThanTargetEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_426 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_426 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_426 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_426();
+   }
+
+   private void Instance_ModificationEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_426 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_426 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_426 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_426();
+   }
+
+   private void Instance_EqualToTargetEvent_444(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_444 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_444();
+   }
+
+   private void Instance_GreaterThanTargetEvent_444(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_444 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_444();
+   }
+
+   private void Instance_LessThanTargetEvent_444(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_444 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_444();
+   }
+
+   private void Instance_ModificationEvent_444(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_444 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_444();
+   }
+
+   private void Instance_EqualToTargetEvent_456(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_456 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_456 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_456 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_456();
+   }
+
+   private void Instance_GreaterThanTargetEvent_456(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_456 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_456 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_456 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_456();
+   }
+
+   private void Instance_LessThanTargetEvent_456(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_456 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_456 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_456 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_456();
+   }
+
+   private void Instance_ModificationEvent_456(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_456 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_456 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_456 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_456();
+   }
+
+   private void Instance_EqualToTargetEvent_473(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_473 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_473 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_473 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_EqualToTargetEvent_473();
+   }
+
+   private void Instance_GreaterThanTargetEvent_473(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_473 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_473 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_473 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_GreaterThanTargetEvent_473();
+   }
+
+   private void Instance_LessThanTargetEvent_473(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_473 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_473 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_473 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_LessThanTargetEvent_473();
+   }
+
+   private void Instance_ModificationEvent_473(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) {
+      event_UnityEngine_GameObject_Key_473 = ((PersistentDataEventArgs<int>)e).Key;
+      event_UnityEngine_GameObject_PreviousValue_473 = ((PersistentDataEventArgs<int>)e).PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_473 = ((PersistentDataEventArgs<int>)e).CurrentValue;
+      Relay_ModificationEvent_473();
+   }
 }
