@@ -511,4 +511,22 @@ public partial class TutorialSystem : uScriptLogic
       event_UnityEngine_GameObject_Signal_458 = e.Signal;
       Relay_OnReceiveSignal_458();
    }
+
+   CoreSceneObjectSearch logic_CoreSceneObjectSearch_CoreSceneObjectSearch_17 = new CoreSceneObjectSearch( );
+   CoreSceneObjectSearch logic_CoreSceneObjectSearch_CoreSceneObjectSearch_23 = new CoreSceneObjectSearch( );
+   CoreSceneObjectSearch logic_CoreSceneObjectSearch_CoreSceneObjectSearch_38 = new CoreSceneObjectSearch( );
+   CoreSceneObjectSearch logic_CoreSceneObjectSearch_CoreSceneObjectSearch_60 = new CoreSceneObjectSearch( );
+   GetFocusNavigationActive logic_GetFocusNavigationActive_GetFocusNavigationActive_677 = new GetFocusNavigationActive( );
+   GetFocusNavigationActive logic_GetFocusNavigationActive_GetFocusNavigationActive_686 = new GetFocusNavigationActive( );
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_460 = new uScriptAct_Toggle( );
+   uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_610 = new uScriptCon_SequentialGate3Way( );
+   uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_158 = new uScript_GraphEvents( );
+
+   private System.String event_UnityEngine_GameObject_Signal_8 = "";
+
+   void Relay_DrivenDelay_1796()
+   {
+      float delay_drivenTime_1796 = (float)0;
+      logic_uScriptAct_Delay_DrivenDelay_1796 = logic_uScriptAct_Delay_uScriptAct_Delay_1796.DrivenDelay( out delay_drivenTime_1796 );
+   }
 }

@@ -675,4 +675,36 @@ int local_TGroup_System_Int32_1_previous = System.Int32.MinValue;
 	}
 }
 
-    }
+   string local_153_System_String = "";
+   string local_157_System_String = "";
+   string local_160_System_String = "";
+   float local_162_System_Single = (float) 0;
+   float local_174_System_Single = (float) 0;
+   string local_182_System_String = "";
+   string local_188_System_String = "";
+   string local_BaseModel_System_String = "";
+   string local_Key_System_String = "";
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_163 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_170 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_199 = new uScriptAct_Delay( );
+   uScriptAct_IsActive logic_uScriptAct_IsActive_uScriptAct_IsActive_191 = new uScriptAct_IsActive( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_165 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_194 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_197 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_201 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_179 = new uScriptAct_SendSignal( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_147 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_164 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_168 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_195 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_159 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_161 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataListenerTargetProperties logic_uScriptAct_SetPersistentDataListenerTargetProperties_uScriptAct_SetPersistentDataListenerTargetProperties_154 = new uScriptAct_SetPersistentDataListenerTargetProperties( );
+   uScriptAct_SetPersistentDataListenerTargetProperties logic_uScriptAct_SetPersistentDataListenerTargetProperties_uScriptAct_SetPersistentDataListenerTargetProperties_181 = new uScriptAct_SetPersistentDataListenerTargetProperties( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_148 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_176 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_204 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_190 = new uScriptCon_CompareString( );
+
+   private System.String event_UnityEngine_GameObject_Key_184 = "";
+}

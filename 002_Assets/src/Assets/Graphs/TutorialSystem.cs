@@ -4,9 +4,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
-using ProBuilder2.Common;
-using ProBuilder2.MeshOps;
-using ProBuilder2.Interface;
 using Random = UnityEngine.Random;
 
 

@@ -1061,4 +1061,35 @@ public partial class TutorialSystem : uScriptLogic
         }
         Relay_In_385();
     }
+
+   float local_329_System_Single = (float) 0;
+   float local_331_System_Single = (float) 0;
+   string local_352_System_String = "";
+   float local_358_System_Single = (float) 0;
+   float local_359_System_Single = (float) 0;
+   string local_367_System_String = "";
+   string local_376_System_String = "";
+   string local_378_System_String = "";
+   string local_SpawningEnabled_System_String = "";
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_334 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_337 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_357 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_362 = new uScriptAct_Delay( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_330 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_361 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_380 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_369 = new uScriptAct_SendSignal( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_372 = new uScriptAct_SendSignal( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_375 = new uScriptAct_SendSignal( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_332 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_335 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_346 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_360 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_379 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataListenerTargetProperties logic_uScriptAct_SetPersistentDataListenerTargetProperties_uScriptAct_SetPersistentDataListenerTargetProperties_366 = new uScriptAct_SetPersistentDataListenerTargetProperties( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_336 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_343 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_353 = new uScriptCon_CompareString( );
+
+   private System.String event_UnityEngine_GameObject_Key_356 = "";
 }

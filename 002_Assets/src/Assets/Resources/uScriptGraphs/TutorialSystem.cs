@@ -916,4 +916,46 @@ public partial class TutorialSystem : uScriptLogic
         }
         
     }
+
+   float local_103_System_Single = (float) 0;
+   string local_63_System_String = "";
+   string local_72_System_String = "";
+   string local_75_System_String = "";
+   string local_92_System_String = "";
+   string local_Configure_System_String = "";
+   string local_CoreChanged_System_String = "";
+   string local_CoreWillChange_System_String = "";
+   string local_CurrentInstance_System_String = "";
+   string local_Event_System_String = "";
+   string local_GetInstance_System_String = "";
+   string local_HoverStart_System_String = "";
+   string local_SignalString_System_String = "";
+   string local_Signal_System_String = "";
+   string local_SpawnNPCComplete_System_String = "";
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_102 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_95 = new uScriptAct_Delay( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_52 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_56 = new uScriptAct_SendSignal( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73 = new uScriptAct_SendSignal( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_88 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_40 = new uScriptAct_SetString( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_32 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_34 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_35 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_44 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_66 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_68 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_76 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_84 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_94 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_97 = new uScriptCon_CompareString( );
+
+   private System.String event_UnityEngine_GameObject_EventData_46 = "";
+   private System.String event_UnityEngine_GameObject_EventName_29 = "";
+   private System.String event_UnityEngine_GameObject_EventName_69 = "";
+   private System.String event_UnityEngine_GameObject_EventName_85 = "";
+   private System.String event_UnityEngine_GameObject_EventName_98 = "";
+   private System.String event_UnityEngine_GameObject_Signal_46 = "";
+   private System.String event_UnityEngine_GameObject_Signal_64 = "";
+   private System.String event_UnityEngine_GameObject_Signal_79 = "";
 }

@@ -820,4 +820,55 @@ public partial class TutorialSystem : uScriptLogic
       }
    }
    #endregion
+
+   string local_406_System_String = "";
+   string local_514_System_String = "";
+   string local_517_System_String = "";
+   string local_520_System_String = "";
+   string local_524_System_String = "";
+   string local_532_System_String = "";
+   string local_533_System_String = "";
+   string local_537_System_String = "";
+   string local_538_System_String = "";
+   string local_539_System_String = "";
+   string local_540_System_String = "";
+   string local_541_System_String = "";
+   string local_542_System_String = "";
+   string local_548_System_String = "";
+   string local_561_System_String = "";
+   uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_529 = new uScriptAct_GetPersistentDataString( );
+   uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_531 = new uScriptAct_GetPersistentDataString( );
+   uScriptAct_IsActive logic_uScriptAct_IsActive_uScriptAct_IsActive_507 = new uScriptAct_IsActive( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_477 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_486 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_493 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_516 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_518 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_521 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_547 = new uScriptAct_SendSignal( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_482 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_494 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_504 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_506 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_515 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_530 = new uScriptAct_SetPersistentDataString( );
+   uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_536 = new uScriptAct_SetPersistentDataString( );
+   uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_543 = new uScriptAct_SetPersistentDataString( );
+   uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_544 = new uScriptAct_SetPersistentDataString( );
+   uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_558 = new uScriptAct_SetPersistentDataString( );
+   uScriptAct_ToggleCollider logic_uScriptAct_ToggleCollider_uScriptAct_ToggleCollider_498 = new uScriptAct_ToggleCollider( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_481 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_489 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_500 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_510 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_528 = new uScriptCon_CompareString( );
+   uScriptCon_StringSwitch logic_uScriptCon_StringSwitch_uScriptCon_StringSwitch_555 = new uScriptCon_StringSwitch( );
+
+   public string PrevHovercraft = "";
+   public string PrevModel = "";
+   public string Starter1 = "";
+   public string Starter2 = "";
+   public string Starter3 = "";
+   private System.String event_UnityEngine_GameObject_EventName_527 = "";
+   private System.String event_UnityEngine_GameObject_Signal_551 = "";
 }

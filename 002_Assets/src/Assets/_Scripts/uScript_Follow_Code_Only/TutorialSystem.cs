@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic; // required for using Lists
-using uScriptCode;
 
 public partial class TutorialSystem : uScriptLogic
 {

@@ -972,4 +972,27 @@ public partial class TutorialSystem : uScriptLogic
       }
       logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_328.In( local_Tweener_UnityEngine_GameObject_Array, local_TweenGroup_System_Int32, local_IncludeChildren_System_Boolean, local_Play_System_Boolean, local_PlayInReverse_System_Boolean );
    }
+
+   string local_313_System_String = "";
+   float local_316_System_Single = (float) 0;
+   float local_322_System_Single = (float) 0;
+   int local_HovercraftDefaultTeam_System_Int32 = (int) 0;
+   string local_InstanceCollection_System_String = "";
+   string local_SetTeamName_System_String = "";
+   string local_TeamIdKey_System_String = "";
+   string local_TeamName_System_String = "";
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_276 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_285 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_317 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_319 = new uScriptAct_Delay( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_289 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_321 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_282 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_286 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_298 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_318 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_309 = new uScriptAct_SetPersistentDataInt( );
+   uScriptAct_StringFormat logic_uScriptAct_StringFormat_uScriptAct_StringFormat_306 = new uScriptAct_StringFormat( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_287 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_299 = new uScriptCon_CompareIntEquality( );
 }

@@ -704,4 +704,8 @@ public partial class TutorialSystem : uScriptLogic
       if (uScriptAct_SetGameObjectActive_Active_475 == true)
          Relay_In_477();
    }
+
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_475 = new uScriptAct_SetGameObjectActive( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_468 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_470 = new uScriptCon_CompareBool( );
 }

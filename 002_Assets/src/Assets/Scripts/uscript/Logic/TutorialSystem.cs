@@ -698,4 +698,23 @@ public partial class TutorialSystem : uScriptLogic {
       }
       
    }
+
+   bool local_IgnoreTimeScale_System_Boolean = (bool) false;
+   float local_Remaining_System_Single = (float) 0;
+   float local_Seconds_System_Single = (float) 0;
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_215 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_227 = new uScriptAct_Delay( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_212 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_214 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_218 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_223 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_229 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_234 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_208 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_210 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_222 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_225 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_233 = new uScriptAct_SetGameObjectActive( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_220 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_231 = new uScriptCon_CompareIntEquality( );
 }

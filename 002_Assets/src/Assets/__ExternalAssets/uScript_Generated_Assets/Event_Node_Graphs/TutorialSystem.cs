@@ -996,4 +996,55 @@ public partial class TutorialSystem : uScriptLogic
                 }
             }
         }
+
+   string local_631_System_String = "";
+   string local_715_System_String = "";
+   string local_718_System_String = "";
+   string local_721_System_String = "";
+   string local_736_System_String = "";
+   string local_743_System_String = "";
+   string local_747_System_String = "";
+   string local_751_System_String = "";
+   string local_753_System_String = "";
+   string local_754_System_String = "";
+   string local_DestinationScene_System_String = "";
+   string local_FileName_System_String = "";
+   string local_LoadToShellScene_System_String = "";
+   string local_MatchOver_System_String = "";
+   string local_MoveToStart_System_String = "";
+   string local_RecallAll_System_String = "";
+   string local_SetStartIndex_System_String = "";
+   string local_SetStartOrigin_System_String = "";
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_713 = new uScriptAct_Delay( );
+   uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_717 = new uScriptAct_GetPersistentDataBool( );
+   uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_735 = new uScriptAct_GetPersistentDataBool( );
+   uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_742 = new uScriptAct_GetPersistentDataBool( );
+   uScriptAct_GetPersistentDataBool logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_746 = new uScriptAct_GetPersistentDataBool( );
+   uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_649 = new uScriptAct_GetPersistentDataInt( );
+   uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_752 = new uScriptAct_GetPersistentDataString( );
+   uScriptAct_NGUI_Get_LocalizedString logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_660 = new uScriptAct_NGUI_Get_LocalizedString( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_701 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_684 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_725 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_729 = new uScriptAct_SetBool( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_722 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_750 = new uScriptAct_SetPersistentDataBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_682 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_720 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_723 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_728 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_740 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_745 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_749 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_707 = new uScriptCon_CompareString( );
+   uScriptCon_IsCurrentDeviceTelevision logic_uScriptCon_IsCurrentDeviceTelevision_uScriptCon_IsCurrentDeviceTelevision_703 = new uScriptCon_IsCurrentDeviceTelevision( );
+   uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_659 = new uScriptCon_StringNullOrEmpty( );
+   uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_755 = new uScriptCon_StringNullOrEmpty( );
+
+   private System.String event_UnityEngine_GameObject_EventName_712 = "";
+
+    private void Relay_In_894()
+    {
+        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_894.In(out local_Platform_UnityEngine_RuntimePlatform);
+    }
 }

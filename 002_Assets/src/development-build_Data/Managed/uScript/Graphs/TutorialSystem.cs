@@ -1,12 +1,8 @@
 using System;
 using UnityEngine;
-using uScriptCode;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
 
-[FriendlyName("","")]
-[System.Serializable]
 public partial class TutorialSystem : uScriptLogic
 {
     void Relay_In_560()
@@ -876,4 +872,44 @@ public partial class TutorialSystem : uScriptLogic
         if ( logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_646Out == true )
             Relay_In_659();
     }
+
+   string local_559_System_String = "";
+   string local_563_System_String = "";
+   string local_576_System_String = "";
+   string local_644_System_String = "";
+   int local_650_System_Int32 = (int) 0;
+   string local_657_System_String = "";
+   string local_661_System_String = "";
+   string local_662_System_String = "";
+   string local_663_System_String = "";
+   string local_665_System_String = "";
+   string local_LevelTxt_System_String = "";
+   string local_LocName_System_String = "";
+   string local_SelectedHovercraft_System_String = "";
+   uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_562 = new uScriptAct_Concatenate( );
+   uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_633 = new uScriptAct_Concatenate( );
+   uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_636 = new uScriptAct_Concatenate( );
+   uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_641 = new uScriptAct_Concatenate( );
+   uScriptAct_GetPersistentDataInt logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_635 = new uScriptAct_GetPersistentDataInt( );
+   uScriptAct_GetPersistentDataString logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_646 = new uScriptAct_GetPersistentDataString( );
+   uScriptAct_NGUI_Get_LocalizedString logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_634 = new uScriptAct_NGUI_Get_LocalizedString( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_587 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_596 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_601 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_Set_LabelValue logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_629 = new uScriptAct_NGUI_Set_LabelValue( );
+   uScriptAct_SavePersistentData logic_uScriptAct_SavePersistentData_uScriptAct_SavePersistentData_573 = new uScriptAct_SavePersistentData( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_575 = new uScriptAct_SendSignal( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_581 = new uScriptAct_SetBool( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_606 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_571 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataString logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_560 = new uScriptAct_SetPersistentDataString( );
+   uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_565 = new uScriptAct_SetString( );
+   uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_630 = new uScriptAct_SetString( );
+   uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_637 = new uScriptAct_SetString( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_577 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_579 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_614 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_620 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_StringNullOrEmpty logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_645 = new uScriptCon_StringNullOrEmpty( );
+   uScriptCon_StringSwitch logic_uScriptCon_StringSwitch_uScriptCon_StringSwitch_609 = new uScriptCon_StringSwitch( );
 }

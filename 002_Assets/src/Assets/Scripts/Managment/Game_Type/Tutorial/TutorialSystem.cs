@@ -889,4 +889,42 @@ public partial class TutorialSystem : uScriptLogic
    {
    }
 
+   float local_400_System_Single = (float) 0;
+   string local_415_System_String = "";
+   string local_449_System_String = "";
+   string local_451_System_String = "";
+   string local_453_System_String = "";
+   string local_454_System_String = "";
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_398 = new uScriptAct_Delay( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_401 = new uScriptAct_Delay( );
+   uScriptAct_IsActive logic_uScriptAct_IsActive_uScriptAct_IsActive_434 = new uScriptAct_IsActive( );
+   uScriptAct_IsActive logic_uScriptAct_IsActive_uScriptAct_IsActive_439 = new uScriptAct_IsActive( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_423 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_427 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_440 = new uScriptAct_NGUI_ResetUITweeners( );
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_404 = new uScriptAct_SendSignal( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_389 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_417 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_419 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_442 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_447 = new uScriptAct_SetBool( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_384 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_424 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetGameObjectActive logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_429 = new uScriptAct_SetGameObjectActive( );
+   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_393 = new uScriptAct_SetInt( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_448 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_450 = new uScriptAct_SetPersistentDataBool( );
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_452 = new uScriptAct_SetPersistentDataBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_391 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_408 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_422 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_444 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_385 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_396 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_433 = new uScriptCon_CompareIntEquality( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_407 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_455 = new uScriptCon_CompareString( );
+
+   private System.String event_UnityEngine_GameObject_Key_414 = "";
+   private System.String event_UnityEngine_GameObject_Signal_458 = "";
 }
