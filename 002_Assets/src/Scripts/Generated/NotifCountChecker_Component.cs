@@ -1,0 +1,30 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/NotifCountChecker")]
+public class NotifCountChecker_Component : uScriptCode
+{
+
+   public NotifCountChecker ExposedVariables = new NotifCountChecker();
+
+   public string NotifKey{ get{ return ExposedVariables.NotifKey; } set{ ExposedVariables.NotifKey = value; } }
+   public GameObject Notif{ get{ return ExposedVariables.Notif; } set{ ExposedVariables.Notif = value; } }
+   
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+
+      ExposedVariables.SetParent ( this.gameObject );
+
+      if ("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version,uScriptDebug.Type.Error);
+         ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   void Start(){ ExposedVariables.Start(); }
+   void OnEnable(){ ExposedVariables.OnEnable(); }
+   void OnDisable(){ ExposedVariables.OnDisable(); }
+   void OnDestroy(){ ExposedVariables.OnDestroy(); }
+}
