@@ -1,0 +1,30 @@
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+// Part 1, menus and UI: the graphs that the previous tests leave untested, each from its component in the player loop.
+public class BootMenusUiTests
+{
+    static T Inactive<T>(string name, out GameObject go) where T : Component
+    {
+        go = new GameObject(name);
+        go.SetActive(false);
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void ScaleCameraFOVWithAspectRatioScalesTheFieldOfViewByTheCurveAtTheCameraAspect()
+    {
+        Host.Reset();
+        var camObject = new GameObject("Camera");
+        var cam = camObject.AddComponent<Camera>();
+        cam.rect = new Rect(0f, 0f, 1f, 0.5f);
+        int aspect = cam.pixelWidth / cam.pixelHeight;
+        var c = Inactive<ScaleCameraFOVWithAspectRatio_Component>("FOV", out var go);
+        c.Camera = camObject;
+        c.AspectRatioFOVScale = AnimationCurve.Linear(0f, 0f, 10f, 10f);
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(60f * aspect, cam.fieldOfView, 3);
+    }
+}
