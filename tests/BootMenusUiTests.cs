@@ -27,4 +27,41 @@ public class BootMenusUiTests
         Host.Run(2);
         Assert.Equal(60f * aspect, cam.fieldOfView, 3);
     }
+
+    [Fact]
+    public void UICameraSettingsGivesTheCameraTheStandardOrthographicSizeOffTelevision()
+    {
+        Host.Reset();
+        var camObject = new GameObject("UICamera");
+        var cam = camObject.AddComponent<Camera>();
+        var c = Inactive<UICameraSettings_Component>("UICameraSettings", out var go);
+        c.Camera = camObject;
+        c.OrthographicSizeStandard = 0.8f;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(0.8f, cam.orthographicSize, 4);
+    }
+
+    static GameObject StartNotifCountChecker(int? count)
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        if (count.HasValue)
+            PersistentData.Instance.SetInt("NotifPowerups", "Notifs", PersistentData.DataType.Persistent, count.Value);
+        var notif = new GameObject("Notif");
+        var c = Inactive<NotifCountChecker_Component>("NotifCountChecker", out var go);
+        c.Notif = notif;
+        go.SetActive(true);
+        Host.Run(2);
+        return notif;
+    }
+
+    [Fact]
+    public void NotifCountCheckerShowsTheNotificationWhileItsPersistedCountIsAboveZero()
+    {
+        Assert.True(StartNotifCountChecker(3).activeSelf);
+        Assert.False(StartNotifCountChecker(0).activeSelf);
+    }
 }
