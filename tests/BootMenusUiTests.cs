@@ -64,4 +64,18 @@ public class BootMenusUiTests
         Assert.True(StartNotifCountChecker(3).activeSelf);
         Assert.False(StartNotifCountChecker(0).activeSelf);
     }
+
+    [Fact]
+    public void ReplaySettingsTurnsThePersistedReplayRecordingOffWhereReplayIsNotSupported()
+    {
+        Host.Reset();
+        Everyplay.SetRecordingSupported(false);
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetBool("ReplayRecording", "Default", PersistentData.DataType.Persistent, true);
+        new GameObject("ReplaySettings").AddComponent<ReplaySettings_Component>();
+        Host.Run(2);
+        Assert.False(PersistentData.Instance.GetBool("ReplayRecording", "Default", PersistentData.DataType.Persistent, true));
+    }
 }
