@@ -78,4 +78,30 @@ public class BootMenusUiTests
         Host.Run(2);
         Assert.False(PersistentData.Instance.GetBool("ReplayRecording", "Default", PersistentData.DataType.Persistent, true));
     }
+
+    static GameObject OpenPrivacyAccept(bool accepted)
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetBool("PrivacyAndTermsAccepted", "Default", PersistentData.DataType.Persistent, accepted);
+        var panel = new GameObject("Panel");
+        panel.SetActive(false);
+        var c = Inactive<PrivacyAccept_Component>("PrivacyAccept", out var go);
+        c.Panel = panel;
+        c.Button = new GameObject("Agree");
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Open");
+        Host.Run(2);
+        return panel;
+    }
+
+    [Fact]
+    public void PrivacyAcceptOpensItsPanelOnTheOpenSignalUntilThePlayerHasAccepted()
+    {
+        Assert.True(OpenPrivacyAccept(false).activeSelf);
+        Assert.False(OpenPrivacyAccept(true).activeSelf);
+    }
 }
