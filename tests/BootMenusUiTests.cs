@@ -104,4 +104,25 @@ public class BootMenusUiTests
         Assert.True(OpenPrivacyAccept(false).activeSelf);
         Assert.False(OpenPrivacyAccept(true).activeSelf);
     }
+
+    [Fact]
+    public void OwnedButtonCheckSwapsTheBuyButtonForTheOwnedButtonOnceTheItemIsOwned()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetBool("CraftOwned", "Default", PersistentData.DataType.Persistent, true);
+        var buy = new GameObject("Buy");
+        var owned = new GameObject("Owned");
+        owned.SetActive(false);
+        var c = Inactive<OwnedButtonCheck_Component>("OwnedButtonCheck", out var go);
+        c.Key = "CraftOwned";
+        c.BuyButton = buy;
+        c.OwnedButton = owned;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.False(buy.activeSelf);
+        Assert.True(owned.activeSelf);
+    }
 }
