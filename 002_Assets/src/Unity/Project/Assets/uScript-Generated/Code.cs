@@ -1,4 +1,3 @@
-using uScriptAct;
 using System;
 using UnityEngine;
 
