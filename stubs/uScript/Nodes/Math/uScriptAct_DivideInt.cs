@@ -12,7 +12,7 @@ public class uScriptAct_DivideInt : uScriptLogic
     public void In([FriendlyName("A")] int A, [FriendlyName("B")] int B, [FriendlyName("Result")] out int Result, [FriendlyName("Float Result")] out float FloatResult)
     {
         Result = B == 0 ? 0 : A / B;
-        FloatResult = (float)Result;
+        FloatResult = B == 0 ? 0f : (float)A / B;
     }
 
     /// <summary>In with the Result, FloatResult sockets that some graphs bind by ref or out.</summary>
