@@ -1,5 +1,4 @@
 using System;
-using PreviewLabs;
 using UnityEngine;
 
 public partial class SnapshotCaptureManager : uScriptLogic
@@ -594,7 +593,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
       System.String relaystrKeyName_In_81 = string.Empty;
       System.String relaystrUser_In_81 = "Default";
-      PreviewLabs.PersistentData.DataType relayDataType_In_81 = global::PreviewLabs.PersistentData.DataType.Bool;
+      PersistentData.DataType relayDataType_In_81 = PersistentData.DataType.Bool;
       System.Boolean relaySaveData_In_81 = true;
       relaystrKeyName_In_81 = local_CapturedCrash_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_81.In( relaystrKeyName_In_81, relaystrUser_In_81, relayDataType_In_81, relaySaveData_In_81 );
@@ -611,7 +610,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
       System.String relaystrKeyName_In_84 = string.Empty;
       System.String relaystrUser_In_84 = "Default";
-      PreviewLabs.PersistentData.DataType relayDataType_In_84 = global::PreviewLabs.PersistentData.DataType.Bool;
+      PersistentData.DataType relayDataType_In_84 = PersistentData.DataType.Bool;
       System.Boolean relaySaveData_In_84 = true;
       relaystrKeyName_In_84 = local_CapturedCloseCall_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_84.In( relaystrKeyName_In_84, relaystrUser_In_84, relayDataType_In_84, relaySaveData_In_84 );
@@ -732,7 +731,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
       System.String relaystrKeyName_In_92 = string.Empty;
       System.String relaystrUser_In_92 = "Default";
-      PreviewLabs.PersistentData.DataType relayDataType_In_92 = global::PreviewLabs.PersistentData.DataType.Bool;
+      PersistentData.DataType relayDataType_In_92 = PersistentData.DataType.Bool;
       System.Boolean relayOverrideDefault_In_92 = false;
       System.Boolean relayDefaultValue_In_92 = false;
       relaystrKeyName_In_92 = local_CapturedCrash_System_String;
@@ -753,7 +752,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
       System.String relaystrKeyName_In_96 = string.Empty;
       System.String relaystrUser_In_96 = "Default";
-      PreviewLabs.PersistentData.DataType relayDataType_In_96 = global::PreviewLabs.PersistentData.DataType.Bool;
+      PersistentData.DataType relayDataType_In_96 = PersistentData.DataType.Bool;
       System.Boolean relaySaveData_In_96 = false;
       relaystrKeyName_In_96 = local_CapturedCrash_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_96.In( relaystrKeyName_In_96, relaystrUser_In_96, relayDataType_In_96, relaySaveData_In_96 );
@@ -870,7 +869,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
       System.String relaystrKeyName_In_102 = string.Empty;
       System.String relaystrUser_In_102 = "Default";
-      PreviewLabs.PersistentData.DataType relayDataType_In_102 = global::PreviewLabs.PersistentData.DataType.Bool;
+      PersistentData.DataType relayDataType_In_102 = PersistentData.DataType.Bool;
       System.Boolean relaySaveData_In_102 = false;
       relaystrKeyName_In_102 = local_CapturedCloseCall_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102.In( relaystrKeyName_In_102, relaystrUser_In_102, relayDataType_In_102, relaySaveData_In_102 );
@@ -887,7 +886,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
       System.String relaystrKeyName_In_104 = string.Empty;
       System.String relaystrUser_In_104 = "Default";
-      PreviewLabs.PersistentData.DataType relayDataType_In_104 = global::PreviewLabs.PersistentData.DataType.Bool;
+      PersistentData.DataType relayDataType_In_104 = PersistentData.DataType.Bool;
       System.Boolean relayOverrideDefault_In_104 = false;
       System.Boolean relayDefaultValue_In_104 = false;
       relaystrKeyName_In_104 = local_CapturedCloseCall_System_String;
