@@ -1,0 +1,43 @@
+[UnityEngine.AddComponentMenu("uScript/Graphs/ModelNameDisplay")]
+public class ModelNameDisplay_Component : uScriptCode
+{
+   public ModelNameDisplay ExposedVariables = new ModelNameDisplay();
+   public ModelNameDisplay_Component() {}
+   public UnityEngine.GameObject SelectionFocusTarget { get { return ExposedVariables.SelectionFocusTarget; } set { ExposedVariables.SelectionFocusTarget = value; } }
+   public UnityEngine.GameObject TextInput { get { return ExposedVariables.TextInput; } set { ExposedVariables.TextInput = value; } }
+   public UnityEngine.Color ColorDisabled { get { return ExposedVariables.ColorDisabled; } set { ExposedVariables.ColorDisabled = value; } }
+   public UnityEngine.Color ColorEnabled { get { return ExposedVariables.ColorEnabled; } set { ExposedVariables.ColorEnabled = value; } }
+   public System.String DataCollection { get { return ExposedVariables.DataCollection; } set { ExposedVariables.DataCollection = value; } }
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      if ("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         this.ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   void Update()
+   {
+      ExposedVariables.Update();
+   }
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}
