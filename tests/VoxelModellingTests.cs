@@ -131,4 +131,23 @@ public class VoxelModellingTests
         new uScriptAct_GetPersistentDataBool().In("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Int, true, out user);
         Assert.False(user);
     }
+    [Fact]
+    public void VoxelCounterShowsTheVoxelsInUseOverTheMostAllowedWhenItStarts()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetInt("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 500);
+        PersistentData.Instance.SetInt("VoxelsCurrent", "VoxelCounts", PersistentData.DataType.Temporary, 42);
+        var label = new GameObject("CountLabel").AddComponent<UILabel>();
+        var go = new GameObject("VoxelCounter");
+        go.SetActive(false);
+        var c = go.AddComponent<VoxelCounter_Component>();
+        c.CountLabel = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+
+        Assert.Equal("42/500", label.text);
+    }
 }
