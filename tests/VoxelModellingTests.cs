@@ -150,4 +150,31 @@ public class VoxelModellingTests
 
         Assert.Equal("42/500", label.text);
     }
+    [Fact]
+    public void ModelPassesANamedModelToTheFileManagerAndHandsTheModelRootToTheVoxelManager()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var files = new GameObject("FileManager");
+        files.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + ":" + e.EventData);
+        files.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        GameObject owner = null;
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => owner = e.EventData;
+        var root = new GameObject("ModelRoot");
+        var go = new GameObject("Model");
+        go.SetActive(false);
+        var c = go.AddComponent<Model_Component>();
+        c.FileManager = files; c.VoxelManager = voxels; c.ModelRoot = root;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "ModelChosen", "Hornet");
+        Assert.Equal(new[] { "SetModelName:Hornet", "LoadModel" }, heard);
+        Assert.Same(root, owner);
+
+        heard.Clear();
+        new uScriptAct_SendSignalString().SendSignal(go, "ModelChosen", "");
+        Assert.Empty(heard);
+    }
 }
