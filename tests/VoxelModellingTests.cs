@@ -177,4 +177,22 @@ public class VoxelModellingTests
         new uScriptAct_SendSignalString().SendSignal(go, "ModelChosen", "");
         Assert.Empty(heard);
     }
+    [Fact]
+    public void ModelingToolbarResetsTheSceneOnlyWhenTheConfirmPopUpSaysYes()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var ui = new GameObject("UIRoot");
+        ui.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var go = new GameObject("ModelingToolbar");
+        go.SetActive(false);
+        go.AddComponent<ModelingToolbar_Component>().UIRoot = ui;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Negative");
+        Assert.Empty(heard);
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
+        Assert.Equal(new[] { "ResetScene" }, heard);
+    }
 }
