@@ -131,4 +131,68 @@ public class VoxelModellingTests
         new uScriptAct_GetPersistentDataBool().In("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Int, true, out user);
         Assert.False(user);
     }
+    [Fact]
+    public void VoxelCounterShowsTheVoxelsInUseOverTheMostAllowedWhenItStarts()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetInt("MaxVoxels", "Modelling", PersistentData.DataType.Temporary, 500);
+        PersistentData.Instance.SetInt("VoxelsCurrent", "VoxelCounts", PersistentData.DataType.Temporary, 42);
+        var label = new GameObject("CountLabel").AddComponent<UILabel>();
+        var go = new GameObject("VoxelCounter");
+        go.SetActive(false);
+        var c = go.AddComponent<VoxelCounter_Component>();
+        c.CountLabel = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+
+        Assert.Equal("42/500", label.text);
+    }
+    [Fact]
+    public void ModelPassesANamedModelToTheFileManagerAndHandsTheModelRootToTheVoxelManager()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var files = new GameObject("FileManager");
+        files.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + ":" + e.EventData);
+        files.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        GameObject owner = null;
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => owner = e.EventData;
+        var root = new GameObject("ModelRoot");
+        var go = new GameObject("Model");
+        go.SetActive(false);
+        var c = go.AddComponent<Model_Component>();
+        c.FileManager = files; c.VoxelManager = voxels; c.ModelRoot = root;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "ModelChosen", "Hornet");
+        Assert.Equal(new[] { "SetModelName:Hornet", "LoadModel" }, heard);
+        Assert.Same(root, owner);
+
+        heard.Clear();
+        new uScriptAct_SendSignalString().SendSignal(go, "ModelChosen", "");
+        Assert.Empty(heard);
+    }
+    [Fact]
+    public void ModelingToolbarResetsTheSceneOnlyWhenTheConfirmPopUpSaysYes()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var ui = new GameObject("UIRoot");
+        ui.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var go = new GameObject("ModelingToolbar");
+        go.SetActive(false);
+        go.AddComponent<ModelingToolbar_Component>().UIRoot = ui;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Negative");
+        Assert.Empty(heard);
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
+        Assert.Equal(new[] { "ResetScene" }, heard);
+    }
 }
