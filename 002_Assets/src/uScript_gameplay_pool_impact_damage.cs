@@ -4,6 +4,27 @@ using Random = UnityEngine.Random;
 
 public partial class ImpactDamage : uScriptLogic
 {
+    public UnityEngine.GameObject TargetingListener;
+    public UnityEngine.GameObject TargetingListener_previous = null;
+    UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_PoolRoot_UnityEngine_GameObject_previous = null;
+    public bool m_RegisteredForEvents = false;
+    UnityEngine.GameObject owner_Connection_120 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject owner_Connection_140 = null;
+    UnityEngine.GameObject owner_Connection_15 = null;
+    UnityEngine.GameObject owner_Connection_186 = null;
+    UnityEngine.GameObject owner_Connection_192 = null;
+    UnityEngine.GameObject owner_Connection_2 = null;
+    UnityEngine.GameObject owner_Connection_224;
+    UnityEngine.GameObject owner_Connection_252 = null;
+    UnityEngine.GameObject owner_Connection_30;
+    UnityEngine.GameObject owner_Connection_340 = default(UnityEngine.GameObject);
+    UnityEngine.GameObject owner_Connection_455 = null;
+    UnityEngine.GameObject owner_Connection_523;
+    UnityEngine.GameObject owner_Connection_55 = null;
+    UnityEngine.GameObject owner_Connection_6 = null;
+    UnityEngine.GameObject owner_Connection_92 = null;
+    UnityEngine.GameObject owner_Connection_95 = null;
     void SyncUnityHooks()
     {
         if (local_ImpactParticleEffect_UnityEngine_GameObject_previous != local_ImpactParticleEffect_UnityEngine_GameObject || !m_RegisteredForEvents)

@@ -4,6 +4,35 @@ using Random = UnityEngine.Random;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+      UnityEngine.Vector3 local_286_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+      UnityEngine.Vector3 local_294_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+      System.String local_303_System_String = "";
+      System.String local_305_System_String = "";
+      UnityEngine.Vector3 local_Forward_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, 0f, 0f);
+      UnityEngine.Vector3 local_Origin_UnityEngine_Vector3 = new UnityEngine.Vector3(0f,0f,0f);
+      System.String local_SetTargetableRoot_System_String = "SetTargetableRoot";
+      System.String local_SetTargetingRoot_System_String = "SetTargetingRoot";
+      UnityEngine.Vector3 local_TargetPos_UnityEngine_Vector3 = new UnityEngine.Vector3(0f, 0f, 0f);
+      uScriptAct_AddToListGameObject logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_320 = new uScriptAct_AddToListGameObject( );
+      uScriptAct_CheckGameObjectLayer logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_264 = new uScriptAct_CheckGameObjectLayer( );
+      uScriptAct_CheckGameObjectLayer logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_269 = new uScriptAct_CheckGameObjectLayer( );
+      uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_302 = new uScriptAct_CreateGameObject( );
+      uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_304 = new uScriptAct_CreateGameObject( );
+      uScriptAct_GetAngleVector3 logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_285 = new uScriptAct_GetAngleVector3( );
+      uScriptAct_GetAngleVector3 logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_293 = new uScriptAct_GetAngleVector3( );
+      uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_277 = new uScriptAct_GetGameObjectPosition( );
+      uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_295 = new uScriptAct_GetGameObjectPosition( );
+      uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_280 = new uScriptAct_GetPositionAndRotation( );
+      uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_281 = new uScriptAct_GetPositionAndRotation( );
+      uScriptAct_RemoveFromListGameObject logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322 = new uScriptAct_RemoveFromListGameObject( );
+      uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_259 = new uScriptAct_SetGameObject( );
+      uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_279 = new uScriptAct_SubtractVector3( );
+      uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_292 = new uScriptAct_SubtractVector3( );
+      uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_289 = new uScriptCon_CompareFloat( );
+      uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_296 = new uScriptCon_CompareFloat();
+      uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_265 = new uScriptCon_CompareGameObjects();
+      uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_267 = new uScriptCon_CompareGameObjects();
+      uScriptCon_StringSwitchSingleArgument logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_315 = new uScriptCon_StringSwitchSingleArgument( );
 
       void Relay_In_253()
       {

@@ -75,6 +75,10 @@ namespace UnityEngine
             hitInfo = hits.Length > 0 ? hits[0] : default(RaycastHit);
             return hits.Length > 0;
         }
+        public static RaycastHit[] SphereCastAll(Vector3 origin, float radius, Vector3 direction, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        {
+            return Cast(origin, radius, direction, maxDistance, layerMask, queryTriggerInteraction);
+        }
         public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
         {
             return OverlapSphere(position, radius, layerMask, QueryTriggerInteraction.UseGlobal);

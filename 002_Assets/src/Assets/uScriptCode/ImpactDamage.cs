@@ -7,6 +7,16 @@ using UnityEngine;
 /// </summary>
 public partial class ImpactDamage : uScriptLogic
 {
+   public bool ImpactParticleTweeners;
+   public bool SplashImpactEffectScale;
+   bool event_UnityEngine_GameObject_EventData_383 = (bool)false;
+   System.Single local_306_System_Single = (float)0;
+   UnityEngine.GameObject local_DamageInstigator_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_DamageInstigator_UnityEngine_GameObject_previous = null;
+   System.Boolean local_IsRecipientFriendly_System_Boolean = (bool)false;
+   int local_MaskInt_System_Int32 = (int)0;
+   bool local_SignalBool_System_Boolean = (bool)false;
+   bool logic_uScriptAct_Delay_DrivenDelay_332 = (bool)false;
    private void Relay_In_299()
    {
       System.String local_660_System_String;

@@ -5,6 +5,15 @@ using UnityEngine;
 
 public partial class ImpactDamage : uScriptLogic
 {
+   public bool DeflectTriggersImpact;
+   public bool ImpactDirectionUsesUp;
+   public UnityEngine.GameObject[] ImpactParticleEffects = {};
+   public bool SplashDamage;
+   UnityEngine.GameObject event_UnityEngine_GameObject_EventData_183 = default(UnityEngine.GameObject);
+   System.Single local_ActualDamage_System_Single = (float)0;
+   UnityEngine.GameObject local_ImpactParticleEffect_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.Int32 local_Variant_System_Int32 = (int)0;
+   System.Boolean logic_uScriptAct_Delay_DrivenDelay_217 = (bool) false;
 private void Relay_Last_147()
 {
 UnityEngine.GameObject local_1414_UnityEngine_GameObject = default(UnityEngine.GameObject);

@@ -2,6 +2,14 @@ using System;
 
 public partial class ImpactDamage : uScriptLogic
 {
+    public UnityEngine.GameObject Collider;
+    public int DamageType = (int) 0;
+    UnityEngine.GameObject event_UnityEngine_GameObject_EventData_460 = default(UnityEngine.GameObject);
+    System.Single local_ColliderRadius_System_Single = (float)0;
+    float local_HitDistance_System_Single = (float) 0.0;
+    UnityEngine.GameObject local_HitObject_UnityEngine_GameObject = null;
+    UnityEngine.GameObject local_HitObject_UnityEngine_GameObject_previous = null;
+    bool local_Initialized_System_Boolean = (bool)false;
     private void Relay_In_396 ()
     {
         UnityEngine.GameObject localgameObject_c = null;

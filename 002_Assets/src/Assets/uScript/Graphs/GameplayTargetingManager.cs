@@ -4,6 +4,26 @@ using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+	uScriptAct_ConvertIntToLayerMask logic_uScriptAct_ConvertIntToLayerMask_uScriptAct_ConvertIntToLayerMask_67 = new uScriptAct_ConvertIntToLayerMask( );
+	uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_816 = new uScriptAct_ModifyListGameObject( );
+	uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_817 = new uScriptAct_ModifyListGameObject( );
+	uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_114 = new uScriptAct_SendSignalGameObject( );
+	uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_167 = new uScriptAct_SendSignalGameObject( );
+	uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_479 = new uScriptAct_SendSignalGameObject( );
+	uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_1687 = new uScriptAct_SetFloat( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_1692 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_1709 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_194 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_735 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_750 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_753 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_800 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_819 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_822 = new uScriptAct_SetGameObject( );
+	uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_524 = new uScriptAct_SetInt( );
+	uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_1674 = new uScriptAct_SetVector3( );
+	uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_1683 = new uScriptCon_CompareFloat( );
+	uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_1699 = new uScriptCon_CompareFloat( );
 	public override void SetParent(GameObject g) {
 		parentGameObject = g;
 		((uScriptLogic)logic_uScriptAct_RepeatTimedEvent_uScriptAct_RepeatTimedEvent_1).SetParent(g);

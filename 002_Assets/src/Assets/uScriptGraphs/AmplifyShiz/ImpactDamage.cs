@@ -8,6 +8,19 @@ using Debug = UnityEngine.Debug;
 
 public partial class ImpactDamage : uScriptLogic
 {
+    public float Damage;
+    public float DamageForce = (float) 1;
+    UnityEngine.GameObject event_UnityEngine_GameObject_EventData_0 = default(UnityEngine.GameObject);
+    float event_UnityEngine_GameObject_EventData_50 = (float)0;
+    UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_8 = default(UnityEngine.GameObject);
+    int event_UnityEngine_GameObject_Iteration_236 = (int)0;
+    UnityEngine.GameObject local_Collision_UnityEngine_GameObject = null;
+    UnityEngine.GameObject local_Collision_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_DamageRecipient_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    float local_Data_System_Single = (float)0;
+    System.Boolean local_ShouldDisable_System_Boolean = (bool)false;
+    UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_previous = null;
     public void Awake()
     {
         logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_71.Finished += new uScriptAct_PlayParticlePooled.uScriptEventHandler(uScriptAct_PlayParticlePooled_Finished_71);

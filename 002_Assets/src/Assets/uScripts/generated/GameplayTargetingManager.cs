@@ -3,6 +3,36 @@ using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+    string event_UnityEngine_GameObject_Signal_130 = "";
+    string event_UnityEngine_GameObject_Signal_141 = "";
+    string event_UnityEngine_GameObject_Signal_61 = "";
+    string event_UnityEngine_GameObject_Signal_99 = "";
+    System.Single local_124_System_Single = (float)0;
+    System.String local_53_System_String = "";
+    string local_ClosestTarget_System_String = "ClosestTarget";
+    UnityEngine.LayerMask local_RayTestLayers_UnityEngine_LayerMask = default(UnityEngine.LayerMask);
+    string local_SetMask_System_String = "SetTargetingLayerMask";
+    UnityEngine.LayerMask local_TargetingMask_UnityEngine_LayerMask = default(UnityEngine.LayerMask);
+    uScriptAct_CheckGameObjectLayer logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_77 = new uScriptAct_CheckGameObjectLayer( );
+    uScriptAct_CombineLayerMasks logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_125 = new uScriptAct_CombineLayerMasks( );
+    uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_52 = new uScriptAct_CreateGameObject();
+    uScriptAct_GetDistance logic_uScriptAct_GetDistance_uScriptAct_GetDistance_96 = new uScriptAct_GetDistance( );
+    uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_101 = new uScriptAct_GetGameObjectPosition();
+    uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_89 = new uScriptAct_GetGameObjectPosition( );
+    uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_91 = new uScriptAct_GetGameObjectPosition( );
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_109 = new uScriptAct_SetFloat();
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_123 = new uScriptAct_SetFloat( );
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_87 = new uScriptAct_SetFloat();
+    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_110 = new uScriptAct_SetGameObject( );
+    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_117 = new uScriptAct_SetGameObject( );
+    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_118 = new uScriptAct_SetGameObject( );
+    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_107 = new uScriptCon_CompareFloat( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_105 = new uScriptCon_CompareGameObjects();
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_73 = new uScriptCon_CompareGameObjects();
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_78 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_65 = new uScriptCon_CompareString();
+    uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_59 = new uScriptCon_ForLoopGameObject( );
+    uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_79 = new uScriptCon_ForLoopGameObject( );
     private void Relay_In_52()
     {
         System.String objectName = string.Empty;

@@ -5,6 +5,35 @@ using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+    public float TargetingCycleInterval = 0.5f;
+    UnityEngine.Vector2 event_UnityEngine_GameObject_EventData_217 = default(Vector2);
+    string event_UnityEngine_GameObject_EventName_0 = "";
+    string event_UnityEngine_GameObject_EventName_13 = "";
+    string event_UnityEngine_GameObject_EventName_730 = "";
+    string event_UnityEngine_GameObject_Signal_217 = "";
+    string event_UnityEngine_GameObject_Signal_4 = "";
+    string event_UnityEngine_GameObject_Signal_486 = "";
+    string event_UnityEngine_GameObject_Signal_489 = "";
+    string event_UnityEngine_GameObject_Signal_506 = "";
+    string event_UnityEngine_GameObject_Signal_508 = "";
+    string event_UnityEngine_GameObject_Signal_803 = "";
+    string local_Radial_System_String = "RadialCheck";
+    uScriptAct_AddToListGameObject logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_20 = new uScriptAct_AddToListGameObject( );
+    uScriptAct_AddToListGameObject logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_25 = new uScriptAct_AddToListGameObject( );
+    uScriptAct_AddTwoInts logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_36 = new uScriptAct_AddTwoInts( );
+    uScriptAct_ModulusInt logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_35 = new uScriptAct_ModulusInt( );
+    uScriptAct_RemoveFromListGameObject logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17 = new uScriptAct_RemoveFromListGameObject( );
+    uScriptAct_RemoveFromListGameObject logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29 = new uScriptAct_RemoveFromListGameObject( );
+    uScriptAct_RepeatTimedEvent logic_uScriptAct_RepeatTimedEvent_uScriptAct_RepeatTimedEvent_1 = new uScriptAct_RepeatTimedEvent( );
+    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_33 = new uScriptAct_SetInt( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_10 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_6 = new uScriptCon_CompareString();
+    uScriptCon_DoLoop logic_uScriptCon_DoLoop_uScriptCon_DoLoop_514 = new uScriptCon_DoLoop( );
+    uScriptCon_DoLoop logic_uScriptCon_DoLoop_uScriptCon_DoLoop_528 = new uScriptCon_DoLoop( );
+    uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_247 = new uScriptCon_ForLoopGameObject( );
+    uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_253 = new uScriptCon_ForLoopGameObject( );
+    uScriptCon_ForLoopGameObject logic_uScriptCon_ForLoopGameObject_uScriptCon_ForLoopGameObject_550 = new uScriptCon_ForLoopGameObject( );
+    uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_721 = new uScriptCon_SequentialGate3Way( );
     public void Awake()
     {
         logic_uScriptAct_RepeatTimedEvent_uScriptAct_RepeatTimedEvent_1.Output += new uScriptAct_RepeatTimedEvent.uScriptEventHandler(uScriptAct_RepeatTimedEvent_Output_1);

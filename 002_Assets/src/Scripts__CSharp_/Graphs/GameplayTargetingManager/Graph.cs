@@ -3,6 +3,37 @@ using System.Collections.Generic;
 using UnityEngine;
 public partial class GameplayTargetingManager : uScriptLogic
 {
+   public bool TargetingUpdateDuringSession = (bool) true;
+   System.String local_540_System_String = "";
+   string local_AngleBias_System_String = "AngleBiasCheck";
+   string local_Signal_System_String = string.Empty;
+   System.String local_Targeting_System_String = "RegisterForTargeting";
+   System.String local_UnTargeting_System_String = "UnregisterForTargeting";
+   uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_541 = new uScriptAct_CreateGameObject( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_522 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_523 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_526 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_527 = new uScriptAct_Passthrough( );
+   uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_480 = new uScriptAct_SendSignalFloat( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_456 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_466 = new uScriptAct_SetBool();
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_547 = new uScriptAct_SetFloat( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_475 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_515 = new uScriptAct_SetInt( );
+   uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_529 = new uScriptAct_SetInt( );
+   uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_520 = new uScriptAct_SubtractInt( );
+   uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_532 = new uScriptAct_SubtractInt( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_467 = new uScriptCon_CompareBool();
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_470 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_512 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_518 = new uScriptCon_CompareInt( );
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_531 = new uScriptCon_CompareInt( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_472 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_493 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_496 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_500 = new uScriptCon_CompareString();
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_503 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_539 = new uScriptCon_CompareString( );
    
    private void Relay_SendSignal_456()
    {

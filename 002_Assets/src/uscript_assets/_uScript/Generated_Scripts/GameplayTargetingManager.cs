@@ -3,6 +3,36 @@ using System;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+    System.Single local_787_System_Single = (float)0;
+    System.String local_805_System_String = "";
+    System.String local_811_System_String = "";
+    string local_CoreWillChange_System_String = "CoreSystemManagerWillChange";
+    UnityEngine.Vector3 local_GizmoLoc_UnityEngine_Vector3 = new UnityEngine.Vector3( (float) 0, (float) 0, (float) 0 );
+    UnityEngine.Vector3 local_GizmoOwnerLoc_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+    uScriptAct_GetDistance logic_uScriptAct_GetDistance_uScriptAct_GetDistance_789 = new uScriptAct_GetDistance( );
+    uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_761 = new uScriptAct_GetGameObjectPosition( );
+    uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_776 = new uScriptAct_GetGameObjectPosition( );
+    uScriptAct_Gizmo_DrawSphere logic_uScriptAct_Gizmo_DrawSphere_uScriptAct_Gizmo_DrawSphere_755 = new uScriptAct_Gizmo_DrawSphere( );
+    uScriptAct_Gizmo_DrawSphere logic_uScriptAct_Gizmo_DrawSphere_uScriptAct_Gizmo_DrawSphere_769 = new uScriptAct_Gizmo_DrawSphere( );
+    uScriptAct_RaycastAllClosest logic_uScriptAct_RaycastAllClosest_uScriptAct_RaycastAllClosest_725 = new uScriptAct_RaycastAllClosest( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_756 = new uScriptAct_SetBool( );
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_782 = new uScriptAct_SetFloat( );
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_785 = new uScriptAct_SetFloat( );
+    uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_795 = new uScriptAct_SetFloat( );
+    uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_765 = new uScriptAct_SubtractVector3( );
+    uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_779 = new uScriptAct_SubtractVector3( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_760 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_772 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_792 = new uScriptCon_CompareFloat( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_731 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_738 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_745 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_748 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_801 = new uScriptCon_CompareGameObjects( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_729 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_806 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_810 = new uScriptCon_CompareString( );
+    uScriptCon_IsDebugBuild logic_uScriptCon_IsDebugBuild_uScriptCon_IsDebugBuild_757 = new uScriptCon_IsDebugBuild( );
     private void Relay_In_725()
     { 
         // Add a local variable initialized with values copied from class instances

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ImpactDamage : uScriptLogic
 {
+    public UnityEngine.GameObject parentGameObject;
     /// <summary>
     /// unregister all event listeners on this instance
     /// </summary>

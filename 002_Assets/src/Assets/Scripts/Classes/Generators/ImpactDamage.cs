@@ -5,6 +5,14 @@ using Random = UnityEngine.Random;
 
 public partial class ImpactDamage : uScriptLogic
 {
+    public float PostImpactEnableDelay;
+    public bool PreciseTriggerCollisions;
+    public UnityEngine.GameObject PreciseTriggerExclude;
+    public UnityEngine.GameObject PreciseTriggerExclude_previous = null;
+    public bool SetImpactRecipient;
+    System.Single local_PrecisePredict_System_Single = (float)0;
+    System.Boolean local_ReEnableDelayActive_System_Boolean = (bool)false;
+    bool logic_uScriptAct_Delay_DrivenDelay_532 = (bool)false;
     #region uScript Implementation
     
     void Relay_In_481()

@@ -1,6 +1,18 @@
 using System;
 public partial class ImpactDamage : uScriptLogic
 {
+    public UnityEngine.AnimationCurve SplashDamageFalloff;
+    UnityEngine.GameObject event_UnityEngine_GameObject_CurrentObject_236 = default(UnityEngine.GameObject);
+    System.Single local_258_System_Single = (float)0;
+    System.Single local_260_System_Single = (float)0;
+    System.Single local_267_System_Single = (float)0;
+    System.Single local_292_System_Single = (float)0;
+    UnityEngine.GameObject[] local_DebrisList_UnityEngine_GameObjectArray = null;
+    UnityEngine.GameObject local_DebrisSplashIterator_UnityEngine_GameObject = null;
+    UnityEngine.GameObject local_DebrisSplashIterator_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_Debris_UnityEngine_GameObject = null;
+    UnityEngine.GameObject local_Debris_UnityEngine_GameObject_previous = null;
+    System.Single local_Falloff_System_Single = (float)0;
     void Relay_In_225()
     {
         {

@@ -3,6 +3,15 @@ using UnityEngine;
 using UnityEngine.Events;
 public partial class ImpactDamage : uScriptLogic
 {
+    public UnityEngine.GameObject Collider_previous;
+    bool event_UnityEngine_GameObject_EventData_114 = (bool)false;
+    int event_UnityEngine_GameObject_EventData_133 = (int)0;
+    UnityEngine.GameObject local_DamageRecipient_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_ImpactParticleEffect_UnityEngine_GameObject_previous = null;
+    UnityEngine.GameObject local_ParticleInstance_UnityEngine_GameObject = default(UnityEngine.GameObject);
+    UnityEngine.GameObject local_ParticleInstance_UnityEngine_GameObject_previous = null;
+    UnityEngine.Transform local_ParticleParent_UnityEngine_Transform = default(UnityEngine.Transform);
+    int local_SignalInt_System_Int32 = (int)0;
     private void Relay_Stop_71()
     {
         GameObject local_ParticleEffect = null;

@@ -5,6 +5,12 @@ using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+    System.String local_44_System_String = "";
+    uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_38 = new uScriptAct_AccessListGameObject( );
+    uScriptAct_CheckGameObjectLayer logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_43 = new uScriptAct_CheckGameObjectLayer();
+    uScriptAct_CreateGameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_45 = new uScriptAct_CreateGameObject( );
+    uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_46 = new uScriptAct_SetGameObjectPosition();
+    uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_47 = new uScriptAct_SetParent( );
     private void Relay_First_38()
     {
         GameObject[] local_122_UnityEngine_GameObject_array = null;

@@ -3,6 +3,40 @@ using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+   UnityEngine.Vector3 local_186_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+   string local_ClosestLineOfSightHit_System_String = "ClosestLineOfSightHit";
+   System.String local_ClosestLineOfSight_System_String = "ClosestLineOfSight";
+   UnityEngine.Vector3 local_LineOfSightHitLoc_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+   System.String local_LineOfSight_System_String = "LineOfSightCheck";
+   UnityEngine.Vector2 local_SignalVec2_UnityEngine_Vector2 = new UnityEngine.Vector2( (float) 0, (float) 0 );
+   UnityEngine.Vector3 local_SweepEnd_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+   System.Single local_SweepTestRange_System_Single = (float)0;
+   System.String local_Sweep_System_String = "SphereSweepTest";
+   uScriptAct_AddTwoVector3s logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_204 = new uScriptAct_AddTwoVector3s( );
+   uScriptAct_CombineLayerMasks logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_245 = new uScriptAct_CombineLayerMasks( );
+   uScriptAct_GetComponentsVector2 logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_220 = new uScriptAct_GetComponentsVector2( );
+   uScriptAct_GetComponentsVector2 logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_231 = new uScriptAct_GetComponentsVector2( );
+   uScriptAct_GetComponentsVector2 logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_233 = new uScriptAct_GetComponentsVector2( );
+   uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_183 = new uScriptAct_GetPositionAndRotation( );
+   uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_187 = new uScriptAct_MultiplyVector3WithFloat( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_203 = new uScriptAct_Passthrough( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_175 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_196 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalVector3 logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_212 = new uScriptAct_SendSignalVector3( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_158 = new uScriptAct_SetFloat( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_146 = new uScriptAct_SetGameObject();
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_171 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_192 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_200 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_251 = new uScriptAct_SetGameObject();
+   uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_208 = new uScriptAct_SetVector3( );
+   uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_162 = new uScriptCon_CompareFloat( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_214 = new uScriptCon_CompareGameObjects();
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_149 = new uScriptCon_CompareInt( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_153 = new uScriptCon_CompareString();
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_181 = new uScriptCon_CompareString();
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_225 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_228 = new uScriptCon_CompareString( );
    private void Relay_In_146 ()
    {
       //Set GameObject

@@ -2,6 +2,53 @@ using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+    public UnityEngine.LayerMask EnvironmentLayers = (LayerMask) 1;
+    public System.String RefreshSignal = "RefreshTargeting";
+    string event_UnityEngine_GameObject_EventName_375 = "";
+    string event_UnityEngine_GameObject_EventName_389 = "";
+    string event_UnityEngine_GameObject_Signal_364 = "";
+    string event_UnityEngine_GameObject_Signal_426 = "";
+    string local_Event_System_String = string.Empty;
+    string local_ExplicitRefresh_System_String = "ExplicitRefresh";
+    System.String local_GameOver_System_String = "GameOver";
+    string local_HoverStart_System_String = "HoverStart";
+    string local_IsFriendly_System_String = "IsFriendly";
+    System.String local_SweepEnvironment_System_String = "SphereSweepEnvironmentTest";
+    UnityEngine.LayerMask local_SweepTestLayers_UnityEngine_LayerMask = default(UnityEngine.LayerMask);
+    System.String local_Target_System_String = "RegisterAsTargetable";
+    System.String local_TargetingEnabled_System_String = "";
+    string local_TestFriendly_System_String = "TestFriendly";
+    System.String local_UnTarget_System_String = "UnregisterAsTargetable";
+    uScriptAct_CombineLayerMasks logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_414 = new uScriptAct_CombineLayerMasks( );
+    uScriptAct_CombineLayerMasks logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_419 = new uScriptAct_CombineLayerMasks( );
+    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_363 = new uScriptAct_Log( );
+    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_362 = new uScriptAct_SendSignalGameObject( );
+    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_423 = new uScriptAct_SendSignalGameObject( );
+    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_438 = new uScriptAct_SendSignalGameObject( );
+    uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_449 = new uScriptAct_SendSignalGameObject( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_430 = new uScriptAct_SetBool( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_434 = new uScriptAct_SetBool( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_443 = new uScriptAct_SetBool( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_445 = new uScriptAct_SetBool( );
+    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_452 = new uScriptAct_SetBool( );
+    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_406 = new uScriptAct_SetGameObject( );
+    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_409 = new uScriptAct_SetGameObject( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_432 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_436 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_441 = new uScriptCon_CompareBool();
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_446 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_453 = new uScriptCon_CompareBool( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_368 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_380 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_383 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_387 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_394 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_397 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_400 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_402 = new uScriptCon_CompareString();
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_413 = new uScriptCon_CompareString( );
+    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_428 = new uScriptCon_CompareString();
     private void Relay_SendSignal_362()
     {
         GameObject local_362_UnityEngine_GameObject = null;

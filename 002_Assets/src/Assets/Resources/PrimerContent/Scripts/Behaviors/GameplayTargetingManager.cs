@@ -3,6 +3,37 @@ using System;
 
 public partial class GameplayTargetingManager : uScriptLogic
 {
+   UnityEngine.Vector3 local_576_UnityEngine_Vector3 = default(UnityEngine.Vector3);
+   string local_ClosestTargetAngle_System_String = "ClosestTargetAngle";
+   string local_ClosestTargetDistance_System_String = "ClosestTargetDistance";
+   string local_ValidTargetAngle_System_String = "ValidTargetAngle";
+   uScriptAct_CheckGameObjectLayer logic_uScriptAct_CheckGameObjectLayer_uScriptAct_CheckGameObjectLayer_573 = new uScriptAct_CheckGameObjectLayer( );
+   uScriptAct_GetAngleVector3 logic_uScriptAct_GetAngleVector3_uScriptAct_GetAngleVector3_577 = new uScriptAct_GetAngleVector3( );
+   uScriptAct_GetDistance logic_uScriptAct_GetDistance_uScriptAct_GetDistance_595 = new uScriptAct_GetDistance( );
+   uScriptAct_GetDistance logic_uScriptAct_GetDistance_uScriptAct_GetDistance_608 = new uScriptAct_GetDistance( );
+   uScriptAct_GetDistance logic_uScriptAct_GetDistance_uScriptAct_GetDistance_621 = new uScriptAct_GetDistance( );
+   uScriptAct_GetGameObjectPosition logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_578 = new uScriptAct_GetGameObjectPosition( );
+   uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_628 = new uScriptAct_GetPositionAndRotation( );
+   uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_613 = new uScriptAct_SendSignalFloat( );
+   uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_630 = new uScriptAct_SendSignalFloat( );
+   uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_634 = new uScriptAct_SendSignalFloat( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_566 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_556 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_560 = new uScriptAct_SetBool( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_589 = new uScriptAct_SetFloat( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_599 = new uScriptAct_SetFloat( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_616 = new uScriptAct_SetFloat( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_551 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_611 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_625 = new uScriptAct_SetGameObject( );
+   uScriptAct_SubtractVector3 logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_575 = new uScriptAct_SubtractVector3( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_565 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_583 = new uScriptCon_CompareFloat( );
+   uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_584 = new uScriptCon_CompareFloat( );
+   uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_601 = new uScriptCon_CompareFloat( );
+   uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_603 = new uScriptCon_CompareFloat( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_571 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_638 = new uScriptCon_CompareGameObjects( );
 private void Relay_In_551()
 {
     

@@ -1,6 +1,36 @@
 using UnityEngine;
 
 public partial class GameplayTargetingManager : uScriptLogic { 
+   string event_UnityEngine_GameObject_Signal_650 = "";
+   System.String local_GetCollider_System_String = (System.String) "GetTargetableFromCollider";
+   UnityEngine.Vector3 local_HitLocation_UnityEngine_Vector3 = new UnityEngine.Vector3( (float) 0, (float) 0, (float) 0 );
+   System.String local_SetCollider_System_String = (System.String) "SetTargetableFromCollider";
+   System.String local_SetNode_System_String = "SetTargetingNode";
+   string local_ValidLineOfSightHit_System_String = "ValidLineOfSightHit";
+   string local_ValidTargetDistance_System_String = "ValidTargetDistance";
+   string local_ValidTarget_System_String = "ValidTarget";
+   uScriptAct_GetIndexInListGameObject logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_714 = new uScriptAct_GetIndexInListGameObject( );
+   uScriptAct_SendSignalFloat logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_709 = new uScriptAct_SendSignalFloat( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_682 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_707 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalGameObject logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_711 = new uScriptAct_SendSignalGameObject( );
+   uScriptAct_SendSignalVector3 logic_uScriptAct_SendSignalVector3_uScriptAct_SendSignalVector3_697 = new uScriptAct_SendSignalVector3( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_688 = new uScriptAct_SetBool( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_694 = new uScriptAct_SetFloat( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_640 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_687 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_689 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_718 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_712 = new uScriptAct_SetVector3( );
+   uScriptAct_SphereCastAllClosest logic_uScriptAct_SphereCastAllClosest_uScriptAct_SphereCastAllClosest_670 = new uScriptAct_SphereCastAllClosest( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_698 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_664 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_666 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_668 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_681 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_691 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_653 = new uScriptCon_CompareString( );
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_657 = new uScriptCon_CompareString( );
    void Relay_In_640()
    {
       UnityEngine.GameObject value = null;
