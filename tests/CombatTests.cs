@@ -179,4 +179,68 @@ public class CombatTests
         Host.Run(30);
         Assert.False(line.activeSelf);
     }
+
+    [Fact]
+    public void ALaserBoltFiredByASignalTravelsFromItsStartToItsEndAndThenHides()
+    {
+        Host.Reset();
+        var start = new GameObject("Muzzle");
+        var end = new GameObject("Hit");
+        end.transform.position = new Vector3(0f, 0f, 10f);
+        var line = new GameObject("Line");
+        var renderer = line.AddComponent<LineRenderer>();
+        renderer.positionCount = 2;
+        var bolt = new GameObject("Bolt").AddComponent<LaserBoltEffect_Component>();
+        bolt.ExposedVariables.LineRenderer = line;
+        bolt.ExposedVariables.LocationStart = start;
+        bolt.ExposedVariables.LocationEnd = end;
+        Host.Run(3);
+
+        new uScriptAct_SendSignalBool().SendSignal(bolt.gameObject, "Fire", true);
+        Host.Run(3);
+        Assert.True(line.activeSelf);
+        float tail = renderer.GetPosition(0).z, head = renderer.GetPosition(1).z;
+        Assert.True(0f < tail && tail < head && head < 10f);
+
+        Host.Run(6);
+        Assert.Equal(new Vector3(0f, 0f, 10f), renderer.GetPosition(1));
+        Host.Run(3);
+        Assert.False(line.activeSelf);
+    }
+
+    [Fact]
+    public void AnActivatedDamageOverTimeAttackReleasesItsAttackEffect()
+    {
+        Host.Reset();
+        var heard = ListenForSignals();
+        var attack = new GameObject("Attack").AddComponent<AttackDamageOverTime_Component>();
+        Host.Run(3);
+        Assert.DoesNotContain("ReleaseAttackPFX", heard);
+
+        new uScriptAct_SendSignal().SendSignal(attack.gameObject, "ActivateAttackNode");
+        Host.Run(1);
+        Assert.Contains("ReleaseAttackPFX", heard);
+    }
+
+    static bool Activated(AttackProjectile_Component attack)
+    {
+        return (bool)typeof(AttackProjectile).GetField("local_Activated_System_Boolean", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(attack.ExposedVariables);
+    }
+
+    [Fact]
+    public void AProjectileAttackIsActivatedAndDeactivatedByItsNodeSignals()
+    {
+        Host.Reset();
+        var attack = new GameObject("Attack").AddComponent<AttackProjectile_Component>();
+        Host.Run(3);
+        Assert.False(Activated(attack));
+
+        new uScriptAct_SendSignalInt().SendSignal(attack.gameObject, "ActivateAttackNode", 0);
+        Host.Run(1);
+        Assert.True(Activated(attack));
+
+        new uScriptAct_SendSignalBool().SendSignal(attack.gameObject, "DeactivateAttackNode", true);
+        Host.Run(1);
+        Assert.False(Activated(attack));
+    }
 }
