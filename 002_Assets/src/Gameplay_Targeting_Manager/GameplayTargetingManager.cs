@@ -710,7 +710,7 @@ public partial class GameplayTargetingManager : uScriptLogic
          System.Int32 local_327_System_Int32 = (int)0;
          
          System.Int32 local_335_System_Int32 = (int)0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322.RemoveFromList(local_SignalObj_UnityEngine_GameObject, local_327_System_Int32, ref local_331_UnityEngine_GameObject_Array, ref local_335_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322.RemoveFromList(local_SignalObj_UnityEngine_GameObject, local_327_System_Int32, ref local_331_UnityEngine_GameObject_Array, out local_335_System_Int32);
          TargetingList2 = local_331_UnityEngine_GameObject_Array;
          local_TargetingCount2_System_Int32 = local_335_System_Int32;
       }
@@ -737,7 +737,7 @@ public partial class GameplayTargetingManager : uScriptLogic
          System.Int32 local_327_System_Int32 = (int)0;
          
          System.Int32 local_335_System_Int32 = (int)0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322.RemoveFromEnd(local_SignalObj_UnityEngine_GameObject, local_327_System_Int32, ref local_331_UnityEngine_GameObject_Array, ref local_335_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322.RemoveFromEnd(local_SignalObj_UnityEngine_GameObject, local_327_System_Int32, ref local_331_UnityEngine_GameObject_Array, out local_335_System_Int32);
          TargetingList2 = local_331_UnityEngine_GameObject_Array;
          local_TargetingCount2_System_Int32 = local_335_System_Int32;
       }
@@ -764,7 +764,7 @@ public partial class GameplayTargetingManager : uScriptLogic
          System.Int32 local_327_System_Int32 = (int)0;
          
          System.Int32 local_335_System_Int32 = (int)0;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322.RemoveAtIndex(local_SignalObj_UnityEngine_GameObject, local_327_System_Int32, ref local_331_UnityEngine_GameObject_Array, ref local_335_System_Int32);
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_322.RemoveAtIndex(local_SignalObj_UnityEngine_GameObject, local_327_System_Int32, ref local_331_UnityEngine_GameObject_Array, out local_335_System_Int32);
          TargetingList2 = local_331_UnityEngine_GameObject_Array;
          local_TargetingCount2_System_Int32 = local_335_System_Int32;
       }

@@ -224,7 +224,7 @@ public partial class GameplayTargetingManager : uScriptLogic
         UnityEngine.LayerMask layerMask = new UnityEngine.LayerMask();
         
         maskValue = local_SignalInt_System_Int32;
-        logic_uScriptAct_ConvertIntToLayerMask_uScriptAct_ConvertIntToLayerMask_67.In(maskValue, ref layerMask);
+        logic_uScriptAct_ConvertIntToLayerMask_uScriptAct_ConvertIntToLayerMask_67.In(maskValue, out layerMask);
         local_TargetingMask_UnityEngine_LayerMask = layerMask;
     }
     
@@ -758,7 +758,7 @@ public partial class GameplayTargetingManager : uScriptLogic
         
         firstMask = EnvironmentLayers;
         secondMask = local_TargetingMask_UnityEngine_LayerMask;
-        logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_125.In(firstMask, secondMask, ref combinedMask);
+        logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_125.In(firstMask, secondMask, out combinedMask);
         local_RayTestLayers_UnityEngine_LayerMask = combinedMask;
         {
             bool test = logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_125.Out;

@@ -582,7 +582,7 @@ m_RegisteredForEvents = true;
                 System.Array.Resize<UnityEngine.GameObject>(ref local_GameObject_UnityEngine_GameObjectArray, i);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17.RemoveFromList(local_RemoveFromList_UnityEngine_GameObject, local_RemoveFromListIndex_System_Int32_, ref local_GameObject_UnityEngine_GameObjectArray, ref local_ItemsRemaining_System_Int32_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17.RemoveFromList(local_RemoveFromList_UnityEngine_GameObject, local_RemoveFromListIndex_System_Int32_, ref local_GameObject_UnityEngine_GameObjectArray, out local_ItemsRemaining_System_Int32_);
         TargetingList1 = local_GameObject_UnityEngine_GameObjectArray;
         local_TargetingCount1_System_Int32 = local_ItemsRemaining_System_Int32_;
     }
@@ -610,7 +610,7 @@ m_RegisteredForEvents = true;
                 System.Array.Resize<UnityEngine.GameObject>(ref local_GameObject_UnityEngine_GameObjectArray, i);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17.RemoveFromEnd(local_RemoveFromEnd_UnityEngine_GameObject, local_RemoveFromEndIndex_System_Int32_, ref local_GameObject_UnityEngine_GameObjectArray, ref local_ItemsRemaining_System_Int32_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17.RemoveFromEnd(local_RemoveFromEnd_UnityEngine_GameObject, local_RemoveFromEndIndex_System_Int32_, ref local_GameObject_UnityEngine_GameObjectArray, out local_ItemsRemaining_System_Int32_);
         TargetingList1 = local_GameObject_UnityEngine_GameObjectArray;
         local_TargetingCount1_System_Int32 = local_ItemsRemaining_System_Int32_;
     }
@@ -638,7 +638,7 @@ m_RegisteredForEvents = true;
                 System.Array.Resize<UnityEngine.GameObject>(ref local_GameObject_UnityEngine_GameObjectArray, i);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17.RemoveAtIndex(local_RemoveAtIndexObj_UnityEngine_GameObject, local_RemoveAtListIndex_System_Int32_, ref local_GameObject_UnityEngine_GameObjectArray, ref local_ItemsRemaining_System_Int32_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_17.RemoveAtIndex(local_RemoveAtIndexObj_UnityEngine_GameObject, local_RemoveAtListIndex_System_Int32_, ref local_GameObject_UnityEngine_GameObjectArray, out local_ItemsRemaining_System_Int32_);
         TargetingList1 = local_GameObject_UnityEngine_GameObjectArray;
         local_TargetingCount1_System_Int32 = local_ItemsRemaining_System_Int32_;
     }
@@ -778,7 +778,7 @@ m_RegisteredForEvents = true;
                 System.Array.Resize<UnityEngine.GameObject>(ref local_GameObjectArray_UnityEngine_GameObjectArray, i);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29.RemoveFromList(local_ObjToRemove_UnityEngine_GameObject, local_ListIndex_System_Int32_, ref local_GameObjectArray_UnityEngine_GameObjectArray, ref local_ItemsRemainingInList_System_Int32_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29.RemoveFromList(local_ObjToRemove_UnityEngine_GameObject, local_ListIndex_System_Int32_, ref local_GameObjectArray_UnityEngine_GameObjectArray, out local_ItemsRemainingInList_System_Int32_);
         TargetableList = local_GameObjectArray_UnityEngine_GameObjectArray;
         local_TargetableCount_System_Int32 = local_ItemsRemainingInList_System_Int32_;
     }
@@ -806,7 +806,7 @@ m_RegisteredForEvents = true;
                 System.Array.Resize<UnityEngine.GameObject>(ref local_GameObjectArray_UnityEngine_GameObjectArray, i);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29.RemoveFromEnd(local_ObjToRemove_UnityEngine_GameObject, local_ListIndex_System_Int32_, ref local_GameObjectArray_UnityEngine_GameObjectArray, ref local_ItemsRemainingInList_System_Int32_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29.RemoveFromEnd(local_ObjToRemove_UnityEngine_GameObject, local_ListIndex_System_Int32_, ref local_GameObjectArray_UnityEngine_GameObjectArray, out local_ItemsRemainingInList_System_Int32_);
         TargetableList = local_GameObjectArray_UnityEngine_GameObjectArray;
         local_TargetableCount_System_Int32 = local_ItemsRemainingInList_System_Int32_;
     }
@@ -834,7 +834,7 @@ m_RegisteredForEvents = true;
                 System.Array.Resize<UnityEngine.GameObject>(ref local_GameObjectArray_UnityEngine_GameObjectArray, i);
             }
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29.RemoveAtIndex(local_ObjToRemove_UnityEngine_GameObject, local_ListIndex_System_Int32_, ref local_GameObjectArray_UnityEngine_GameObjectArray, ref local_ItemsRemainingInList_System_Int32_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_29.RemoveAtIndex(local_ObjToRemove_UnityEngine_GameObject, local_ListIndex_System_Int32_, ref local_GameObjectArray_UnityEngine_GameObjectArray, out local_ItemsRemainingInList_System_Int32_);
         TargetableList = local_GameObjectArray_UnityEngine_GameObjectArray;
         local_TargetableCount_System_Int32 = local_ItemsRemainingInList_System_Int32_;
     }
