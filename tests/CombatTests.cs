@@ -243,4 +243,37 @@ public class CombatTests
         Host.Run(1);
         Assert.False(Activated(attack));
     }
+
+    [Fact]
+    public void ALockOnMarkerTrackingAnEnemyShrinksAsTheEnemyGetsFartherDownToItsSmallestScale()
+    {
+        Host.Reset();
+        var world = new GameObject("WorldCamera");
+        world.AddComponent<Camera>();
+        var hud = new GameObject("HudCamera");
+        hud.AddComponent<Camera>();
+        var marker = new GameObject("Marker");
+        var sprite = new GameObject("Sprite");
+        var enemy = new GameObject("Enemy");
+        enemy.transform.position = new Vector3(0f, 0f, 50f);
+        var go = new GameObject("LockOn");
+        go.SetActive(false);
+        var lockOn = go.AddComponent<EnemyLockOnPosition_Component>().ExposedVariables;
+        lockOn.CaneraWorld = world;
+        lockOn.CaneraHUD = hud;
+        lockOn.EnemyLockOnOwner = marker;
+        lockOn.Sprite = sprite;
+        lockOn.EnemyLockOnSprite = sprite;
+        go.SetActive(true);
+        Host.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(sprite, "TrackEnemy", enemy);
+        Host.Run(2);
+        float near = marker.transform.localScale.x;
+        Assert.InRange(near, 0.3f, 0.99f);
+
+        enemy.transform.position = new Vector3(0f, 0f, 140f);
+        Host.Run(2);
+        Assert.Equal(0.2f, marker.transform.localScale.x, 3);
+    }
 }
