@@ -276,4 +276,35 @@ public class CombatTests
         Host.Run(2);
         Assert.Equal(0.2f, marker.transform.localScale.x, 3);
     }
+
+    [Fact]
+    public void AHealthBarTrackingAnEnemyShrinksAsTheEnemyGetsFartherDownToItsSmallestScale()
+    {
+        Host.Reset();
+        var world = new GameObject("WorldCamera");
+        world.AddComponent<Camera>();
+        var hud = new GameObject("HudCamera");
+        hud.AddComponent<Camera>();
+        var bar = new GameObject("HealthBar");
+        var enemy = new GameObject("Enemy");
+        enemy.transform.position = new Vector3(0f, 0f, 50f);
+        var go = new GameObject("Health");
+        go.SetActive(false);
+        var health = go.AddComponent<EnemyHealthPosition_Component>().ExposedVariables;
+        health.CaneraWorld = world;
+        health.CaneraHUD = hud;
+        health.EnemyHealthOwner = bar;
+        health.Background = new GameObject("Background");
+        health.Foreground = new GameObject("Foreground");
+        go.SetActive(true);
+        Host.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(bar, "TrackEnemy", enemy);
+        Host.Run(2);
+        Assert.InRange(bar.transform.localScale.x, 0.3f, 0.99f);
+
+        enemy.transform.position = new Vector3(0f, 0f, 140f);
+        Host.Run(2);
+        Assert.Equal(0.2f, bar.transform.localScale.x, 3);
+    }
 }
