@@ -307,4 +307,29 @@ public class CombatTests
         Host.Run(2);
         Assert.Equal(0.2f, bar.transform.localScale.x, 3);
     }
+
+    static List<string> GameObjectSignals(GameObject target)
+    {
+        var heard = new List<string>();
+        target.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+        return heard;
+    }
+
+    [Fact]
+    public void TheLockOnManagerHandsARequesterOneOfItsLockOnMarkers()
+    {
+        Host.Reset();
+        var manager = new GameObject("LockOnManager");
+        manager.SetActive(false);
+        manager.AddComponent<EnemyLockOnManager_Component>().ExposedVariables.LockOns = new[] { new GameObject("LockOnA"), new GameObject("LockOnB") };
+        manager.SetActive(true);
+        Host.Run(3);
+        var requester = new GameObject("Craft");
+        var heard = GameObjectSignals(requester);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(manager, "GetLockOn", requester);
+        Host.Run(1);
+        Assert.Single(heard);
+        Assert.Contains(heard[0], new[] { "LockOn LockOnA", "LockOn LockOnB" });
+    }
 }
