@@ -332,4 +332,25 @@ public class CombatTests
         Assert.Single(heard);
         Assert.Contains(heard[0], new[] { "LockOn LockOnA", "LockOn LockOnB" });
     }
+
+    [Fact]
+    public void TheHealthManagerHandsACraftAskingTheGameplayManagerOneOfItsHealthBars()
+    {
+        Host.Reset();
+        var gameplay = new GameObject("GameplayManager");
+        var manager = new GameObject("HealthManager");
+        manager.SetActive(false);
+        var health = manager.AddComponent<EnemyHealthManager_Component>().ExposedVariables;
+        health.Sliders = new[] { new GameObject("BarA"), new GameObject("BarB") };
+        health.GameplayManager = gameplay;
+        manager.SetActive(true);
+        Host.Run(3);
+        var craft = new GameObject("Craft");
+        var heard = GameObjectSignals(craft);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GetHealthBar", uScriptCustomEvent.SendGroup.All, craft);
+        Host.Run(1);
+        Assert.Single(heard);
+        Assert.Contains(heard[0], new[] { "HealthBar BarA", "HealthBar BarB" });
+    }
 }
