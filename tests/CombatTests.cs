@@ -353,4 +353,25 @@ public class CombatTests
         Assert.Single(heard);
         Assert.Contains(heard[0], new[] { "HealthBar BarA", "HealthBar BarB" });
     }
+
+    [Fact]
+    public void AWeaponStatusItemShowsTheIconThatASignalNames()
+    {
+        Host.Reset();
+        var icon = new GameObject("Icon");
+        var sprite = icon.AddComponent<UISprite>();
+        var go = new GameObject("WeaponStatus");
+        go.SetActive(false);
+        go.AddComponent<StatusItemWeapon_Component>().ExposedVariables.Icon = icon;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "SetWeaponIcon", "icon_laser");
+        Host.Run(1);
+        Assert.Equal("icon_laser", sprite.spriteName);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "SomethingElse", "icon_rocket");
+        Host.Run(1);
+        Assert.Equal("icon_laser", sprite.spriteName);
+    }
 }
