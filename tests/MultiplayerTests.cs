@@ -147,4 +147,114 @@ public class MultiplayerTests
 
         Assert.Equal("Match Waiting", status.text);
     }
+
+    [Fact]
+    public void LaunchingTheCountdownShowsItAndCountsFromThree()
+    {
+        Host.Reset();
+        var countDown = new GameObject("CountDown");
+        var label = countDown.AddComponent<UILabel>();
+        countDown.SetActive(false);
+        var launcher = new GameObject("GameplayLauncher").AddComponent<GameplayLauncher_Component>();
+        launcher.CountDown = countDown;
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(launcher.gameObject, "LaunchCountDown");
+        Host.Run(70);
+
+        Assert.True(countDown.activeSelf);
+        Assert.Equal("3", label.text);
+    }
+
+    [Fact]
+    public void ANetworkInstanceSizesItsBoundsColliderToTheSizeItIsSent()
+    {
+        Host.Reset();
+        var bounds = new GameObject("Bounds");
+        var box = bounds.AddComponent<BoxCollider>();
+        var mesh = new GameObject("NetworkInstanceMesh").AddComponent<HovercraftNetworkInstanceMesh_Component>();
+        mesh.BoundsObject = bounds;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalVector3().SendSignal(mesh.gameObject, "SetBoundsSize", new Vector3(2f, 1f, 4f));
+        Host.Run(1);
+
+        Assert.Equal(new Vector3(2f, 1f, 4f), box.size);
+    }
+
+    [Fact]
+    public void ANetworkInstanceBlocksDamageWhenItsOwnerIsToldTo()
+    {
+        Host.Reset();
+        var owner = new GameObject("Hovercraft");
+        var collision = new GameObject("NetworkInstanceCollision").AddComponent<HovercraftNetworkInstanceCollision_Component>();
+        collision.Owner = owner;
+        Host.Run(2);
+        Assert.False(collision.BlockDamage);
+
+        new uScriptAct_SendSignalBool().SendSignal(owner, "BlockDamage", true);
+        Host.Run(1);
+
+        Assert.True(collision.BlockDamage);
+    }
+
+    [Fact]
+    public void APlayerInfoPanelTellsWhoAsksWhichPlayerItShows()
+    {
+        Host.Reset();
+        var player = new GameObject("Player");
+        var asker = new GameObject("PreGameLobby");
+        var heard = new System.Collections.Generic.List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var info = new GameObject("PlayerInfo").AddComponent<PreGameLobbyPlayerInfo_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(info.gameObject, "SetTarget", player);
+        new uScriptAct_SendSignalGameObject().SendSignal(info.gameObject, "GetTarget", asker);
+        Host.Run(1);
+
+        Assert.Same(player, info.ExposedVariables.Player);
+        Assert.Equal(new[] { "CurrentTarget Player" }, heard);
+    }
+
+    [Fact]
+    public void TheSpawningHandlerMakesItsIteratorsWhenItStarts()
+    {
+        Host.Reset();
+        new GameObject("HovercraftSpawningHandler").AddComponent<HovercraftSpawningHandler_Component>();
+
+        Host.Run(2);
+
+        Assert.NotNull(GameObject.Find("PlayerSpriteIterator"));
+        Assert.NotNull(GameObject.Find("MatchConfigIterator"));
+        Assert.NotNull(GameObject.Find("RadiusCheckIterator"));
+    }
+
+    [Fact]
+    public void TheRetryHandlerHangsItsProjectileCullIteratorUnderItself()
+    {
+        Host.Reset();
+        var retry = new GameObject("RetryHandler").AddComponent<RetryHandler_Component>();
+
+        Host.Run(2);
+
+        var iterator = GameObject.Find("ProjectileCullIterator");
+        Assert.NotNull(iterator);
+        Assert.Same(retry.transform, iterator.transform.parent);
+    }
+
+    [Fact]
+    public void TheSessionCoordinatorStartsAListeningServerASecondAfterItIsToldTo()
+    {
+        Host.Reset();
+        var coordinator = new GameObject("MultiplayerSessionCoordinator").AddComponent<MultiplayerSessionCoordinator_Component>();
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(coordinator.gameObject, "StartServerLH");
+        Host.Run(25);
+        Assert.False(NetworkServer.active);
+        Host.Run(30);
+
+        Assert.True(NetworkServer.active);
+    }
 }
