@@ -179,4 +179,199 @@ public class CombatTests
         Host.Run(30);
         Assert.False(line.activeSelf);
     }
+
+    [Fact]
+    public void ALaserBoltFiredByASignalTravelsFromItsStartToItsEndAndThenHides()
+    {
+        Host.Reset();
+        var start = new GameObject("Muzzle");
+        var end = new GameObject("Hit");
+        end.transform.position = new Vector3(0f, 0f, 10f);
+        var line = new GameObject("Line");
+        var renderer = line.AddComponent<LineRenderer>();
+        renderer.positionCount = 2;
+        var bolt = new GameObject("Bolt").AddComponent<LaserBoltEffect_Component>();
+        bolt.ExposedVariables.LineRenderer = line;
+        bolt.ExposedVariables.LocationStart = start;
+        bolt.ExposedVariables.LocationEnd = end;
+        Host.Run(3);
+
+        new uScriptAct_SendSignalBool().SendSignal(bolt.gameObject, "Fire", true);
+        Host.Run(3);
+        Assert.True(line.activeSelf);
+        float tail = renderer.GetPosition(0).z, head = renderer.GetPosition(1).z;
+        Assert.True(0f < tail && tail < head && head < 10f);
+
+        Host.Run(6);
+        Assert.Equal(new Vector3(0f, 0f, 10f), renderer.GetPosition(1));
+        Host.Run(3);
+        Assert.False(line.activeSelf);
+    }
+
+    [Fact]
+    public void AnActivatedDamageOverTimeAttackReleasesItsAttackEffect()
+    {
+        Host.Reset();
+        var heard = ListenForSignals();
+        var attack = new GameObject("Attack").AddComponent<AttackDamageOverTime_Component>();
+        Host.Run(3);
+        Assert.DoesNotContain("ReleaseAttackPFX", heard);
+
+        new uScriptAct_SendSignal().SendSignal(attack.gameObject, "ActivateAttackNode");
+        Host.Run(1);
+        Assert.Contains("ReleaseAttackPFX", heard);
+    }
+
+    static bool Activated(AttackProjectile_Component attack)
+    {
+        return (bool)typeof(AttackProjectile).GetField("local_Activated_System_Boolean", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(attack.ExposedVariables);
+    }
+
+    [Fact]
+    public void AProjectileAttackIsActivatedAndDeactivatedByItsNodeSignals()
+    {
+        Host.Reset();
+        var attack = new GameObject("Attack").AddComponent<AttackProjectile_Component>();
+        Host.Run(3);
+        Assert.False(Activated(attack));
+
+        new uScriptAct_SendSignalInt().SendSignal(attack.gameObject, "ActivateAttackNode", 0);
+        Host.Run(1);
+        Assert.True(Activated(attack));
+
+        new uScriptAct_SendSignalBool().SendSignal(attack.gameObject, "DeactivateAttackNode", true);
+        Host.Run(1);
+        Assert.False(Activated(attack));
+    }
+
+    [Fact]
+    public void ALockOnMarkerTrackingAnEnemyShrinksAsTheEnemyGetsFartherDownToItsSmallestScale()
+    {
+        Host.Reset();
+        var world = new GameObject("WorldCamera");
+        world.AddComponent<Camera>();
+        var hud = new GameObject("HudCamera");
+        hud.AddComponent<Camera>();
+        var marker = new GameObject("Marker");
+        var sprite = new GameObject("Sprite");
+        var enemy = new GameObject("Enemy");
+        enemy.transform.position = new Vector3(0f, 0f, 50f);
+        var go = new GameObject("LockOn");
+        go.SetActive(false);
+        var lockOn = go.AddComponent<EnemyLockOnPosition_Component>().ExposedVariables;
+        lockOn.CaneraWorld = world;
+        lockOn.CaneraHUD = hud;
+        lockOn.EnemyLockOnOwner = marker;
+        lockOn.Sprite = sprite;
+        lockOn.EnemyLockOnSprite = sprite;
+        go.SetActive(true);
+        Host.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(sprite, "TrackEnemy", enemy);
+        Host.Run(2);
+        float near = marker.transform.localScale.x;
+        Assert.InRange(near, 0.3f, 0.99f);
+
+        enemy.transform.position = new Vector3(0f, 0f, 140f);
+        Host.Run(2);
+        Assert.Equal(0.2f, marker.transform.localScale.x, 3);
+    }
+
+    [Fact]
+    public void AHealthBarTrackingAnEnemyShrinksAsTheEnemyGetsFartherDownToItsSmallestScale()
+    {
+        Host.Reset();
+        var world = new GameObject("WorldCamera");
+        world.AddComponent<Camera>();
+        var hud = new GameObject("HudCamera");
+        hud.AddComponent<Camera>();
+        var bar = new GameObject("HealthBar");
+        var enemy = new GameObject("Enemy");
+        enemy.transform.position = new Vector3(0f, 0f, 50f);
+        var go = new GameObject("Health");
+        go.SetActive(false);
+        var health = go.AddComponent<EnemyHealthPosition_Component>().ExposedVariables;
+        health.CaneraWorld = world;
+        health.CaneraHUD = hud;
+        health.EnemyHealthOwner = bar;
+        health.Background = new GameObject("Background");
+        health.Foreground = new GameObject("Foreground");
+        go.SetActive(true);
+        Host.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(bar, "TrackEnemy", enemy);
+        Host.Run(2);
+        Assert.InRange(bar.transform.localScale.x, 0.3f, 0.99f);
+
+        enemy.transform.position = new Vector3(0f, 0f, 140f);
+        Host.Run(2);
+        Assert.Equal(0.2f, bar.transform.localScale.x, 3);
+    }
+
+    static List<string> GameObjectSignals(GameObject target)
+    {
+        var heard = new List<string>();
+        target.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+        return heard;
+    }
+
+    [Fact]
+    public void TheLockOnManagerHandsARequesterOneOfItsLockOnMarkers()
+    {
+        Host.Reset();
+        var manager = new GameObject("LockOnManager");
+        manager.SetActive(false);
+        manager.AddComponent<EnemyLockOnManager_Component>().ExposedVariables.LockOns = new[] { new GameObject("LockOnA"), new GameObject("LockOnB") };
+        manager.SetActive(true);
+        Host.Run(3);
+        var requester = new GameObject("Craft");
+        var heard = GameObjectSignals(requester);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(manager, "GetLockOn", requester);
+        Host.Run(1);
+        Assert.Single(heard);
+        Assert.Contains(heard[0], new[] { "LockOn LockOnA", "LockOn LockOnB" });
+    }
+
+    [Fact]
+    public void TheHealthManagerHandsACraftAskingTheGameplayManagerOneOfItsHealthBars()
+    {
+        Host.Reset();
+        var gameplay = new GameObject("GameplayManager");
+        var manager = new GameObject("HealthManager");
+        manager.SetActive(false);
+        var health = manager.AddComponent<EnemyHealthManager_Component>().ExposedVariables;
+        health.Sliders = new[] { new GameObject("BarA"), new GameObject("BarB") };
+        health.GameplayManager = gameplay;
+        manager.SetActive(true);
+        Host.Run(3);
+        var craft = new GameObject("Craft");
+        var heard = GameObjectSignals(craft);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GetHealthBar", uScriptCustomEvent.SendGroup.All, craft);
+        Host.Run(1);
+        Assert.Single(heard);
+        Assert.Contains(heard[0], new[] { "HealthBar BarA", "HealthBar BarB" });
+    }
+
+    [Fact]
+    public void AWeaponStatusItemShowsTheIconThatASignalNames()
+    {
+        Host.Reset();
+        var icon = new GameObject("Icon");
+        var sprite = icon.AddComponent<UISprite>();
+        var go = new GameObject("WeaponStatus");
+        go.SetActive(false);
+        go.AddComponent<StatusItemWeapon_Component>().ExposedVariables.Icon = icon;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "SetWeaponIcon", "icon_laser");
+        Host.Run(1);
+        Assert.Equal("icon_laser", sprite.spriteName);
+
+        new uScriptAct_SendSignalString().SendSignal(go, "SomethingElse", "icon_rocket");
+        Host.Run(1);
+        Assert.Equal("icon_laser", sprite.spriteName);
+    }
 }
