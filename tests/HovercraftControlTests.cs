@@ -265,4 +265,25 @@ public class HovercraftControlTests
 
         Assert.False(camera.activeSelf);
     }
+
+    [Fact]
+    public void ARemoteCraftsEngineSoundTakesItsSpeedFromItsInstanceCollection()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var root = new GameObject("HovercraftRoot");
+        var go = new GameObject("EngineSFX");
+        go.SetActive(false);
+        var listener = go.AddComponent<PersistentDataListenerFloat>();
+        listener.persistentDataTargets = new[] { new PersistentDataListenerFloat.TargetDataFloat { stringKey = "CurrentSpeed", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+        var c = go.AddComponent<EngineSFX_Component>();
+        c.HovercraftRoot = root;
+        go.SetActive(true);
+        Host.Run(1);
+
+        new uScriptAct_SendSignalString().SendSignal(root, "SetInstanceCollection", "Craft7");
+        PersistentData.Instance.SetFloat("CurrentSpeed", "Craft7", PersistentData.DataType.Persistent, 42f);
+
+        Assert.Equal(42f, c.Speed);
+    }
 }
