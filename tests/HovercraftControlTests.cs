@@ -286,4 +286,22 @@ public class HovercraftControlTests
 
         Assert.Equal(42f, c.Speed);
     }
+
+    [Fact]
+    public void BoostRechargesOnlyWhenTheCraftsUpgradesGiveARegenMultiplier()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        PersistentData.Instance.SetFloat("BoostRegenMulti", "Upgrades", PersistentData.DataType.PlayerPrefs, 1.5f);
+        var owner = new GameObject("Hovercraft");
+        var c = new GameObject("BoostManager").AddComponent<BoostManager_Component>();
+        c.Owner = owner;
+        c.RechargeBoost = false;
+        Host.Run(1);
+
+        new uScriptAct_SendSignalString().SendSignal(owner, "SetInstanceCollection", "Craft3");
+
+        Assert.Equal("Craft3", c.BoostCollection);
+        Assert.True(c.RechargeBoost);
+    }
 }
