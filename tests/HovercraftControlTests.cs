@@ -304,4 +304,22 @@ public class HovercraftControlTests
         Assert.Equal("Craft3", c.BoostCollection);
         Assert.True(c.RechargeBoost);
     }
+
+    [Fact]
+    public void GamepadCursorsHideWhenHoveringStartsAndShowAgainAtGameOver()
+    {
+        Host.Reset();
+        var root = new GameObject("GameplayEventRoot");
+        var cursor = new GameObject("CursorRoot");
+        var c = new GameObject("GamepadSupport").AddComponent<GamepadSupport_Component>();
+        c.ExposedVariables.GameplayEventRoot = root;
+        c.ExposedVariables.CursorRoot = cursor;
+        Host.Run(1);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
+        Assert.False(cursor.activeSelf);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        Assert.True(cursor.activeSelf);
+    }
 }
