@@ -322,4 +322,18 @@ public class HovercraftControlTests
         new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
         Assert.True(cursor.activeSelf);
     }
+
+    [Fact]
+    public void ReconstructionTakesItsSessionControllerFromAGameObjectSignal()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraftReconstruction");
+        var c = go.AddComponent<HoverCraftReconstruction_Component>();
+        var session = new GameObject("SessionController");
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetSessionController", session);
+
+        Assert.Same(session, c.SessionController);
+    }
 }
