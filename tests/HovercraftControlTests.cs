@@ -336,4 +336,28 @@ public class HovercraftControlTests
 
         Assert.Same(session, c.SessionController);
     }
+
+    [Fact]
+    public void PlaybackReplaysTheRecordedPressesDueByTheRunTime()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var recording = new GameplayInputRecording();
+        recording.SetParent(craft);
+        object written = null;
+        recording.Write_Done += (o, e) => written = e.Recording;
+        recording.Record_Input(7, true, 1.5f);
+        recording.Record_Input(7, false, 2.25f);
+        recording.Write_Recording(0, false, 0f);
+        var playback = new GameplayInputPlayback();
+        playback.SetParent(craft);
+        playback.Awake();
+        var played = new System.Collections.Generic.List<string>();
+        playback.Process_Input += (o, e) => played.Add(e.Key_Code + " " + e.Pressed);
+
+        playback.Reset(written, 0f);
+        playback.Read_Input(written, 2f);
+
+        Assert.Equal(new[] { "7 True" }, played);
+    }
 }
