@@ -265,4 +265,99 @@ public class HovercraftControlTests
 
         Assert.False(camera.activeSelf);
     }
+
+    [Fact]
+    public void ARemoteCraftsEngineSoundTakesItsSpeedFromItsInstanceCollection()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var root = new GameObject("HovercraftRoot");
+        var go = new GameObject("EngineSFX");
+        go.SetActive(false);
+        var listener = go.AddComponent<PersistentDataListenerFloat>();
+        listener.persistentDataTargets = new[] { new PersistentDataListenerFloat.TargetDataFloat { stringKey = "CurrentSpeed", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+        var c = go.AddComponent<EngineSFX_Component>();
+        c.HovercraftRoot = root;
+        go.SetActive(true);
+        Host.Run(1);
+
+        new uScriptAct_SendSignalString().SendSignal(root, "SetInstanceCollection", "Craft7");
+        PersistentData.Instance.SetFloat("CurrentSpeed", "Craft7", PersistentData.DataType.Persistent, 42f);
+
+        Assert.Equal(42f, c.Speed);
+    }
+
+    [Fact]
+    public void BoostRechargesOnlyWhenTheCraftsUpgradesGiveARegenMultiplier()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        PersistentData.Instance.SetFloat("BoostRegenMulti", "Upgrades", PersistentData.DataType.PlayerPrefs, 1.5f);
+        var owner = new GameObject("Hovercraft");
+        var c = new GameObject("BoostManager").AddComponent<BoostManager_Component>();
+        c.Owner = owner;
+        c.RechargeBoost = false;
+        Host.Run(1);
+
+        new uScriptAct_SendSignalString().SendSignal(owner, "SetInstanceCollection", "Craft3");
+
+        Assert.Equal("Craft3", c.BoostCollection);
+        Assert.True(c.RechargeBoost);
+    }
+
+    [Fact]
+    public void GamepadCursorsHideWhenHoveringStartsAndShowAgainAtGameOver()
+    {
+        Host.Reset();
+        var root = new GameObject("GameplayEventRoot");
+        var cursor = new GameObject("CursorRoot");
+        var c = new GameObject("GamepadSupport").AddComponent<GamepadSupport_Component>();
+        c.ExposedVariables.GameplayEventRoot = root;
+        c.ExposedVariables.CursorRoot = cursor;
+        Host.Run(1);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverStart", uScriptCustomEvent.SendGroup.All, root);
+        Assert.False(cursor.activeSelf);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        Assert.True(cursor.activeSelf);
+    }
+
+    [Fact]
+    public void ReconstructionTakesItsSessionControllerFromAGameObjectSignal()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraftReconstruction");
+        var c = go.AddComponent<HoverCraftReconstruction_Component>();
+        var session = new GameObject("SessionController");
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetSessionController", session);
+
+        Assert.Same(session, c.SessionController);
+    }
+
+    [Fact]
+    public void PlaybackReplaysTheRecordedPressesDueByTheRunTime()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var recording = new GameplayInputRecording();
+        recording.SetParent(craft);
+        object written = null;
+        recording.Write_Done += (o, e) => written = e.Recording;
+        recording.Record_Input(7, true, 1.5f);
+        recording.Record_Input(7, false, 2.25f);
+        recording.Write_Recording(0, false, 0f);
+        var playback = new GameplayInputPlayback();
+        playback.SetParent(craft);
+        playback.Awake();
+        var played = new System.Collections.Generic.List<string>();
+        playback.Process_Input += (o, e) => played.Add(e.Key_Code + " " + e.Pressed);
+
+        playback.Reset(written, 0f);
+        playback.Read_Input(written, 2f);
+
+        Assert.Equal(new[] { "7 True" }, played);
+    }
 }
