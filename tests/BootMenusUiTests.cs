@@ -19,7 +19,7 @@ public class BootMenusUiTests
         var camObject = new GameObject("Camera");
         var cam = camObject.AddComponent<Camera>();
         cam.rect = new Rect(0f, 0f, 1f, 0.5f);
-        int aspect = cam.pixelWidth / cam.pixelHeight;
+        float aspect = (float)cam.pixelWidth / cam.pixelHeight;
         var c = Inactive<ScaleCameraFOVWithAspectRatio_Component>("FOV", out var go);
         c.Camera = camObject;
         c.AspectRatioFOVScale = AnimationCurve.Linear(0f, 0f, 10f, 10f);
