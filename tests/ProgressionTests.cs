@@ -137,4 +137,58 @@ public class ProgressionTests
         new uScriptAct_SendSignalString().SendSignal(go, "SetFileName", "Viper_03");
         Assert.Equal("Viper_03", c.CurrentFileName);
     }
+
+    static GameObject VariantButton(GameObject root, int variant)
+    {
+        var go = new GameObject("Variant" + variant);
+        go.SetActive(false);
+        go.transform.parent = root.transform;
+        var c = go.AddComponent<LoadoutVariantButton_Component>();
+        c.ExposedVariables.MyVariant = variant;
+        c.ExposedVariables.SelectionEventRoot = root;
+        c.ExposedVariables.Highlight = new GameObject("Highlight" + variant);
+        go.SetActive(true);
+        return go;
+    }
+
+    [Fact]
+    public void LoadoutVariantButtonHighlightsOnlyTheVariantSelected()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var root = new GameObject("VariantRoot");
+        var first = VariantButton(root, 1);
+        var second = VariantButton(root, 2);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(second, "Select");
+        Assert.True(second.GetComponent<LoadoutVariantButton_Component>().ExposedVariables.Highlight.activeSelf);
+        Assert.False(first.GetComponent<LoadoutVariantButton_Component>().ExposedVariables.Highlight.activeSelf);
+    }
+
+    [Fact]
+    public void LoadoutTypeButtonHighlightsOnlyTheTypeSelected()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var root = new GameObject("TypeRoot");
+        var highlights = new List<GameObject>();
+        GameObject selected = null;
+        for (int type = 1; type <= 2; type++)
+        {
+            var go = new GameObject("Type" + type);
+            go.SetActive(false);
+            go.transform.parent = root.transform;
+            var c = go.AddComponent<LoadoutTypeButton_Component>();
+            c.ExposedVariables.MyType = type;
+            c.ExposedVariables.SelectionEventRoot = root;
+            c.ExposedVariables.Highlight = new GameObject("Highlight" + type);
+            highlights.Add(c.ExposedVariables.Highlight);
+            go.SetActive(true);
+            selected = go;
+        }
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(selected, "Select");
+        Assert.False(highlights[0].activeSelf);
+        Assert.True(highlights[1].activeSelf);
+    }
 }
