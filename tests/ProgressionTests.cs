@@ -191,4 +191,24 @@ public class ProgressionTests
         Assert.False(highlights[0].activeSelf);
         Assert.True(highlights[1].activeSelf);
     }
+
+    [Fact]
+    public void LoadoutSlotButtonHighlightsWhileItsSlotIsTheOneSelected()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("Slot2");
+        go.SetActive(false);
+        var c = go.AddComponent<LoadoutSlotButton_Component>();
+        c.ExposedVariables.MySlot = 2;
+        var highlight = new GameObject("Highlight");
+        highlight.SetActive(false);
+        c.ExposedVariables.Highlight = highlight;
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendCustomEventInt().SendCustomEvent("SlotSelected", 2, uScriptCustomEvent.SendGroup.Self, go);
+        Assert.True(highlight.activeSelf);
+        new uScriptAct_SendCustomEventInt().SendCustomEvent("SlotSelected", 1, uScriptCustomEvent.SendGroup.Self, go);
+        Assert.False(highlight.activeSelf);
+    }
 }
