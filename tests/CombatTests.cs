@@ -374,4 +374,23 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal("icon_laser", sprite.spriteName);
     }
+
+    [Fact]
+    public void ATeamNodeTellsAnAskerTheTeamNameItsOwnerWasGiven()
+    {
+        Host.Reset();
+        var handler = new GameObject("TeamNode");
+        var owner = new GameObject("Craft");
+        var team = new TeamFriendlyChecks();
+        team.SetParent(handler);
+        team.Configure(handler, owner);
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalString().SendSignal(owner, "SetTeamName", "Red");
+        new uScriptAct_SendSignalGameObject().SendSignal(handler, "GetTeamName", asker);
+        Host.Run(1);
+        Assert.Equal(new[] { "TeamName Red" }, heard);
+    }
 }
