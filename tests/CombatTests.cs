@@ -393,4 +393,29 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(new[] { "TeamName Red" }, heard);
     }
+
+    [Fact]
+    public void AProjectileEffectGrowsItsMaterialAmountAlongTheSizeCurveFromTheFirstLoopSizeToTheSecond()
+    {
+        Host.Reset();
+        var mesh = new GameObject("Mesh");
+        var renderer = mesh.AddComponent<MeshRenderer>();
+        renderer.sharedMaterial = new Material((Shader)null);
+        var go = new GameObject("ProjectileEffect");
+        go.SetActive(false);
+        var effect = go.AddComponent<ProjectileEffect_Component>().ExposedVariables;
+        effect.Mesh = mesh;
+        effect.LoopSizeCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+        effect.LoopSizeType = uScript_Lerper.LoopType.None;
+        effect.LoopColorDuration = 1f;
+        effect.LoopSize1 = 1f;
+        effect.LoopSize2 = 3f;
+        go.SetActive(true);
+
+        Host.Run(5);
+        float early = renderer.material.GetFloat("_Amount");
+        Assert.True(1f < early && early < 3f, "early " + early);
+        Host.Run(200);
+        Assert.Equal(3f, renderer.material.GetFloat("_Amount"), 3);
+    }
 }
