@@ -418,4 +418,23 @@ public class CombatTests
         Host.Run(200);
         Assert.Equal(3f, renderer.material.GetFloat("_Amount"), 3);
     }
+
+    [Fact]
+    public void ATargetableNodeCountsHowManyTargetItsOwnerAsIncrementAndDecrementSignalsArrive()
+    {
+        Host.Reset();
+        var nodeObject = new GameObject("TargetableNode");
+        var craft = new GameObject("Craft");
+        var node = new GameplayTargetableNode();
+        node.SetParent(nodeObject);
+        node.Awake();
+        node.Set_Owner(craft, craft);
+        Host.Run(1);
+
+        new uScriptAct_SendSignal().SendSignal(craft, "IncrementTargeted");
+        new uScriptAct_SendSignal().SendSignal(craft, "IncrementTargeted");
+        new uScriptAct_SendSignal().SendSignal(craft, "DecrementTargeted");
+        Host.Run(1);
+        Assert.Equal(1, node.TargetedByCount);
+    }
 }
