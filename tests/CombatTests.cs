@@ -374,4 +374,67 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal("icon_laser", sprite.spriteName);
     }
+
+    [Fact]
+    public void ATeamNodeTellsAnAskerTheTeamNameItsOwnerWasGiven()
+    {
+        Host.Reset();
+        var handler = new GameObject("TeamNode");
+        var owner = new GameObject("Craft");
+        var team = new TeamFriendlyChecks();
+        team.SetParent(handler);
+        team.Configure(handler, owner);
+        var asker = new GameObject("Asker");
+        var heard = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalString().SendSignal(owner, "SetTeamName", "Red");
+        new uScriptAct_SendSignalGameObject().SendSignal(handler, "GetTeamName", asker);
+        Host.Run(1);
+        Assert.Equal(new[] { "TeamName Red" }, heard);
+    }
+
+    [Fact]
+    public void AProjectileEffectGrowsItsMaterialAmountAlongTheSizeCurveFromTheFirstLoopSizeToTheSecond()
+    {
+        Host.Reset();
+        var mesh = new GameObject("Mesh");
+        var renderer = mesh.AddComponent<MeshRenderer>();
+        renderer.sharedMaterial = new Material((Shader)null);
+        var go = new GameObject("ProjectileEffect");
+        go.SetActive(false);
+        var effect = go.AddComponent<ProjectileEffect_Component>().ExposedVariables;
+        effect.Mesh = mesh;
+        effect.LoopSizeCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+        effect.LoopSizeType = uScript_Lerper.LoopType.None;
+        effect.LoopColorDuration = 1f;
+        effect.LoopSize1 = 1f;
+        effect.LoopSize2 = 3f;
+        go.SetActive(true);
+
+        Host.Run(5);
+        float early = renderer.material.GetFloat("_Amount");
+        Assert.True(1f < early && early < 3f, "early " + early);
+        Host.Run(200);
+        Assert.Equal(3f, renderer.material.GetFloat("_Amount"), 3);
+    }
+
+    [Fact]
+    public void ATargetableNodeCountsHowManyTargetItsOwnerAsIncrementAndDecrementSignalsArrive()
+    {
+        Host.Reset();
+        var nodeObject = new GameObject("TargetableNode");
+        var craft = new GameObject("Craft");
+        var node = new GameplayTargetableNode();
+        node.SetParent(nodeObject);
+        node.Awake();
+        node.Set_Owner(craft, craft);
+        Host.Run(1);
+
+        new uScriptAct_SendSignal().SendSignal(craft, "IncrementTargeted");
+        new uScriptAct_SendSignal().SendSignal(craft, "IncrementTargeted");
+        new uScriptAct_SendSignal().SendSignal(craft, "DecrementTargeted");
+        Host.Run(1);
+        Assert.Equal(1, node.TargetedByCount);
+    }
 }
