@@ -195,4 +195,24 @@ public class VoxelModellingTests
         new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
         Assert.Equal(new[] { "ResetScene" }, heard);
     }
+    [Fact]
+    public void ModelCounterShowsTheOwnedModelsPlusTheFreeOneOverTheModelsInTheCollection()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        foreach (string m in new[] { "Hornet", "Vanguard", "Wasp" })
+            PersistentData.Instance.SetLong(m, "ModelCollections", PersistentData.DataType.Encrypted, 1L);
+        PersistentData.Instance.SetInt("ModelsPurchased", "Default", PersistentData.DataType.Normal, 1);
+        var label = new GameObject("Label").AddComponent<UILabel>();
+        var go = new GameObject("ModelCounter");
+        go.SetActive(false);
+        go.AddComponent<ModelCounter_Component>().Label = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+
+        Assert.Equal("2/3", label.text);
+        Assert.Equal(2, PersistentData.Instance.GetInt("ModelsOwned", "Default", PersistentData.DataType.Normal, 0));
+    }
 }
