@@ -215,4 +215,26 @@ public class VoxelModellingTests
         Assert.Equal("2/3", label.text);
         Assert.Equal(2, PersistentData.Instance.GetInt("ModelsOwned", "Default", PersistentData.DataType.Normal, 0));
     }
+    [Fact]
+    public void ColorPickerClickedSendsItsColorToTheVoxelManagerAndPutsModelingIntoAddMode()
+    {
+        Host.Reset();
+        Color? got = null;
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => got = e.Signal == "SetColor" ? e.EventData : (Color?)null;
+        string mode = null;
+        var input = new GameObject("ModelingInput");
+        input.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => mode = e.Signal;
+        var go = new GameObject("ColorPicker");
+        go.SetActive(false);
+        var c = go.AddComponent<ColorPicker_Component>();
+        c.VoxelManager = voxels; c.ModelingInput = input; c.Color = Color.green;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Null(mode);
+
+        go.SendMessage("OnClick");
+        Assert.Equal(Color.green, got);
+        Assert.Equal("SetModeAdd", mode);
+    }
 }
