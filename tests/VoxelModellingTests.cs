@@ -237,4 +237,25 @@ public class VoxelModellingTests
         Assert.Equal(Color.green, got);
         Assert.Equal("SetModeAdd", mode);
     }
+    [Fact]
+    public void ModelingInputModeButtonSelectsTheGamepadCursorAndPassesChangeModeOnToModelingInput()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var input = new GameObject("ModelingInput");
+        input.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var cursor = new GameObject("GamepadCursorInput");
+        var go = new GameObject("ModeButton");
+        go.SetActive(false);
+        var c = go.AddComponent<ModelingInputModeButton_Component>();
+        c.ModelingInput = input; c.GamepadCursorInput = cursor;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "Snapshot");
+        Assert.Empty(heard);
+        new uScriptAct_SendSignal().SendSignal(go, "ChangeMode");
+        Assert.Equal(new[] { "ChangeMode" }, heard);
+        Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
+    }
 }
