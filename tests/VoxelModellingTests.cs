@@ -195,4 +195,67 @@ public class VoxelModellingTests
         new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
         Assert.Equal(new[] { "ResetScene" }, heard);
     }
+    [Fact]
+    public void ModelCounterShowsTheOwnedModelsPlusTheFreeOneOverTheModelsInTheCollection()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        foreach (string m in new[] { "Hornet", "Vanguard", "Wasp" })
+            PersistentData.Instance.SetLong(m, "ModelCollections", PersistentData.DataType.Encrypted, 1L);
+        PersistentData.Instance.SetInt("ModelsPurchased", "Default", PersistentData.DataType.Normal, 1);
+        var label = new GameObject("Label").AddComponent<UILabel>();
+        var go = new GameObject("ModelCounter");
+        go.SetActive(false);
+        go.AddComponent<ModelCounter_Component>().Label = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+
+        Assert.Equal("2/3", label.text);
+        Assert.Equal(2, PersistentData.Instance.GetInt("ModelsOwned", "Default", PersistentData.DataType.Normal, 0));
+    }
+    [Fact]
+    public void ColorPickerClickedSendsItsColorToTheVoxelManagerAndPutsModelingIntoAddMode()
+    {
+        Host.Reset();
+        Color? got = null;
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => got = e.Signal == "SetColor" ? e.EventData : (Color?)null;
+        string mode = null;
+        var input = new GameObject("ModelingInput");
+        input.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => mode = e.Signal;
+        var go = new GameObject("ColorPicker");
+        go.SetActive(false);
+        var c = go.AddComponent<ColorPicker_Component>();
+        c.VoxelManager = voxels; c.ModelingInput = input; c.Color = Color.green;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Null(mode);
+
+        go.SendMessage("OnClick");
+        Assert.Equal(Color.green, got);
+        Assert.Equal("SetModeAdd", mode);
+    }
+    [Fact]
+    public void ModelingInputModeButtonSelectsTheGamepadCursorAndPassesChangeModeOnToModelingInput()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var input = new GameObject("ModelingInput");
+        input.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var cursor = new GameObject("GamepadCursorInput");
+        var go = new GameObject("ModeButton");
+        go.SetActive(false);
+        var c = go.AddComponent<ModelingInputModeButton_Component>();
+        c.ModelingInput = input; c.GamepadCursorInput = cursor;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "Snapshot");
+        Assert.Empty(heard);
+        new uScriptAct_SendSignal().SendSignal(go, "ChangeMode");
+        Assert.Equal(new[] { "ChangeMode" }, heard);
+        Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
+    }
 }
