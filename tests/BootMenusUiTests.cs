@@ -125,4 +125,26 @@ public class BootMenusUiTests
         Assert.False(buy.activeSelf);
         Assert.True(owned.activeSelf);
     }
+
+    [Fact]
+    public void ButtonSignalSendsItsSignalToTheTargetOnClickAndTurnsItsObjectOff()
+    {
+        Host.Reset();
+        var target = new GameObject("Target");
+        var heard = new System.Collections.Generic.List<string>();
+        target.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var button = new GameObject("Button");
+        var panel = new GameObject("Panel");
+        var c = Inactive<ButtonSignal_Component>("ButtonSignal", out var go);
+        c.SignalTarget = target;
+        c.SignalName = "Open";
+        c.ObjectOFF = panel;
+        c.Button = button;
+        go.SetActive(true);
+        Host.Run(2);
+        button.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "Open" }, heard);
+        Assert.False(panel.activeSelf);
+    }
 }
