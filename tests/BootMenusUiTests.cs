@@ -147,4 +147,19 @@ public class BootMenusUiTests
         Assert.Equal(new[] { "Open" }, heard);
         Assert.False(panel.activeSelf);
     }
+
+    [Fact]
+    public void InputBlockerTakesTheSelectionWhileActiveAndGivesItBackWhenTurnedOff()
+    {
+        Host.Reset();
+        var play = new GameObject("Play");
+        UICamera.selectedObject = UICamera.hoveredObject = play;
+        Inactive<InputBlocker_Component>("InputBlocker", out var go);
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Null(UICamera.selectedObject);
+        go.SetActive(false);
+        Host.Run(1);
+        Assert.Same(play, UICamera.selectedObject);
+    }
 }
