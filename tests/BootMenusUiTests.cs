@@ -162,4 +162,26 @@ public class BootMenusUiTests
         Host.Run(1);
         Assert.Same(play, UICamera.selectedObject);
     }
+
+    [Fact]
+    public void HelpSystemOpensTheHelpScreenOnHelpOpenAndOnHelpCloseShutsItAndPersistsThatItWasShown()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var screen = new GameObject("HelpScreen");
+        screen.SetActive(false);
+        var c = Inactive<HelpSystem_Component>("HelpSystem", out var go);
+        c.ExposedVariables.HelpScreen = screen;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "HelpOpen");
+        Host.Run(1);
+        Assert.True(screen.activeSelf);
+        new uScriptAct_SendSignal().SendSignal(go, "HelpClose");
+        Host.Run(1);
+        Assert.False(screen.activeSelf);
+        Assert.True(PersistentData.Instance.GetBool("ModelingTutorialShown", "Default", PersistentData.DataType.Shared, false));
+    }
 }
