@@ -125,4 +125,63 @@ public class BootMenusUiTests
         Assert.False(buy.activeSelf);
         Assert.True(owned.activeSelf);
     }
+
+    [Fact]
+    public void ButtonSignalSendsItsSignalToTheTargetOnClickAndTurnsItsObjectOff()
+    {
+        Host.Reset();
+        var target = new GameObject("Target");
+        var heard = new System.Collections.Generic.List<string>();
+        target.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var button = new GameObject("Button");
+        var panel = new GameObject("Panel");
+        var c = Inactive<ButtonSignal_Component>("ButtonSignal", out var go);
+        c.SignalTarget = target;
+        c.SignalName = "Open";
+        c.ObjectOFF = panel;
+        c.Button = button;
+        go.SetActive(true);
+        Host.Run(2);
+        button.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "Open" }, heard);
+        Assert.False(panel.activeSelf);
+    }
+
+    [Fact]
+    public void InputBlockerTakesTheSelectionWhileActiveAndGivesItBackWhenTurnedOff()
+    {
+        Host.Reset();
+        var play = new GameObject("Play");
+        UICamera.selectedObject = UICamera.hoveredObject = play;
+        Inactive<InputBlocker_Component>("InputBlocker", out var go);
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Null(UICamera.selectedObject);
+        go.SetActive(false);
+        Host.Run(1);
+        Assert.Same(play, UICamera.selectedObject);
+    }
+
+    [Fact]
+    public void HelpSystemOpensTheHelpScreenOnHelpOpenAndOnHelpCloseShutsItAndPersistsThatItWasShown()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var screen = new GameObject("HelpScreen");
+        screen.SetActive(false);
+        var c = Inactive<HelpSystem_Component>("HelpSystem", out var go);
+        c.ExposedVariables.HelpScreen = screen;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "HelpOpen");
+        Host.Run(1);
+        Assert.True(screen.activeSelf);
+        new uScriptAct_SendSignal().SendSignal(go, "HelpClose");
+        Host.Run(1);
+        Assert.False(screen.activeSelf);
+        Assert.True(PersistentData.Instance.GetBool("ModelingTutorialShown", "Default", PersistentData.DataType.Shared, false));
+    }
 }
