@@ -31,8 +31,6 @@ namespace ChartboostSDK
         public static event Action<CBLocation, CBImpressionError> didFailToLoadInterstitial, didFailToLoadRewardedVideo;
         public static event Action<CBLocation> didDismissInterstitial, didCloseInterstitial, didClickInterstitial, didCacheInterstitial, didCacheRewardedVideo;
         public static event Func<CBLocation, bool> shouldDisplayInterstitial;
-        public static event Action<CBLocation> didDisplayRewardedVideo, didDismissRewardedVideo, didCloseRewardedVideo, didClickRewardedVideo;
-        public static event Action<CBLocation, int> didCompleteRewardedVideo;
 
         /// <summary>For tests only: whether the location has an ad to cache.</summary>
         public static void SetAdReady(string location, bool ready) { AdFill.SetReady(Network, location, ready); }
@@ -78,19 +76,15 @@ namespace ChartboostSDK
             });
         }
 
-        /// <summary>Shows a cached rewarded video: at the next frame it is displayed, completed (no reward amount is
-        /// known here, so 0), dismissed and closed. With none cached nothing is shown: the video fails with NoAdFound.</summary>
+        /// <summary>Shows a cached rewarded video, which uses it up. With none cached nothing is shown: at the next frame
+        /// the video fails with NoAdFound.</summary>
         public static void showRewardedVideo(CBLocation location)
         {
             bool cached = hasRewardedVideo(location);
             if (cached) cachedVideos.Remove(location.ToString());
             Later.Call(() =>
             {
-                if (!cached) { didFailToLoadRewardedVideo?.Invoke(location, isInitialized() ? CBImpressionError.NoAdFound : CBImpressionError.SessionNotStarted); return; }
-                didDisplayRewardedVideo?.Invoke(location);
-                didCompleteRewardedVideo?.Invoke(location, 0);
-                didDismissRewardedVideo?.Invoke(location);
-                didCloseRewardedVideo?.Invoke(location);
+                if (!cached) didFailToLoadRewardedVideo?.Invoke(location, isInitialized() ? CBImpressionError.NoAdFound : CBImpressionError.SessionNotStarted);
             });
         }
 
