@@ -5,6 +5,32 @@ using Xunit;
 
 public class ProgressionTests
 {
+    // p7b: crate, market, garage, score and currency graphs
+    static GameObject Label(string name) { var go = new GameObject(name); go.AddComponent<UILabel>(); return go; }
+
+    static void SaveString(string key, string value) => new uScriptAct_SetPersistentDataString().In(key, "Default", PersistentData.DataType.Persistent, value);
+
+    [Fact]
+    public void CratePrizeMenuSystemShowsThePrizeSavedForItWhenThePrizeOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        SaveString("PrizeRarity", "Epic");
+        SaveString("PrizeDesc", "Twin cannons");
+        var open = new GameObject("PrizeOpen");
+        open.SetActive(false);
+        var c = new GameObject("CratePrizeMenu").AddComponent<CratePrizeMenuSystem_Component>();
+        c.ExposedVariables.PrizeOpen = open;
+        c.ExposedVariables.OKButton = new GameObject("OK");
+        c.ExposedVariables.RarityLabel = Label("Rarity");
+        c.ExposedVariables.DescLabel = Label("Desc");
+        Host.Run(1);
+        open.SetActive(true);
+        Host.Run(1);
+        Assert.Equal("Epic", c.ExposedVariables.RarityLabel.GetComponent<UILabel>().text);
+        Assert.Equal("Twin cannons", c.ExposedVariables.DescLabel.GetComponent<UILabel>().text);
+    }
+
     static GameObject Category(string name, string prize)
     {
         var cat = new GameObject(name);

@@ -2,6 +2,11 @@ using System;
 
 public partial class CratePrizeMenuSystem : uScriptLogic
 {
+    private System.String local_46_System_String = "PrizeCat";
+    private System.String local_58_System_String = "PrizeQty";
+    private System.String local_68_System_String = "PrizeRarity";
+    private System.String local_70_System_String = "PrizeRarity";
+    
     private void Relay_SetInActive_26()
     {
         UnityEngine.GameObject local_225_UnityEngine_GameObject = null;
@@ -97,7 +102,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.String Value_35_System_String = string.Empty;
         Name_34_System_String = local_35_System_String;
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.In( Name_34_System_String, Store_35_System_String, Dtype_35_PersistentDataType, Data_35_System_String, out Value_35_System_String );
-        local_IconName_System_String = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.Value;
+        local_IconName_System_String = Value_35_System_String;
         bool logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33.Out;
         // Relay the 'Out' to any connected nodes
         if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_33Out)
@@ -155,7 +160,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.String Value_48_System_String = string.Empty;
         Name_7_System_String = local_58_System_String;
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.In( Name_7_System_String, Store_48_System_String, Dtype_48_PersistentDataType, Data_48_System_String, out Value_48_System_String );
-        local_Qty_System_String = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.Value;
+        local_Qty_System_String = Value_48_System_String;
         bool logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.Out;
         // Relay the 'Out' to any connected nodes
         if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47Out)
@@ -193,7 +198,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.String Value_52_System_String = string.Empty;
         Name_7_System_String = local_70_System_String;
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_51.In( Name_7_System_String, Store_52_System_String, Dtype_52_PersistentDataType, Data_52_System_String, out Value_52_System_String );
-        local_RarityTxt_System_String = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_51.Value;
+        local_RarityTxt_System_String = Value_52_System_String;
         bool logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_51Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_51.Out;
         // Relay the 'Out' to any connected nodes
         if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_51Out)
@@ -211,7 +216,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.Int32 Value_54_System_Int32 = (int)0;
         Name_7_System_String = local_68_System_String;
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_53.In( Name_7_System_String, Store_54_System_String, Dtype_54_PersistentDataType, Data_54_System_Int32, out Value_54_System_Int32 );
-        local_RarityIndex_System_Int32 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_53.Value;
+        local_RarityIndex_System_Int32 = Value_54_System_Int32;
         bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_53Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_53.Out;
         // Relay the 'Out' to any connected nodes
         if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_53Out)
@@ -360,7 +365,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.String Value_69_System_String = string.Empty;
         Name_7_System_String = local_64_System_String;
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_68.In( Name_7_System_String, Store_69_System_String, Dtype_69_PersistentDataType, Data_69_System_String, out Value_69_System_String );
-        local_Desc_System_String = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_68.Value;
+        local_Desc_System_String = Value_69_System_String;
         bool logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_68Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_68.Out;
         // Relay the 'Out' to any connected nodes
         if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_68Out)
@@ -378,7 +383,7 @@ public partial class CratePrizeMenuSystem : uScriptLogic
         System.String Value_70_System_String = string.Empty;
         Name_7_System_String = local_46_System_String;
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_69.In( Name_7_System_String, Store_70_System_String, Dtype_70_PersistentDataType, Data_70_System_String, out Value_70_System_String );
-        local_Cat_System_String = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_69.Value;
+        local_Cat_System_String = Value_70_System_String;
         bool logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_69Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_69.Out;
         // Relay the 'Out' to any connected nodes
         if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_69Out)

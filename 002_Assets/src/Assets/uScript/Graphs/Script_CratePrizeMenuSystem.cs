@@ -484,7 +484,7 @@ logic_GetFocusNavigationActive_GetFocusNavigationActive_661.SetParent(g);
  
 ((uScriptLogic)logic_uScriptCon_CompareInt_uScriptCon_CompareInt_668).SetParent(g);
  
-((uScriptLogic)logic_uScript_NGUI_UICameraScreenResize_uScript_NGUI_UICameraScreenResize_669).SetParent(g);
+(logic_uScript_NGUI_UICameraScreenResize_uScript_NGUI_UICameraScreenResize_669).SetParent(g);
  
 ((uScriptLogic)logic_uScriptAct_Delay_uScriptAct_Delay_670).SetParent(g);
  

@@ -16,7 +16,7 @@ using Object=UnityEngine.Object;
 					local_469_System_String = local_479_System_String;
 				}
 			}
-			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_480.In(local_469_System_String, out local_472_System_Int32, local_467_System_String, local_FUSE_SelectVariables_DataType_0, local_470_System_Int32);
+			logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_480.In(local_469_System_String, local_467_System_String, local_FUSE_SelectVariables_DataType_0, local_470_System_Int32, out local_472_System_Int32);
 			{
 				{
 					local_TGems_System_Int32 = local_472_System_Int32;
