@@ -38,6 +38,27 @@ public class ProgressionTests
         return cat;
     }
 
+    static int SavedInt(string key, PersistentData.DataType type = PersistentData.DataType.Persistent)
+    {
+        new uScriptAct_GetPersistentDataInt().In(key, "Default", type, 0, out int value);
+        return value;
+    }
+
+    [Fact]
+    public void GameSummarySystemAddsTheMatchKillsToTheKillsTotalWhenTheSummaryOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("KillsTotal", "Default", PersistentData.DataType.Persistent, 10);
+        new uScriptAct_SetPersistentDataInt().In("NPCDeathCountOverall", "Gameplay", PersistentData.DataType.Temporary, 4);
+        var go = new GameObject("GameSummary");
+        go.AddComponent<GameSummarySystem_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Assert.Equal(14, SavedInt("KillsTotal"));
+        Assert.Equal(1, SavedInt("MatchesPlay"));
+    }
+
     [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {

@@ -5,6 +5,8 @@ using Object = UnityEngine.Object;
 
 public partial class @GameSummarySystem : uScriptLogic
 {
+   private string local_338_System_String = string.Empty;
+   
    private void Relay_In_303()
    {
       /* Log Message="NO SUMMARY INCENT AD VID AVAILABLE" */
@@ -1167,7 +1169,7 @@ public partial class @GameSummarySystem : uScriptLogic
          this.XPLabel_previous = this.XPLabel;
       }
       logic_NumberTicker_Initiate_438_instance_DisplayObject = this.XPLabel;
-      logic_NumberTicker_NumberTicker_438.Initiate(false, true, logic_NumberTicker_Initiate_438_instance_Input2, logic_NumberTicker_Initiate_438_instance_Input3, out logic_NumberTicker_Initiate_438_instance_Result2, out logic_NumberTicker_Initiate_438_instance_Result3, logic_NumberTicker_Initiate_438_instance_TickTime, logic_NumberTicker_Initiate_438_instance_Number, logic_NumberTicker_Initiate_438_instance_DisplayObject, logic_NumberTicker_Initiate_438_instance_DisplayDynamic);
+      logic_NumberTicker_NumberTicker_438.Initiate(false, true, logic_NumberTicker_Initiate_438_instance_Input2, logic_NumberTicker_Initiate_438_instance_Input3, ref logic_NumberTicker_Initiate_438_instance_Result2, ref logic_NumberTicker_Initiate_438_instance_Result3, logic_NumberTicker_Initiate_438_instance_TickTime, logic_NumberTicker_Initiate_438_instance_Number, logic_NumberTicker_Initiate_438_instance_DisplayObject, logic_NumberTicker_Initiate_438_instance_DisplayDynamic);
       }
    private void Relay_Stop_438()
    {
@@ -1188,7 +1190,7 @@ public partial class @GameSummarySystem : uScriptLogic
          this.XPLabel_previous = this.XPLabel;
       }
       logic_NumberTicker_Stop_438_instance_DisplayObject = this.XPLabel;
-      logic_NumberTicker_NumberTicker_438.Stop(false, true, logic_NumberTicker_Stop_438_instance_Input2, logic_NumberTicker_Stop_438_instance_Input3, out logic_NumberTicker_Stop_438_instance_Result2, out logic_NumberTicker_Stop_438_instance_Result3, logic_NumberTicker_Stop_438_instance_TickTime, logic_NumberTicker_Stop_438_instance_Number, logic_NumberTicker_Stop_438_instance_DisplayObject, logic_NumberTicker_Stop_438_instance_DisplayDynamic);
+      logic_NumberTicker_NumberTicker_438.Stop(false, true, logic_NumberTicker_Stop_438_instance_Input2, logic_NumberTicker_Stop_438_instance_Input3, ref logic_NumberTicker_Stop_438_instance_Result2, ref logic_NumberTicker_Stop_438_instance_Result3, logic_NumberTicker_Stop_438_instance_TickTime, logic_NumberTicker_Stop_438_instance_Number, logic_NumberTicker_Stop_438_instance_DisplayObject, logic_NumberTicker_Stop_438_instance_DisplayDynamic);
       }
    private void Relay_Resume_438()
    {
@@ -1209,7 +1211,7 @@ public partial class @GameSummarySystem : uScriptLogic
          this.XPLabel_previous = this.XPLabel;
       }
       logic_NumberTicker_Resume_438_instance_DisplayObject = this.XPLabel;
-      logic_NumberTicker_NumberTicker_438.Resume(false, true, logic_NumberTicker_Resume_438_instance_Input2, logic_NumberTicker_Resume_438_instance_Input3, out logic_NumberTicker_Resume_438_instance_Result2, out logic_NumberTicker_Resume_438_instance_Result3, logic_NumberTicker_Resume_438_instance_TickTime, logic_NumberTicker_Resume_438_instance_Number, logic_NumberTicker_Resume_438_instance_DisplayObject, logic_NumberTicker_Resume_438_instance_DisplayDynamic);
+      logic_NumberTicker_NumberTicker_438.Resume(false, true, logic_NumberTicker_Resume_438_instance_Input2, logic_NumberTicker_Resume_438_instance_Input3, ref logic_NumberTicker_Resume_438_instance_Result2, ref logic_NumberTicker_Resume_438_instance_Result3, logic_NumberTicker_Resume_438_instance_TickTime, logic_NumberTicker_Resume_438_instance_Number, logic_NumberTicker_Resume_438_instance_DisplayObject, logic_NumberTicker_Resume_438_instance_DisplayDynamic);
       }
    
 }
