@@ -60,6 +60,24 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void ScoreManagerSavesThePointsGainedInTheMatchAtGameOver()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("ScoreManager");
+        var handler = new GameObject("InstanceCollectionHandler");
+        go.AddComponent<ScoreManager_Component>().ExposedVariables.InstanceCollectionHandler = handler;
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(handler, "CurrentInstanceName", "Player1");
+        new uScriptAct_SetPersistentDataInt().In("Points", "Player1", PersistentData.DataType.Persistent, 7);
+        new uScriptAct_SendSignal().SendSignal(go, "RefreshScore");
+        new uScriptAct_SetPersistentDataInt().In("Points", "Player1", PersistentData.DataType.Persistent, 12);
+        new uScriptAct_SendSignal().SendSignal(go, "RefreshScore");
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.Self, go);
+        Assert.Equal(12, SavedInt("PointsCollectedMatch", PersistentData.DataType.Temporary));
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
