@@ -78,6 +78,38 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void CoinDisplayHUDShowsTheSavedCoinsWhenItsPanelOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Persistent, 250);
+        var panel = new GameObject("CurrencyHUD");
+        panel.SetActive(false);
+        var c = new GameObject("CoinDisplayHUD").AddComponent<CoinDisplayHUD_Component>();
+        c.ExposedVariables.CurrencyHUDPanel = panel;
+        c.ExposedVariables.CoinDisplay = Label("Coins");
+        Host.Run(1);
+        panel.SetActive(true);
+        Assert.Equal("250", c.ExposedVariables.CoinDisplay.GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void FreeCoinsAddsTheFreeCoinsToTheSavedCoinsOnPurchase()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Persistent, 100);
+        new uScriptAct_SetPersistentDataInt().In("AmazonUndergroundCoins", "Default", PersistentData.DataType.Persistent, 50);
+        new uScriptAct_SetPersistentDataBool().In("AmazonUnderground", "Default", PersistentData.DataType.Persistent, true);
+        var go = new GameObject("FreeCoins");
+        go.AddComponent<FreeCoins_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Purchase");
+        Assert.Equal(150, SavedInt("Coins"));
+        Assert.True(go.activeSelf);
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
