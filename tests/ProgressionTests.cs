@@ -110,6 +110,53 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void XPDisplayOpensTheRankUpPanelOnLevelUpDisplayWhenItShowsLevelUps()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("XPDisplay");
+        var c = go.AddComponent<XPDisplay_Component>();
+        c.ExposedVariables.LevelUpDisplay = true;
+        c.ExposedVariables.RankUpPanel = new GameObject("RankUp");
+        c.ExposedVariables.RankUpPanel.SetActive(false);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "LevelUpDisplay");
+        Assert.True(c.ExposedVariables.RankUpPanel.activeSelf);
+    }
+
+    [Fact]
+    public void CrateDetailsAnswersWhoeverAsksForTheCrateManager()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("CrateDetails");
+        go.AddComponent<CrateDetails_Component>();
+        Host.Run(1);
+        var asker = new GameObject("Asker");
+        var answers = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => answers.Add(e.Signal);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "GetCrateManager", asker);
+        Assert.Equal(new[] { "GotCrateManager" }, answers);
+    }
+
+    [Fact]
+    public void CrateItemFreeSpendsTheCollectedPointsWhenItsPointsCrateOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("PointsCollectedTemp", "Default", PersistentData.DataType.Persistent, 12);
+        var go = new GameObject("CrateItemFree");
+        var c = go.AddComponent<CrateItemFree_Component>();
+        c.ExposedVariables.CratePoints = true;
+        c.ExposedVariables.Header = Label("Header");
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Refresh");
+        Assert.Equal(12, SavedInt("PointsCollectedTemp"));
+        new uScriptAct_SendSignal().SendSignal(go, "Open");
+        Assert.Equal(0, SavedInt("PointsCollectedTemp"));
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
