@@ -184,4 +184,121 @@ public class BootMenusUiTests
         Assert.False(screen.activeSelf);
         Assert.True(PersistentData.Instance.GetBool("ModelingTutorialShown", "Default", PersistentData.DataType.Shared, false));
     }
+
+    static PersistentData StartPersistentData()
+    {
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        return PersistentData.Instance;
+    }
+
+    [Fact]
+    public void RateUsButtonOnRateAppOpensTheFeedbackUrlRemembersTheRatingAndHidesItself()
+    {
+        Host.Reset();
+        StartPersistentData().SetString("FeedbackURL", "Settings", PersistentData.DataType.File, "https://example.com/rate");
+        var c = Inactive<RateUsButton_Component>("RateUsButton", out var go);
+        c.BlinkTime = 1f;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "RateApp");
+        Host.Run(1);
+        Assert.Equal(new[] { "https://example.com/rate" }, Application.OpenedUrls);
+        Assert.True(PersistentData.Instance.GetBool("AppRated" + Application.version, "Default", PersistentData.DataType.Playerprefs, false));
+        Assert.True(PersistentData.Instance.GetBool("AppRatedEver", "Default", PersistentData.DataType.Playerprefs, false));
+        Assert.False(go.activeSelf);
+    }
+
+    [Fact]
+    public void ButtonCheckHidesBothChecksAndShowsTheOneThatMatchesTheSaveEvent()
+    {
+        Host.Reset();
+        var save = new GameObject("CheckSave");
+        var saveAs = new GameObject("CheckSaveAs");
+        var c = Inactive<ButtonCheck_Component>("ButtonCheck", out var go);
+        c.CheckSave = save;
+        c.CheckSaveAs = saveAs;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.False(save.activeSelf || saveAs.activeSelf);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("SavedModelAs", uScriptCustomEvent.SendGroup.All, go);
+        Host.Run(1);
+        Assert.False(save.activeSelf);
+        Assert.True(saveAs.activeSelf);
+    }
+
+    [Fact]
+    public void EnvironmentSettingsManagerOnSelectSettingsTurnsOnOneSettingAndTellsItToSkipTheTransition()
+    {
+        Host.Reset();
+        StartPersistentData();
+        var settings = new[] { new GameObject("Desert"), new GameObject("Ice") };
+        var heard = new System.Collections.Generic.List<string>();
+        foreach (var s in settings) s.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var boss = new GameObject("Boss");
+        var c = Inactive<EnvironmentSettingsManager_Component>("EnvironmentSettingsManager", out var go);
+        c.Settings = settings;
+        c.SettingsForBoss = boss;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "SelectSettings");
+        Host.Run(1);
+        Assert.Single(settings, s => s.activeSelf);
+        Assert.False(boss.activeSelf);
+        Assert.Equal(new[] { "SkipTransition" }, heard);
+    }
+
+    [Fact]
+    public void NotificationHandlerOnPauseSchedulesTheFreeCrateNotificationForTheTimeLeft()
+    {
+        Host.Reset();
+        StartPersistentData().SetLong("CrateFree", "Crates", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddHours(2).ToBinary());
+        PlatformStandIn.LocalNotifications.BadgeNumber = 3;
+        var go = new GameObject("NotificationHandler");
+        go.AddComponent<NotificationHandler_Component>();
+        Host.Run(2);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("LoadComplete", uScriptCustomEvent.SendGroup.All, go);
+        Assert.Equal(0, PlatformStandIn.LocalNotifications.BadgeNumber);
+        go.SendMessage("OnApplicationPause", true);
+        var n = Assert.Single(Prime31.EtceteraAndroid.Notifications);
+        Assert.Equal(1, n.requestCode);
+        Assert.InRange(n.secondsFromNow, 7190, 7200);
+    }
+
+    [Fact]
+    public void NotificationHandlerSchedulesNothingWhileRemindersAreOff()
+    {
+        Host.Reset();
+        var data = StartPersistentData();
+        data.SetLong("CrateFree", "Crates", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddHours(2).ToBinary());
+        data.SetBool("reminders_off", "Default", PersistentData.DataType.Persistent, true);
+        var go = new GameObject("NotificationHandler");
+        go.AddComponent<NotificationHandler_Component>();
+        Host.Run(2);
+        go.SendMessage("OnApplicationPause", true);
+        Assert.Empty(Prime31.EtceteraAndroid.Notifications);
+        Assert.Contains(Host.Log, l => l.Contains("reminders being off"));
+    }
+
+    [Fact]
+    public void SoundManagerPlaysTheCoinsSoundWhenThePersistedCoinsChange()
+    {
+        Host.Reset();
+        StartPersistentData();
+        var coins = new GameObject("Coins");
+        coins.SetActive(false);
+        coins.AddComponent<PersistentDataListenerInt>().persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = "Coins", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+        var clip = AudioClip.Create("Coins", 44100, 1, 44100, false);
+        var c = Inactive<SoundManager_Component>("SoundManager", out var go);
+        c.Coins = coins;
+        c.CoinsSFX = clip;
+        coins.SetActive(true);
+        go.SetActive(true);
+        Host.Run(2);
+        PersistentData.Instance.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 50);
+        var source = coins.GetComponent<AudioSource>();
+        Assert.Same(clip, source.clip);
+        Assert.True(source.isPlaying);
+    }
 }
