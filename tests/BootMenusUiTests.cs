@@ -301,4 +301,53 @@ public class BootMenusUiTests
         Assert.Same(clip, source.clip);
         Assert.True(source.isPlaying);
     }
+
+    [Fact]
+    public void CoreUIOnStartHandsItselfToTheCameraTransitionAsItsHandler()
+    {
+        Host.Reset();
+        var transition = new GameObject("CameraTransition");
+        var heard = new System.Collections.Generic.List<string>();
+        transition.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var c = Inactive<CoreUI_Component>("CoreUI", out var go);
+        c.CameraTransition = transition;
+        c.InitialMode = "GarageMode";
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(new[] { "SetHandler CoreUI" }, heard);
+    }
+
+    static (GameObject panel, UILabel message) DisplayPrompt(params string[] data)
+    {
+        Host.Reset();
+        var panel = new GameObject("Panel");
+        panel.SetActive(false);
+        var message = new GameObject("Message").AddComponent<UILabel>();
+        var c = Inactive<PopUpDisplayManager_Component>("PopUpDisplayManager", out var go);
+        c.PopUpPanels = new[] { panel };
+        c.PopUpMessages = new[] { message.gameObject };
+        c.PopUpTitles = new[] { new GameObject("Title") };
+        c.PopUpTweens = new[] { new GameObject("Tween") };
+        go.SetActive(true);
+        Host.Run(2);
+        uScriptCustomEvent.BroadcastCustomEvent("Display Prompt", data, new GameObject("Opener"));
+        Host.Run(1);
+        return (panel, message);
+    }
+
+    [Fact]
+    public void PopUpDisplayManagerShowsThePromptPanelWithTheMessageItWasSent()
+    {
+        var (panel, message) = DisplayPrompt("Saved!");
+        Assert.True(panel.activeSelf);
+        Assert.Equal("Saved!", message.text);
+    }
+
+    [Fact]
+    public void PopUpDisplayManagerLogsAndShowsNothingForAPromptWithoutData()
+    {
+        var (panel, _) = DisplayPrompt();
+        Assert.False(panel.activeSelf);
+        Assert.Contains(Host.Log, l => l.Contains("Pop Up Event received with no data"));
+    }
 }
