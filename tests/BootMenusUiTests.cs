@@ -350,4 +350,34 @@ public class BootMenusUiTests
         Assert.False(panel.activeSelf);
         Assert.Contains(Host.Log, l => l.Contains("Pop Up Event received with no data"));
     }
+
+    static GameObject ShowTutorialStarter(RuntimePlatform platform)
+    {
+        Host.Reset();
+        Application.platform = platform;
+        var starter = new GameObject("Starter1");
+        starter.SetActive(false);
+        var c = Inactive<TutorialSystem_Component>("TutorialSystem", out var go);
+        c.StarterFocus = starter;
+        go.SetActive(true);
+        Host.Run(2);
+        starter.SetActive(true);
+        Host.Run(1);
+        return starter;
+    }
+
+    [Fact]
+    public void TutorialSystemGivesTheControllerFocusToTheStarterWhenItIsShown()
+    {
+        var starter = ShowTutorialStarter(RuntimePlatform.LinuxPlayer);
+        Assert.Same(starter, UICamera.selectedObject);
+        Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
+    }
+
+    [Fact]
+    public void TutorialSystemLeavesTheSelectionAloneOnATouchDeviceWithoutAController()
+    {
+        ShowTutorialStarter(RuntimePlatform.Android);
+        Assert.Null(UICamera.selectedObject);
+    }
 }

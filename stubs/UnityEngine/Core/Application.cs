@@ -38,7 +38,7 @@ namespace UnityEngine
         public static readonly System.Collections.Generic.List<string> OpenedUrls = new System.Collections.Generic.List<string>();
         public static bool HasQuit { get; private set; }
 
-        static Application() { StandIn.Host.ResetHooks += () => OpenedUrls.Clear(); }
+        static Application() { StandIn.Host.ResetHooks += () => { OpenedUrls.Clear(); platform = RuntimePlatform.LinuxPlayer; }; }
         public static void OpenURL(string url) { OpenedUrls.Add(url); }
         public static void Quit() { Quit(0); }
         public static void Quit(int exitCode)
