@@ -360,4 +360,46 @@ public class HovercraftControlTests
 
         Assert.Equal(new[] { "7 True" }, played);
     }
+    [Fact]
+    public void GuidanceStopsTheNavAgentMovingTheCraftOnceStarted()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraftGuidance");
+        var agent = go.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        go.AddComponent<HoverCraftGuidance_Component>();
+
+        Host.Run(2);
+
+        Assert.False(agent.updatePosition);
+        Assert.False(agent.updateRotation);
+    }
+
+    [Fact]
+    public void BlockingDamageSwitchesTheDamageEffectsOff()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraftCollisionHandling");
+        go.AddComponent<HoverCraftCollisionHandling_Component>();
+        var fx = new GameObject("DamageFX").AddComponent<uScript_ReceiveSignalBool>();
+        bool? toggled = null;
+        fx.OnReceiveSignal += (o, e) => { if (e.Signal == "ToggleDamageFX") toggled = e.EventData; };
+        Host.Run(1);
+
+        new uScriptAct_SendSignalBool().SendSignal(go, "BlockDamage", true);
+
+        Assert.False(toggled);
+    }
+
+    [Fact]
+    public void MultiNodeHoveringMakesItsNodeIteratorOnStart()
+    {
+        Host.Reset();
+        new GameObject("MultiNodeHovering").AddComponent<MultiNodeHovering_Component>();
+
+        Host.Run(1);
+
+        var iterator = GameObject.Find("UpdateNodeIterator");
+        Assert.NotNull(iterator);
+        Assert.NotNull(iterator.GetComponent<uScript_ForLoopGameObject>());
+    }
 }
