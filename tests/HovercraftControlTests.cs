@@ -402,4 +402,21 @@ public class HovercraftControlTests
         Assert.NotNull(iterator);
         Assert.NotNull(iterator.GetComponent<uScript_ForLoopGameObject>());
     }
+
+    [Fact]
+    public void TheCameraTakesTheHovercraftItIsSignalledAndFindsItsCenterOfMass()
+    {
+        Host.Reset();
+        var go = new GameObject("GameplayCamera");
+        var c = go.AddComponent<HoverCameraControl_Component>();
+        var craft = new GameObject("Craft");
+        var center = new GameObject("Center Of Mass");
+        center.transform.SetParent(craft.transform);
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetHovercraft", craft);
+
+        Assert.Same(craft, c.HoverCraft);
+        Assert.Same(center, c.HoverCraftCenterMass);
+    }
 }

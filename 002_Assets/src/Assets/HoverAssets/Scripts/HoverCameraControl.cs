@@ -995,4 +995,137 @@ public partial class HoverCameraControl : uScriptLogic
          Relay_In_431();
       }
    }
+
+   private void Relay_SendSignal_290()
+   {
+      UnityEngine.GameObject local_282_UnityEngine_GameObject = null;
+      System.String local_287_System_String = System.String.Empty;
+      UnityEngine.GameObject local_289_UnityEngine_GameObject = null;
+      local_282_UnityEngine_GameObject = owner_Connection_282;
+      {
+         local_287_System_String = local_SetHovercraft_System_String;
+      }
+      {
+         if ((UnityEngine.Object)HoverCraft_previous != (UnityEngine.Object)this.HoverCraft || m_RegisteredForEvents == false)
+         {
+            HoverCraft_previous = this.HoverCraft;
+         }
+         local_289_UnityEngine_GameObject = this.HoverCraft;
+      }
+      logic_uScriptAct_SendSignalGameObject_uScriptAct_SendSignalGameObject_290.SendSignal(local_282_UnityEngine_GameObject, local_287_System_String, local_289_UnityEngine_GameObject);
+   }
+
+   private void Relay_True_253()
+   {
+      System.Boolean local_254_System_Boolean = (bool) false;
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_253.True(out local_254_System_Boolean);
+   }
+
+   private void Relay_In_301()
+   {
+      UnityEngine.GameObject local_302_UnityEngine_GameObject = null;
+      UnityEngine.GameObject local_300_UnityEngine_GameObject = null;
+      {
+         if ((UnityEngine.Object)local_SignalObj_UnityEngine_GameObject_previous != (UnityEngine.Object)local_SignalObj_UnityEngine_GameObject || m_RegisteredForEvents == false)
+         {
+            local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+         }
+         local_302_UnityEngine_GameObject = local_SignalObj_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_301.In(local_302_UnityEngine_GameObject, out local_300_UnityEngine_GameObject);
+      {
+         this.HoverCraft = local_300_UnityEngine_GameObject;
+      }
+      if(true == logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_301.Out)
+      {
+         Relay_In_306();
+      }
+   }
+
+   private void Relay_In_247()
+   {
+      System.Boolean local_249_System_Boolean = (bool) false;
+      {
+         local_249_System_Boolean = local_SnapSurfaceRotation_System_Boolean;
+      }
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_247.In(local_249_System_Boolean);
+   }
+
+   private void Relay_Begin_270()
+   {
+      System.Single local_271_System_Single = (float) 0;
+      System.Single local_274_System_Single = (float) 1;
+      System.Single local_275_System_Single = (float) 0;
+      System.Single local_277_System_Single = (float) 0;
+      {
+         local_275_System_Single = IdleToGameplayTransition;
+      }
+      logic_uScriptAct_InterpolateFloatLinearSmoothFixed_uScriptAct_InterpolateFloatLinearSmoothFixed_270.Begin(local_271_System_Single, local_274_System_Single, local_275_System_Single, uScript_Lerper.LoopType.None, 0f, true, -1, out local_277_System_Single);
+      logic_uScriptAct_InterpolateFloatLinearSmoothFixed_Driven_270 = true;
+      {
+         local_TransitionTime_System_Single = local_277_System_Single;
+      }
+   }
+
+   private void Relay_Stop_270()
+   {
+      System.Single local_271_System_Single = (float) 0;
+      System.Single local_274_System_Single = (float) 1;
+      System.Single local_275_System_Single = (float) 0;
+      System.Single local_277_System_Single = (float) 0;
+      {
+         local_275_System_Single = IdleToGameplayTransition;
+      }
+      logic_uScriptAct_InterpolateFloatLinearSmoothFixed_uScriptAct_InterpolateFloatLinearSmoothFixed_270.Stop(local_271_System_Single, local_274_System_Single, local_275_System_Single, uScript_Lerper.LoopType.None, 0f, true, -1, out local_277_System_Single);
+      logic_uScriptAct_InterpolateFloatLinearSmoothFixed_Driven_270 = true;
+      {
+         local_TransitionTime_System_Single = local_277_System_Single;
+      }
+   }
+
+   private void Relay_In_259()
+   {
+      UnityEngine.Quaternion local_257_UnityEngine_Quaternion = new UnityEngine.Quaternion();
+      UnityEngine.Quaternion local_258_UnityEngine_Quaternion = new UnityEngine.Quaternion();
+      {
+         local_257_UnityEngine_Quaternion = local_SurfaceRotationTarget_UnityEngine_Quaternion;
+      }
+      logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_259.In(local_257_UnityEngine_Quaternion, out local_258_UnityEngine_Quaternion);
+      {
+         local_SurfaceRotation_UnityEngine_Quaternion = local_258_UnityEngine_Quaternion;
+      }
+   }
+
+   private void Relay_In_303()
+   {
+      UnityEngine.GameObject local_304_UnityEngine_GameObject = null;
+      System.String local_305_System_String = System.String.Empty;
+      System.String local_297_System_String = System.String.Empty;
+      PersistentData.DataType local_298_PersistentDataType = PersistentData.DataType.Float;
+      local_304_UnityEngine_GameObject = owner_Connection_304;
+      {
+         local_305_System_String = local_LastImpactMag_System_String;
+      }
+      {
+         local_297_System_String = local_InstanceCollection_System_String;
+      }
+      logic_uScriptAct_SetPersistentDataListenerTargetProperties_uScriptAct_SetPersistentDataListenerTargetProperties_303.In(local_304_UnityEngine_GameObject, local_305_System_String, local_297_System_String, local_298_PersistentDataType);
+   }
+
+   private void Relay_In_244()
+   {
+      UnityEngine.GameObject local_245_UnityEngine_GameObject = null;
+      UnityEngine.Vector3 local_246_UnityEngine_Vector3 = new Vector3();
+      {
+         if ((UnityEngine.Object)Camera_previous != (UnityEngine.Object)Camera || m_RegisteredForEvents == false)
+         {
+            Camera_previous = Camera;
+         }
+         local_245_UnityEngine_GameObject = Camera;
+      }
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_244.In(local_245_UnityEngine_GameObject, out local_246_UnityEngine_Vector3, UnityEngine.Space.World);
+      {
+         local_InterpPosCam_UnityEngine_Vector3 = local_246_UnityEngine_Vector3;
+      }
+   }
 }

@@ -926,4 +926,20 @@ public partial class HoverCameraControl : uScriptLogic
             }
         }
     }
+
+    private void Relay_False_262()
+    {
+        bool local_263_System_Boolean = (bool) false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_262.False( out local_263_System_Boolean );
+    }
+
+    private void Relay_In_233()
+    {
+        float local_234_System_Single = (float) 0;
+        float local_235_System_Single = (float) 0;
+        float local_232_System_Single = (float) 0;
+        local_234_System_Single = this.local_EventFloat_System_Single;
+        local_235_System_Single = this.ImpactShakeScale;
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_233.In(local_234_System_Single, local_235_System_Single, out local_232_System_Single );
+    }
 }

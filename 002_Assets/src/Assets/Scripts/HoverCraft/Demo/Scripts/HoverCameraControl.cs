@@ -933,4 +933,92 @@ public partial class HoverCameraControl : uScriptLogic
             Relay_In_85();
         }
     }
+
+    private void Relay_Driven_270()
+    {
+        System.Single local_TransitionTime_System_Single_p0 = default(System.Single);
+        logic_uScriptAct_InterpolateFloatLinearSmoothFixed_Driven_270 = logic_uScriptAct_InterpolateFloatLinearSmoothFixed_uScriptAct_InterpolateFloatLinearSmoothFixed_270.Driven(out local_TransitionTime_System_Single_p0);
+        if (logic_uScriptAct_InterpolateFloatLinearSmoothFixed_Driven_270)
+        {
+            local_TransitionTime_System_Single = (System.Single)local_TransitionTime_System_Single_p0;
+        }
+    }
+
+    private void Relay_OnReceiveSignal_251()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_251;
+    }
+
+    private void Relay_OnReceiveSignal_265()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_265;
+    }
+
+    private void Relay_ModificationEvent_272()
+    {
+        local_Key_System_String = event_UnityEngine_GameObject_Key_272;
+        local_KeyValue_System_Single = event_UnityEngine_GameObject_CurrentValue_272;
+    }
+
+    private void Relay_EqualToTargetEvent_272()
+    {
+        local_Key_System_String = event_UnityEngine_GameObject_Key_272;
+        local_KeyValue_System_Single = event_UnityEngine_GameObject_CurrentValue_272;
+    }
+
+    private void Relay_LessThanTargetEvent_272()
+    {
+        local_Key_System_String = event_UnityEngine_GameObject_Key_272;
+        local_KeyValue_System_Single = event_UnityEngine_GameObject_CurrentValue_272;
+    }
+
+    private void Relay_GreaterThanTargetEvent_272()
+    {
+        local_Key_System_String = event_UnityEngine_GameObject_Key_272;
+        local_KeyValue_System_Single = event_UnityEngine_GameObject_CurrentValue_272;
+    }
+
+    private void Relay_OnReceiveSignal_285()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_285;
+        local_SignalString_System_String = event_UnityEngine_GameObject_EventData_285;
+    }
+
+    private void Relay_OnReceiveSignal_292()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_292;
+        local_SignalObj_UnityEngine_GameObject = event_UnityEngine_GameObject_EventData_292;
+        if ((UnityEngine.Object)local_SignalObj_UnityEngine_GameObject_previous != (UnityEngine.Object)local_SignalObj_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+        }
+        Relay_In_291();
+    }
+
+    private void Relay_In_291()
+    {
+        System.String local_Signal_System_String_p0 = default(System.String);
+        System.String local_SetHovercraft_System_String_p1 = default(System.String);
+        {
+            local_Signal_System_String_p0 = this.local_Signal_System_String;
+        }
+        {
+            local_SetHovercraft_System_String_p1 = this.local_SetHovercraft_System_String;
+        }
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_291.In(local_Signal_System_String_p0, local_SetHovercraft_System_String_p1);
+
+        if (logic_uScriptCon_CompareString_uScriptCon_CompareString_291.Same == true)
+        {
+            Relay_In_319();
+        }
+    }
+
+    private void Relay_In_256()
+    {
+        System.Boolean local_OverSurface_System_Boolean_p0 = default(System.Boolean);
+        {
+            local_OverSurface_System_Boolean_p0 = this.local_OverSurface_System_Boolean;
+        }
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_256.In(local_OverSurface_System_Boolean_p0);
+    }
 }
