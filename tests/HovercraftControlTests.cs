@@ -360,4 +360,63 @@ public class HovercraftControlTests
 
         Assert.Equal(new[] { "7 True" }, played);
     }
+    [Fact]
+    public void GuidanceStopsTheNavAgentMovingTheCraftOnceStarted()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraftGuidance");
+        var agent = go.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        go.AddComponent<HoverCraftGuidance_Component>();
+
+        Host.Run(2);
+
+        Assert.False(agent.updatePosition);
+        Assert.False(agent.updateRotation);
+    }
+
+    [Fact]
+    public void BlockingDamageSwitchesTheDamageEffectsOff()
+    {
+        Host.Reset();
+        var go = new GameObject("HoverCraftCollisionHandling");
+        go.AddComponent<HoverCraftCollisionHandling_Component>();
+        var fx = new GameObject("DamageFX").AddComponent<uScript_ReceiveSignalBool>();
+        bool? toggled = null;
+        fx.OnReceiveSignal += (o, e) => { if (e.Signal == "ToggleDamageFX") toggled = e.EventData; };
+        Host.Run(1);
+
+        new uScriptAct_SendSignalBool().SendSignal(go, "BlockDamage", true);
+
+        Assert.False(toggled);
+    }
+
+    [Fact]
+    public void MultiNodeHoveringMakesItsNodeIteratorOnStart()
+    {
+        Host.Reset();
+        new GameObject("MultiNodeHovering").AddComponent<MultiNodeHovering_Component>();
+
+        Host.Run(1);
+
+        var iterator = GameObject.Find("UpdateNodeIterator");
+        Assert.NotNull(iterator);
+        Assert.NotNull(iterator.GetComponent<uScript_ForLoopGameObject>());
+    }
+
+    [Fact]
+    public void TheCameraTakesTheHovercraftItIsSignalledAndFindsItsCenterOfMass()
+    {
+        Host.Reset();
+        var go = new GameObject("GameplayCamera");
+        var c = go.AddComponent<HoverCameraControl_Component>();
+        var craft = new GameObject("Craft");
+        var center = new GameObject("Center Of Mass");
+        center.transform.SetParent(craft.transform);
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetHovercraft", craft);
+
+        Assert.Same(craft, c.HoverCraft);
+        Assert.Same(center, c.HoverCraftCenterMass);
+    }
 }
