@@ -437,4 +437,24 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(1, node.TargetedByCount);
     }
+
+    [Fact]
+    public void TheTargetingManagerListsACraftThatRegistersForTargetingUntilItUnregisters()
+    {
+        Host.Reset();
+        var managerObject = new GameObject("TargetingManager");
+        var manager = managerObject.AddComponent<GameplayTargetingManager_Component>().ExposedVariables;
+        var craft = new GameObject("Craft");
+        var other = new GameObject("Other");
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "RegisterForTargeting", craft);
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "RegisterForTargeting", other);
+        Host.Run(1);
+        Assert.Equal(new[] { craft, other }, manager.TargetingList2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "UnregisterForTargeting", craft);
+        Host.Run(1);
+        Assert.Equal(new[] { other }, manager.TargetingList2);
+    }
 }

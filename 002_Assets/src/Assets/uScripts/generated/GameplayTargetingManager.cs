@@ -600,6 +600,16 @@ public partial class GameplayTargetingManager : uScriptLogic
         }
     }
     
+    private void Relay_In_1699()
+    {
+        System.Single distance = 0f;
+        System.Single maxDistance = 0f;
+        
+        distance = local_Distance_System_Single;
+        maxDistance = local_MaxDistance_System_Single;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_1699.In(distance, maxDistance);
+    }
+    
     private void Relay_In_109()
     {
         System.Single inputValue = 0f;

@@ -348,6 +348,32 @@ public partial class GameplayTargetingManager : uScriptLogic
       }
    }
 
+   // Make a GameObject variable equal to the input GameObject.
+   private void Relay_In_819()
+   {
+      GameObject local_820_UnityEngine_GameObject = null;
+      GameObject local_821_UnityEngine_GameObject = null;
+      if ( local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || false == m_RegisteredForEvents )
+      {
+         local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+      }
+      local_820_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_819.In( local_820_UnityEngine_GameObject, ref local_821_UnityEngine_GameObject );
+   }
+
+   // Make a GameObject variable equal to the input GameObject.
+   private void Relay_In_822()
+   {
+      GameObject local_823_UnityEngine_GameObject = null;
+      GameObject local_824_UnityEngine_GameObject = null;
+      if ( local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || false == m_RegisteredForEvents )
+      {
+         local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+      }
+      local_823_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_822.In( local_823_UnityEngine_GameObject, ref local_824_UnityEngine_GameObject );
+   }
+
    private void Relay_In_500()
    {
       string local_437_System_String = "";

@@ -786,4 +786,48 @@ public partial class GameplayTargetingManager : uScriptLogic
         local_TargetingCount1_System_Int32 = local_Count_System_Int32_5;
     }
     
+    private void Relay_EmptyList_816()
+    { 
+        GameObject[] local_InputList_UnityEngine_GameObject___0 = (GameObject[])null;
+        System.Int32 local_Count_System_Int32_2 = (int)0;
+        if ((local_InputList_UnityEngine_GameObject___0 == null) || (local_InputList_UnityEngine_GameObject___0.Length < local_Count_System_Int32_2))
+        {
+            System.Array.Resize(ref local_InputList_UnityEngine_GameObject___0, local_Count_System_Int32_2);
+        }
+        // Add a local variable initialized with values copied from class instances
+        GameObject[] local_NewList_UnityEngine_GameObject___3 = TargetingList1;
+        if ((local_NewList_UnityEngine_GameObject___3 == null) || (local_NewList_UnityEngine_GameObject___3.Length < 0))
+        {
+            System.Array.Resize(ref local_NewList_UnityEngine_GameObject___3, 0);
+        }
+        System.Int32 local_Count_System_Int32_5 = (int)0;
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_816.EmptyList(local_InputList_UnityEngine_GameObject___0, ref local_NewList_UnityEngine_GameObject___3, out local_Count_System_Int32_5);
+        // Set the variable for the variable TargetingList1
+        TargetingList1 = local_NewList_UnityEngine_GameObject___3;
+        // Set the local variable for the local local_Count_System_Int32_5
+        local_TargetingCount1_System_Int32 = local_Count_System_Int32_5;
+    }
+    
+    private void Relay_EmptyList_817()
+    { 
+        GameObject[] local_InputList_UnityEngine_GameObject___0 = (GameObject[])null;
+        System.Int32 local_Count_System_Int32_2 = (int)0;
+        if ((local_InputList_UnityEngine_GameObject___0 == null) || (local_InputList_UnityEngine_GameObject___0.Length < local_Count_System_Int32_2))
+        {
+            System.Array.Resize(ref local_InputList_UnityEngine_GameObject___0, local_Count_System_Int32_2);
+        }
+        // Add a local variable initialized with values copied from class instances
+        GameObject[] local_NewList_UnityEngine_GameObject___3 = TargetingList2;
+        if ((local_NewList_UnityEngine_GameObject___3 == null) || (local_NewList_UnityEngine_GameObject___3.Length < 0))
+        {
+            System.Array.Resize(ref local_NewList_UnityEngine_GameObject___3, 0);
+        }
+        System.Int32 local_Count_System_Int32_5 = (int)0;
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_817.EmptyList(local_InputList_UnityEngine_GameObject___0, ref local_NewList_UnityEngine_GameObject___3, out local_Count_System_Int32_5);
+        // Set the variable for the variable TargetingList2
+        TargetingList2 = local_NewList_UnityEngine_GameObject___3;
+        // Set the local variable for the local local_Count_System_Int32_5
+        local_TargetingCount2_System_Int32 = local_Count_System_Int32_5;
+    }
+    
 }

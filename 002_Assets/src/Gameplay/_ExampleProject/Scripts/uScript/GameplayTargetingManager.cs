@@ -149,6 +149,21 @@ public partial class GameplayTargetingManager : uScriptLogic
       }
    }
    
+   private void Relay_In_1674 ()
+   {
+      //Set Vector3
+      //
+      UnityEngine.Vector3 local_uScriptAct_SetVector3_SetValue_1674 = new Vector3();
+      UnityEngine.Vector3 local_uScriptAct_SetVector3_Value_1674 = new Vector3();
+      local_uScriptAct_SetVector3_SetValue_1674 = (UnityEngine.Vector3)local_HitLocation_UnityEngine_Vector3;
+      {
+         logic_uScriptAct_SetVector3_uScriptAct_SetVector3_1674.In(local_uScriptAct_SetVector3_SetValue_1674, out local_uScriptAct_SetVector3_Value_1674);
+         
+         //pass Get and Set Property Result
+         local_LineOfSightHitLoc_UnityEngine_Vector3 = (UnityEngine.Vector3)local_uScriptAct_SetVector3_Value_1674;
+      }
+   }
+   
    private void Relay_SendSignal_167 ()
    {
       //Sending Signal

@@ -559,6 +559,17 @@ private void Relay_In_608()
       
 }
 
+private void Relay_In_1683()
+{
+    
+    System.Single local_1684_System_Single = (float)0;
+    System.Single local_1685_System_Single = (float)0;
+      local_1684_System_Single = local_Distance_System_Single;
+      local_1685_System_Single = local_MaxDistance_System_Single;
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_1683.In(local_1684_System_Single, local_1685_System_Single);
+      
+}
+
 private void Relay_In_611()
 {
     
