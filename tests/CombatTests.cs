@@ -457,4 +457,22 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(new[] { other }, manager.TargetingList2);
     }
+
+    [Fact]
+    public void AnAmmoManagerTakingUpgradeValuesSetsItsTotalAmmoToTheUpgradedStatTimesTheAmmoMultiplier()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var upgrades = new GameObject("Upgrades");
+        var ammo = new GameObject("Ammo").AddComponent<AmmoManager_Component>().ExposedVariables;
+        ammo.UpgradeListener = upgrades;
+        Host.Run(1);
+        PersistentData.Instance.SetFloat("Ammo", "CraftUpgrades", PersistentData.DataType.Persistent, 80f);
+        PersistentData.Instance.SetFloat("AmmoMulti", "Upgrades", PersistentData.DataType.Persistent, 1.5f);
+
+        new uScriptAct_SendSignalString().SendSignal(upgrades, "ApplyUpgradeValues", "CraftUpgrades");
+        Host.Run(1);
+        Assert.Equal(120f, ammo.AmmoTotal);
+    }
 }

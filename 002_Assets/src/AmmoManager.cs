@@ -206,6 +206,21 @@ public partial class AmmoManager : uScriptLogic
         }
     }
 
+    private void Relay_In_374()
+    {
+        System.Single local_375_System_Single = (float) 0;
+        System.Single local_376_System_Single = (float) 0;
+        local_375_System_Single = (float) local_Pending_System_Single;
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_374.In(local_375_System_Single, out local_376_System_Single);
+        local_Ammo_System_Single = (float) local_376_System_Single;
+        if ( logic_uScriptAct_SetFloat_uScriptAct_SetFloat_374.Out )
+        {
+            {
+                Relay_In_285();
+            }
+        }
+    }
+
     private void Relay_In_34()
     {
         System.Single local_95_System_Single = (float) 0;
@@ -850,6 +865,20 @@ public partial class AmmoManager : uScriptLogic
     {
         {
             Relay_In_382();
+        }
+    }
+
+    private void Relay_In_382()
+    {
+        UnityEngine.GameObject local_385_UnityEngine_GameObject = (UnityEngine.GameObject) null;
+        System.Object local_386_System_Object = (System.Object) null;
+        local_386_System_Object = (System.Object) local_DataReceived_System_Object;
+        logic_uScriptAct_MemoryStreamReaderOpen_uScriptAct_MemoryStreamReaderOpen_382.In(local_385_UnityEngine_GameObject, local_386_System_Object);
+        if ( logic_uScriptAct_MemoryStreamReaderOpen_uScriptAct_MemoryStreamReaderOpen_382.Out )
+        {
+            {
+                Relay_ReadFloat_85();
+            }
         }
     }
 

@@ -301,6 +301,12 @@ public partial class AmmoManager : uScriptLogic {
 		Relay_OnReceiveSignal_388();
 	}
 	
+	private void Relay_OnReceiveSignal_388() {
+		local_Signal_System_String = event_UnityEngine_GameObject_Signal_388;
+		local_SignalString_System_String = event_UnityEngine_GameObject_EventData_388;
+		Relay_In_161();
+	}
+	
 	
 	
 	

@@ -1,4 +1,5 @@
 public partial class AmmoManager : uScriptLogic {
+   private object local_EmptyData_System_Object = (object)string.Empty;
    
    private void Relay_In_190() {
       local_MessageType_System_Int32 = (int)local_MessageType_System_Int32;
@@ -10,6 +11,23 @@ public partial class AmmoManager : uScriptLogic {
       }
       if (logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_190.False) {
          Relay_In_325();
+      }
+   }
+   
+   private void Relay_In_325() {
+      local_MessageType_System_Int32 = (int)local_MessageType_System_Int32;
+      local_AmmoLocalId_System_Int32 = (int)local_AmmoLocalId_System_Int32;
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_325.In(local_MessageType_System_Int32, local_AmmoLocalId_System_Int32);
+   }
+   
+   private void Relay_In_327() {
+      if (local_TargetObject_UnityEngine_GameObject_previous != local_TargetObject_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+         local_TargetObject_UnityEngine_GameObject_previous = local_TargetObject_UnityEngine_GameObject;
+      }
+      local_TargetObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_TargetObject_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_327.In(local_TargetObject_UnityEngine_GameObject, out local_UpdateExclude_UnityEngine_GameObject);
+      if (local_UpdateExclude_UnityEngine_GameObject_previous != local_UpdateExclude_UnityEngine_GameObject || m_RegisteredForEvents == false) {
+         local_UpdateExclude_UnityEngine_GameObject_previous = local_UpdateExclude_UnityEngine_GameObject;
       }
    }
    
@@ -341,6 +359,12 @@ public partial class AmmoManager : uScriptLogic {
       Relay_In_204();
       Relay_In_211();
       Relay_In_344();
+   }
+   
+   private void Relay_In_344() {
+      local_MessageType_System_Int32 = (int)local_MessageType_System_Int32;
+      local_AmmoLocalId_System_Int32 = (int)local_AmmoLocalId_System_Int32;
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_344.In(local_MessageType_System_Int32, local_AmmoLocalId_System_Int32);
    }
    
    private void Relay_In_285() {

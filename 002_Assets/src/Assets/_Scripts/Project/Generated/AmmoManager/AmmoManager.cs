@@ -9,6 +9,14 @@ public partial class AmmoManager : uScriptLogic
       Relay_In_383();
    }
 
+   private void Relay_In_383()
+   {
+      {
+         GameObject targetObject = null;
+         logic_uScriptAct_MemoryStreamReaderClose_uScriptAct_MemoryStreamReaderClose_383.In(targetObject);
+      }
+   }
+
    private void Relay_Output3_91()
    {
       Relay_In_185();
@@ -80,6 +88,18 @@ public partial class AmmoManager : uScriptLogic
    private void Relay_Output3_98()
    {
       Relay_In_384();
+   }
+
+   private void Relay_In_384()
+   {
+      {
+         GameObject targetObject = null;
+         object streamData = null;
+         logic_uScriptAct_MemoryStreamWriterFlush_uScriptAct_MemoryStreamWriterFlush_384.In(targetObject, out streamData);
+         {
+            local_MessageData_System_Object = streamData;
+         }
+      }
    }
 
    private void Relay_In_98()
@@ -164,6 +184,17 @@ public partial class AmmoManager : uScriptLogic
    private void Relay_Output1_105()
    {
       Relay_In_266();
+   }
+
+   private void Relay_In_366()
+   {
+      {
+         bool Bool = (bool)false;
+         {
+            Bool = local_UpdateLocally_System_Boolean;
+         }
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_366.In(Bool);
+      }
    }
 
    private void Relay_Output2_105()
@@ -414,6 +445,17 @@ public partial class AmmoManager : uScriptLogic
          {
             Relay_In_362();
          }
+      }
+   }
+
+   private void Relay_In_362()
+   {
+      {
+         string Target = "";
+         {
+            Target = local_AmmoCollection_System_String;
+         }
+         logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_362.In(Target);
       }
    }
 
@@ -695,6 +737,17 @@ public partial class AmmoManager : uScriptLogic
          {
             Relay_SendSignal_148();
          }
+      }
+   }
+
+   private void Relay_In_380()
+   {
+      {
+         bool Bool = (bool)false;
+         {
+            Bool = FullAmmoOnLaunch;
+         }
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_380.In(Bool);
       }
    }
 
