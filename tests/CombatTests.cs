@@ -475,4 +475,26 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(120f, ammo.AmmoTotal);
     }
+
+    [Fact]
+    public void AHealthBarReturnedToTheHealthManagerIsHiddenAndCanBeHandedOutAgain()
+    {
+        Host.Reset();
+        var manager = new GameObject("HealthManager");
+        manager.SetActive(false);
+        var health = manager.AddComponent<EnemyHealthManager_Component>().ExposedVariables;
+        var bar = new GameObject("Bar");
+        health.Sliders = new[] { bar };
+        health.GameplayManager = new GameObject("GameplayManager");
+        manager.SetActive(true);
+        Host.Run(3);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GetHealthBar", uScriptCustomEvent.SendGroup.All, new GameObject("Craft"));
+        Host.Run(1);
+        Assert.Empty(health.Sliders);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("HealthBarReturn", bar, uScriptCustomEvent.SendGroup.All, bar);
+        Host.Run(1);
+        Assert.Equal(new[] { bar }, health.Sliders);
+        Assert.False(bar.activeSelf);
+    }
 }
