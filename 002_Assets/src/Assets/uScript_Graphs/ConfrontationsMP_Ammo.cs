@@ -903,4 +903,34 @@ public partial class SpawnPointSpawner : uScriptLogic
 		
 		
 	}
+    
+    private void Relay_In_848()
+    {
+        Vector3 test_0 = new Vector3();
+        Vector3 test_1 = new Vector3();
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_848.In(test_0, out test_1);
+    }
+    
+    private void Relay_In_898()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_898.In(test_0);
+    }
+    
+    private void Relay_In_906()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_906.In(test_0, test_1, test_2, test_3, test_4);
+    }
+    
+    private void Relay_In_910()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_910.In(test_0);
+    }
+
 }

@@ -844,4 +844,161 @@ public partial class SpawnPointSpawner : uScriptLogic
          Relay_SetInActive_1();
       }
    }
+    
+    private void Relay_GreaterThanTargetEvent_318()
+    {
+        local_IntValue_System_Int32 = event_UnityEngine_GameObject_CurrentValue_318;
+    }
+    
+    private void Relay_Finally_327()
+    {
+    }
+    
+    private void Relay_Finally_331()
+    {
+    }
+    
+    private void Relay_Iterate_331()
+    {
+    }
+    
+    private void Relay_Finally_367()
+    {
+    }
+    
+    private void Relay_Iterate_368()
+    {
+    }
+    
+    private void Relay_Finally_368()
+    {
+    }
+    
+    private void Relay_In_386()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_386.In(test_0);
+    }
+    
+    private void Relay_OnReceiveSignal_397()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_397;
+        local_SignalBool_System_Boolean = event_UnityEngine_GameObject_EventData_397;
+    }
+    
+    private void Relay_Finally_426()
+    {
+    }
+    
+    private void Relay_Iterate_426()
+    {
+    }
+    
+    private void Relay_In_463()
+    {
+        int test_0 = (int)0;
+        int test_1 = (int)0;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_463.In(test_0, out test_1);
+    }
+    
+    private void Relay_Output1_472()
+    {
+    }
+    
+    private void Relay_Output3_472()
+    {
+    }
+    
+    private void Relay_Output2_472()
+    {
+    }
+    
+    private void Relay_Output1_473()
+    {
+    }
+    
+    private void Relay_Output2_473()
+    {
+    }
+    
+    private void Relay_Output3_473()
+    {
+    }
+    
+    private void Relay_Output1_477()
+    {
+    }
+    
+    private void Relay_Output3_477()
+    {
+    }
+    
+    private void Relay_Output2_477()
+    {
+    }
+    
+    private void Relay_OnReceiveSignal_493()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_493;
+        local_SignalFloat_System_Single = event_UnityEngine_GameObject_EventData_493;
+    }
+    
+    private void Relay_OnReceiveSignal_501()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_501;
+        local_SignalInt_System_Int32 = event_UnityEngine_GameObject_EventData_501;
+    }
+    
+    private void Relay_Reset_Done_805()
+    {
+    }
+    
+    private void Relay_Offset_Result_805()
+    {
+    }
+    
+    private void Relay_OnReceiveSignal_869()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_869;
+        local_SignalObj_UnityEngine_GameObject = event_UnityEngine_GameObject_EventData_869;
+        if ((local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+        {
+            local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+        }
+    }
+    
+    private void Relay_Output1_900()
+    {
+    }
+    
+    private void Relay_Output2_900()
+    {
+    }
+    
+    private void Relay_Output3_900()
+    {
+    }
+    
+    private void Relay_OnReceiveSignal_925()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_925;
+        local_SignalObj_UnityEngine_GameObject = event_UnityEngine_GameObject_EventData_925;
+        if ((local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+        {
+            local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+        }
+    }
+    
+    private void Relay_Output1_935()
+    {
+    }
+    
+    private void Relay_Output2_935()
+    {
+    }
+    
+    private void Relay_Output3_935()
+    {
+    }
+
 }

@@ -450,4 +450,24 @@ public partial class SpawnPointSpawner : uScriptLogic
         local_Index_System_Int32 = event_UnityEngine_GameObject_Iteration_62;
         Relay_In_95();
     }
+    
+    private void Relay_In_337()
+    {
+        string test_0 = string.Empty;
+        Vector3 test_1 = new Vector3();
+        GameObject test_2 = null;
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_337.In(test_0, test_1, out test_2);
+    }
+    
+    private void Relay_In_420()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_420.In(test_0);
+    }
+    
+    private void Relay_In_504()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_504.In();
+    }
+
 }

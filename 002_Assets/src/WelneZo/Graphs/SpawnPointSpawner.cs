@@ -333,4 +333,20 @@ public partial class SpawnPointSpawner : uScriptLogic
 		event_UnityEngine_GameObject_CurrentValue_318 = ((PersistentDataEventArgs<System.Int32>) e).CurrentValue;
 		Relay_LessThanTargetEvent_318();
 	}
+    
+    private void Relay_LessThanTargetEvent_318()
+    {
+        local_IntValue_System_Int32 = event_UnityEngine_GameObject_CurrentValue_318;
+    }
+    
+    private void Relay_EqualToTargetEvent_318()
+    {
+        local_IntValue_System_Int32 = event_UnityEngine_GameObject_CurrentValue_318;
+    }
+    
+    private void Relay_ModificationEvent_318()
+    {
+        local_IntValue_System_Int32 = event_UnityEngine_GameObject_CurrentValue_318;
+    }
+
 }

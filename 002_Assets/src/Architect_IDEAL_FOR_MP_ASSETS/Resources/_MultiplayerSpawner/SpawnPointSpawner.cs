@@ -881,4 +881,85 @@ public partial class SpawnPointSpawner : uScriptLogic
 	{
 		Relay_In_15();
 	}
+    
+    private void Relay_In_363()
+    {
+        string test_0 = string.Empty;
+        Vector3 test_1 = new Vector3();
+        GameObject test_2 = null;
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_363.In(test_0, test_1, out test_2);
+    }
+    
+    private void Relay_False_400()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_400.False(out test_0);
+    }
+    
+    private void Relay_In_402()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_402.In(test_0);
+    }
+    
+    private void Relay_Reset_805()
+    {
+        Vector3 test_0 = new Vector3();
+        logic_RadialPositionalOffsetVector3_RadialPositionalOffsetVector3_805.Reset(test_0);
+    }
+    
+    private void Relay_In_843()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_843.In(test_0, test_1, test_2, test_3, test_4);
+    }
+    
+    private void Relay_In_914()
+    {
+        GameObject test_0 = null;
+        bool test_1 = (bool)false;
+        Vector3 test_2 = new Vector3();
+        Quaternion test_3 = new Quaternion();
+        Vector3 test_4 = new Vector3();
+        Vector3 test_5 = new Vector3();
+        Vector3 test_6 = new Vector3();
+        Vector3 test_7 = new Vector3();
+        if ((local_EventData_UnityEngine_GameObject_previous != local_EventData_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+        {
+            local_EventData_UnityEngine_GameObject_previous = local_EventData_UnityEngine_GameObject;
+        }
+        test_0 = local_EventData_UnityEngine_GameObject;
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_914.In(test_0, test_1, out test_2, out test_3, out test_4, out test_5, out test_6, out test_7);
+        local_TargetPosition_UnityEngine_Vector3 = test_2;
+        local_TargetRotation_UnityEngine_Quaternion = test_3;
+    }
+    
+    private void Relay_In_936()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_936.In(test_0, out test_1);
+    }
+    
+    private void Relay_In_940()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_940.In(test_0, test_1, test_2, test_3, test_4);
+    }
+    
+    private void Relay_In_945()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_945.In(test_0, out test_1);
+    }
+
 }

@@ -660,4 +660,28 @@ public partial class SpawnPointSpawner : uScriptLogic
          Relay_False_204();
       }
    }
+    
+    private void Relay_False_408()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_408.False(out test_0);
+    }
+    
+    private void Relay_True_408()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_408.True(out test_0);
+    }
+    
+    private void Relay_In_477()
+    {
+        logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_477.In();
+    }
+    
+    private void Relay_In_489()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_489.In(test_0);
+    }
+
 }

@@ -533,4 +533,19 @@ public partial class SpawnPointSpawner : uScriptLogic
          Relay_In_483();
       }
    }
+    
+    private void Relay_In_344()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_344.In(test_0, out test_1);
+    }
+    
+    private void Relay_In_483()
+    {
+        GameObject[] test_0 = new GameObject[] {};
+        int test_1 = (int)0;
+        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_483.In(test_0, out test_1);
+    }
+
 }

@@ -839,4 +839,15 @@ local_InstanceCount_System_Int32 = (int)local_Count131;
 
 
 
+    
+    private void Relay_In_1963()
+    {
+        string test_0 = string.Empty;
+        string test_1 = "Default";
+        PersistentData.DataType test_2 = default(PersistentData.DataType);
+        float test_3 = (float)0;
+        float test_4 = (float)0;
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_1963.In(test_0, test_1, test_2, test_3, out test_4);
+    }
+
 } // END uScript Class

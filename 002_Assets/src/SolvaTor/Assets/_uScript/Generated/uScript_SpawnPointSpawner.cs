@@ -974,4 +974,108 @@ public partial class SpawnPointSpawner : uScriptLogic
                 }
             }
     }
+    
+    private void Relay_In_303()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_303.In(test_0, test_1, test_2, test_3, test_4);
+    }
+    
+    private void Relay_In_340()
+    {
+        int test_0 = (int)0;
+        GameObject test_1 = null;
+        int test_2 = (int)0;
+        object test_3 = null;
+        test_0 = local_ReadyToDeactivateMessageId_System_Int32;
+        if ((local_ObjToDeactivate_UnityEngine_GameObject_previous != local_ObjToDeactivate_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+        {
+            local_ObjToDeactivate_UnityEngine_GameObject_previous = local_ObjToDeactivate_UnityEngine_GameObject;
+        }
+        test_1 = local_ObjToDeactivate_UnityEngine_GameObject;
+        test_2 = local_Reliable_System_Int32;
+        logic_uScriptAct_ClientSendCustomMessage_uScriptAct_ClientSendCustomMessage_340.In(test_0, test_1, test_2, test_3);
+    }
+    
+    private void Relay_In_371()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.In(test_0);
+    }
+    
+    private void Relay_In_380()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_380.In(test_0, out test_1);
+    }
+    
+    private void Relay_In_404()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_404.In(test_0);
+    }
+    
+    private void Relay_In_410()
+    {
+        float test_0 = (float)0;
+        float test_1 = (float)0;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_410.In(test_0, test_1);
+    }
+    
+    private void Relay_In_413()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_413.In(test_0, test_1, test_2, test_3, test_4);
+    }
+    
+    private void Relay_In_416()
+    {
+        GameObject test_0 = null;
+        string test_1 = string.Empty;
+        int test_2 = (int)0;
+        test_0 = MPServerMessageHandler;
+        test_1 = local_ReadyToDeactivate_System_String;
+        logic_uScriptAct_GetMessageHandlerTypeIdWithName_uScriptAct_GetMessageHandlerTypeIdWithName_416.In(test_0, test_1, out test_2);
+        local_ReadyToDeactivateMessageId_System_Int32 = test_2;
+    }
+    
+    private void Relay_In_472()
+    {
+        logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_472.In();
+    }
+    
+    private void Relay_In_473()
+    {
+        logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_473.In();
+    }
+    
+    private void Relay_In_785()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_785.In(test_0, test_1, test_2, test_3, test_4);
+    }
+    
+    private void Relay_In_921()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        bool test_2 = (bool)false;
+        bool test_3 = (bool)false;
+        bool test_4 = (bool)false;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_921.In(test_0, test_1, test_2, test_3, test_4);
+    }
+
 }

@@ -790,4 +790,47 @@ public partial class SpawnPointSpawner : uScriptLogic
             Relay_In_188();
         }
     }
+    
+    private void Relay_In_429()
+    {
+        int test_0 = (int)0;
+        int test_1 = (int)0;
+        int test_2 = (int)0;
+        float test_3 = (float)0;
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_429.In(test_0, test_1, out test_2, out test_3);
+    }
+    
+    private void Relay_In_449()
+    {
+        int test_0 = (int)0;
+        int test_1 = (int)0;
+        int test_2 = (int)0;
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_449.In(test_0, test_1, out test_2);
+    }
+    
+    private void Relay_In_480()
+    {
+        GameObject test_0 = null;
+        GameObject test_1 = null;
+        logic_uScriptAct_SetGameObjectParent_uScriptAct_SetGameObjectParent_480.In(test_0, test_1);
+    }
+    
+    private void Relay_In_782()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_782.In(test_0);
+    }
+    
+    private void Relay_In_796()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_796.In(test_0);
+    }
+    
+    private void Relay_In_846()
+    {
+        bool test_0 = (bool)false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_846.In(test_0);
+    }
+
 }
