@@ -398,4 +398,22 @@ public class TrackTrafficTests
         Assert.False(c.ExposedVariables.VisualsVisible);
         Assert.Equal(new[] { "DebrisNotVisible" }, heard);
     }
+
+    [Fact]
+    public void SpawnPointSpawnerTellsAnInstanceReadyToDeactivateToSetItselfInactive()
+    {
+        Host.Reset();
+        var go = new GameObject("Pickups");
+        var c = go.AddComponent<SpawnPointSpawner_Component>();
+        c.ObjectPoolRoot = go;
+        Host.Run(2);
+        var pickup = new GameObject("Pickup");
+        var heard = new List<string>();
+        pickup.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SomethingElse", pickup);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "ReadyToDeactivate", pickup);
+
+        Assert.Equal(new[] { "SetActive False" }, heard);
+    }
 }
