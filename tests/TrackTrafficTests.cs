@@ -416,4 +416,26 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "SetActive False" }, heard);
     }
+
+    [Fact]
+    public void ShardSystemAddsTheShardsEarnedWhileItsTimerRanOut()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        var data = new GameObject("PersistentData").AddComponent<PersistentData>();
+        data.SetInt("ShardsAvail", "Shards", PersistentData.DataType.Persistent, 2);
+        data.SetInt("ShardsAvailMax", "Shards", (PersistentData.DataType)1, 10);
+        data.SetInt("ShardsMins", "Shards", (PersistentData.DataType)1, 5);
+        data.SetInt("ShardsAvailAdd", "Shards", (PersistentData.DataType)1, 1);
+        new uScriptAct_SetPersistentDataTime().In("ShardsTimer", "Shards", PersistentData.DataType.Persistent, 0, -12, 0);
+        var go = new GameObject("Shards");
+        go.AddComponent<ShardSystem_Component>();
+        Host.Run(1);
+        // The second enable reads the timer: 12 minutes past a 5 minute timer is 3 cycles of 1 shard.
+        go.SetActive(false);
+        go.SetActive(true);
+        Host.Run(1);
+
+        Assert.Equal(5, data.GetInt("ShardsAvail", "Shards", PersistentData.DataType.Persistent, 0));
+    }
 }
