@@ -261,7 +261,7 @@ public partial class VoxelMeshLoader : uScriptLogic {
 
    private void Relay_In_259() {
       object local_264_System_Object = (System.Object)string.Empty;
-      logic_uScriptAct_SetObject_uScriptAct_SetObject_259.In( (System.Object)string.Empty, ref local_264_System_Object );
+      logic_uScriptAct_SetObject_uScriptAct_SetObject_259.In( (System.Object)string.Empty, out local_264_System_Object );
       
       local_FaceData_System_Object = local_264_System_Object;
       local_ModelData_System_Object = local_264_System_Object;
@@ -482,7 +482,7 @@ public partial class VoxelMeshLoader : uScriptLogic {
       local_CachedMeshObj_UnityEngine_GameObject_293 = (UnityEngine.GameObject)local_CachedMeshObj_UnityEngine_GameObject;
       System.Boolean local_297_System_Boolean = (System.Boolean)true;
       UnityEngine.Mesh local_295_UnityEngine_Mesh = default(UnityEngine.Mesh);
-      logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_294.In( (UnityEngine.GameObject)local_CachedMeshObj_UnityEngine_GameObject_293, ref local_295_UnityEngine_Mesh, local_297_System_Boolean );
+      logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_294.In( (UnityEngine.GameObject)local_CachedMeshObj_UnityEngine_GameObject_293, out local_295_UnityEngine_Mesh, local_297_System_Boolean );
       
       local_CachedMesh_UnityEngine_Mesh = (UnityEngine.Mesh)local_295_UnityEngine_Mesh;
       System.Boolean local_Out_292 = (System.Boolean)logic_uScriptAct_GetMeshFilterMesh_uScriptAct_GetMeshFilterMesh_294.Out;
