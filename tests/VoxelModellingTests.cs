@@ -258,4 +258,29 @@ public class VoxelModellingTests
         Assert.Equal(new[] { "ChangeMode" }, heard);
         Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
     }
+
+    [Fact]
+    public void VoxelMeshLoaderAsksTheRequesterForItsModelAndAnswersLoadCompletedFalseWhenNoModelDataIsStored()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("VoxelMeshLoader");
+        go.AddComponent<VoxelMeshLoader_Component>();
+        var asked = new System.Collections.Generic.List<string>();
+        bool? loaded = null;
+        var requester = new GameObject("Preview");
+        requester.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            asked.Add(e.Signal + ":" + e.EventData.name);
+            if (e.Signal == "GetModelCollection") new uScriptAct_SendSignalString().SendSignal(e.EventData, "SetModelCollection", "Hornet");
+        };
+        requester.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => loaded = e.Signal == "ModelLoadCompleted" ? e.EventData : (bool?)null;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "InitiateMeshRequest", requester);
+        Host.Run(30);
+        Assert.Equal("GetModelCollection:VoxelMeshLoader", asked[0]);
+        Assert.Contains("GetModelType:VoxelMeshLoader", asked);
+        Assert.False(loaded);
+    }
 }
