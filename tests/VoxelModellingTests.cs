@@ -283,4 +283,26 @@ public class VoxelModellingTests
         Assert.Contains("GetModelType:VoxelMeshLoader", asked);
         Assert.False(loaded);
     }
+
+    [Fact]
+    public void FileDialogListWrappingCountsTheUserAndGameModelsAndMakesFileItemsUpToItsMaximum()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetLong("Hornet", "ModelCollections", PersistentData.DataType.User, 100);
+        pd.SetLong("Wasp", "ModelCollections", PersistentData.DataType.User, 200);
+        pd.SetLong("Racer", "GameModels", PersistentData.DataType.Game, 300);
+        var scroll = new GameObject("ScrollView");
+        var content = new GameObject("Content");
+        content.transform.parent = scroll.transform;
+        var go = new GameObject("FileDialog");
+        go.SetActive(false);
+        var c = go.AddComponent<FileDialogListWrapping_Component>();
+        c.ScrollView = scroll; c.ContentRoot = content; c.FileItemPrefab = new GameObject("FileItem");
+        c.ModelCollectionGame = "GameModels"; c.MaxFileItems = 2;
+        go.SetActive(true);
+        Host.Run(10);
+        Assert.Equal(2, content.transform.childCount);
+        Assert.Equal("File Item 1", content.transform.GetChild(1).name);
+    }
 }

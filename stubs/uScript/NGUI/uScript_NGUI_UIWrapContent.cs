@@ -17,8 +17,8 @@ public class uScript_NGUI_UIWrapContent : uScriptEvent
             return this;
         }
 
-        [FriendlyName("Item", "The child set up for the item.")]
-        public GameObject Item { get { return item; } }
+        [FriendlyName("Object To Init", "The child set up for the item.")]
+        public GameObject ObjectToInit { get { return item; } }
         [FriendlyName("Wrap Index", "The child's place among the children.")]
         public int WrapIndex { get { return wrapIndex; } }
         [FriendlyName("Real Index", "The item's place in the list.")]
