@@ -305,4 +305,27 @@ public class VoxelModellingTests
         Assert.Equal(2, content.transform.childCount);
         Assert.Equal("File Item 1", content.transform.GetChild(1).name);
     }
+
+    [Fact]
+    public void ModelPurchaseShowsThePriceAndAsksToConfirmWhenTheBlueprintsDoNotCoverIt()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetString("GarageModel", "Default", (PersistentData.DataType)1, "Hornet");
+        pd.SetInt("Cost", "Hornet", (PersistentData.DataType)1, 50);
+        pd.SetInt("Blueprints", "Default", (PersistentData.DataType)0, 10);
+        string prompt = null;
+        new GameObject("Prompt").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => prompt = e.EventName;
+        var label = new GameObject("Price").AddComponent<UILabel>();
+        var go = new GameObject("ModelPurchase");
+        go.SetActive(false);
+        go.AddComponent<ModelPurchase_Component>().PriceLabel = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal("50.00", label.text);
+
+        new uScriptAct_SendSignal().SendSignal(go, "PurchaseModel");
+        Assert.Equal("Display Confirm", prompt);
+        Assert.Equal(10, pd.GetInt("Blueprints", "Default", (PersistentData.DataType)0, -1));
+    }
 }
