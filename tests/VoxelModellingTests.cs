@@ -328,4 +328,24 @@ public class VoxelModellingTests
         Assert.Equal("Display Confirm", prompt);
         Assert.Equal(10, pd.GetInt("Blueprints", "Default", (PersistentData.DataType)0, -1));
     }
+
+    [Fact]
+    public void ModelNameDisplayPutsTheLoadedUserModelsFileNameIntoTheTextInput()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetString("LastLoadedHovercraft", "VoxelCounts", PersistentData.DataType.STRING, "Hornet");
+        pd.SetBool("LastLoadedModel", "VoxelCounts", PersistentData.DataType.BOOL, true);
+        pd.SetString("FileName", "Hornet", PersistentData.DataType.STRING, "My Racer");
+        var input = new GameObject("NameInput").AddComponent<UIInput>();
+        var go = new GameObject("ModelNameDisplay");
+        go.SetActive(false);
+        go.AddComponent<ModelNameDisplay_Component>().TextInput = input.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+
+        uScriptCustomEvent.BroadcastCustomEvent("ModelDidLoad", go);
+        Host.Run(1);
+        Assert.Equal("My Racer", input.value);
+    }
 }
