@@ -348,4 +348,28 @@ public class VoxelModellingTests
         Host.Run(1);
         Assert.Equal("My Racer", input.value);
     }
+
+    [Fact]
+    public void SpecialVoxelPickerCountsItsVoxelsAgainstTheMostAllowedAndSendsItsColorOnClickBelowTheMost()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("SpecialMaxKey", "SpecialMaxCollection", PersistentData.DataType.Global, 3);
+        pd.SetInt("VoxelSpecialType", "VoxelSpecialType", PersistentData.DataType.Global, 1);
+        var voxels = new GameObject("VoxelManager");
+        Color? got = null;
+        voxels.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => got = e.EventData;
+        var label = new GameObject("Count").AddComponent<UILabel>();
+        var go = new GameObject("SpecialVoxelPicker");
+        go.SetActive(false);
+        var c = go.AddComponent<SpecialVoxelPicker_Component>();
+        c.VoxelManager = voxels; c.CountLabel = label.gameObject; c.Color = Color.red;
+        go.SetActive(true);
+        Host.Run(60);
+        Assert.Equal("1/3", label.text);
+
+        got = null;
+        go.SendMessage("OnClick");
+        Assert.Equal(Color.red, got);
+    }
 }
