@@ -258,4 +258,118 @@ public class VoxelModellingTests
         Assert.Equal(new[] { "ChangeMode" }, heard);
         Assert.Equal(UICamera.ControlScheme.Controller, UICamera.currentScheme);
     }
+
+    [Fact]
+    public void VoxelMeshLoaderAsksTheRequesterForItsModelAndAnswersLoadCompletedFalseWhenNoModelDataIsStored()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("VoxelMeshLoader");
+        go.AddComponent<VoxelMeshLoader_Component>();
+        var asked = new System.Collections.Generic.List<string>();
+        bool? loaded = null;
+        var requester = new GameObject("Preview");
+        requester.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            asked.Add(e.Signal + ":" + e.EventData.name);
+            if (e.Signal == "GetModelCollection") new uScriptAct_SendSignalString().SendSignal(e.EventData, "SetModelCollection", "Hornet");
+        };
+        requester.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => loaded = e.Signal == "ModelLoadCompleted" ? e.EventData : (bool?)null;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "InitiateMeshRequest", requester);
+        Host.Run(30);
+        Assert.Equal("GetModelCollection:VoxelMeshLoader", asked[0]);
+        Assert.Contains("GetModelType:VoxelMeshLoader", asked);
+        Assert.False(loaded);
+    }
+
+    [Fact]
+    public void FileDialogListWrappingCountsTheUserAndGameModelsAndMakesFileItemsUpToItsMaximum()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetLong("Hornet", "ModelCollections", PersistentData.DataType.User, 100);
+        pd.SetLong("Wasp", "ModelCollections", PersistentData.DataType.User, 200);
+        pd.SetLong("Racer", "GameModels", PersistentData.DataType.Game, 300);
+        var scroll = new GameObject("ScrollView");
+        var content = new GameObject("Content");
+        content.transform.parent = scroll.transform;
+        var go = new GameObject("FileDialog");
+        go.SetActive(false);
+        var c = go.AddComponent<FileDialogListWrapping_Component>();
+        c.ScrollView = scroll; c.ContentRoot = content; c.FileItemPrefab = new GameObject("FileItem");
+        c.ModelCollectionGame = "GameModels"; c.MaxFileItems = 2;
+        go.SetActive(true);
+        Host.Run(10);
+        Assert.Equal(2, content.transform.childCount);
+        Assert.Equal("File Item 1", content.transform.GetChild(1).name);
+    }
+
+    [Fact]
+    public void ModelPurchaseShowsThePriceAndAsksToConfirmWhenTheBlueprintsDoNotCoverIt()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetString("GarageModel", "Default", (PersistentData.DataType)1, "Hornet");
+        pd.SetInt("Cost", "Hornet", (PersistentData.DataType)1, 50);
+        pd.SetInt("Blueprints", "Default", (PersistentData.DataType)0, 10);
+        string prompt = null;
+        new GameObject("Prompt").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => prompt = e.EventName;
+        var label = new GameObject("Price").AddComponent<UILabel>();
+        var go = new GameObject("ModelPurchase");
+        go.SetActive(false);
+        go.AddComponent<ModelPurchase_Component>().PriceLabel = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal("50.00", label.text);
+
+        new uScriptAct_SendSignal().SendSignal(go, "PurchaseModel");
+        Assert.Equal("Display Confirm", prompt);
+        Assert.Equal(10, pd.GetInt("Blueprints", "Default", (PersistentData.DataType)0, -1));
+    }
+
+    [Fact]
+    public void ModelNameDisplayPutsTheLoadedUserModelsFileNameIntoTheTextInput()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetString("LastLoadedHovercraft", "VoxelCounts", PersistentData.DataType.STRING, "Hornet");
+        pd.SetBool("LastLoadedModel", "VoxelCounts", PersistentData.DataType.BOOL, true);
+        pd.SetString("FileName", "Hornet", PersistentData.DataType.STRING, "My Racer");
+        var input = new GameObject("NameInput").AddComponent<UIInput>();
+        var go = new GameObject("ModelNameDisplay");
+        go.SetActive(false);
+        go.AddComponent<ModelNameDisplay_Component>().TextInput = input.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+
+        uScriptCustomEvent.BroadcastCustomEvent("ModelDidLoad", go);
+        Host.Run(1);
+        Assert.Equal("My Racer", input.value);
+    }
+
+    [Fact]
+    public void SpecialVoxelPickerCountsItsVoxelsAgainstTheMostAllowedAndSendsItsColorOnClickBelowTheMost()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("SpecialMaxKey", "SpecialMaxCollection", PersistentData.DataType.Global, 3);
+        pd.SetInt("VoxelSpecialType", "VoxelSpecialType", PersistentData.DataType.Global, 1);
+        var voxels = new GameObject("VoxelManager");
+        Color? got = null;
+        voxels.AddComponent<uScript_ReceiveSignalColor>().OnReceiveSignal += (o, e) => got = e.EventData;
+        var label = new GameObject("Count").AddComponent<UILabel>();
+        var go = new GameObject("SpecialVoxelPicker");
+        go.SetActive(false);
+        var c = go.AddComponent<SpecialVoxelPicker_Component>();
+        c.VoxelManager = voxels; c.CountLabel = label.gameObject; c.Color = Color.red;
+        go.SetActive(true);
+        Host.Run(60);
+        Assert.Equal("1/3", label.text);
+
+        got = null;
+        go.SendMessage("OnClick");
+        Assert.Equal(Color.red, got);
+    }
 }
