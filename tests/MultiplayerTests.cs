@@ -257,4 +257,22 @@ public class MultiplayerTests
 
         Assert.True(NetworkServer.active);
     }
+
+    [Fact]
+    public void ShuttingDownTheNetworkWeaponsTellsEachWeaponSystemToGoInactive()
+    {
+        Host.Reset();
+        var weapon = new GameObject("Weapon");
+        string got = null; bool active = true;
+        weapon.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { got = e.Signal; active = e.EventData; };
+        var weapons = new GameObject("NetworkWeapons").AddComponent<HovercraftNetworkInstanceWeapons_Component>();
+        weapons.ExposedVariables.WeaponSystems = new[] { weapon };
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(weapons.gameObject, "Shutdown");
+        Host.Run(2);
+
+        Assert.Equal("SetActive", got);
+        Assert.False(active);
+    }
 }

@@ -810,4 +810,104 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic {
 			local_HardPointSystems_UnityEngine_GameObjectArray = uScriptAct_ModifyList_MultipurposeList_UnityEngine_GameObject_173;
 		}
 	}
+
+	private void Relay_True_174() {
+		{
+			bool local_Valid_System_Boolean_174 = local_Valid_System_Boolean;
+			logic_uScriptAct_SetBool_uScriptAct_SetBool_174.True(out local_Valid_System_Boolean_174);
+			local_Valid_System_Boolean = local_Valid_System_Boolean_174;
+		}
+	}
+
+	private void Relay_False_174() {
+		{
+			bool local_Valid_System_Boolean_174 = local_Valid_System_Boolean;
+			logic_uScriptAct_SetBool_uScriptAct_SetBool_174.False(out local_Valid_System_Boolean_174);
+			local_Valid_System_Boolean = local_Valid_System_Boolean_174;
+		}
+	}
+
+	private void Relay_In_181() {
+		{
+			System.String local_to_180_System_String = local_180_System_String;
+			UnityEngine.Vector3 uScriptAct_CreateGameObject_ToLocation_UnityEngine_Vector3_181 = new Vector3( (float)0, (float)0, (float)0 );
+			UnityEngine.GameObject local_WeaponCleanUpIterator_UnityEngine_GameObject_181 = (UnityEngine.GameObject)null;
+			logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_181.In(local_to_180_System_String, uScriptAct_CreateGameObject_ToLocation_UnityEngine_Vector3_181, out local_WeaponCleanUpIterator_UnityEngine_GameObject_181);
+			local_WeaponCleanUpIterator_UnityEngine_GameObject = local_WeaponCleanUpIterator_UnityEngine_GameObject_181;
+			if (this.local_WeaponCleanUpIterator_UnityEngine_GameObject_previous != local_WeaponCleanUpIterator_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
+				if (null != this.local_WeaponCleanUpIterator_UnityEngine_GameObject_previous) {
+					var instance = this.local_WeaponCleanUpIterator_UnityEngine_GameObject_previous.GetComponent<uScript_ForLoopGameObject>();
+					if (null != instance) {
+						instance.Iterate -= Instance_Iterate_364;
+						instance.Finally -= Instance_Finally_364;
+						instance.Iterate -= Instance_Iterate_185;
+						instance.Finally -= Instance_Finally_185;
+					}
+				}
+				this.local_WeaponCleanUpIterator_UnityEngine_GameObject_previous = this.local_WeaponCleanUpIterator_UnityEngine_GameObject;
+				if (null != local_WeaponCleanUpIterator_UnityEngine_GameObject) {
+					var instance = local_WeaponCleanUpIterator_UnityEngine_GameObject.GetComponent<uScript_ForLoopGameObject>();
+					if (null == instance) {
+						instance = (uScript_ForLoopGameObject)local_WeaponCleanUpIterator_UnityEngine_GameObject.AddComponent<uScript_ForLoopGameObject>();
+					}
+					if (null != instance) {
+						instance.Iterate += Instance_Iterate_364;
+						instance.Finally += Instance_Finally_364;
+						instance.Iterate += Instance_Iterate_185;
+						instance.Finally += Instance_Finally_185;
+					}
+				}
+			}
+		}
+	}
+
+	private void Relay_Initialize_200() {
+		{
+			System.String local_ModelCollection_System_String_200 = local_ModelCollection_System_String;
+			logic_GetHovercraftModelCollection_GetHovercraftModelCollection_200.Initialize(local_ModelCollection_System_String_200);
+		}
+	}
+
+	private void Relay_Full_Configuration_203() {
+		{
+			UnityEngine.GameObject owner_Connection_206 = this.owner_Connection_206;
+			UnityEngine.GameObject[] WeaponSystems_203 = WeaponSystems;
+			UnityEngine.GameObject local_LocalHovercraft_UnityEngine_GameObject_203 = local_LocalHovercraft_UnityEngine_GameObject;
+			UnityEngine.GameObject local_LocalCombatManager_UnityEngine_GameObject_203 = local_LocalCombatManager_UnityEngine_GameObject;
+			UnityEngine.GameObject local_LocalTargetingManager_UnityEngine_GameObject_203 = local_LocalTargetingManager_UnityEngine_GameObject;
+			System.String local_NetInstance_System_String_203 = local_NetInstance_System_String;
+			System.String local_ModelCollection_System_String_203 = local_ModelCollection_System_String;
+			logic_WeaponSystemConfiguration_WeaponSystemConfiguration_203.Full_Configuration(owner_Connection_206, WeaponSystems_203, local_LocalHovercraft_UnityEngine_GameObject_203, local_LocalCombatManager_UnityEngine_GameObject_203, local_LocalTargetingManager_UnityEngine_GameObject_203, local_NetInstance_System_String_203, local_ModelCollection_System_String_203);
+		}
+	}
+
+	private void Relay_Flush_Queue_215() {
+		{
+			UnityEngine.GameObject local_SignalObj_UnityEngine_GameObject_215 = local_SignalObj_UnityEngine_GameObject;
+			UnityEngine.GameObject owner_Connection_217 = this.owner_Connection_217;
+			int local_HovercraftLoadoutId_System_Int32_215 = local_HovercraftLoadoutId_System_Int32;
+			int local_FragmentedChannel_System_Int32_215 = local_FragmentedChannel_System_Int32;
+			object local_LoadoutData_System_Object_215 = local_LoadoutData_System_Object;
+			logic_UpdateRequestMessageQueue_UpdateRequestMessageQueue_215.Flush_Queue(local_SignalObj_UnityEngine_GameObject_215, owner_Connection_217, local_HovercraftLoadoutId_System_Int32_215, local_FragmentedChannel_System_Int32_215, local_LoadoutData_System_Object_215);
+		}
+	}
+
+	private void Relay_In_224() {
+		{
+			System.Boolean local_IsLocalPlayer_System_Boolean_224 = local_IsLocalPlayer_System_Boolean;
+			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_224.In(local_IsLocalPlayer_System_Boolean_224);
+		}
+	}
+
+	private void Relay_In_369() {
+		{
+			System.String local_LoadoutKey_System_String_369 = local_LoadoutKey_System_String;
+			System.String local_LoadoutCollection_System_String_369 = local_LoadoutCollection_System_String;
+			PersistentData.DataType uScriptAct_GetPersistentDataString_DataType_369 = default(PersistentData.DataType);
+			System.String uScriptAct_GetPersistentDataString_Default_369 = string.Empty;
+			System.String local_LoadoutStringData_System_String_369 = string.Empty;
+			logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_369.In(local_LoadoutKey_System_String_369, local_LoadoutCollection_System_String_369, uScriptAct_GetPersistentDataString_DataType_369, uScriptAct_GetPersistentDataString_Default_369, out local_LoadoutStringData_System_String_369);
+			local_LoadoutStringData_System_String = local_LoadoutStringData_System_String_369;
+		}
+	}
 }

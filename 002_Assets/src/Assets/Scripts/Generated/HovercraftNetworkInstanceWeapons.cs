@@ -429,4 +429,51 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
     {
         Relay_Done_215();
     }
+    void Relay_Iterate_185()
+    {
+    }
+    void Relay_Finally_185()
+    {
+    }
+    void Relay_MessageEvent_198()
+    {
+        local_MessageType_System_Int32 = event_UnityEngine_GameObject_Type_198;
+        local_MessageData_System_Object = event_UnityEngine_GameObject_Bytes_198;
+
+        Relay_In_36();
+        Relay_In_83();
+    }
+    void Relay_MessageEvent_199()
+    {
+        local_MessageType_System_Int32 = event_UnityEngine_GameObject_Type_199;
+        local_MessageData_System_Object = event_UnityEngine_GameObject_Bytes_199;
+
+        Relay_In_36();
+        Relay_In_83();
+    }
+    void Relay_OnReceiveSignal_230()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_230;
+        local_SignalObj_UnityEngine_GameObject = event_UnityEngine_GameObject_EventData_230;
+        if (local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
+        }
+    }
+    void Relay_Iterate_364()
+    {
+    }
+    void Relay_Finally_364()
+    {
+    }
+    void Relay_Out_200()
+    {
+        Relay_In_54();
+    }
+    void Relay_Done_203()
+    {
+    }
+    void Relay_Done_215()
+    {
+    }
 }

@@ -934,4 +934,46 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
          Relay_In_293();
       }
    }
+   private void Relay_In_232() 
+   {
+      GameObject local_A_UnityEngine_GameObject_target_232 = (GameObject) null;
+      GameObject local_B_UnityEngine_GameObject_target_232 = (GameObject) null;
+      
+      if (local_HardPoint_UnityEngine_GameObject_previous != local_HardPoint_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_HardPoint_UnityEngine_GameObject_previous = local_HardPoint_UnityEngine_GameObject;
+      }
+      
+      local_A_UnityEngine_GameObject_target_232 = local_HardPoint_UnityEngine_GameObject;
+      local_B_UnityEngine_GameObject_target_232 = local_SignalObj_UnityEngine_GameObject;
+      
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_232.In( local_A_UnityEngine_GameObject_target_232, local_B_UnityEngine_GameObject_target_232, false, false, false );
+   }
+
+   private void Relay_In_243() 
+   {
+      GameObject local_A_UnityEngine_GameObject_target_243 = (GameObject) null;
+      GameObject local_B_UnityEngine_GameObject_target_243 = (GameObject) null;
+      
+      if (local_HardPoint_UnityEngine_GameObject_previous != local_HardPoint_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_HardPoint_UnityEngine_GameObject_previous = local_HardPoint_UnityEngine_GameObject;
+      }
+      
+      local_A_UnityEngine_GameObject_target_243 = local_HardPoint_UnityEngine_GameObject;
+      local_B_UnityEngine_GameObject_target_243 = local_SignalObj_UnityEngine_GameObject;
+      
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_243.In( local_A_UnityEngine_GameObject_target_243, local_B_UnityEngine_GameObject_target_243, false, false, false );
+   }
+
+   private void Relay_In_346() 
+   {
+      int local_Int_System_Int32_target_346 = (int) 0;
+      int local_Int_System_Int32_Out_target_346 = (int) 0;
+      
+      local_Int_System_Int32_target_346 = WeaponVariantDefault;
+      
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_346.In( local_Int_System_Int32_target_346, out local_Int_System_Int32_Out_target_346 );
+      local_WeaponVariant_System_Int32 = local_Int_System_Int32_Out_target_346;
+   }
 }

@@ -254,7 +254,7 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
       {
          System.Array.Resize<int>(ref WeaponLoadoutIOPointsVariantIn_25, 0);
       }
-      logic_WeaponLoadoutIO_WeaponLoadoutIO_25.Save(WeaponLoadoutIOLoadoutDataIn_25, out WeaponLoadoutIOPointsPosIn_25, out WeaponLoadoutIOPointsTypeIn_25, out WeaponLoadoutIOPointsVariantIn_25);
+      logic_WeaponLoadoutIO_WeaponLoadoutIO_25.Save(WeaponLoadoutIOLoadoutDataIn_25, ref WeaponLoadoutIOPointsPosIn_25, ref WeaponLoadoutIOPointsTypeIn_25, ref WeaponLoadoutIOPointsVariantIn_25);
    }
 
    private void Relay_Load_25()
@@ -281,7 +281,7 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
       {
          System.Array.Resize<int>(ref WeaponLoadoutIOPointsVariantIn_25, 0);
       }
-      logic_WeaponLoadoutIO_WeaponLoadoutIO_25.Load(WeaponLoadoutIOLoadoutDataIn_25, out WeaponLoadoutIOPointsPosIn_25, out WeaponLoadoutIOPointsTypeIn_25, out WeaponLoadoutIOPointsVariantIn_25);
+      logic_WeaponLoadoutIO_WeaponLoadoutIO_25.Load(WeaponLoadoutIOLoadoutDataIn_25, ref WeaponLoadoutIOPointsPosIn_25, ref WeaponLoadoutIOPointsTypeIn_25, ref WeaponLoadoutIOPointsVariantIn_25);
    }
 
    private void Relay_Finally_26()
@@ -846,5 +846,39 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic
       {
          Relay_In_53();
       }
+   }
+   private void Relay_SetActive_222()
+   {
+
+      UnityEngine.GameObject SetGameObjectActiveTarget_222 = default(UnityEngine.GameObject);
+
+      SetGameObjectActiveTarget_222 = TargetableSystem;
+      logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_222.SetActive(SetGameObjectActiveTarget_222);
+   }
+
+   private void Relay_SetInActive_222()
+   {
+
+      UnityEngine.GameObject SetGameObjectActiveTarget_222 = default(UnityEngine.GameObject);
+
+      SetGameObjectActiveTarget_222 = TargetableSystem;
+      logic_uScriptAct_SetGameObjectActive_uScriptAct_SetGameObjectActive_222.SetInActive(SetGameObjectActiveTarget_222);
+   }
+
+   private void Relay_Update_Request_215()
+   {
+
+      UnityEngine.GameObject UpdateRequestRequestingPlayer_215 = default(UnityEngine.GameObject);
+      UnityEngine.GameObject UpdateRequestTargetPlayer_215 = default(UnityEngine.GameObject);
+      int UpdateRequestMessageId_215 = (int)0;
+      int UpdateRequestChannel_215 = (int)0;
+      object UpdateRequestMessageData_215 = string.Empty;
+
+      UpdateRequestRequestingPlayer_215 = local_SignalObj_UnityEngine_GameObject;
+      UpdateRequestTargetPlayer_215 = owner_Connection_217;
+      UpdateRequestMessageId_215 = local_HovercraftLoadoutId_System_Int32;
+      UpdateRequestChannel_215 = local_FragmentedChannel_System_Int32;
+      UpdateRequestMessageData_215 = local_LoadoutData_System_Object;
+      logic_UpdateRequestMessageQueue_UpdateRequestMessageQueue_215.Update_Request(UpdateRequestRequestingPlayer_215, UpdateRequestTargetPlayer_215, UpdateRequestMessageId_215, UpdateRequestChannel_215, UpdateRequestMessageData_215);
    }
 }
