@@ -275,4 +275,21 @@ public class MultiplayerTests
         Assert.Equal("SetActive", got);
         Assert.False(active);
     }
+    [Fact]
+    public void PreparingTheMatchHandsTheHovercraftToTheGameplayCamera()
+    {
+        Host.Reset();
+        var camera = new GameObject("GameplayCamera");
+        GameObject handed = null;
+        camera.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetHovercraft") handed = e.EventData; };
+        var session = new GameObject("SessionController").AddComponent<SessionController_Component>();
+        session.ExposedVariables.Hovercraft = new GameObject("Hovercraft");
+        session.ExposedVariables.GameplayCamera = camera;
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(session.gameObject, "PrepareForMatchStart");
+        Host.Run(1);
+
+        Assert.Same(session.ExposedVariables.Hovercraft, handed);
+    }
 }

@@ -978,4 +978,25 @@ public partial class SessionController : uScriptLogic
 			Relay_In_456();
 		}
 	}
+	private void Relay_True_731()
+	{
+		System.Boolean local_731_System_Boolean = false;
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_731.True(out local_731_System_Boolean);
+	}
+
+	private void Relay_In_737()
+	{
+		System.Boolean local_737_System_Boolean = false;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_737.In(local_737_System_Boolean);
+	}
+
+	private void Relay_In_774()
+	{
+		UnityEngine.GameObject local_774_UnityEngine_GameObject = null;
+		UnityEngine.GameObject local_775_UnityEngine_GameObject = null;
+		System.Boolean local_776_System_Boolean = false;
+		System.Boolean local_777_System_Boolean = false;
+		System.Boolean local_778_System_Boolean = false;
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_774.In(local_774_UnityEngine_GameObject, local_775_UnityEngine_GameObject, local_776_System_Boolean, local_777_System_Boolean, local_778_System_Boolean);
+	}
 }

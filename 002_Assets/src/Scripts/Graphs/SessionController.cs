@@ -1049,4 +1049,14 @@ public partial class SessionController : uScriptLogic
          Relay_SendCustomEvent_286();
       }
    }
+   void Relay_In_738()
+   {
+      string argument = string.Empty;
+      string a = string.Empty;
+      string b = string.Empty;
+      string c = string.Empty;
+      string d = string.Empty;
+      argument = local_Signal_System_String;
+      logic_uScriptCon_StringSwitchSingleArgument_uScriptCon_StringSwitchSingleArgument_738.In(argument, a, b, c, d);
+   }
 }

@@ -402,4 +402,14 @@ public partial class SessionController : uScriptLogic
     {
         Relay_Finally_111();
     }
+    private void Relay_OnReceiveSignal_725()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_725;
+        local_SignalBool_System_Boolean = event_UnityEngine_GameObject_EventData_725;
+    }
+
+    private void Relay_OnReceiveSignal_753()
+    {
+        local_Signal_System_String = event_UnityEngine_GameObject_Signal_753;
+    }
 }

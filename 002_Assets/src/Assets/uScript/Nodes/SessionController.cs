@@ -785,4 +785,31 @@ public partial class SessionController : uScriptLogic
             Relay_In_235();
         }
     }
+    private void Relay_Output1_723()
+    {
+    }
+
+    private void Relay_Output2_723()
+    {
+    }
+
+    private void Relay_Output3_723()
+    {
+    }
+
+    private void Relay_Found_760()
+    {
+    }
+
+    private void Relay_Not_Found_760()
+    {
+    }
+
+    private void Relay_In_706()
+    {
+        string local_String_var = string.Empty;
+        string local_String_var_1 = string.Empty;
+        local_String_var = local_Signal_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_706.In(local_String_var, local_String_var_1);
+    }
 }

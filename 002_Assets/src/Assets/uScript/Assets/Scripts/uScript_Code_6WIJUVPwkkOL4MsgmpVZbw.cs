@@ -1033,4 +1033,22 @@ public partial class SessionController : uScriptLogic
          Relay_In_195();
       }
    }
+   void Relay_In_715()
+   {
+      int local_715_System_Int32 = (int)0;
+      int local_715_System_Int32_1 = (int)0;
+      // invoke the actual node
+      logic_uScriptCon_CompareIntEquality_uScriptCon_CompareIntEquality_715.In(local_715_System_Int32, local_715_System_Int32_1);
+   }
+
+   void Relay_In_771()
+   {
+      UnityEngine.GameObject local_771_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+      UnityEngine.GameObject local_771_UnityEngine_GameObject_1 = (UnityEngine.GameObject)null;
+      bool local_771_System_Boolean = (bool)false;
+      bool local_771_System_Boolean_1 = (bool)false;
+      bool local_771_System_Boolean_2 = (bool)false;
+      // invoke the actual node
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_771.In(local_771_UnityEngine_GameObject, local_771_UnityEngine_GameObject_1, local_771_System_Boolean, local_771_System_Boolean_1, local_771_System_Boolean_2);
+   }
 }

@@ -1113,4 +1113,21 @@ public partial class SessionController : uScriptLogic
 		
 	}
 	
+	private void Relay_SendSignal_713()
+	{
+		UnityEngine.GameObject local_713_UnityEngine_GameObject = (UnityEngine.GameObject) null;
+		string local_713_System_String = string.Empty;
+		int local_713_System_Int32 = 0;
+		logic_uScriptAct_SendSignalInt_uScriptAct_SendSignalInt_713.SendSignal(local_713_UnityEngine_GameObject, local_713_System_String, local_713_System_Int32);
+	}
+
+	private void Relay_In_766()
+	{
+		UnityEngine.GameObject local_766_UnityEngine_GameObject = (UnityEngine.GameObject) null;
+		UnityEngine.GameObject local_767_UnityEngine_GameObject = (UnityEngine.GameObject) null;
+		System.Boolean local_768_System_Boolean = false;
+		System.Boolean local_769_System_Boolean = false;
+		System.Boolean local_770_System_Boolean = false;
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_766.In(local_766_UnityEngine_GameObject, local_767_UnityEngine_GameObject, local_768_System_Boolean, local_769_System_Boolean, local_770_System_Boolean);
+	}
 }

@@ -1,0 +1,38 @@
+[UnityEngine.AddComponentMenu("uScript/Graphs/SessionController")]
+public class SessionController_Component : uScriptCode
+{
+   public SessionController ExposedVariables = new SessionController();
+   public SessionController_Component() {}
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      if ("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         this.ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   void Update()
+   {
+      ExposedVariables.Update();
+   }
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}
