@@ -292,4 +292,20 @@ public class MultiplayerTests
 
         Assert.Same(session.ExposedVariables.Hovercraft, handed);
     }
+    [Fact]
+    public void TheMatchConfigurationAnswersWithThePlayerCountOfAllTeams()
+    {
+        Host.Reset();
+        var asker = new GameObject("Asker");
+        int players = -1;
+        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "MatchPlayerCount") players = e.EventData; };
+        var config = new GameObject("MatchConfiguration").AddComponent<MatchConfiguration_Component>();
+        config.ExposedVariables.PlayerCountsPerTeam = new[] { 2, 1, 0, 0 };
+        Host.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(config.gameObject, "GetConfiguration", asker);
+        Host.Run(1);
+
+        Assert.Equal(3, players);
+    }
 }

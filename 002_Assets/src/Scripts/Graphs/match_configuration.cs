@@ -900,4 +900,12 @@ public partial class MatchConfiguration : uScriptLogic
          Relay_In_446();
       }
    }
+   private void Relay_In_1140()
+   {
+      string sIn_A = string.Empty;
+      string sIn_B = string.Empty;
+      sIn_A = local_Signal_System_String;
+      sIn_B = local_SpawnNPCStarted_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_1140.In(sIn_A, sIn_B);
+   }
 }
