@@ -211,4 +211,23 @@ public class ProgressionTests
         new uScriptAct_SendCustomEventInt().SendCustomEvent("SlotSelected", 1, uScriptCustomEvent.SendGroup.Self, go);
         Assert.False(highlight.activeSelf);
     }
+
+    // p7a: SeasonPass, ScoreDisplay, ChallengeSystemVIP
+    [Fact]
+    public void SeasonPassOnTheMainMenuMarksAnEndedVipForCheckingAndDropsTheTemporaryAdBlock()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        PersistentData.Instance.SetBool("VIP", "Season", PersistentData.DataType.Local, true);
+        PersistentData.Instance.SetBool("IAPAdBlockTemp", "Ads", PersistentData.DataType.Local, true);
+        var menu = new GameObject("MainMenuPanel");
+        menu.SetActive(false);
+        var c = new GameObject("SeasonPass").AddComponent<SeasonPass_Component>();
+        c.ExposedVariables.MainMenuPanel = menu;
+        Host.Run(1);
+        menu.SetActive(true);
+        Assert.True(PersistentData.Instance.GetBool("VIPCheck", "Season", PersistentData.DataType.Local, false));
+        Assert.False(PersistentData.Instance.GetBool("IAPAdBlockTemp", "Ads", PersistentData.DataType.Local, true));
+    }
 }

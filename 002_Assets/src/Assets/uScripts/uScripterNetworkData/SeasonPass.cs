@@ -280,6 +280,14 @@ public partial class SeasonPass : uScriptLogic
         }
     }
 
+    private void Relay_In_788()
+    {
+        System.String local_Target_System_String = System.String.Empty;
+
+        logic_uScriptCon_StringNullOrEmpty_uScriptCon_StringNullOrEmpty_788.In(local_Target_System_String);
+
+    }
+
     private void Relay_In_168()
     {
         logic_uScriptCon_UIAP_CanMakePurchases_uScriptCon_UIAP_CanMakePurchases_168.In();

@@ -961,4 +961,101 @@ public partial class SeasonPass : uScriptLogic
    {
    }
 
+   private void Relay_Find_347 ()
+   {
+      {
+         UnityEngine.GameObject local_Object_UnityEngine_GameObject = default(UnityEngine.GameObject);
+         UnityEngine.GameObject local_Root_UnityEngine_GameObject = default(UnityEngine.GameObject);
+         string local_Name_System_String = "IAPHandler";
+         if ( local_EventSender_UnityEngine_GameObject_previous != local_EventSender_UnityEngine_GameObject || false == m_RegisteredForEvents )
+         {
+            local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
+         }
+         local_Root_UnityEngine_GameObject = local_EventSender_UnityEngine_GameObject /*UnityEngine.GameObject*/;
+         logic_CoreSceneObjectSearch_CoreSceneObjectSearch_347.Find(local_Object_UnityEngine_GameObject, local_Root_UnityEngine_GameObject, local_Name_System_String);
+      }
+   }
+
+   private void Relay_In_349 ()
+   {
+      {
+         UnityEngine.GameObject local_Value_UnityEngine_GameObject = default(UnityEngine.GameObject);
+         UnityEngine.GameObject Local_Target_UnityEngine_GameObject = default(UnityEngine.GameObject);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_349.In(local_Value_UnityEngine_GameObject, out Local_Target_UnityEngine_GameObject);
+      }
+   }
+
+   private void Relay_In_354 ()
+   {
+      {
+         UnityEngine.GameObject local_ValueA_UnityEngine_GameObject = default(UnityEngine.GameObject);
+         UnityEngine.GameObject local_ValueB_UnityEngine_GameObject = default(UnityEngine.GameObject);
+         bool local_CheckComponents_System_Boolean = (bool) false;
+         bool local_CheckTag_System_Boolean = (bool) false;
+         bool local_CheckName_System_Boolean = (bool) false;
+         if ( local_EventSender_UnityEngine_GameObject_previous != local_EventSender_UnityEngine_GameObject || false == m_RegisteredForEvents )
+         {
+            local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
+         }
+         local_ValueA_UnityEngine_GameObject = local_EventSender_UnityEngine_GameObject /*UnityEngine.GameObject*/;
+         if ( GameplayEventRoot_previous != GameplayEventRoot || false == m_RegisteredForEvents )
+         {
+            GameplayEventRoot_previous = GameplayEventRoot;
+         }
+         local_ValueB_UnityEngine_GameObject = GameplayEventRoot/*UnityEngine.GameObject*/;
+         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_354.In(local_ValueA_UnityEngine_GameObject, local_ValueB_UnityEngine_GameObject, local_CheckComponents_System_Boolean, local_CheckTag_System_Boolean, local_CheckName_System_Boolean);
+      }
+   }
+
+   private void Relay_True_364 ()
+   {
+      System.Boolean Local_CopyTo_System_Boolean = default(System.Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_364.True(ref Local_CopyTo_System_Boolean);
+      local_Future_System_Boolean = Local_CopyTo_System_Boolean;
+   }
+
+   private void Relay_False_364 ()
+   {
+      System.Boolean Local_CopyTo_System_Boolean = default(System.Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_364.False(ref Local_CopyTo_System_Boolean);
+      local_Future_System_Boolean = Local_CopyTo_System_Boolean;
+   }
+
+   private void Relay_In_367 ()
+   {
+      {
+         System.Boolean Local_Bool_System_Boolean = default(System.Boolean);
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_367.In(Local_Bool_System_Boolean);
+      }
+   }
+
+   private void Relay_In_371 ()
+   {
+      {
+         logic_uScriptCon_AmazonServicesAvailable_uScriptCon_AmazonServicesAvailable_371.In();
+      }
+   }
+
+   private void Relay_In_379 ()
+   {
+      {
+         string local_DataName_System_String = "";
+         string local_SectionName_System_String = "";
+         PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local /*PersistentData.DataType*/;
+         bool local_Value_System_Boolean = (bool) false;
+         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_379.In(local_DataName_System_String, local_SectionName_System_String, local_DataType_PersistentData_DataType, local_Value_System_Boolean);
+      }
+   }
+
+   private void Relay_In_385 ()
+   {
+      {
+         string local_DataName_System_String = "";
+         string local_SectionName_System_String = "";
+         PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local /*PersistentData.DataType*/;
+         bool local_Value_System_Boolean = (bool) false;
+         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_385.In(local_DataName_System_String, local_SectionName_System_String, local_DataType_PersistentData_DataType, local_Value_System_Boolean);
+      }
+   }
+
 } //End of Class #End of File
