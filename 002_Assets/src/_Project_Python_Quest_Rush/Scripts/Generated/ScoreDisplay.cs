@@ -2,9 +2,7 @@ using System;
 using UnityEngine;
 
 
-[FriendlyNameAttribute("Score Display", "")]
-[NodePath("Graphs")]
-
+public partial class ScoreDisplay : uScriptLogic
 {
    private string local_1_System_String = "GameOver";
    private string local_136_System_String = "WantedLevel";

@@ -1,0 +1,38 @@
+[UnityEngine.AddComponentMenu("uScript/Graphs/ScoreDisplay")]
+public class ScoreDisplay_Component : uScriptCode
+{
+   public ScoreDisplay ExposedVariables = new ScoreDisplay();
+   public ScoreDisplay_Component() {}
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      ExposedVariables.SetParent(gameObject);
+      if ("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         this.ExposedVariables = null;
+         UnityEngine.Debug.Break();
+      }
+   }
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   void Update()
+   {
+      ExposedVariables.Update();
+   }
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}
