@@ -157,6 +157,40 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void CratePrizeItemSavesItsDetailsForThePrizeMenuOnPrizeDetails()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("CratePrizeItem");
+        var c = go.AddComponent<CratePrizeItem_Component>();
+        c.ExposedVariables.IconName = "icon_cannon";
+        c.ExposedVariables.RarityIndex = 2;
+        c.ExposedVariables.Quantity = 3;
+        Host.Run(1);
+        new uScriptAct_SendSignalInt().SendSignal(go, "PrizeDetails", 0);
+        new uScriptAct_GetPersistentDataString().In("PrizeIcon", "Default", PersistentData.DataType.Temporary, "", out string icon);
+        new uScriptAct_GetPersistentDataString().In("PrizeQty", "Default", PersistentData.DataType.Temporary, "", out string qty);
+        Assert.Equal("icon_cannon", icon);
+        Assert.Equal("3", qty);
+        Assert.Equal(2, SavedInt("PrizeRarity", PersistentData.DataType.Temporary));
+    }
+
+    [Fact]
+    public void CratePrizeListListsThePrizesItIsSent()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("CratePrizeList");
+        var c = go.AddComponent<CratePrizeList_Component>();
+        Host.Run(1);
+        var first = new GameObject("Prize1");
+        var second = new GameObject("Prize2");
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "Prize", first);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "Prize", second);
+        Assert.Equal(new[] { first, second }, c.ExposedVariables.PrizeList);
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
