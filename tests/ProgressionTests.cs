@@ -191,6 +191,22 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void CrateBuyRecordsTheRewardedVideoSeenForAFreeCrate()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("CrateBuy");
+        go.AddComponent<CrateBuy_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(go, "Buy", "CrateFree");
+        new uScriptAct_GetPersistentDataBool().In("SawRewarded", "Ads", PersistentData.DataType.Persistent, false, out bool before);
+        new uScriptAct_SendSignalInt().SendSignal(go, "VidWatched", 1);
+        new uScriptAct_GetPersistentDataBool().In("SawRewarded", "Ads", PersistentData.DataType.Persistent, false, out bool after);
+        Assert.False(before);
+        Assert.True(after);
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
