@@ -207,6 +207,30 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void MarketSystemAsksEachMarketPoolToRecheckItsCardOnRecheckAll()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("MarketSystem");
+        var m = go.AddComponent<MarketSystem_Component>().ExposedVariables;
+        var got = new List<string>();
+        GameObject Pool(string name)
+        {
+            var pool = new GameObject(name);
+            pool.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => got.Add(name + " " + e.Signal + " " + e.EventData.name);
+            return pool;
+        }
+        (m.MarketCommon, m.MarketRare, m.MarketEpic) = (Pool("Common"), Pool("Rare"), Pool("Epic"));
+        (m.Card1, m.Card2, m.Card3) = (new GameObject("Card1"), new GameObject("Card2"), new GameObject("Card3"));
+        Host.Run(1);
+        Assert.Equal(new[] { "Common RaritySet Card1", "Rare RaritySet Card2", "Epic RaritySet Card3" }, got);
+        got.Clear();
+        new uScriptAct_SendSignal().SendSignal(go, "RecheckAll");
+        Assert.Equal("Common Recheck Card1|Rare Recheck Card2|Epic Recheck Card3", string.Join("|", got));
+        Assert.True(SavedBool("MarketRecheck"));
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
