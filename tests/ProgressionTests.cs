@@ -231,6 +231,19 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void UpgradeStatusShowsThePerkMultiplierAsAPercentOnFinal()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("UpgradeStatus");
+        var c = go.AddComponent<UpgradeStatus_Component>();
+        c.ExposedVariables.PerkBase = Label("PerkBase");
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Final");
+        Assert.Equal("0%", c.ExposedVariables.PerkBase.GetComponent<UILabel>().text);
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
