@@ -244,6 +244,23 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void MarketItemSelectedAsksItsParentsForARerollOnReroll()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var market = new GameObject("Market");
+        var events = new List<string>();
+        market.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+        var go = new GameObject("MarketItem");
+        go.transform.parent = market.transform;
+        go.AddComponent<MarketItemSelected_Component>().ExposedVariables.Key = "Blaster";
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Reroll");
+        Assert.Equal(new[] { "PrizeReroll" }, events);
+        Assert.Contains("PRIZE REROLL: Blaster", Host.Log);
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
