@@ -438,4 +438,21 @@ public class TrackTrafficTests
 
         Assert.Equal(5, data.GetInt("ShardsAvail", "Shards", PersistentData.DataType.Persistent, 0));
     }
+
+    [Fact]
+    public void TrafficObjectMovementHandsItsDistanceOnToTheObjectItConfiguresForSpawn()
+    {
+        Host.Reset();
+        var go = new GameObject("Car");
+        go.AddComponent<TrafficObjectMovement_Component>();
+        Host.Run(2);
+        var spawned = new GameObject("Spawned");
+        var heard = new List<string>();
+        spawned.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalFloat().SendSignal(go, "SetDistance", 42f);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "ConfigureForSpawn", spawned);
+
+        Assert.Contains("SetDistance 42", heard);
+    }
 }
