@@ -455,4 +455,21 @@ public class TrackTrafficTests
 
         Assert.Contains("SetDistance 42", heard);
     }
+
+    [Fact]
+    public void TankerBehaviorTellsItsSpawnerTheOwnerItIsGivenAsTheWorldRoot()
+    {
+        Host.Reset();
+        var spawner = new GameObject("Spawner");
+        var heard = new List<string>();
+        spawner.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var go = new GameObject("Tanker");
+        var c = go.AddComponent<TankerBehavior_Component>();
+        c.ObjectSpawner = spawner;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetOwner", new GameObject("Convoy"));
+
+        Assert.Equal(new[] { "SetWorldRoot Convoy" }, heard);
+    }
 }
