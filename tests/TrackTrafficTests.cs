@@ -472,4 +472,26 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "SetWorldRoot Convoy" }, heard);
     }
+
+    [Fact]
+    public void TrafficCoordinatorInitializesItsPoolsAndTellsTheLoaderWhenAllAreDone()
+    {
+        Host.Reset();
+        var pool = new GameObject("Pool");
+        var loader = new GameObject("Loader");
+        var heard = new List<string>();
+        pool.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("Pool " + e.Signal);
+        loader.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("Loader " + e.Signal);
+        var go = new GameObject("Traffic");
+        var c = go.AddComponent<TrafficCoordinator_Component>();
+        c.Pools = new[] { pool };
+        Host.Run(2);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", loader, uScriptCustomEvent.SendGroup.All, loader);
+        Host.Run(3);
+        Assert.Equal(new[] { "Pool PoolInitialize" }, heard);
+        new uScriptAct_SendSignal().SendSignal(go, "PoolInitComplete");
+
+        Assert.Equal(new[] { "Pool PoolInitialize", "Loader TrafficLoaded" }, heard);
+    }
 }
