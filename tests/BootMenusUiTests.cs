@@ -380,4 +380,23 @@ public class BootMenusUiTests
         ShowTutorialStarter(RuntimePlatform.Android);
         Assert.Null(UICamera.selectedObject);
     }
+
+    [Fact]
+    public void MenuHUDSystemOnOpenGarageTellsTheRootUIOpensTheGarageMenuAndBroadcastsEnableForIt()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var root = new GameObject("RootUI");
+        root.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add("root " + e.Signal + " " + e.EventData.name);
+        var garage = new GameObject("GarageMenu");
+        garage.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add("garage " + e.Signal);
+        var c = Inactive<MenuHUDSystem_Component>("MenuHUDSystem", out var go);
+        c.RootUI = root;
+        c.GarageMenu = garage;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "OpenGarage");
+        Host.Run(1);
+        Assert.Equal(new[] { "root GarageMode GarageMenu", "garage MenuOpen", "root Enable GarageMenu", "garage Enable" }, heard);
+    }
 }
