@@ -399,4 +399,34 @@ public class BootMenusUiTests
         Host.Run(1);
         Assert.Equal(new[] { "root GarageMode GarageMenu", "garage MenuOpen", "root Enable GarageMenu", "garage Enable" }, heard);
     }
+
+    static System.Collections.Generic.List<string> PauseAfter(string gameplayEvent)
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var time = new GameObject("TimeManager");
+        time.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var events = new GameObject("GameplayEventRoot");
+        var c = Inactive<PauseMenu_Component>("PauseMenu", out var go);
+        c.TimeManager = time;
+        c.GameplayEventRoot = events;
+        go.SetActive(true);
+        Host.Run(2);
+        if (gameplayEvent != null) new uScriptAct_SendCustomEvent().SendCustomEvent(gameplayEvent, uScriptCustomEvent.SendGroup.Self, events);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Pause");
+        return heard;
+    }
+
+    [Fact]
+    public void PauseMenuPausesTheTimeManagerOnPauseDuringGameplay()
+    {
+        Assert.Equal(new[] { "Pause" }, PauseAfter(null));
+    }
+
+    [Fact]
+    public void PauseMenuIgnoresPauseOnceTheGameIsOver()
+    {
+        Assert.Empty(PauseAfter("GameOver"));
+    }
 }
