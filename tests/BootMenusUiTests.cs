@@ -429,4 +429,22 @@ public class BootMenusUiTests
     {
         Assert.Empty(PauseAfter("GameOver"));
     }
+
+    [Fact]
+    public void RespawnMenuOnItsPromptOpeningResetsTheTimeLabelAndClosesItWhileNoCraftIsReconstructing()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var prompt = new GameObject("PromptRoot");
+        prompt.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var label = new GameObject("TimeLabel").AddComponent<UILabel>();
+        var c = Inactive<RespawnMenu_Component>("RespawnMenu", out var go);
+        c.PromptRoot = prompt;
+        c.TimeLabel = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(prompt, "MenuOpened");
+        Assert.Equal("0%", label.text);
+        Assert.Equal(new[] { "MenuOpened", "MenuClose" }, heard);
+    }
 }
