@@ -437,4 +437,64 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(1, node.TargetedByCount);
     }
+
+    [Fact]
+    public void TheTargetingManagerListsACraftThatRegistersForTargetingUntilItUnregisters()
+    {
+        Host.Reset();
+        var managerObject = new GameObject("TargetingManager");
+        var manager = managerObject.AddComponent<GameplayTargetingManager_Component>().ExposedVariables;
+        var craft = new GameObject("Craft");
+        var other = new GameObject("Other");
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "RegisterForTargeting", craft);
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "RegisterForTargeting", other);
+        Host.Run(1);
+        Assert.Equal(new[] { craft, other }, manager.TargetingList2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "UnregisterForTargeting", craft);
+        Host.Run(1);
+        Assert.Equal(new[] { other }, manager.TargetingList2);
+    }
+
+    [Fact]
+    public void AnAmmoManagerTakingUpgradeValuesSetsItsTotalAmmoToTheUpgradedStatTimesTheAmmoMultiplier()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var upgrades = new GameObject("Upgrades");
+        var ammo = new GameObject("Ammo").AddComponent<AmmoManager_Component>().ExposedVariables;
+        ammo.UpgradeListener = upgrades;
+        Host.Run(1);
+        PersistentData.Instance.SetFloat("Ammo", "CraftUpgrades", PersistentData.DataType.Persistent, 80f);
+        PersistentData.Instance.SetFloat("AmmoMulti", "Upgrades", PersistentData.DataType.Persistent, 1.5f);
+
+        new uScriptAct_SendSignalString().SendSignal(upgrades, "ApplyUpgradeValues", "CraftUpgrades");
+        Host.Run(1);
+        Assert.Equal(120f, ammo.AmmoTotal);
+    }
+
+    [Fact]
+    public void AHealthBarReturnedToTheHealthManagerIsHiddenAndCanBeHandedOutAgain()
+    {
+        Host.Reset();
+        var manager = new GameObject("HealthManager");
+        manager.SetActive(false);
+        var health = manager.AddComponent<EnemyHealthManager_Component>().ExposedVariables;
+        var bar = new GameObject("Bar");
+        health.Sliders = new[] { bar };
+        health.GameplayManager = new GameObject("GameplayManager");
+        manager.SetActive(true);
+        Host.Run(3);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GetHealthBar", uScriptCustomEvent.SendGroup.All, new GameObject("Craft"));
+        Host.Run(1);
+        Assert.Empty(health.Sliders);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("HealthBarReturn", bar, uScriptCustomEvent.SendGroup.All, bar);
+        Host.Run(1);
+        Assert.Equal(new[] { bar }, health.Sliders);
+        Assert.False(bar.activeSelf);
+    }
 }

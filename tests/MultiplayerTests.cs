@@ -257,4 +257,55 @@ public class MultiplayerTests
 
         Assert.True(NetworkServer.active);
     }
+
+    [Fact]
+    public void ShuttingDownTheNetworkWeaponsTellsEachWeaponSystemToGoInactive()
+    {
+        Host.Reset();
+        var weapon = new GameObject("Weapon");
+        string got = null; bool active = true;
+        weapon.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => { got = e.Signal; active = e.EventData; };
+        var weapons = new GameObject("NetworkWeapons").AddComponent<HovercraftNetworkInstanceWeapons_Component>();
+        weapons.ExposedVariables.WeaponSystems = new[] { weapon };
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(weapons.gameObject, "Shutdown");
+        Host.Run(2);
+
+        Assert.Equal("SetActive", got);
+        Assert.False(active);
+    }
+    [Fact]
+    public void PreparingTheMatchHandsTheHovercraftToTheGameplayCamera()
+    {
+        Host.Reset();
+        var camera = new GameObject("GameplayCamera");
+        GameObject handed = null;
+        camera.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "SetHovercraft") handed = e.EventData; };
+        var session = new GameObject("SessionController").AddComponent<SessionController_Component>();
+        session.ExposedVariables.Hovercraft = new GameObject("Hovercraft");
+        session.ExposedVariables.GameplayCamera = camera;
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(session.gameObject, "PrepareForMatchStart");
+        Host.Run(1);
+
+        Assert.Same(session.ExposedVariables.Hovercraft, handed);
+    }
+    [Fact]
+    public void TheMatchConfigurationAnswersWithThePlayerCountOfAllTeams()
+    {
+        Host.Reset();
+        var asker = new GameObject("Asker");
+        int players = -1;
+        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "MatchPlayerCount") players = e.EventData; };
+        var config = new GameObject("MatchConfiguration").AddComponent<MatchConfiguration_Component>();
+        config.ExposedVariables.PlayerCountsPerTeam = new[] { 2, 1, 0, 0 };
+        Host.Run(3);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(config.gameObject, "GetConfiguration", asker);
+        Host.Run(1);
+
+        Assert.Equal(3, players);
+    }
 }
