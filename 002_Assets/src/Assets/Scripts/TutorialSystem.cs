@@ -1070,7 +1070,7 @@ public partial class TutorialSystem : uScriptLogic
    string local_367_System_String = "";
    string local_376_System_String = "";
    string local_378_System_String = "";
-   string local_SpawningEnabled_System_String = "";
+   string local_SpawningEnabled_System_String = "SetSpawningEnabled";
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_334 = new uScriptAct_Delay( );
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_337 = new uScriptAct_Delay( );
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_357 = new uScriptAct_Delay( );

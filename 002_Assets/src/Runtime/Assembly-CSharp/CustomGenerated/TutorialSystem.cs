@@ -978,9 +978,9 @@ public partial class TutorialSystem : uScriptLogic
    float local_322_System_Single = (float) 0;
    int local_HovercraftDefaultTeam_System_Int32 = (int) 0;
    string local_InstanceCollection_System_String = "";
-   string local_SetTeamName_System_String = "";
-   string local_TeamIdKey_System_String = "";
-   string local_TeamName_System_String = "";
+   string local_SetTeamName_System_String = "SetTeamName";
+   string local_TeamIdKey_System_String = "TeamId";
+   string local_TeamName_System_String = "Team0";
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_276 = new uScriptAct_Delay( );
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_285 = new uScriptAct_Delay( );
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_317 = new uScriptAct_Delay( );
