@@ -230,4 +230,22 @@ public class ProgressionTests
         Assert.True(PersistentData.Instance.GetBool("VIPCheck", "Season", PersistentData.DataType.Local, false));
         Assert.False(PersistentData.Instance.GetBool("IAPAdBlockTemp", "Ads", PersistentData.DataType.Local, true));
     }
+
+    [Fact]
+    public void ScoreDisplayOnEnableHidesThePointsLabelAndClearsTheClock()
+    {
+        Host.Reset();
+        var go = new GameObject("ScoreDisplay");
+        go.SetActive(false);
+        var c = go.AddComponent<ScoreDisplay_Component>();
+        var pts = new GameObject("PtsLabelLocal");
+        var clock = new GameObject("ClockDisplay");
+        clock.AddComponent<UILabel>().text = "12:34";
+        c.ExposedVariables.PtsLabelLocal = pts;
+        c.ExposedVariables.ClockDisplay = clock;
+        go.SetActive(true);
+        Host.Run(1);
+        Assert.False(pts.activeSelf);
+        Assert.Equal("", clock.GetComponent<UILabel>().text);
+    }
 }
