@@ -5,11 +5,76 @@ using Xunit;
 
 public class ProgressionTests
 {
+    // p7b: crate, market, garage, score and currency graphs
+    static GameObject Label(string name) { var go = new GameObject(name); go.AddComponent<UILabel>(); return go; }
+
+    static void SaveString(string key, string value) => new uScriptAct_SetPersistentDataString().In(key, "Default", PersistentData.DataType.Persistent, value);
+
+    [Fact]
+    public void CratePrizeMenuSystemShowsThePrizeSavedForItWhenThePrizeOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        SaveString("PrizeRarity", "Epic");
+        SaveString("PrizeDesc", "Twin cannons");
+        var open = new GameObject("PrizeOpen");
+        open.SetActive(false);
+        var c = new GameObject("CratePrizeMenu").AddComponent<CratePrizeMenuSystem_Component>();
+        c.ExposedVariables.PrizeOpen = open;
+        c.ExposedVariables.OKButton = new GameObject("OK");
+        c.ExposedVariables.RarityLabel = Label("Rarity");
+        c.ExposedVariables.DescLabel = Label("Desc");
+        Host.Run(1);
+        open.SetActive(true);
+        Host.Run(1);
+        Assert.Equal("Epic", c.ExposedVariables.RarityLabel.GetComponent<UILabel>().text);
+        Assert.Equal("Twin cannons", c.ExposedVariables.DescLabel.GetComponent<UILabel>().text);
+    }
+
     static GameObject Category(string name, string prize)
     {
         var cat = new GameObject(name);
         new GameObject(prize).transform.parent = cat.transform;
         return cat;
+    }
+
+    static int SavedInt(string key, PersistentData.DataType type = PersistentData.DataType.Persistent)
+    {
+        new uScriptAct_GetPersistentDataInt().In(key, "Default", type, 0, out int value);
+        return value;
+    }
+
+    [Fact]
+    public void GameSummarySystemAddsTheMatchKillsToTheKillsTotalWhenTheSummaryOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("KillsTotal", "Default", PersistentData.DataType.Persistent, 10);
+        new uScriptAct_SetPersistentDataInt().In("NPCDeathCountOverall", "Gameplay", PersistentData.DataType.Temporary, 4);
+        var go = new GameObject("GameSummary");
+        go.AddComponent<GameSummarySystem_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Assert.Equal(14, SavedInt("KillsTotal"));
+        Assert.Equal(1, SavedInt("MatchesPlay"));
+    }
+
+    [Fact]
+    public void ScoreManagerSavesThePointsGainedInTheMatchAtGameOver()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("ScoreManager");
+        var handler = new GameObject("InstanceCollectionHandler");
+        go.AddComponent<ScoreManager_Component>().ExposedVariables.InstanceCollectionHandler = handler;
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(handler, "CurrentInstanceName", "Player1");
+        new uScriptAct_SetPersistentDataInt().In("Points", "Player1", PersistentData.DataType.Persistent, 7);
+        new uScriptAct_SendSignal().SendSignal(go, "RefreshScore");
+        new uScriptAct_SetPersistentDataInt().In("Points", "Player1", PersistentData.DataType.Persistent, 12);
+        new uScriptAct_SendSignal().SendSignal(go, "RefreshScore");
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.Self, go);
+        Assert.Equal(12, SavedInt("PointsCollectedMatch", PersistentData.DataType.Temporary));
     }
 
     [Fact]
