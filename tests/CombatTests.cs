@@ -497,4 +497,25 @@ public class CombatTests
         Assert.Equal(new[] { bar }, health.Sliders);
         Assert.False(bar.activeSelf);
     }
+
+    [Fact]
+    public void AnAttackControllerSwitchingToACloserTargetTellsTheOldTargetItIsNoLongerTargeted()
+    {
+        Host.Reset();
+        var attacker = new GameObject("Attacker");
+        var controller = new AttackController();
+        controller.SetParent(attacker);
+        controller.Awake();
+        controller.OnEnable();
+        controller.Start();
+        var first = new GameObject("First");
+        var heardByFirst = new List<string>();
+        first.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heardByFirst.Add(e.Signal);
+        controller.Activate_Closest_Target(1f, 1f, 1f, false);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(attacker, "ClosestTarget", first);
+        Assert.Equal(new[] { "IncrementTargeted" }, heardByFirst);
+        new uScriptAct_SendSignalGameObject().SendSignal(attacker, "ClosestTarget", new GameObject("Second"));
+        Assert.Equal(new[] { "IncrementTargeted", "DecrementTargeted" }, heardByFirst);
+    }
 }
