@@ -518,4 +518,20 @@ public class CombatTests
         new uScriptAct_SendSignalGameObject().SendSignal(attacker, "ClosestTarget", new GameObject("Second"));
         Assert.Equal(new[] { "IncrementTargeted", "DecrementTargeted" }, heardByFirst);
     }
+
+    [Fact]
+    public void ATargetingGraphWithARegisteredNodeRegistersItsCraftWithTheTargetingManager()
+    {
+        Host.Reset();
+        var manager = new GameObject("TargetingManager");
+        var heard = ManagerSignals(manager);
+        var craft = new GameObject("Craft");
+        craft.AddComponent<GameplayTargeting_Component>().ExposedVariables.TargetingManager = manager;
+        Host.Run(2);
+        Assert.Empty(heard);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterTargetingNode", new GameObject("Node"));
+        Host.Run(1);
+        Assert.Equal(new[] { "RegisterForTargeting Craft" }, heard);
+    }
 }
