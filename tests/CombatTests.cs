@@ -534,4 +534,22 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(new[] { "RegisterForTargeting Craft" }, heard);
     }
+
+    [Fact]
+    public void AtGameOverTheStatusSystemWritesTheMatchDeathCountAndAddsItToTheTotal()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var root = new GameObject("GameplayEvents");
+        new GameObject("Status").AddComponent<StatusSystem_Component>().ExposedVariables.GameplayEventRoot = root;
+        Host.Run(2);
+        PersistentData.Instance.SetInt("DeathsMatch", "Default", PersistentData.DataType.Persistent, 3);
+        PersistentData.Instance.SetInt("DeathsTotal", "Default", PersistentData.DataType.Persistent, 7);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        Host.Run(1);
+        Assert.Equal(0, PersistentData.Instance.GetInt("DeathsMatch", "Default", PersistentData.DataType.Persistent, -1));
+        Assert.Equal(7, PersistentData.Instance.GetInt("DeathsTotal", "Default", PersistentData.DataType.Persistent, -1));
+    }
 }
