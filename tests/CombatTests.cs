@@ -552,4 +552,22 @@ public class CombatTests
         Assert.Equal(0, PersistentData.Instance.GetInt("DeathsMatch", "Default", PersistentData.DataType.Persistent, -1));
         Assert.Equal(7, PersistentData.Instance.GetInt("DeathsTotal", "Default", PersistentData.DataType.Persistent, -1));
     }
+
+    [Fact]
+    public void AnImpactGivenARecipientDealsItsDamageToTheRecipient()
+    {
+        Host.Reset();
+        var collider = new GameObject("ImpactCollider");
+        var impact = new GameObject("Impact").AddComponent<ImpactDamage_Component>().ExposedVariables;
+        impact.Collider = collider;
+        impact.Damage = 12f;
+        var recipient = new GameObject("Recipient");
+        var dealt = new List<float>();
+        recipient.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "DealDamage") dealt.Add(e.EventData); };
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(collider, "SetImpactRecipient", recipient);
+        Host.Run(1);
+        Assert.Equal(new[] { 12f }, dealt);
+    }
 }
