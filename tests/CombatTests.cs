@@ -570,4 +570,18 @@ public class CombatTests
         Host.Run(1);
         Assert.Equal(new[] { 12f }, dealt);
     }
+
+    [Fact]
+    public void ADamageHandlerToldToDepleteItsHealthDropsItsHealthToNothing()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var damage = craft.AddComponent<DamageHandler_Component>().ExposedVariables;
+        Host.Run(2);
+        Assert.Equal(50f, damage.Health);
+
+        new uScriptAct_SendSignal().SendSignal(craft, "DepleteHealth");
+        Host.Run(2);
+        Assert.Equal(0f, damage.Health);
+    }
 }
