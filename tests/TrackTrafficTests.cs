@@ -398,4 +398,100 @@ public class TrackTrafficTests
         Assert.False(c.ExposedVariables.VisualsVisible);
         Assert.Equal(new[] { "DebrisNotVisible" }, heard);
     }
+
+    [Fact]
+    public void SpawnPointSpawnerTellsAnInstanceReadyToDeactivateToSetItselfInactive()
+    {
+        Host.Reset();
+        var go = new GameObject("Pickups");
+        var c = go.AddComponent<SpawnPointSpawner_Component>();
+        c.ObjectPoolRoot = go;
+        Host.Run(2);
+        var pickup = new GameObject("Pickup");
+        var heard = new List<string>();
+        pickup.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SomethingElse", pickup);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "ReadyToDeactivate", pickup);
+
+        Assert.Equal(new[] { "SetActive False" }, heard);
+    }
+
+    [Fact]
+    public void ShardSystemAddsTheShardsEarnedWhileItsTimerRanOut()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        var data = new GameObject("PersistentData").AddComponent<PersistentData>();
+        data.SetInt("ShardsAvail", "Shards", PersistentData.DataType.Persistent, 2);
+        data.SetInt("ShardsAvailMax", "Shards", (PersistentData.DataType)1, 10);
+        data.SetInt("ShardsMins", "Shards", (PersistentData.DataType)1, 5);
+        data.SetInt("ShardsAvailAdd", "Shards", (PersistentData.DataType)1, 1);
+        new uScriptAct_SetPersistentDataTime().In("ShardsTimer", "Shards", PersistentData.DataType.Persistent, 0, -12, 0);
+        var go = new GameObject("Shards");
+        go.AddComponent<ShardSystem_Component>();
+        Host.Run(1);
+        // The second enable reads the timer: 12 minutes past a 5 minute timer is 3 cycles of 1 shard.
+        go.SetActive(false);
+        go.SetActive(true);
+        Host.Run(1);
+
+        Assert.Equal(5, data.GetInt("ShardsAvail", "Shards", PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void TrafficObjectMovementHandsItsDistanceOnToTheObjectItConfiguresForSpawn()
+    {
+        Host.Reset();
+        var go = new GameObject("Car");
+        go.AddComponent<TrafficObjectMovement_Component>();
+        Host.Run(2);
+        var spawned = new GameObject("Spawned");
+        var heard = new List<string>();
+        spawned.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+
+        new uScriptAct_SendSignalFloat().SendSignal(go, "SetDistance", 42f);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "ConfigureForSpawn", spawned);
+
+        Assert.Contains("SetDistance 42", heard);
+    }
+
+    [Fact]
+    public void TankerBehaviorTellsItsSpawnerTheOwnerItIsGivenAsTheWorldRoot()
+    {
+        Host.Reset();
+        var spawner = new GameObject("Spawner");
+        var heard = new List<string>();
+        spawner.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var go = new GameObject("Tanker");
+        var c = go.AddComponent<TankerBehavior_Component>();
+        c.ObjectSpawner = spawner;
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetOwner", new GameObject("Convoy"));
+
+        Assert.Equal(new[] { "SetWorldRoot Convoy" }, heard);
+    }
+
+    [Fact]
+    public void TrafficCoordinatorInitializesItsPoolsAndTellsTheLoaderWhenAllAreDone()
+    {
+        Host.Reset();
+        var pool = new GameObject("Pool");
+        var loader = new GameObject("Loader");
+        var heard = new List<string>();
+        pool.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("Pool " + e.Signal);
+        loader.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("Loader " + e.Signal);
+        var go = new GameObject("Traffic");
+        var c = go.AddComponent<TrafficCoordinator_Component>();
+        c.Pools = new[] { pool };
+        Host.Run(2);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("LoadTraffic", loader, uScriptCustomEvent.SendGroup.All, loader);
+        Host.Run(3);
+        Assert.Equal(new[] { "Pool PoolInitialize" }, heard);
+        new uScriptAct_SendSignal().SendSignal(go, "PoolInitComplete");
+
+        Assert.Equal(new[] { "Pool PoolInitialize", "Loader TrafficLoaded" }, heard);
+    }
 }
