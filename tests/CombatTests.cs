@@ -584,4 +584,28 @@ public class CombatTests
         Host.Run(2);
         Assert.Equal(0f, damage.Health);
     }
+
+    [Fact]
+    public void AWeaponLoadoutSavedToAStreamLoadsBackTheSamePoints()
+    {
+        Host.Reset();
+        var io = new WeaponLoadoutIO();
+        io.SetParent(new GameObject("Loadout"));
+        io.Awake();
+        io.Start();
+        object saved = null;
+        WeaponLoadoutIO.LogicEventArgs loaded = null;
+        io.Save_Complete += (o, e) => saved = e.Save_Stream;
+        io.Load_Complete += (o, e) => loaded = e;
+        var positions = new[] { new Vector3(1, 2, 3), new Vector3(-4, 5, 0.5f) };
+        var types = new[] { 2, 7 };
+        var variants = new[] { 0, 3 };
+        io.Save(null, ref positions, ref types, ref variants);
+        Assert.NotNull(saved);
+
+        Vector3[] noPositions = null; int[] noTypes = null, noVariants = null;
+        io.Load(saved, ref noPositions, ref noTypes, ref noVariants);
+        Assert.Equal(new[] { 2, 7 }, loaded.Point_Types);
+        Assert.Equal(new[] { 0, 3 }, loaded.Point_Variants);
+    }
 }
