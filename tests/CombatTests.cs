@@ -497,4 +497,115 @@ public class CombatTests
         Assert.Equal(new[] { bar }, health.Sliders);
         Assert.False(bar.activeSelf);
     }
+
+    [Fact]
+    public void AnAttackControllerSwitchingToACloserTargetTellsTheOldTargetItIsNoLongerTargeted()
+    {
+        Host.Reset();
+        var attacker = new GameObject("Attacker");
+        var controller = new AttackController();
+        controller.SetParent(attacker);
+        controller.Awake();
+        controller.OnEnable();
+        controller.Start();
+        var first = new GameObject("First");
+        var heardByFirst = new List<string>();
+        first.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heardByFirst.Add(e.Signal);
+        controller.Activate_Closest_Target(1f, 1f, 1f, false);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(attacker, "ClosestTarget", first);
+        Assert.Equal(new[] { "IncrementTargeted" }, heardByFirst);
+        new uScriptAct_SendSignalGameObject().SendSignal(attacker, "ClosestTarget", new GameObject("Second"));
+        Assert.Equal(new[] { "IncrementTargeted", "DecrementTargeted" }, heardByFirst);
+    }
+
+    [Fact]
+    public void ATargetingGraphWithARegisteredNodeRegistersItsCraftWithTheTargetingManager()
+    {
+        Host.Reset();
+        var manager = new GameObject("TargetingManager");
+        var heard = ManagerSignals(manager);
+        var craft = new GameObject("Craft");
+        craft.AddComponent<GameplayTargeting_Component>().ExposedVariables.TargetingManager = manager;
+        Host.Run(2);
+        Assert.Empty(heard);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(craft, "RegisterTargetingNode", new GameObject("Node"));
+        Host.Run(1);
+        Assert.Equal(new[] { "RegisterForTargeting Craft" }, heard);
+    }
+
+    [Fact]
+    public void AtGameOverTheStatusSystemWritesTheMatchDeathCountAndAddsItToTheTotal()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var root = new GameObject("GameplayEvents");
+        new GameObject("Status").AddComponent<StatusSystem_Component>().ExposedVariables.GameplayEventRoot = root;
+        Host.Run(2);
+        PersistentData.Instance.SetInt("DeathsMatch", "Default", PersistentData.DataType.Persistent, 3);
+        PersistentData.Instance.SetInt("DeathsTotal", "Default", PersistentData.DataType.Persistent, 7);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.All, root);
+        Host.Run(1);
+        Assert.Equal(0, PersistentData.Instance.GetInt("DeathsMatch", "Default", PersistentData.DataType.Persistent, -1));
+        Assert.Equal(7, PersistentData.Instance.GetInt("DeathsTotal", "Default", PersistentData.DataType.Persistent, -1));
+    }
+
+    [Fact]
+    public void AnImpactGivenARecipientDealsItsDamageToTheRecipient()
+    {
+        Host.Reset();
+        var collider = new GameObject("ImpactCollider");
+        var impact = new GameObject("Impact").AddComponent<ImpactDamage_Component>().ExposedVariables;
+        impact.Collider = collider;
+        impact.Damage = 12f;
+        var recipient = new GameObject("Recipient");
+        var dealt = new List<float>();
+        recipient.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "DealDamage") dealt.Add(e.EventData); };
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(collider, "SetImpactRecipient", recipient);
+        Host.Run(1);
+        Assert.Equal(new[] { 12f }, dealt);
+    }
+
+    [Fact]
+    public void ADamageHandlerToldToDepleteItsHealthDropsItsHealthToNothing()
+    {
+        Host.Reset();
+        var craft = new GameObject("Craft");
+        var damage = craft.AddComponent<DamageHandler_Component>().ExposedVariables;
+        Host.Run(2);
+        Assert.Equal(50f, damage.Health);
+
+        new uScriptAct_SendSignal().SendSignal(craft, "DepleteHealth");
+        Host.Run(2);
+        Assert.Equal(0f, damage.Health);
+    }
+
+    [Fact]
+    public void AWeaponLoadoutSavedToAStreamLoadsBackTheSamePoints()
+    {
+        Host.Reset();
+        var io = new WeaponLoadoutIO();
+        io.SetParent(new GameObject("Loadout"));
+        io.Awake();
+        io.Start();
+        object saved = null;
+        WeaponLoadoutIO.LogicEventArgs loaded = null;
+        io.Save_Complete += (o, e) => saved = e.Save_Stream;
+        io.Load_Complete += (o, e) => loaded = e;
+        var positions = new[] { new Vector3(1, 2, 3), new Vector3(-4, 5, 0.5f) };
+        var types = new[] { 2, 7 };
+        var variants = new[] { 0, 3 };
+        io.Save(null, ref positions, ref types, ref variants);
+        Assert.NotNull(saved);
+
+        Vector3[] noPositions = null; int[] noTypes = null, noVariants = null;
+        io.Load(saved, ref noPositions, ref noTypes, ref noVariants);
+        Assert.Equal(new[] { 2, 7 }, loaded.Point_Types);
+        Assert.Equal(new[] { 0, 3 }, loaded.Point_Variants);
+    }
 }
