@@ -419,4 +419,22 @@ public class HovercraftControlTests
         Assert.Same(craft, c.HoverCraft);
         Assert.Same(center, c.HoverCraftCenterMass);
     }
+
+    [Fact]
+    public void OnACoreManagerChangeTheBeautyRollFindsTheAssaultHovercraftAndTheGameplayCamera()
+    {
+        Host.Reset();
+        var c = new GameObject("BeautyRoll").AddComponent<BeautyRollCameraControl_Component>();
+        var manager = new GameObject("CoreSystemManager");
+        var craft = new GameObject("Assault Hover Craft");
+        craft.transform.SetParent(manager.transform);
+        var camera = new GameObject("Gameplay Camera");
+        camera.transform.SetParent(manager.transform);
+        Host.Run(1);
+
+        new uScriptAct_SendCustomEventGameObject().SendCustomEvent("CoreSystemManagerChanged", null, uScriptCustomEvent.SendGroup.All, manager);
+
+        Assert.Same(craft, c.Hovercraft);
+        Assert.Same(camera, c.Camera);
+    }
 }

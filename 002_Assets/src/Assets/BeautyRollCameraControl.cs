@@ -798,4 +798,35 @@ public partial class BeautyRollCameraControl : uScriptLogic
   {
     Relay_SendSignal_83();
   }
+
+  private void Relay_Found_425()
+  {
+  }
+
+  private void Relay_Not_Found_425()
+  {
+  }
+
+  private void Relay_Found_437()
+  {
+  }
+
+  private void Relay_Not_Found_437()
+  {
+  }
+
+  private void Relay_OnReceiveSignal_439()
+  {
+    local_Signal_System_String = event_UnityEngine_GameObject_Signal_439;
+    local_SignalObject_UnityEngine_GameObject = event_UnityEngine_GameObject_EventData_439;
+    if ( local_SignalObject_UnityEngine_GameObject_previous != local_SignalObject_UnityEngine_GameObject || m_RegisteredForEvents == false )
+    {
+      local_SignalObject_UnityEngine_GameObject_previous = local_SignalObject_UnityEngine_GameObject;
+    }
+  }
+
+  private void Relay_OnReceiveSignal_465()
+  {
+    local_Signal_System_String = event_UnityEngine_GameObject_Signal_465;
+  }
 }

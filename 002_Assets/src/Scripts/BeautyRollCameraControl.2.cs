@@ -934,4 +934,16 @@ public partial class BeautyRollCameraControl : uScriptLogic
 				local_SignalVec3_UnityEngine_Vector3 = event_UnityEngine_GameObject_EventData_149;
 				Relay_In_153();
 		}
+
+		void Relay_In_433()
+		{
+			UnityEngine.GameObject test_0 = null;
+			UnityEngine.GameObject test_1 = null;
+				if (CameraTransitionRig_previous != CameraTransitionRig || m_RegisteredForEvents == false)
+				{
+					CameraTransitionRig_previous = CameraTransitionRig;
+				}
+				test_0 = CameraTransitionRig;
+				logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_433.In(test_0, test_1, false, false, false);
+		}
 }

@@ -239,6 +239,12 @@ m_RegisteredForEvents = false;
         Relay_DrivenDelay_464();
     }
     }
+    void Relay_DrivenDelay_464()
+    {
+        // local parameter
+        float fElapsed = (float)0;
+        logic_uScriptAct_Delay_DrivenDelay_464 = logic_uScriptAct_Delay_uScriptAct_Delay_464.DrivenDelay(out fElapsed);
+    }
     public void OnDestroy()
     {
     logic_CoreSceneObjectSearch_CoreSceneObjectSearch_412.OnDestroy();

@@ -1078,7 +1078,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
             local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
         }
         source = (UnityEngine.GameObject)local_EventSender_UnityEngine_GameObject;
-        logic_CoreSceneObjectSearch_CoreSceneObjectSearch_412.Find(out result, source, name);
+        logic_CoreSceneObjectSearch_CoreSceneObjectSearch_412.Find(result, source, name);
     }
     
     void Relay_SendSignal_417()
@@ -1122,6 +1122,61 @@ public partial class BeautyRollCameraControl : uScriptLogic
             local_EventSender_UnityEngine_GameObject_previous = local_EventSender_UnityEngine_GameObject;
         }
         source = (UnityEngine.GameObject)local_EventSender_UnityEngine_GameObject;
-        logic_CoreSceneObjectSearch_CoreSceneObjectSearch_421.Find(out result, source, name);
+        logic_CoreSceneObjectSearch_CoreSceneObjectSearch_421.Find(result, source, name);
+    }
+    
+    void Relay_In_422()
+    {
+        UnityEngine.GameObject A;
+        UnityEngine.GameObject B = null;
+        if ( (Camera_previous != Camera) || m_RegisteredForEvents == false )
+        {
+            Camera_previous = Camera;
+        }
+        A = (UnityEngine.GameObject)Camera;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_422.In(A, B, false, false, false);
+        {
+            bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_422.Same;
+            
+            if ( test == true )
+            {
+                Relay_Find_421();
+            }
+        }
+    }
+    
+    void Relay_In_428()
+    {
+        UnityEngine.GameObject A;
+        UnityEngine.GameObject B = null;
+        if ( (GameplayProjector_previous != GameplayProjector) || m_RegisteredForEvents == false )
+        {
+            GameplayProjector_previous = GameplayProjector;
+        }
+        A = (UnityEngine.GameObject)GameplayProjector;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_428.In(A, B, false, false, false);
+    }
+    
+    void Relay_In_459()
+    {
+        // local parameter
+        System.Boolean Bool = false;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_459.In(Bool);
+    }
+    
+    void Relay_In_430()
+    {
+        // local variable
+        UnityEngine.GameObject result = null;
+        // local parameter
+        UnityEngine.GameObject parent = null;
+        // local parameter
+        System.String name = "";
+        if ( (Camera_previous != Camera) || m_RegisteredForEvents == false )
+        {
+            Camera_previous = Camera;
+        }
+        parent = (UnityEngine.GameObject)Camera;
+        logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_430.In(parent, name, out result);
     }
 }

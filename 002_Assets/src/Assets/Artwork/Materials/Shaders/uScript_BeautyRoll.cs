@@ -3,6 +3,7 @@ using UnityEngine;
 
 public partial class BeautyRollCameraControl : uScriptLogic
 {
+private UnityEngine.GameObject Capture2 = default(UnityEngine.GameObject);
 private void Relay_In_153()
 {
 

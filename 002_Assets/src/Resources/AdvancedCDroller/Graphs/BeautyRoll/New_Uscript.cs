@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class BeautyRollCameraControl : uScriptLogic
 {
    private int local_PathIndex_System_Int32 = (int) 0;
+   private UnityEngine.GameObject event_UnityEngine_GameObject_Value = default(UnityEngine.GameObject);
    private void Relay_In_239()
    {
       float local_uScriptCon_CompareFloat_A_319_System_Single = (float)0;
