@@ -380,4 +380,71 @@ public class BootMenusUiTests
         ShowTutorialStarter(RuntimePlatform.Android);
         Assert.Null(UICamera.selectedObject);
     }
+
+    [Fact]
+    public void MenuHUDSystemOnOpenGarageTellsTheRootUIOpensTheGarageMenuAndBroadcastsEnableForIt()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var root = new GameObject("RootUI");
+        root.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add("root " + e.Signal + " " + e.EventData.name);
+        var garage = new GameObject("GarageMenu");
+        garage.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add("garage " + e.Signal);
+        var c = Inactive<MenuHUDSystem_Component>("MenuHUDSystem", out var go);
+        c.RootUI = root;
+        c.GarageMenu = garage;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "OpenGarage");
+        Host.Run(1);
+        Assert.Equal(new[] { "root GarageMode GarageMenu", "garage MenuOpen", "root Enable GarageMenu", "garage Enable" }, heard);
+    }
+
+    static System.Collections.Generic.List<string> PauseAfter(string gameplayEvent)
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var time = new GameObject("TimeManager");
+        time.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var events = new GameObject("GameplayEventRoot");
+        var c = Inactive<PauseMenu_Component>("PauseMenu", out var go);
+        c.TimeManager = time;
+        c.GameplayEventRoot = events;
+        go.SetActive(true);
+        Host.Run(2);
+        if (gameplayEvent != null) new uScriptAct_SendCustomEvent().SendCustomEvent(gameplayEvent, uScriptCustomEvent.SendGroup.Self, events);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Pause");
+        return heard;
+    }
+
+    [Fact]
+    public void PauseMenuPausesTheTimeManagerOnPauseDuringGameplay()
+    {
+        Assert.Equal(new[] { "Pause" }, PauseAfter(null));
+    }
+
+    [Fact]
+    public void PauseMenuIgnoresPauseOnceTheGameIsOver()
+    {
+        Assert.Empty(PauseAfter("GameOver"));
+    }
+
+    [Fact]
+    public void RespawnMenuOnItsPromptOpeningResetsTheTimeLabelAndClosesItWhileNoCraftIsReconstructing()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var prompt = new GameObject("PromptRoot");
+        prompt.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var label = new GameObject("TimeLabel").AddComponent<UILabel>();
+        var c = Inactive<RespawnMenu_Component>("RespawnMenu", out var go);
+        c.PromptRoot = prompt;
+        c.TimeLabel = label.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(prompt, "MenuOpened");
+        Assert.Equal("0%", label.text);
+        Assert.Equal(new[] { "MenuOpened", "MenuClose" }, heard);
+    }
 }
