@@ -261,6 +261,19 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void MarketItemTakesItsCostFromTheCoinsOnPurchase()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Coins", "Default", PersistentData.DataType.Persistent, 1500);
+        var go = new GameObject("MarketItem");
+        go.AddComponent<MarketItem_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "Purchase");
+        Assert.Equal(500, SavedInt("Coins"));
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
