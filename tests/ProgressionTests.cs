@@ -274,6 +274,23 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void CrateSelectorGivesTheCrateModelTheMeshOfTheCrateTypeNamed()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("CrateSelector");
+        var s = go.AddComponent<CrateSelector_Component>().ExposedVariables;
+        var gold = new Mesh();
+        (s.MeshNames, s.MeshList, s.MatList) = (new[] { "Wood", "Gold" }, new[] { new Mesh(), gold }, new[] { new Material((Shader)null), new Material((Shader)null) });
+        var model = new GameObject("CrateModel");
+        var filter = model.AddComponent<MeshFilter>();
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(go, "ConfigureMesh", "Gold");
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "ConfigureMesh", model);
+        Assert.Same(gold, filter.sharedMesh);
+    }
+
+    [Fact]
     public void CratePrizeSelectorAwardsAPrizeOfTheCategoryThatChanceSelects()
     {
         Host.Reset();
