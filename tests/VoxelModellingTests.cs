@@ -372,4 +372,22 @@ public class VoxelModellingTests
         go.SendMessage("OnClick");
         Assert.Equal(Color.red, got);
     }
+
+    [Fact]
+    public void VoxelAllocatorMakesTheVoxelsThatTheModellingMaximumLeavesOverTheCurrentCount()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("MaxVoxels", "Modelling", (PersistentData.DataType)1, 3);
+        pd.SetInt("VoxelsCurrent", "VoxelCounts", (PersistentData.DataType)1, 1);
+        var go = new GameObject("VoxelAllocator");
+        go.SetActive(false);
+        go.AddComponent<VoxelAllocator_Component>().VoxelPrefab = new GameObject("VoxelPrefab");
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "AllocateModelingVoxels");
+        Host.Run(5);
+        Assert.Equal(2, go.transform.Find("VoxelRoot").childCount);
+    }
 }
