@@ -390,4 +390,24 @@ public class VoxelModellingTests
         Host.Run(5);
         Assert.Equal(2, go.transform.Find("VoxelRoot").childCount);
     }
+
+    [Fact]
+    public void VoxelCollisionGroupAsksItsOwnerForTheDamageReceiverOfAHitCollider()
+    {
+        Host.Reset();
+        var owner = new GameObject("Hovercraft");
+        string asked = null; GameObject about = null;
+        owner.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { asked = e.Signal; about = e.EventData; };
+        var go = new GameObject("VoxelCollisionGroup");
+        go.AddComponent<VoxelCollisionGroup_Component>();
+        Host.Run(2);
+        var send = new uScriptAct_SendSignalGameObject();
+        send.SendSignal(go, "SetOwner", owner);
+        Assert.Null(asked);
+
+        var hit = new GameObject("HitCollider");
+        send.SendSignal(go, "GetDamageReceiverFromCollider", hit);
+        Assert.Equal("GetDamageReceiverFromCollider", asked);
+        Assert.Same(hit, about);
+    }
 }
