@@ -410,4 +410,24 @@ public class VoxelModellingTests
         Assert.Equal("GetDamageReceiverFromCollider", asked);
         Assert.Same(hit, about);
     }
+
+    [Fact]
+    public void ModelingInputModeControlResetsToTheFirstModeAndAChangeOfModeStoresTheNext()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        var c = new GameObject("ModeControl").AddComponent<ModelingInputModeControl_Component>();
+        Host.Run(2);
+        int? reset = null, updated = null;
+        c.ExposedVariables.Reset_Done += (o, e) => reset = e.Mode;
+        c.ExposedVariables.Update_Done += (o, e) => updated = e.Mode;
+        c.ExposedVariables.Reset(true);
+        Assert.Equal(0, reset);
+        Assert.Equal(0, pd.GetInt("ModelingMode", "InputSettings", PersistentData.DataType.Int, -1));
+
+        c.ExposedVariables.Change_Mode(true);
+        Assert.Equal(1, pd.GetInt("ModelingMode", "InputSettings", PersistentData.DataType.Int, -1));
+        c.ExposedVariables._Update(true);
+        Assert.Equal(1, updated);
+    }
 }
