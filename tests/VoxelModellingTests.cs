@@ -430,4 +430,29 @@ public class VoxelModellingTests
         c.ExposedVariables._Update(true);
         Assert.Equal(1, updated);
     }
+
+    [Fact]
+    public void ModelingMainMenuSavesOnlyWhenTheModelHoldsBothRequiredVoxelTypes()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("VoxelSpecialType1", "VoxelCounts", PersistentData.DataType.Persistent, 1);
+        var heard = new System.Collections.Generic.List<string>();
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        new GameObject("Prompt").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => heard.Add(e.EventName);
+        var go = new GameObject("ModelingMainMenu");
+        go.SetActive(false);
+        go.AddComponent<ModelingMainMenu_Component>().VoxelManager = voxels;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "SaveModel");
+        Assert.Equal(new[] { "Display Prompt" }, heard);
+
+        heard.Clear();
+        pd.SetInt("VoxelSpecialType2", "VoxelCounts", PersistentData.DataType.Persistent, 2);
+        new uScriptAct_SendSignal().SendSignal(go, "SaveModel");
+        Assert.Equal(new[] { "SaveModel" }, heard);
+    }
 }
