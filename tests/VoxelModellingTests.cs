@@ -455,4 +455,27 @@ public class VoxelModellingTests
         new uScriptAct_SendSignal().SendSignal(go, "SaveModel");
         Assert.Equal(new[] { "SaveModel" }, heard);
     }
+
+    [Fact]
+    public void GamepadModelingSupportShowsOnlyTheCursorOfTheStoredModelingModeWhenTheCursorsShow()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("ModelingMode", "InputSettings", (PersistentData.DataType)1, 2);
+        var cursors = new GameObject("Cursors");
+        cursors.SetActive(false);
+        GameObject rotate = new GameObject("Rotate"), zoom = new GameObject("Zoom"), pan = new GameObject("Pan");
+        var go = new GameObject("GamepadModelingSupport");
+        go.SetActive(false);
+        var c = go.AddComponent<GamepadModelingSupport_Component>();
+        c.Cursors = cursors; c.CursorModelingRotate = rotate; c.CursorModelingZoom = zoom; c.CursorModelingPan = pan;
+        go.SetActive(true);
+        Host.Run(2);
+
+        cursors.SetActive(true);
+        Host.Run(1);
+        Assert.True(zoom.activeSelf);
+        Assert.False(rotate.activeSelf);
+        Assert.False(pan.activeSelf);
+    }
 }
