@@ -478,4 +478,25 @@ public class VoxelModellingTests
         Assert.False(rotate.activeSelf);
         Assert.False(pan.activeSelf);
     }
+
+    [Fact]
+    public void GameModelSelectionFindsAGameModelThatIsNotExcludedAndNoneWhenAllAre()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetLong("Racer", "ModelCollections", PersistentData.DataType.Game, 300);
+        pd.SetLong("Hornet", "ModelCollections", PersistentData.DataType.Game, 400);
+        var c = new GameObject("GameModelSelection").AddComponent<GameModelSelection_Component>();
+        Host.Run(2);
+        var heard = new System.Collections.Generic.List<string>();
+        c.ExposedVariables.Found += (o, e) => heard.Add(e.FileName);
+        c.ExposedVariables.None += (o, e) => heard.Add("none");
+        c.ExposedVariables.Initiate(new GameObject("Iterator"), true, false, new[] { "Racer" });
+        Assert.Equal("Hornet", heard[0]);
+
+        heard.Clear();
+        c.ExposedVariables.Initiate(new GameObject("Iterator2"), true, false, new[] { "Racer", "Hornet" });
+        Assert.DoesNotContain("Hornet", heard);
+        Assert.Contains("none", heard);
+    }
 }
