@@ -499,4 +499,25 @@ public class VoxelModellingTests
         Assert.DoesNotContain("Hornet", heard);
         Assert.Contains("none", heard);
     }
+
+    [Fact]
+    public void ModelMeshPreviewConfigTellsTheMeshLoaderTheModelNameItWasGiven()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var mesh = new GameObject("PreviewMesh");
+        mesh.AddComponent<MeshFilter>();
+        var go = new GameObject("ModelMeshPreview");
+        go.SetActive(false);
+        go.AddComponent<ModelMeshPreviewConfig_Component>().MeshObject = mesh;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(go, "SetFileName", "Hornet");
+
+        string told = null;
+        var loader = new GameObject("VoxelMeshLoader");
+        loader.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => told = e.Signal + ":" + e.EventData;
+        new uScriptAct_SendSignalGameObject().SendSignal(mesh, "GetModelCollection", loader);
+        Assert.Equal("SetModelCollection:Hornet", told);
+    }
 }
