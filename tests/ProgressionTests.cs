@@ -5,11 +5,76 @@ using Xunit;
 
 public class ProgressionTests
 {
+    // p7b: crate, market, garage, score and currency graphs
+    static GameObject Label(string name) { var go = new GameObject(name); go.AddComponent<UILabel>(); return go; }
+
+    static void SaveString(string key, string value) => new uScriptAct_SetPersistentDataString().In(key, "Default", PersistentData.DataType.Persistent, value);
+
+    [Fact]
+    public void CratePrizeMenuSystemShowsThePrizeSavedForItWhenThePrizeOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        SaveString("PrizeRarity", "Epic");
+        SaveString("PrizeDesc", "Twin cannons");
+        var open = new GameObject("PrizeOpen");
+        open.SetActive(false);
+        var c = new GameObject("CratePrizeMenu").AddComponent<CratePrizeMenuSystem_Component>();
+        c.ExposedVariables.PrizeOpen = open;
+        c.ExposedVariables.OKButton = new GameObject("OK");
+        c.ExposedVariables.RarityLabel = Label("Rarity");
+        c.ExposedVariables.DescLabel = Label("Desc");
+        Host.Run(1);
+        open.SetActive(true);
+        Host.Run(1);
+        Assert.Equal("Epic", c.ExposedVariables.RarityLabel.GetComponent<UILabel>().text);
+        Assert.Equal("Twin cannons", c.ExposedVariables.DescLabel.GetComponent<UILabel>().text);
+    }
+
     static GameObject Category(string name, string prize)
     {
         var cat = new GameObject(name);
         new GameObject(prize).transform.parent = cat.transform;
         return cat;
+    }
+
+    static int SavedInt(string key, PersistentData.DataType type = PersistentData.DataType.Persistent)
+    {
+        new uScriptAct_GetPersistentDataInt().In(key, "Default", type, 0, out int value);
+        return value;
+    }
+
+    [Fact]
+    public void GameSummarySystemAddsTheMatchKillsToTheKillsTotalWhenTheSummaryOpens()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("KillsTotal", "Default", PersistentData.DataType.Persistent, 10);
+        new uScriptAct_SetPersistentDataInt().In("NPCDeathCountOverall", "Gameplay", PersistentData.DataType.Temporary, 4);
+        var go = new GameObject("GameSummary");
+        go.AddComponent<GameSummarySystem_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Assert.Equal(14, SavedInt("KillsTotal"));
+        Assert.Equal(1, SavedInt("MatchesPlay"));
+    }
+
+    [Fact]
+    public void ScoreManagerSavesThePointsGainedInTheMatchAtGameOver()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("ScoreManager");
+        var handler = new GameObject("InstanceCollectionHandler");
+        go.AddComponent<ScoreManager_Component>().ExposedVariables.InstanceCollectionHandler = handler;
+        Host.Run(1);
+        new uScriptAct_SendSignalString().SendSignal(handler, "CurrentInstanceName", "Player1");
+        new uScriptAct_SetPersistentDataInt().In("Points", "Player1", PersistentData.DataType.Persistent, 7);
+        new uScriptAct_SendSignal().SendSignal(go, "RefreshScore");
+        new uScriptAct_SetPersistentDataInt().In("Points", "Player1", PersistentData.DataType.Persistent, 12);
+        new uScriptAct_SendSignal().SendSignal(go, "RefreshScore");
+        new uScriptAct_SendCustomEvent().SendCustomEvent("GameOver", uScriptCustomEvent.SendGroup.Self, go);
+        Assert.Equal(12, SavedInt("PointsCollectedMatch", PersistentData.DataType.Temporary));
     }
 
     [Fact]
@@ -210,5 +275,24 @@ public class ProgressionTests
         Assert.True(highlight.activeSelf);
         new uScriptAct_SendCustomEventInt().SendCustomEvent("SlotSelected", 1, uScriptCustomEvent.SendGroup.Self, go);
         Assert.False(highlight.activeSelf);
+    }
+
+    // p7a: SeasonPass, ScoreDisplay, ChallengeSystemVIP
+    [Fact]
+    public void SeasonPassOnTheMainMenuMarksAnEndedVipForCheckingAndDropsTheTemporaryAdBlock()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        PersistentData.Instance.SetBool("VIP", "Season", PersistentData.DataType.Local, true);
+        PersistentData.Instance.SetBool("IAPAdBlockTemp", "Ads", PersistentData.DataType.Local, true);
+        var menu = new GameObject("MainMenuPanel");
+        menu.SetActive(false);
+        var c = new GameObject("SeasonPass").AddComponent<SeasonPass_Component>();
+        c.ExposedVariables.MainMenuPanel = menu;
+        Host.Run(1);
+        menu.SetActive(true);
+        Assert.True(PersistentData.Instance.GetBool("VIPCheck", "Season", PersistentData.DataType.Local, false));
+        Assert.False(PersistentData.Instance.GetBool("IAPAdBlockTemp", "Ads", PersistentData.DataType.Local, true));
     }
 }
