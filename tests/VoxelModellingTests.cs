@@ -520,4 +520,18 @@ public class VoxelModellingTests
         new uScriptAct_SendSignalGameObject().SendSignal(mesh, "GetModelCollection", loader);
         Assert.Equal("SetModelCollection:Hornet", told);
     }
+
+    [Fact]
+    public void DragGestureHandlingTurnsAnInputAxisIntoADragOfItsDirectionTimesTheFrameTime()
+    {
+        Host.Reset();
+        var c = new GameObject("DragGestureHandling").AddComponent<DragGestureHandling_Component>();
+        Host.Run(2);
+        float? dragX = null, dragY = null;
+        c.ExposedVariables.Active += (o, e) => { dragX = e.Drag_X; dragY = e.Drag_Y; };
+        Input.Axes["Pan Horizontal"] = 0.25f;
+        c.ExposedVariables._Update(10f, true, "Pan Horizontal", "Pan Vertical", false, false, false, false, -100f, 100f, -100f, 100f, new LayerMask());
+        Assert.Equal(Time.unscaledDeltaTime * 100f, dragX.Value, 3);
+        Assert.Equal(0f, dragY.Value);
+    }
 }
