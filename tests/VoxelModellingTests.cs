@@ -534,4 +534,21 @@ public class VoxelModellingTests
         Assert.Equal(Time.unscaledDeltaTime * 100f, dragX.Value, 3);
         Assert.Equal(0f, dragY.Value);
     }
+
+    [Fact]
+    public void DragMultiTouchGestureHandlingAccumulatesTheAxisDragFromUpdateToUpdate()
+    {
+        Host.Reset();
+        var c = new GameObject("DragMultiTouch").AddComponent<DragMultiTouchGestureHandling_Component>();
+        Host.Run(2);
+        var drags = new System.Collections.Generic.List<Vector2>();
+        c.ExposedVariables.Active += (o, e) => drags.Add(e.Drag);
+        Input.Axes["Pan Horizontal"] = 0.25f;
+        Input.Axes["Pan Vertical"] = -1f;
+        for (int i = 0; i < 2; i++)
+            c.ExposedVariables._Update(30f, true, "Pan Horizontal", "Pan Vertical", -100f, 100f, -100f, 100f, 1f, new LayerMask(), false);
+        Assert.Equal(2, drags.Count);
+        Assert.True(drags[0].x > 0f);
+        Assert.Equal(drags[0] * 2f, drags[1]);
+    }
 }
