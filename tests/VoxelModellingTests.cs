@@ -551,4 +551,20 @@ public class VoxelModellingTests
         Assert.True(drags[0].x > 0f);
         Assert.Equal(drags[0] * 2f, drags[1]);
     }
+
+    [Fact]
+    public void PinchZoomGestureHandlingZoomsInAnEqualStepEachUpdateWhileTheZoomAxisIsHeld()
+    {
+        Host.Reset();
+        var c = new GameObject("PinchZoom").AddComponent<PinchZoomGestureHandling_Component>();
+        Host.Run(2);
+        var zooms = new System.Collections.Generic.List<float>();
+        c.ExposedVariables.Active += (o, e) => zooms.Add(e.Zoom);
+        Input.Axes["Zoom In"] = 1f;
+        for (int i = 0; i < 2; i++)
+            c.ExposedVariables._Update(30f, true, "Zoom In", "Zoom Out", 0f, 10f, 1f, 1f, new LayerMask(), false);
+        Assert.Equal(2, zooms.Count);
+        Assert.True(zooms[0] < 1f);
+        Assert.Equal(1f - zooms[0], zooms[0] - zooms[1], 4);
+    }
 }
