@@ -567,4 +567,20 @@ public class VoxelModellingTests
         Assert.True(zooms[0] < 1f);
         Assert.Equal(1f - zooms[0], zooms[0] - zooms[1], 4);
     }
+
+    [Fact]
+    public void SnapshotCaptureManagerAnswersACrashShotRequestWithFalseWhenNoneWasCaptured()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("SnapshotCaptureManager");
+        go.AddComponent<SnapshotCaptureManager_Component>();
+        Host.Run(2);
+        string answer = null;
+        var callback = new GameObject("Callback");
+        callback.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => answer = e.Signal + ":" + e.EventData;
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "RetrieveCrashShot", callback);
+        Host.Run(2);
+        Assert.Equal("RetrievedCrashShot:False", answer);
+    }
 }
