@@ -372,4 +372,215 @@ public class VoxelModellingTests
         go.SendMessage("OnClick");
         Assert.Equal(Color.red, got);
     }
+
+    [Fact]
+    public void VoxelAllocatorMakesTheVoxelsThatTheModellingMaximumLeavesOverTheCurrentCount()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("MaxVoxels", "Modelling", (PersistentData.DataType)1, 3);
+        pd.SetInt("VoxelsCurrent", "VoxelCounts", (PersistentData.DataType)1, 1);
+        var go = new GameObject("VoxelAllocator");
+        go.SetActive(false);
+        go.AddComponent<VoxelAllocator_Component>().VoxelPrefab = new GameObject("VoxelPrefab");
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "AllocateModelingVoxels");
+        Host.Run(5);
+        Assert.Equal(2, go.transform.Find("VoxelRoot").childCount);
+    }
+
+    [Fact]
+    public void VoxelCollisionGroupAsksItsOwnerForTheDamageReceiverOfAHitCollider()
+    {
+        Host.Reset();
+        var owner = new GameObject("Hovercraft");
+        string asked = null; GameObject about = null;
+        owner.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { asked = e.Signal; about = e.EventData; };
+        var go = new GameObject("VoxelCollisionGroup");
+        go.AddComponent<VoxelCollisionGroup_Component>();
+        Host.Run(2);
+        var send = new uScriptAct_SendSignalGameObject();
+        send.SendSignal(go, "SetOwner", owner);
+        Assert.Null(asked);
+
+        var hit = new GameObject("HitCollider");
+        send.SendSignal(go, "GetDamageReceiverFromCollider", hit);
+        Assert.Equal("GetDamageReceiverFromCollider", asked);
+        Assert.Same(hit, about);
+    }
+
+    [Fact]
+    public void ModelingInputModeControlResetsToTheFirstModeAndAChangeOfModeStoresTheNext()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        var c = new GameObject("ModeControl").AddComponent<ModelingInputModeControl_Component>();
+        Host.Run(2);
+        int? reset = null, updated = null;
+        c.ExposedVariables.Reset_Done += (o, e) => reset = e.Mode;
+        c.ExposedVariables.Update_Done += (o, e) => updated = e.Mode;
+        c.ExposedVariables.Reset(true);
+        Assert.Equal(0, reset);
+        Assert.Equal(0, pd.GetInt("ModelingMode", "InputSettings", PersistentData.DataType.Int, -1));
+
+        c.ExposedVariables.Change_Mode(true);
+        Assert.Equal(1, pd.GetInt("ModelingMode", "InputSettings", PersistentData.DataType.Int, -1));
+        c.ExposedVariables._Update(true);
+        Assert.Equal(1, updated);
+    }
+
+    [Fact]
+    public void ModelingMainMenuSavesOnlyWhenTheModelHoldsBothRequiredVoxelTypes()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("VoxelSpecialType1", "VoxelCounts", PersistentData.DataType.Persistent, 1);
+        var heard = new System.Collections.Generic.List<string>();
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        new GameObject("Prompt").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => heard.Add(e.EventName);
+        var go = new GameObject("ModelingMainMenu");
+        go.SetActive(false);
+        go.AddComponent<ModelingMainMenu_Component>().VoxelManager = voxels;
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignal().SendSignal(go, "SaveModel");
+        Assert.Equal(new[] { "Display Prompt" }, heard);
+
+        heard.Clear();
+        pd.SetInt("VoxelSpecialType2", "VoxelCounts", PersistentData.DataType.Persistent, 2);
+        new uScriptAct_SendSignal().SendSignal(go, "SaveModel");
+        Assert.Equal(new[] { "SaveModel" }, heard);
+    }
+
+    [Fact]
+    public void GamepadModelingSupportShowsOnlyTheCursorOfTheStoredModelingModeWhenTheCursorsShow()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetInt("ModelingMode", "InputSettings", (PersistentData.DataType)1, 2);
+        var cursors = new GameObject("Cursors");
+        cursors.SetActive(false);
+        GameObject rotate = new GameObject("Rotate"), zoom = new GameObject("Zoom"), pan = new GameObject("Pan");
+        var go = new GameObject("GamepadModelingSupport");
+        go.SetActive(false);
+        var c = go.AddComponent<GamepadModelingSupport_Component>();
+        c.Cursors = cursors; c.CursorModelingRotate = rotate; c.CursorModelingZoom = zoom; c.CursorModelingPan = pan;
+        go.SetActive(true);
+        Host.Run(2);
+
+        cursors.SetActive(true);
+        Host.Run(1);
+        Assert.True(zoom.activeSelf);
+        Assert.False(rotate.activeSelf);
+        Assert.False(pan.activeSelf);
+    }
+
+    [Fact]
+    public void GameModelSelectionFindsAGameModelThatIsNotExcludedAndNoneWhenAllAre()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        pd.SetLong("Racer", "ModelCollections", PersistentData.DataType.Game, 300);
+        pd.SetLong("Hornet", "ModelCollections", PersistentData.DataType.Game, 400);
+        var c = new GameObject("GameModelSelection").AddComponent<GameModelSelection_Component>();
+        Host.Run(2);
+        var heard = new System.Collections.Generic.List<string>();
+        c.ExposedVariables.Found += (o, e) => heard.Add(e.FileName);
+        c.ExposedVariables.None += (o, e) => heard.Add("none");
+        c.ExposedVariables.Initiate(new GameObject("Iterator"), true, false, new[] { "Racer" });
+        Assert.Equal("Hornet", heard[0]);
+
+        heard.Clear();
+        c.ExposedVariables.Initiate(new GameObject("Iterator2"), true, false, new[] { "Racer", "Hornet" });
+        Assert.DoesNotContain("Hornet", heard);
+        Assert.Contains("none", heard);
+    }
+
+    [Fact]
+    public void ModelMeshPreviewConfigTellsTheMeshLoaderTheModelNameItWasGiven()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var mesh = new GameObject("PreviewMesh");
+        mesh.AddComponent<MeshFilter>();
+        var go = new GameObject("ModelMeshPreview");
+        go.SetActive(false);
+        go.AddComponent<ModelMeshPreviewConfig_Component>().MeshObject = mesh;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(go, "SetFileName", "Hornet");
+
+        string told = null;
+        var loader = new GameObject("VoxelMeshLoader");
+        loader.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => told = e.Signal + ":" + e.EventData;
+        new uScriptAct_SendSignalGameObject().SendSignal(mesh, "GetModelCollection", loader);
+        Assert.Equal("SetModelCollection:Hornet", told);
+    }
+
+    [Fact]
+    public void DragGestureHandlingTurnsAnInputAxisIntoADragOfItsDirectionTimesTheFrameTime()
+    {
+        Host.Reset();
+        var c = new GameObject("DragGestureHandling").AddComponent<DragGestureHandling_Component>();
+        Host.Run(2);
+        float? dragX = null, dragY = null;
+        c.ExposedVariables.Active += (o, e) => { dragX = e.Drag_X; dragY = e.Drag_Y; };
+        Input.Axes["Pan Horizontal"] = 0.25f;
+        c.ExposedVariables._Update(10f, true, "Pan Horizontal", "Pan Vertical", false, false, false, false, -100f, 100f, -100f, 100f, new LayerMask());
+        Assert.Equal(Time.unscaledDeltaTime * 100f, dragX.Value, 3);
+        Assert.Equal(0f, dragY.Value);
+    }
+
+    [Fact]
+    public void DragMultiTouchGestureHandlingAccumulatesTheAxisDragFromUpdateToUpdate()
+    {
+        Host.Reset();
+        var c = new GameObject("DragMultiTouch").AddComponent<DragMultiTouchGestureHandling_Component>();
+        Host.Run(2);
+        var drags = new System.Collections.Generic.List<Vector2>();
+        c.ExposedVariables.Active += (o, e) => drags.Add(e.Drag);
+        Input.Axes["Pan Horizontal"] = 0.25f;
+        Input.Axes["Pan Vertical"] = -1f;
+        for (int i = 0; i < 2; i++)
+            c.ExposedVariables._Update(30f, true, "Pan Horizontal", "Pan Vertical", -100f, 100f, -100f, 100f, 1f, new LayerMask(), false);
+        Assert.Equal(2, drags.Count);
+        Assert.True(drags[0].x > 0f);
+        Assert.Equal(drags[0] * 2f, drags[1]);
+    }
+
+    [Fact]
+    public void PinchZoomGestureHandlingZoomsInAnEqualStepEachUpdateWhileTheZoomAxisIsHeld()
+    {
+        Host.Reset();
+        var c = new GameObject("PinchZoom").AddComponent<PinchZoomGestureHandling_Component>();
+        Host.Run(2);
+        var zooms = new System.Collections.Generic.List<float>();
+        c.ExposedVariables.Active += (o, e) => zooms.Add(e.Zoom);
+        Input.Axes["Zoom In"] = 1f;
+        for (int i = 0; i < 2; i++)
+            c.ExposedVariables._Update(30f, true, "Zoom In", "Zoom Out", 0f, 10f, 1f, 1f, new LayerMask(), false);
+        Assert.Equal(2, zooms.Count);
+        Assert.True(zooms[0] < 1f);
+        Assert.Equal(1f - zooms[0], zooms[0] - zooms[1], 4);
+    }
+
+    [Fact]
+    public void SnapshotCaptureManagerAnswersACrashShotRequestWithFalseWhenNoneWasCaptured()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("SnapshotCaptureManager");
+        go.AddComponent<SnapshotCaptureManager_Component>();
+        Host.Run(2);
+        string answer = null;
+        var callback = new GameObject("Callback");
+        callback.AddComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => answer = e.Signal + ":" + e.EventData;
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "RetrieveCrashShot", callback);
+        Host.Run(2);
+        Assert.Equal("RetrievedCrashShot:False", answer);
+    }
 }
