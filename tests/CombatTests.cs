@@ -608,4 +608,50 @@ public class CombatTests
         Assert.Equal(new[] { 2, 7 }, loaded.Point_Types);
         Assert.Equal(new[] { 0, 3 }, loaded.Point_Variants);
     }
+
+    [Fact]
+    public void AnAttackCoordinatorTakesTheProjectileAndTrackManagersThatItsOwnerIsSignalled()
+    {
+        Host.Reset();
+        var go = new GameObject("Coordinator");
+        go.SetActive(false);
+        var c = go.AddComponent<AttackCoordinator_Component>();
+        go.SetActive(true);
+        Host.Run(2);
+
+        var projectiles = new GameObject("ProjectileManager");
+        var track = new GameObject("TrackManager");
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetProjectileManager", projectiles);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetTrackManager", track);
+        Host.Run(1);
+        Assert.Same(projectiles, c.ProjectileManager);
+        Assert.Same(track, c.TrackManager);
+        Assert.NotNull(projectiles.GetComponent<uScript_ReceiveSignal>());
+    }
+
+    [Fact]
+    public void AShieldEffectShowsItsMeshAndGrowsItWhenItsHandlerIsSignalledToBlockDamage()
+    {
+        Host.Reset();
+        var handler = new GameObject("Handler");
+        var mesh = new GameObject("ShieldMesh");
+        mesh.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        mesh.SetActive(false);
+        var go = new GameObject("Shield");
+        go.SetActive(false);
+        var c = go.AddComponent<ShieldEffect_Component>();
+        c.SignalHandler = handler;
+        c.ShieldMeshObject = mesh;
+        c.IntroSize = 0.5f;
+        c.LoopSize1 = 0.02f;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.False(mesh.activeSelf);
+
+        new uScriptAct_SendSignalBool().SendSignal(handler, "BlockDamage", true);
+        Host.Run(5);
+        Assert.True(mesh.activeSelf);
+        float amount = mesh.GetComponent<MeshRenderer>().material.GetFloat("_Amount");
+        Assert.True(amount < 0.5f && amount > 0.02f, "amount " + amount);
+    }
 }
