@@ -605,6 +605,7 @@ public class CombatTests
 
         Vector3[] noPositions = null; int[] noTypes = null, noVariants = null;
         io.Load(saved, ref noPositions, ref noTypes, ref noVariants);
+        Assert.Equal(positions, loaded.Point_Positions);
         Assert.Equal(new[] { 2, 7 }, loaded.Point_Types);
         Assert.Equal(new[] { 0, 3 }, loaded.Point_Variants);
     }

@@ -1,4 +1,4 @@
-// Stand-in for uScript's "Manual Switch" condition node (Conditions/Switches): fires the output whose number (1 to 6) is given.
+// Stand-in for uScript's "Manual Switch" condition node (Conditions/Switches): fires the output whose number (1 to 6) is given; any other number fires none.
 using System;
 using UnityEngine;
 
@@ -19,14 +19,15 @@ public class uScriptCon_ManualSwitch : uScriptLogic
     public void In([FriendlyName("Output To Use")] int OutputToUse)
     {
         uScriptEventHandler handler;
-        switch (Mathf.Clamp(OutputToUse, 1, 6))
+        switch (OutputToUse)
         {
             case 1: handler = Output1; break;
             case 2: handler = Output2; break;
             case 3: handler = Output3; break;
             case 4: handler = Output4; break;
             case 5: handler = Output5; break;
-            default: handler = Output6; break;
+            case 6: handler = Output6; break;
+            default: handler = null; break;
         }
         if (handler != null) handler(this, EventArgs.Empty);
     }
