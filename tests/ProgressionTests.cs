@@ -526,4 +526,19 @@ public class ProgressionTests
         Assert.False(pts.activeSelf);
         Assert.Equal("", clock.GetComponent<UILabel>().text);
     }
+
+    [Fact]
+    public void TimeManagementQueuesHalfSpeedAndEasesTheTimeScaleToItInLateUpdate()
+    {
+        Host.Reset();
+        var go = new GameObject("TimeManagement");
+        go.AddComponent<TimeManagement_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignalFloat().SendSignal(go, "HalfSpeed", 5f);
+        Assert.Equal(1f, Time.timeScale);
+        Host.Run(5);
+        Assert.InRange(Time.timeScale, 0.51f, 0.99f);
+        Host.Run(10);
+        Assert.Equal(0.5f, Time.timeScale);
+    }
 }
