@@ -541,4 +541,28 @@ public class ProgressionTests
         Host.Run(10);
         Assert.Equal(0.5f, Time.timeScale);
     }
+
+    [Fact]
+    public void ChallengesItemSetChallengeSavesItsNameItsStartValueAndItsQuantity()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Kills", "Stats", PersistentData.DataType.Persistent, 7);
+        var go = new GameObject("Kill10");
+        go.SetActive(false);
+        var c = go.AddComponent<ChallengesItem_Component>();
+        c.TrackKey = "Kills";
+        c.TrackCollection = "Stats";
+        c.QTY = 10;
+        c.ChallengeMenu = new GameObject("ChallengeMenu");
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "SetChallenge");
+        Host.Run(3);
+        var saved = PersistentData.Instance;
+        Assert.Equal("Kill10", saved.GetString("ChallengeActive", "Challenges", PersistentData.DataType.Persistent, ""));
+        Assert.Equal(7, saved.GetInt("StartValue", "Challenges", PersistentData.DataType.Persistent, 0));
+        Assert.Equal(10, saved.GetInt("CurrentValue", "Challenges", PersistentData.DataType.Persistent, 0));
+    }
 }
+
