@@ -564,5 +564,23 @@ public class ProgressionTests
         Assert.Equal(7, saved.GetInt("StartValue", "Challenges", PersistentData.DataType.Persistent, 0));
         Assert.Equal(10, saved.GetInt("CurrentValue", "Challenges", PersistentData.DataType.Persistent, 0));
     }
+
+    [Fact]
+    public void CrateItemSlotAsksTheCrateDetailsMenuForTheCrateManagerWhenEnabled()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var details = new GameObject("CrateDetailsMenu");
+        var asked = new List<string>();
+        details.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => asked.Add(e.Signal + " " + e.EventData.name);
+        var go = new GameObject("Slot2");
+        go.SetActive(false);
+        var c = go.AddComponent<CrateItemSlot_Component>();
+        c.ExposedVariables.SlotNum = "2";
+        c.ExposedVariables.CrateDetailsMenu = details;
+        go.SetActive(true);
+        Host.Run(1);
+        Assert.Equal(new[] { "GetCrateManager Slot2" }, asked);
+    }
 }
 
