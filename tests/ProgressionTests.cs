@@ -582,5 +582,24 @@ public class ProgressionTests
         Host.Run(1);
         Assert.Equal(new[] { "GetCrateManager Slot2" }, asked);
     }
+
+    [Fact]
+    public void GarageMenuTellsTheMainMenuHudItIsOpenOnceItsTransitionCompletes()
+    {
+        Host.Reset();
+        var hud = new GameObject("MainMenuHUD");
+        var heard = new List<string>();
+        hud.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        hud.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var go = new GameObject("GarageMenu");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageMenu_Component>();
+        c.ExposedVariables.MainMenuHUD = hud;
+        go.SetActive(true);
+        Host.Run(1);
+        heard.Clear();
+        new uScriptAct_SendSignalBool().SendSignal(go, "TransitionComplete", true);
+        Assert.Equal(new[] { "MenuOpen", "MenuOpen", "Enable GarageMenu" }, heard);
+    }
 }
 
