@@ -526,4 +526,80 @@ public class ProgressionTests
         Assert.False(pts.activeSelf);
         Assert.Equal("", clock.GetComponent<UILabel>().text);
     }
+
+    [Fact]
+    public void TimeManagementQueuesHalfSpeedAndEasesTheTimeScaleToItInLateUpdate()
+    {
+        Host.Reset();
+        var go = new GameObject("TimeManagement");
+        go.AddComponent<TimeManagement_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignalFloat().SendSignal(go, "HalfSpeed", 5f);
+        Assert.Equal(1f, Time.timeScale);
+        Host.Run(5);
+        Assert.InRange(Time.timeScale, 0.51f, 0.99f);
+        Host.Run(10);
+        Assert.Equal(0.5f, Time.timeScale);
+    }
+
+    [Fact]
+    public void ChallengesItemSetChallengeSavesItsNameItsStartValueAndItsQuantity()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataInt().In("Kills", "Stats", PersistentData.DataType.Persistent, 7);
+        var go = new GameObject("Kill10");
+        go.SetActive(false);
+        var c = go.AddComponent<ChallengesItem_Component>();
+        c.TrackKey = "Kills";
+        c.TrackCollection = "Stats";
+        c.QTY = 10;
+        c.ChallengeMenu = new GameObject("ChallengeMenu");
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "SetChallenge");
+        Host.Run(3);
+        var saved = PersistentData.Instance;
+        Assert.Equal("Kill10", saved.GetString("ChallengeActive", "Challenges", PersistentData.DataType.Persistent, ""));
+        Assert.Equal(7, saved.GetInt("StartValue", "Challenges", PersistentData.DataType.Persistent, 0));
+        Assert.Equal(10, saved.GetInt("CurrentValue", "Challenges", PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void CrateItemSlotAsksTheCrateDetailsMenuForTheCrateManagerWhenEnabled()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var details = new GameObject("CrateDetailsMenu");
+        var asked = new List<string>();
+        details.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => asked.Add(e.Signal + " " + e.EventData.name);
+        var go = new GameObject("Slot2");
+        go.SetActive(false);
+        var c = go.AddComponent<CrateItemSlot_Component>();
+        c.ExposedVariables.SlotNum = "2";
+        c.ExposedVariables.CrateDetailsMenu = details;
+        go.SetActive(true);
+        Host.Run(1);
+        Assert.Equal(new[] { "GetCrateManager Slot2" }, asked);
+    }
+
+    [Fact]
+    public void GarageMenuTellsTheMainMenuHudItIsOpenOnceItsTransitionCompletes()
+    {
+        Host.Reset();
+        var hud = new GameObject("MainMenuHUD");
+        var heard = new List<string>();
+        hud.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        hud.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        var go = new GameObject("GarageMenu");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageMenu_Component>();
+        c.ExposedVariables.MainMenuHUD = hud;
+        go.SetActive(true);
+        Host.Run(1);
+        heard.Clear();
+        new uScriptAct_SendSignalBool().SendSignal(go, "TransitionComplete", true);
+        Assert.Equal(new[] { "MenuOpen", "MenuOpen", "Enable GarageMenu" }, heard);
+    }
 }
+
