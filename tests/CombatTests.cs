@@ -655,4 +655,34 @@ public class CombatTests
         float amount = mesh.GetComponent<MeshRenderer>().material.GetFloat("_Amount");
         Assert.True(amount < 0.5f && amount > 0.02f, "amount " + amount);
     }
+
+    static StatusItem_Component StatusItem(string key, int myNum, GameObject visuals)
+    {
+        var go = new GameObject("StatusItem" + myNum);
+        go.SetActive(false);
+        var c = go.AddComponent<StatusItem_Component>();
+        c.ExposedVariables.StatusKey = key;
+        c.ExposedVariables.MyNum = myNum;
+        c.ExposedVariables.Visuals = visuals;
+        go.SetActive(true);
+        return c;
+    }
+
+    [Fact]
+    public void AStatusItemShowsItsVisualsOnlyWhenTheStoredStatusReachesItsNumber()
+    {
+        UnityEngine.StandIn.Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetInt("ShieldLevel", "Default", PersistentData.DataType.Persistent, 3);
+        var reached = new GameObject("Reached");
+        reached.SetActive(false);
+        var notReached = new GameObject("NotReached");
+        StatusItem("ShieldLevel", 2, reached);
+        StatusItem("ShieldLevel", 5, notReached);
+        Host.Run(2);
+        Assert.True(reached.activeSelf);
+        Assert.False(notReached.activeSelf);
+    }
 }
