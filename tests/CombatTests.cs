@@ -685,4 +685,25 @@ public class CombatTests
         Assert.True(reached.activeSelf);
         Assert.False(notReached.activeSelf);
     }
+
+    [Fact]
+    public void AWeaponLoadoutAnswersGetCurrentIndexWithTheIndexItWasSetTo()
+    {
+        UnityEngine.StandIn.Host.Reset();
+        var root = new GameObject("ManipulationSignalRoot");
+        var go = new GameObject("WeaponLoadout");
+        go.SetActive(false);
+        var c = go.AddComponent<WeaponLoadout_Component>();
+        c.ExposedVariables.ManipulationSignalRoot = root;
+        go.SetActive(true);
+        Host.Run(2);
+
+        var heard = new List<string>();
+        var asker = new GameObject("Asker");
+        asker.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        new uScriptAct_SendSignalInt().SendSignal(root, "SetCurrentIndex", 3);
+        new uScriptAct_SendSignalGameObject().SendSignal(root, "GetCurrentIndex", asker);
+        Host.Run(2);
+        Assert.Contains("GetCurrentIndex 3", heard);
+    }
 }
