@@ -494,4 +494,42 @@ public class TrackTrafficTests
 
         Assert.Equal(new[] { "Pool PoolInitialize", "Loader TrafficLoaded" }, heard);
     }
+
+    [Fact]
+    public void TrackDistanceSegmentTurnsADistanceOnItsStartSegmentIntoASplineParam()
+    {
+        UnityEngine.StandIn.Host.Reset();
+        var splineObject = new GameObject("Spline");
+        var spline = splineObject.AddComponent<Spline>();
+        foreach (var z in new[] { 0f, 50f, 100f })
+        {
+            var node = new GameObject("Node");
+            node.transform.position = new Vector3(0f, 0f, z);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+        }
+        var segment = new GameObject("Segment");
+        segment.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) =>
+        {
+            if (e.Signal == "GetSegmentSpline") new uScriptAct_SendSignalGameObject().SendSignal(e.EventData, "SegmentSpline", splineObject);
+        };
+        var host = new GameObject("Mover");
+        var listener = new GameObject("Listener");
+        Host.Run(1);
+        Assert.True(spline.Length > 90f, "length " + spline.Length);
+
+        var graph = new TrackDistanceSegment();
+        graph.SetParent(host);
+        graph.Awake();
+        TrackDistanceSegment.LogicEventArgs done = null;
+        graph.Update_Done += (o, e) => done = new TrackDistanceSegment.LogicEventArgs { Current_Spline = e.Current_Spline, Current_Segment = e.Current_Segment, Distance = e.Distance, Param = e.Param };
+        graph.Start();
+        graph.OnEnable();
+        graph.Update_Distance(listener, 20f, 5f, segment);
+
+        Assert.NotNull(done);
+        Assert.Same(splineObject, done.Current_Spline);
+        Assert.Same(segment, done.Current_Segment);
+        Assert.Equal(25f, done.Distance);
+        Assert.True(System.Math.Abs(done.Param - 25f / spline.Length) < 0.0001f, "param " + done.Param);
+    }
 }
