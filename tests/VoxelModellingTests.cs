@@ -583,4 +583,70 @@ public class VoxelModellingTests
         Host.Run(2);
         Assert.Equal("RetrievedCrashShot:False", answer);
     }
+
+    [Fact]
+    public void GetHovercraftModelCollectionGivesTheCurrentModelAndFlagsItAsAUserFileWhenItIsNotTheDefault()
+    {
+        UnityEngine.StandIn.Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetString("DefaultModel", "Hover1", PersistentData.DataType.Persistent, "Stock");
+        PersistentData.Instance.SetString("CurrentModel", "Hover1", PersistentData.DataType.Persistent, "MyRacer");
+
+        var graph = new GetHovercraftModelCollection();
+        graph.SetParent(new GameObject("Garage"));
+        graph.Awake();
+        string collection = null;
+        bool? userFile = null;
+        graph.Out += (o, e) => { collection = e.ModelCollection; userFile = e.IsUserFile; };
+        graph.Start();
+        graph.OnEnable();
+        graph.Initialize("Hover1");
+
+        Assert.Equal("MyRacer", collection);
+        Assert.True(userFile);
+    }
+
+    [Fact]
+    public void VoxelSpriteListListsTheStoredSpriteOfEachVoxelTypeInTypeOrder()
+    {
+        UnityEngine.StandIn.Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetString("Type1", "VoxelSprites", PersistentData.DataType.PlayerPrefs, "ice");
+        PersistentData.Instance.SetString("Type0", "VoxelSprites", PersistentData.DataType.PlayerPrefs, "lava");
+
+        var graph = new VoxelSpriteList();
+        graph.SetParent(new GameObject("MeshLoader"));
+        graph.Awake();
+        string[] sprites = null;
+        graph.Done += (o, e) => sprites = e.Sprites_By_Type;
+        graph.Start();
+        graph.OnEnable();
+        var initial = new[] { "stale" };
+        graph.Initiate(ref initial);
+
+        Assert.Equal(new[] { "lava", "ice" }, sprites);
+    }
+
+    [Fact]
+    public void VoxelCollisionManagementCreatesItsCollisionAllocatorLoopWhenItStarts()
+    {
+        UnityEngine.StandIn.Host.Reset();
+        var go = new GameObject("VoxelCollisions");
+        go.SetActive(false);
+        go.AddComponent<VoxelCollisionManagement_Component>();
+        Assert.Null(GameObject.Find("CollisionAllocatorIterator"));
+        go.SetActive(true);
+        Host.Run(2);
+
+        var allocator = GameObject.Find("CollisionAllocatorIterator");
+        Assert.NotNull(allocator);
+        var loop = allocator.GetComponent<uScript_ForLoop>();
+        Assert.NotNull(loop);
+        Assert.True(loop.HasIterationHandler);
+        Assert.True(loop.HasFinallyHandler);
+    }
 }
