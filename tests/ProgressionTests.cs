@@ -601,5 +601,101 @@ public class ProgressionTests
         new uScriptAct_SendSignalBool().SendSignal(go, "TransitionComplete", true);
         Assert.Equal(new[] { "MenuOpen", "MenuOpen", "Enable GarageMenu" }, heard);
     }
-}
 
+    // p7: GarageMenuCameraControl, LoadoutCameraControl, LoadoutPreviewItem, MarketItemSelector, SeasonReward, AchievementHandler, AchievementButton, GiftChance
+    [Fact]
+    public void MarketItemSelectorOnRecheckFindsTheCardsSavedPrizeUnderItsCategoryAndSetsIt()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        SaveString("Card1_Cat", "Weapons");
+        SaveString("Card1", "Rifle");
+        var go = new GameObject("MarketItemSelector");
+        go.SetActive(false);
+        go.AddComponent<MarketItemSelector_Component>();
+        var cat = new GameObject("Weapons");
+        cat.transform.parent = go.transform;
+        var rifle = new GameObject("Rifle");
+        rifle.transform.parent = cat.transform;
+        var heard = new List<string>();
+        rifle.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData.name);
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "Recheck", new GameObject("Card1"));
+        Assert.Equal(new[] { "PrizeSet Card1" }, heard);
+    }
+    [Fact]
+    public void GarageMenuCameraControlTurnsThePreviewBackToItsStartingOrientationOnMenuClose()
+    {
+        Host.Reset();
+        var root = new GameObject("MenuRoot");
+        var model = new GameObject("ModelMeshPreview");
+        model.transform.rotation = Quaternion.Euler(0f, 30f, 0f);
+        var go = new GameObject("GarageMenuCameraControl");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageMenuCameraControl_Component>();
+        c.ExposedVariables.MenuRoot = root;
+        c.ExposedVariables.ModelMeshPreview = model;
+        go.SetActive(true);
+        Host.Run(1);
+        model.transform.rotation = Quaternion.Euler(0f, 120f, 0f);
+        new uScriptAct_SendSignal().SendSignal(root, "MenuClose");
+        Host.Run(60);
+        Assert.InRange(Quaternion.Angle(model.transform.rotation, Quaternion.Euler(0f, 30f, 0f)), 0f, 0.5f);
+    }
+    [Fact]
+    public void LoadoutPreviewItemLightsItsIconWhenThePointCountReachesPastItsSlot()
+    {
+        Host.Reset();
+        var go = new GameObject("PreviewItem2");
+        go.SetActive(false);
+        var widget = go.AddComponent<UISprite>();
+        var icon = new GameObject("Icon");
+        icon.SetActive(false);
+        var c = go.AddComponent<LoadoutPreviewItem_Component>();
+        c.ExposedVariables.MySlot = 2;
+        c.ExposedVariables.Icon = icon;
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignalInt().SendSignal(go, "GetPointCount", 3);
+        Assert.True(icon.activeSelf);
+        Assert.Equal(c.ExposedVariables.OnColor, widget.color);
+        new uScriptAct_SendSignalInt().SendSignal(go, "GetPointCount", 2);
+        Assert.False(icon.activeSelf);
+        Assert.Equal(c.ExposedVariables.OffColor, widget.color);
+    }
+    [Fact]
+    public void SeasonRewardWhoseRequirementsAreNotMetSinksItsClaimFrameAndHidesItsCheck()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var frame = new GameObject("ClaimFrame");
+        var widget = frame.AddComponent<UISprite>();
+        widget.depth = 5;
+        var check = new GameObject("Check");
+        var go = new GameObject("SeasonReward");
+        go.SetActive(false);
+        var c = go.AddComponent<SeasonReward_Component>();
+        c.ClaimFrame = frame;
+        c.Check = check;
+        go.SetActive(true);
+        Host.Run(1);
+        check.SetActive(true);
+        new uScriptAct_SendSignal().SendSignal(go, "ReqNotMet");
+        Assert.Equal(2, widget.depth);
+        Assert.False(check.activeSelf);
+    }
+    [Fact]
+    public void GiftChanceEarlyInTheGameGivesTenTimesTenToTwentyCoinsWithoutTheLateGameSwing()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        PersistentData.Instance.SetInt("GiftTimeIndex", "Default", PersistentData.DataType.Persistent, 2);
+        var c = new GameObject("GiftChance").AddComponent<GiftChance_Component>();
+        var gifts = new List<int>();
+        c.ExposedVariables.Out += (o, e) => gifts.Add(e.Gift);
+        for (int i = 0; i < 30; i++) c.ExposedVariables.Initiate();
+        Assert.Equal(30, gifts.Count);
+        Assert.All(gifts, g => { Assert.InRange(g, 100, 200); Assert.Equal(0, g % 10); });
+    }
+}
