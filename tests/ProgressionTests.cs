@@ -698,4 +698,20 @@ public class ProgressionTests
         Assert.Equal(30, gifts.Count);
         Assert.All(gifts, g => { Assert.InRange(g, 100, 200); Assert.Equal(0, g % 10); });
     }
+    [Fact]
+    public void LoadoutCameraControlHidesItsHardPointsWhenEnabledAndMakesItsHardPointIterator()
+    {
+        Host.Reset();
+        var hp1 = new GameObject("HardPoint1");
+        var hp2 = new GameObject("HardPoint2");
+        var go = new GameObject("LoadoutCameraControl");
+        go.SetActive(false);
+        var c = go.AddComponent<LoadoutCameraControl_Component>();
+        c.ExposedVariables.HardPoints = new[] { hp1, hp2 };
+        go.SetActive(true);
+        Host.Run(1);
+        Assert.False(hp1.activeSelf);
+        Assert.False(hp2.activeSelf);
+        Assert.NotNull(GameObject.Find("HardPointIterator"));
+    }
 }
