@@ -447,4 +447,116 @@ public class BootMenusUiTests
         Assert.Equal("0%", label.text);
         Assert.Equal(new[] { "MenuOpened", "MenuClose" }, heard);
     }
+
+    [Fact]
+    public void NotifLoadoutCheckerClampsANegativeWeaponCountToZeroAndShowsTheNotificationForTheVariants()
+    {
+        Host.Reset();
+        StartPersistentData();
+        PersistentData.Instance.SetInt("NotifWeapons", "Notifs", PersistentData.DataType.Persistent, -2);
+        PersistentData.Instance.SetInt("NotifWeaponVariants", "Notifs", PersistentData.DataType.Persistent, 3);
+        var notif = new GameObject("Notif");
+        notif.SetActive(false);
+        var c = Inactive<NotifLoadoutChecker_Component>("NotifLoadoutChecker", out var go);
+        c.Notif = notif;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(0, PersistentData.Instance.GetInt("NotifWeapons", "Notifs", PersistentData.DataType.Persistent, -1));
+        Assert.True(notif.activeSelf);
+    }
+
+    [Fact]
+    public void NotifGarageCheckerShowsAndLogsTheWeaponsNotificationWhileWeaponNotifsAreCounted()
+    {
+        Host.Reset();
+        StartPersistentData();
+        PersistentData.Instance.SetInt("NotifWeapons", "Notifs", PersistentData.DataType.Persistent, 2);
+        var notif = new GameObject("Notif");
+        notif.SetActive(false);
+        var c = Inactive<NotifGarageChecker_Component>("NotifGarageChecker", out var go);
+        c.Notif = notif;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.True(notif.activeSelf);
+        Assert.Contains(Host.Log, l => l.Contains("NOTIF WEAPONS"));
+    }
+
+    [Fact]
+    public void NotifBankInsideCheckerShowsTheBankNotifOnceTheFreeGiftTimeHasPassedAndHidesTheMarketNotifWhileTheMarketIsOpen()
+    {
+        Host.Reset();
+        StartPersistentData();
+        PersistentData.Instance.SetLong("FreeGiftTime", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddHours(-1).ToBinary());
+        var bank = new GameObject("BankNotif");
+        bank.SetActive(false);
+        var marketNotif = new GameObject("MarketNotif");
+        var c = Inactive<NotifBankInsideChecker_Component>("NotifBankInsideChecker", out var go);
+        c.BankNotif = bank;
+        c.MarketMenu = new GameObject("MarketMenu");
+        c.MarketNotif = marketNotif;
+        go.SetActive(true);
+        Host.Run(3);
+        Assert.True(bank.activeSelf);
+        Assert.False(marketNotif.activeSelf);
+    }
+
+    [Fact]
+    public void ButtonEventSendsItsEventOnClickAndTurnsItsObjectOff()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        new GameObject("Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
+        var button = new GameObject("Button");
+        var panel = new GameObject("Panel");
+        var c = Inactive<ButtonEvent_Component>("ButtonEvent", out var go);
+        c.ExposedVariables.EventName = "MenuOpen";
+        c.ExposedVariables.Button = button;
+        c.ExposedVariables.ObjectOFF = panel;
+        go.SetActive(true);
+        Host.Run(2);
+        button.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "MenuOpen" }, heard);
+        Assert.False(panel.activeSelf);
+    }
+
+    [Fact]
+    public void ButtonPopUpEventSendsDisplayPromptWithItsTextsOnClick()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        new GameObject("Prompt").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => heard.Add(e.EventName + ": " + string.Join("|", e.EventData));
+        var c = Inactive<ButtonPopUpEvent_Component>("ButtonPopUpEvent", out var go);
+        c.ExposedVariables.TextStrings = new[] { "Not enough coins", "Visit the bank?" };
+        go.SetActive(true);
+        Host.Run(2);
+        go.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "Display Prompt: Not enough coins|Visit the bank?" }, heard);
+    }
+
+    [Fact]
+    public void ButtonSignalOpenNewClosePrevOpensTheNewMenuClosesThePreviousAndTurnsItsObjectOffOnClick()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var open = new GameObject("NewMenu");
+        open.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("open " + e.Signal);
+        var close = new GameObject("PrevMenu");
+        close.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("close " + e.Signal);
+        var button = new GameObject("Button");
+        var panel = new GameObject("Panel");
+        var c = Inactive<ButtonSignalOpenNewClosePrev_Component>("ButtonSignalOpenNewClosePrev", out var go);
+        c.ExposedVariables.Button = button;
+        c.ExposedVariables.SignalToOpen = open;
+        c.ExposedVariables.SignalToClose = close;
+        c.ExposedVariables.ObjectOFF = panel;
+        c.ExposedVariables.BypassWidgetObscured = true;
+        go.SetActive(true);
+        Host.Run(2);
+        button.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "open MenuOpen", "close MenuCloseIgnorePrevious" }, heard);
+        Assert.False(panel.activeSelf);
+    }
 }
