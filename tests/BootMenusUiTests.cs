@@ -559,4 +559,24 @@ public class BootMenusUiTests
         Assert.Equal(new[] { "open MenuOpen", "close MenuCloseIgnorePrevious" }, heard);
         Assert.False(panel.activeSelf);
     }
+
+    [Fact]
+    public void MenuHandlerOpensItsPanelOnMenuOpenAndTellsTheOpenListenerItOpened()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var onOpen = new GameObject("OnOpen");
+        onOpen.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var panel = new GameObject("MenuPanel");
+        panel.SetActive(false);
+        var c = Inactive<MenuHandler_Component>("MenuHandler", out var go);
+        c.MenuPanel = panel;
+        c.SignalOnOpen = onOpen;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Host.Run(3);
+        Assert.True(panel.activeSelf);
+        Assert.Equal(new[] { "MenuOpened" }, heard);
+    }
 }
