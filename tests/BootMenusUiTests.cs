@@ -579,4 +579,28 @@ public class BootMenusUiTests
         Assert.True(panel.activeSelf);
         Assert.Equal(new[] { "MenuOpened" }, heard);
     }
+
+    [Fact]
+    public void InitShowsTheSplashScreenMeantForTheScreenSizeOnItsWidget()
+    {
+        Host.Reset();
+        StartPersistentData();
+        Screen.width = 1280;
+        Screen.height = 720;
+        var small = new Texture2D(4, 4);
+        var medium = new Texture2D(4, 4);
+        var large = new Texture2D(4, 4);
+        Resources.Stored["Splash480"] = new System.Collections.Generic.List<Object> { small };
+        Resources.Stored["Splash1280"] = new System.Collections.Generic.List<Object> { medium };
+        Resources.Stored["SplashMax"] = new System.Collections.Generic.List<Object> { large };
+        var widget = new GameObject("ScreenWidget").AddComponent<UITexture>();
+        var c = Inactive<Init_Component>("Init", out var go);
+        c.Screen0480 = "Splash480";
+        c.Screen1280 = "Splash1280";
+        c.ScreenMax = "SplashMax";
+        c.ScreenWidget = widget.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Same(medium, widget.mainTexture);
+    }
 }
