@@ -447,4 +447,160 @@ public class BootMenusUiTests
         Assert.Equal("0%", label.text);
         Assert.Equal(new[] { "MenuOpened", "MenuClose" }, heard);
     }
+
+    [Fact]
+    public void NotifLoadoutCheckerClampsANegativeWeaponCountToZeroAndShowsTheNotificationForTheVariants()
+    {
+        Host.Reset();
+        StartPersistentData();
+        PersistentData.Instance.SetInt("NotifWeapons", "Notifs", PersistentData.DataType.Persistent, -2);
+        PersistentData.Instance.SetInt("NotifWeaponVariants", "Notifs", PersistentData.DataType.Persistent, 3);
+        var notif = new GameObject("Notif");
+        notif.SetActive(false);
+        var c = Inactive<NotifLoadoutChecker_Component>("NotifLoadoutChecker", out var go);
+        c.Notif = notif;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(0, PersistentData.Instance.GetInt("NotifWeapons", "Notifs", PersistentData.DataType.Persistent, -1));
+        Assert.True(notif.activeSelf);
+    }
+
+    [Fact]
+    public void NotifGarageCheckerShowsAndLogsTheWeaponsNotificationWhileWeaponNotifsAreCounted()
+    {
+        Host.Reset();
+        StartPersistentData();
+        PersistentData.Instance.SetInt("NotifWeapons", "Notifs", PersistentData.DataType.Persistent, 2);
+        var notif = new GameObject("Notif");
+        notif.SetActive(false);
+        var c = Inactive<NotifGarageChecker_Component>("NotifGarageChecker", out var go);
+        c.Notif = notif;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.True(notif.activeSelf);
+        Assert.Contains(Host.Log, l => l.Contains("NOTIF WEAPONS"));
+    }
+
+    [Fact]
+    public void NotifBankInsideCheckerShowsTheBankNotifOnceTheFreeGiftTimeHasPassedAndHidesTheMarketNotifWhileTheMarketIsOpen()
+    {
+        Host.Reset();
+        StartPersistentData();
+        PersistentData.Instance.SetLong("FreeGiftTime", "Default", PersistentData.DataType.Persistent, System.DateTime.UtcNow.AddHours(-1).ToBinary());
+        var bank = new GameObject("BankNotif");
+        bank.SetActive(false);
+        var marketNotif = new GameObject("MarketNotif");
+        var c = Inactive<NotifBankInsideChecker_Component>("NotifBankInsideChecker", out var go);
+        c.BankNotif = bank;
+        c.MarketMenu = new GameObject("MarketMenu");
+        c.MarketNotif = marketNotif;
+        go.SetActive(true);
+        Host.Run(3);
+        Assert.True(bank.activeSelf);
+        Assert.False(marketNotif.activeSelf);
+    }
+
+    [Fact]
+    public void ButtonEventSendsItsEventOnClickAndTurnsItsObjectOff()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        new GameObject("Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
+        var button = new GameObject("Button");
+        var panel = new GameObject("Panel");
+        var c = Inactive<ButtonEvent_Component>("ButtonEvent", out var go);
+        c.ExposedVariables.EventName = "MenuOpen";
+        c.ExposedVariables.Button = button;
+        c.ExposedVariables.ObjectOFF = panel;
+        go.SetActive(true);
+        Host.Run(2);
+        button.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "MenuOpen" }, heard);
+        Assert.False(panel.activeSelf);
+    }
+
+    [Fact]
+    public void ButtonPopUpEventSendsDisplayPromptWithItsTextsOnClick()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        new GameObject("Prompt").AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => heard.Add(e.EventName + ": " + string.Join("|", e.EventData));
+        var c = Inactive<ButtonPopUpEvent_Component>("ButtonPopUpEvent", out var go);
+        c.ExposedVariables.TextStrings = new[] { "Not enough coins", "Visit the bank?" };
+        go.SetActive(true);
+        Host.Run(2);
+        go.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "Display Prompt: Not enough coins|Visit the bank?" }, heard);
+    }
+
+    [Fact]
+    public void ButtonSignalOpenNewClosePrevOpensTheNewMenuClosesThePreviousAndTurnsItsObjectOffOnClick()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var open = new GameObject("NewMenu");
+        open.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("open " + e.Signal);
+        var close = new GameObject("PrevMenu");
+        close.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add("close " + e.Signal);
+        var button = new GameObject("Button");
+        var panel = new GameObject("Panel");
+        var c = Inactive<ButtonSignalOpenNewClosePrev_Component>("ButtonSignalOpenNewClosePrev", out var go);
+        c.ExposedVariables.Button = button;
+        c.ExposedVariables.SignalToOpen = open;
+        c.ExposedVariables.SignalToClose = close;
+        c.ExposedVariables.ObjectOFF = panel;
+        c.ExposedVariables.BypassWidgetObscured = true;
+        go.SetActive(true);
+        Host.Run(2);
+        button.SendMessage("OnClick");
+        Host.Run(1);
+        Assert.Equal(new[] { "open MenuOpen", "close MenuCloseIgnorePrevious" }, heard);
+        Assert.False(panel.activeSelf);
+    }
+
+    [Fact]
+    public void MenuHandlerOpensItsPanelOnMenuOpenAndTellsTheOpenListenerItOpened()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var onOpen = new GameObject("OnOpen");
+        onOpen.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var panel = new GameObject("MenuPanel");
+        panel.SetActive(false);
+        var c = Inactive<MenuHandler_Component>("MenuHandler", out var go);
+        c.MenuPanel = panel;
+        c.SignalOnOpen = onOpen;
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Host.Run(3);
+        Assert.True(panel.activeSelf);
+        Assert.Equal(new[] { "MenuOpened" }, heard);
+    }
+
+    [Fact]
+    public void InitShowsTheSplashScreenMeantForTheScreenSizeOnItsWidget()
+    {
+        Host.Reset();
+        StartPersistentData();
+        Screen.width = 1280;
+        Screen.height = 720;
+        var small = new Texture2D(4, 4);
+        var medium = new Texture2D(4, 4);
+        var large = new Texture2D(4, 4);
+        Resources.Stored["Splash480"] = new System.Collections.Generic.List<Object> { small };
+        Resources.Stored["Splash1280"] = new System.Collections.Generic.List<Object> { medium };
+        Resources.Stored["SplashMax"] = new System.Collections.Generic.List<Object> { large };
+        var widget = new GameObject("ScreenWidget").AddComponent<UITexture>();
+        var c = Inactive<Init_Component>("Init", out var go);
+        c.Screen0480 = "Splash480";
+        c.Screen1280 = "Splash1280";
+        c.ScreenMax = "SplashMax";
+        c.ScreenWidget = widget.gameObject;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Same(medium, widget.mainTexture);
+    }
 }
