@@ -447,4 +447,58 @@ public class BootMenusUiTests
         Assert.Equal("0%", label.text);
         Assert.Equal(new[] { "MenuOpened", "MenuClose" }, heard);
     }
+
+    [Fact]
+    public void SFXAwakePlayerPlaysItsSoundOnEveryEnableAfterTheFirstWhileSoundEffectsAreOn()
+    {
+        Host.Reset();
+        var clip = AudioClip.Create("Whoosh", 44100, 1, 44100, false);
+        var c = Inactive<SFXAwakePlayer_Component>("SFXAwakePlayer", out var go);
+        c.Self = go;
+        c.SoundEffect = clip;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Null(go.GetComponent<AudioSource>());
+        go.SetActive(false);
+        go.SetActive(true);
+        Host.Run(1);
+        var source = go.GetComponent<AudioSource>();
+        Assert.Same(clip, source.clip);
+        Assert.True(source.isPlaying);
+    }
+
+    static TweenSlider TweenOnSelectedTweener(bool triggerOnNoFocusNavigation, out GameObject go)
+    {
+        Host.Reset();
+        var root = new GameObject("TweenerRoot");
+        var tween = root.AddComponent<TweenSlider>();
+        tween.tweenFactor = 0.5f;
+        var c = Inactive<TweenOnSelected_Component>("Button", out go);
+        c.TweenerRoot = root;
+        c.TriggerOnNoFocusNavigation = triggerOnNoFocusNavigation;
+        return tween;
+    }
+
+    [Fact]
+    public void TweenOnSelectedResetsAndReEnablesTheTweenersWhenSelected()
+    {
+        var tween = TweenOnSelectedTweener(false, out var go);
+        go.SetActive(true);
+        Host.Run(2);
+        tween.enabled = false;
+        new uScriptAct_NGUI_Set_SelectedInputObject().In(go, true, UICamera.ControlScheme.Controller);
+        Assert.True(tween.enabled);
+        Assert.Equal(0f, tween.tweenFactor);
+    }
+
+    [Fact]
+    public void GetFocusNavigationActiveAnswersInactiveOnATouchDeviceWithoutJoysticksSoTweenOnSelectedResetsItsTweeners()
+    {
+        var tween = TweenOnSelectedTweener(true, out var go);
+        Application.platform = RuntimePlatform.Android;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.False(tween.enabled);
+        Assert.Equal(0f, tween.tweenFactor);
+    }
 }
