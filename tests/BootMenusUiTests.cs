@@ -501,4 +501,25 @@ public class BootMenusUiTests
         Assert.False(tween.enabled);
         Assert.Equal(0f, tween.tweenFactor);
     }
+
+    [Fact]
+    public void DebugHUDSendsRecallAllVoxelsWhenTheResetButtonIsReleased()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_CustomEventBool>().OnCustomEventBool += (o, e) => heard.Add(e.EventName + " " + e.EventData);
+        var button = new GameObject("ResetButton");
+        var c = Inactive<DebugHUD_Component>("DebugHUD", out var go);
+        c.ResetButton = button;
+        c.VoxelManager = voxels;
+        go.SetActive(true);
+        Host.Run(2);
+        var uiCamera = new GameObject("UICamera").AddComponent<UICamera>();
+        UICamera.currentTouch = new UICamera.MouseOrTouch { current = button };
+        uiCamera.ProcessTouch(true, false);
+        Assert.Empty(heard);
+        uiCamera.ProcessTouch(false, true);
+        Assert.Equal(new[] { "RecallAllVoxels True" }, heard);
+    }
 }
