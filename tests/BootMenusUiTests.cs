@@ -522,4 +522,29 @@ public class BootMenusUiTests
         uiCamera.ProcessTouch(false, true);
         Assert.Equal(new[] { "RecallAllVoxels True" }, heard);
     }
+
+    [Fact]
+    public void EnvironmentSettingsOnEnablingAgainRemembersNightModeAndGivesTheGameplayCameraItsClearFlags()
+    {
+        Host.Reset();
+        var data = StartPersistentData();
+        var camObject = new GameObject("GameplayCamera");
+        var cam = camObject.AddComponent<Camera>();
+        cam.clearFlags = CameraClearFlags.Skybox;
+        var c = Inactive<EnvironmentSettings_Component>("Night", out var go);
+        c.GameplayCamera = camObject;
+        c.SnapshotCamera = camObject;
+        c.BackdropMaterial = new Material((Shader)null);
+        c.RoadMaterial = new Material((Shader)null);
+        c.NightMode = true;
+        c.CameraClearFlag = CameraClearFlags.SolidColor;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(CameraClearFlags.Skybox, cam.clearFlags);
+        go.SetActive(false);
+        go.SetActive(true);
+        Host.Run(1);
+        Assert.True(data.GetBool("NightMode", "Default", PersistentData.DataType.Bool));
+        Assert.Equal(CameraClearFlags.SolidColor, cam.clearFlags);
+    }
 }
