@@ -547,4 +547,15 @@ public class BootMenusUiTests
         Assert.True(data.GetBool("NightMode", "Default", PersistentData.DataType.Bool));
         Assert.Equal(CameraClearFlags.SolidColor, cam.clearFlags);
     }
+
+    [Fact]
+    public void TestAutomationHarnessRemovesItselfOnStartWhenTestAutomationIsOff()
+    {
+        Host.Reset();
+        Inactive<TestAutomationHarness_Component>("TestAutomationHarness", out var go);
+        go.SetActive(true);
+        Assert.NotNull(go.GetComponent<TestAutomationHarness_Component>());
+        Host.Run(2);
+        Assert.Null(go.GetComponent<TestAutomationHarness_Component>());
+    }
 }
