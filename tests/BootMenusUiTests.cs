@@ -558,4 +558,29 @@ public class BootMenusUiTests
         Host.Run(2);
         Assert.Null(go.GetComponent<TestAutomationHarness_Component>());
     }
+
+    [Fact]
+    public void CustomDialogItemOnAReleaseWithoutDragTellsItsParentsTheFileItemWasSelected()
+    {
+        Host.Reset();
+        var events = new System.Collections.Generic.List<string>();
+        var dialog = new GameObject("Dialog");
+        dialog.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+        var collider = new GameObject("ActionCollider");
+        var c = Inactive<CustomDialogItem_Component>("FileItem", out var go);
+        go.transform.parent = dialog.transform;
+        c.ActionCollider = collider;
+        go.SetActive(true);
+        Host.Run(2);
+        var uiCamera = new GameObject("UICamera").AddComponent<UICamera>();
+        UICamera.currentTouch = new UICamera.MouseOrTouch { current = collider };
+        uiCamera.ProcessTouch(true, false);
+        collider.SendMessage("OnDrag", Vector2.one);
+        uiCamera.ProcessTouch(false, true);
+        Assert.Empty(events);
+        Assert.False(c.ExposedVariables.DragActive);
+        uiCamera.ProcessTouch(true, false);
+        uiCamera.ProcessTouch(false, true);
+        Assert.Equal(new[] { "FileItemSelected" }, events);
+    }
 }
