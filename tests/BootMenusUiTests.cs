@@ -583,4 +583,18 @@ public class BootMenusUiTests
         uiCamera.ProcessTouch(false, true);
         Assert.Equal(new[] { "FileItemSelected" }, events);
     }
+
+    [Fact]
+    public void CheatsOnTheCoinsSignalAddsAThousandPersistedCoins()
+    {
+        Host.Reset();
+        var data = StartPersistentData();
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 50);
+        Inactive<Cheats_Component>("Cheats", out var go);
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "Coins");
+        Host.Run(1);
+        Assert.Equal(1050, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+    }
 }
