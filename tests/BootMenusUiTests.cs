@@ -603,4 +603,154 @@ public class BootMenusUiTests
         Host.Run(2);
         Assert.Same(medium, widget.mainTexture);
     }
+
+    [Fact]
+    public void SFXAwakePlayerPlaysItsSoundOnEveryEnableAfterTheFirstWhileSoundEffectsAreOn()
+    {
+        Host.Reset();
+        var clip = AudioClip.Create("Whoosh", 44100, 1, 44100, false);
+        var c = Inactive<SFXAwakePlayer_Component>("SFXAwakePlayer", out var go);
+        c.Self = go;
+        c.SoundEffect = clip;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Null(go.GetComponent<AudioSource>());
+        go.SetActive(false);
+        go.SetActive(true);
+        Host.Run(1);
+        var source = go.GetComponent<AudioSource>();
+        Assert.Same(clip, source.clip);
+        Assert.True(source.isPlaying);
+    }
+
+    static TweenSlider TweenOnSelectedTweener(bool triggerOnNoFocusNavigation, out GameObject go)
+    {
+        Host.Reset();
+        var root = new GameObject("TweenerRoot");
+        var tween = root.AddComponent<TweenSlider>();
+        tween.tweenFactor = 0.5f;
+        var c = Inactive<TweenOnSelected_Component>("Button", out go);
+        c.TweenerRoot = root;
+        c.TriggerOnNoFocusNavigation = triggerOnNoFocusNavigation;
+        return tween;
+    }
+
+    [Fact]
+    public void TweenOnSelectedResetsAndReEnablesTheTweenersWhenSelected()
+    {
+        var tween = TweenOnSelectedTweener(false, out var go);
+        go.SetActive(true);
+        Host.Run(2);
+        tween.enabled = false;
+        new uScriptAct_NGUI_Set_SelectedInputObject().In(go, true, UICamera.ControlScheme.Controller);
+        Assert.True(tween.enabled);
+        Assert.Equal(0f, tween.tweenFactor);
+    }
+
+    [Fact]
+    public void GetFocusNavigationActiveAnswersInactiveOnATouchDeviceWithoutJoysticksSoTweenOnSelectedResetsItsTweeners()
+    {
+        var tween = TweenOnSelectedTweener(true, out var go);
+        Application.platform = RuntimePlatform.Android;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.False(tween.enabled);
+        Assert.Equal(0f, tween.tweenFactor);
+    }
+
+    [Fact]
+    public void DebugHUDSendsRecallAllVoxelsWhenTheResetButtonIsReleased()
+    {
+        Host.Reset();
+        var heard = new System.Collections.Generic.List<string>();
+        var voxels = new GameObject("VoxelManager");
+        voxels.AddComponent<uScript_CustomEventBool>().OnCustomEventBool += (o, e) => heard.Add(e.EventName + " " + e.EventData);
+        var button = new GameObject("ResetButton");
+        var c = Inactive<DebugHUD_Component>("DebugHUD", out var go);
+        c.ResetButton = button;
+        c.VoxelManager = voxels;
+        go.SetActive(true);
+        Host.Run(2);
+        var uiCamera = new GameObject("UICamera").AddComponent<UICamera>();
+        UICamera.currentTouch = new UICamera.MouseOrTouch { current = button };
+        uiCamera.ProcessTouch(true, false);
+        Assert.Empty(heard);
+        uiCamera.ProcessTouch(false, true);
+        Assert.Equal(new[] { "RecallAllVoxels True" }, heard);
+    }
+
+    [Fact]
+    public void EnvironmentSettingsOnEnablingAgainRemembersNightModeAndGivesTheGameplayCameraItsClearFlags()
+    {
+        Host.Reset();
+        var data = StartPersistentData();
+        var camObject = new GameObject("GameplayCamera");
+        var cam = camObject.AddComponent<Camera>();
+        cam.clearFlags = CameraClearFlags.Skybox;
+        var c = Inactive<EnvironmentSettings_Component>("Night", out var go);
+        c.GameplayCamera = camObject;
+        c.SnapshotCamera = camObject;
+        c.BackdropMaterial = new Material((Shader)null);
+        c.RoadMaterial = new Material((Shader)null);
+        c.NightMode = true;
+        c.CameraClearFlag = CameraClearFlags.SolidColor;
+        go.SetActive(true);
+        Host.Run(2);
+        Assert.Equal(CameraClearFlags.Skybox, cam.clearFlags);
+        go.SetActive(false);
+        go.SetActive(true);
+        Host.Run(1);
+        Assert.True(data.GetBool("NightMode", "Default", PersistentData.DataType.Bool));
+        Assert.Equal(CameraClearFlags.SolidColor, cam.clearFlags);
+    }
+
+    [Fact]
+    public void TestAutomationHarnessRemovesItselfOnStartWhenTestAutomationIsOff()
+    {
+        Host.Reset();
+        Inactive<TestAutomationHarness_Component>("TestAutomationHarness", out var go);
+        go.SetActive(true);
+        Assert.NotNull(go.GetComponent<TestAutomationHarness_Component>());
+        Host.Run(2);
+        Assert.Null(go.GetComponent<TestAutomationHarness_Component>());
+    }
+
+    [Fact]
+    public void CustomDialogItemOnAReleaseWithoutDragTellsItsParentsTheFileItemWasSelected()
+    {
+        Host.Reset();
+        var events = new System.Collections.Generic.List<string>();
+        var dialog = new GameObject("Dialog");
+        dialog.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+        var collider = new GameObject("ActionCollider");
+        var c = Inactive<CustomDialogItem_Component>("FileItem", out var go);
+        go.transform.parent = dialog.transform;
+        c.ActionCollider = collider;
+        go.SetActive(true);
+        Host.Run(2);
+        var uiCamera = new GameObject("UICamera").AddComponent<UICamera>();
+        UICamera.currentTouch = new UICamera.MouseOrTouch { current = collider };
+        uiCamera.ProcessTouch(true, false);
+        collider.SendMessage("OnDrag", Vector2.one);
+        uiCamera.ProcessTouch(false, true);
+        Assert.Empty(events);
+        Assert.False(c.ExposedVariables.DragActive);
+        uiCamera.ProcessTouch(true, false);
+        uiCamera.ProcessTouch(false, true);
+        Assert.Equal(new[] { "FileItemSelected" }, events);
+    }
+
+    [Fact]
+    public void CheatsOnTheCoinsSignalAddsAThousandPersistedCoins()
+    {
+        Host.Reset();
+        var data = StartPersistentData();
+        data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 50);
+        Inactive<Cheats_Component>("Cheats", out var go);
+        go.SetActive(true);
+        Host.Run(2);
+        new uScriptAct_SendSignal().SendSignal(go, "Coins");
+        Host.Run(1);
+        Assert.Equal(1050, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+    }
 }
