@@ -601,5 +601,86 @@ public class ProgressionTests
         new uScriptAct_SendSignalBool().SendSignal(go, "TransitionComplete", true);
         Assert.Equal(new[] { "MenuOpen", "MenuOpen", "Enable GarageMenu" }, heard);
     }
+
+    // part 7: score, ticker, overlay and garage upgrade graphs
+    static void SaveStringIn(string collection, string key, string value) => new uScriptAct_SetPersistentDataString().In(key, collection, PersistentData.DataType.Persistent, value);
+
+    [Fact]
+    public void ScaledFloatAccumulationReportsTheScaledSumAndKeepsAccumulatingWhileItScalesToZero()
+    {
+        Host.Reset();
+        var go = new GameObject("PinchZoom");
+        var acc = new ScaledFloatAccumulation();
+        acc.SetParent(go);
+        acc.Awake();
+        var done = new List<float>();
+        acc.Done += (o, e) => done.Add(e.Scaled_Delta);
+        acc.Start();
+        acc.Initiate(2f, 3f);
+        acc.Initiate(1f, 0f);
+        acc.Initiate(1f, 3f);
+        Assert.Equal(new[] { 6f, 0f, 6f }, done);
+    }
+
+    [Fact]
+    public void NumberTickerShowsTheStartValueThenTicksTheLabelToTheEndValueAndFinishes()
+    {
+        Host.Reset();
+        var go = new GameObject("Summary");
+        var label = Label("Coins");
+        var ticker = new NumberTicker();
+        ticker.SetParent(go);
+        ticker.Awake();
+        var finished = new List<float>();
+        ticker.Finished += (o, e) => finished.Add(e.EndFlt);
+        ticker.Start();
+        float start = 0f, end = 0f;
+        ticker.Initiate(false, true, 10, 50, ref start, ref end, 0.2f, 0f, label, false);
+        Assert.Equal("10", label.GetComponent<UILabel>().text);
+        Host.Run(1);
+        ticker.Update();
+        Assert.Empty(finished);
+        for (int i = 0; i < 20; i++) { Host.Run(1); ticker.Update(); }
+        Assert.Equal("50", label.GetComponent<UILabel>().text);
+        Assert.Equal(new[] { 50f }, finished);
+    }
+
+    [Fact]
+    public void GameplayPointsDisplayWritesThePointsSignalledToItsCurrentLabel()
+    {
+        Host.Reset();
+        var go = new GameObject("PointsDisplay");
+        go.SetActive(false);
+        var c = go.AddComponent<GameplayPointsDisplay_Component>();
+        var first = Label("Pts0");
+        var second = Label("Pts1");
+        c.ExposedVariables.Labels = new[] { first, second };
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignalInt().SendSignal(go, "PointsLabelValue", 25);
+        Assert.Equal("25", first.GetComponent<UILabel>().text);
+        Assert.NotEqual("25", second.GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void GarageUpgradeOpensOnTheSavedVariantOfTheGarageModelAndShowsItsUserFileName()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataString().In("GarageModel", "Default", PersistentData.DataType.Temporary, "Hover1");
+        new uScriptAct_SetPersistentDataBool().In("GarageModelUser", "Default", PersistentData.DataType.Temporary, true);
+        SaveStringIn("Hover1", "SelectedVariant", "Hover1Red");
+        SaveStringIn("Hover1Red", "FileName", "My Hover");
+        SaveStringIn("Hover1", "FileName", "Wrong Hover");
+        var go = new GameObject("GarageUpgrade");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageUpgrade_Component>();
+        c.Name = Label("Name");
+        c.Preview = new GameObject("Preview");
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Assert.Equal("My Hover", c.Name.GetComponent<UILabel>().text);
+    }
 }
 
