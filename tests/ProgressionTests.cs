@@ -682,5 +682,68 @@ public class ProgressionTests
         new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
         Assert.Equal("My Hover", c.Name.GetComponent<UILabel>().text);
     }
+
+    [Fact]
+    public void ScoreTrackingAwardsAKillIntoTheInstanceCollectionItWasGiven()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("ScoreTracking");
+        var st = new ScoreTracking();
+        st.Kills = 3;
+        st.SetParent(go);
+        st.Awake();
+        st.OnEnable();
+        st.Start();
+        new uScriptAct_SendSignalString().SendSignal(go, "SetInstanceCollection", "Player1");
+        new uScriptAct_SendSignal().SendSignal(go, "AwardKill");
+        Assert.Equal(4, SavedIntIn("Player1", "Kills"));
+    }
+
+    static int SavedIntIn(string collection, string key)
+    {
+        new uScriptAct_GetPersistentDataInt().In(key, collection, PersistentData.DataType.Temporary, -1, out int value);
+        return value;
+    }
+
+    [Fact]
+    public void GameSummarySnapshotsAsksTheSnapshotManagerToCleanUpBothShotsWhenTold()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var summary = new GameObject("GameSummary");
+        var manager = new GameObject("SnapshotManager");
+        var heard = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        var go = new GameObject("GameSummarySnapshots");
+        go.SetActive(false);
+        var c = go.AddComponent<GameSummarySnapshots_Component>();
+        c.ExposedVariables.GameSummary = summary;
+        c.ExposedVariables.SnapshotManager = manager;
+        go.SetActive(true);
+        Host.Run(1);
+        heard.Clear();
+        new uScriptAct_SendSignal().SendSignal(summary, "CleanUpShots");
+        Assert.Equal(new[] { "CleanUpGameplayShots 1", "CleanUpGameplayShots 2" }, heard);
+    }
+
+    [Fact]
+    public void UpgradePurchaseSendsTheMenuHudToTheBankWhenThePopUpIsAnsweredYes()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var hud = new GameObject("MenuHUD");
+        var heard = new List<string>();
+        hud.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var go = new GameObject("UpgradePurchase");
+        go.SetActive(false);
+        var c = go.AddComponent<UpgradePurchase_Component>();
+        c.ExposedVariables.MenuHUD = hud;
+        go.SetActive(true);
+        Host.Run(1);
+        heard.Clear();
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
+        Assert.Equal(new[] { "OpenBank" }, heard);
+    }
 }
 
