@@ -745,5 +745,41 @@ public class ProgressionTests
         new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
         Assert.Equal(new[] { "OpenBank" }, heard);
     }
+
+    [Fact]
+    public void GameplayOverlayReportsTheTargetsDepthInFrontOfTheWorldCamera()
+    {
+        Host.Reset();
+        var host = new GameObject("PointsDisplay");
+        var worldCamera = new GameObject("WorldCamera");
+        worldCamera.AddComponent<Camera>();
+        var hudCamera = new GameObject("HUDCamera");
+        hudCamera.AddComponent<Camera>();
+        var overlay = new GameplayOverlay();
+        overlay.SetParent(host);
+        overlay.Awake();
+        var depths = new List<float>();
+        overlay.Done += (o, e) => depths.Add(e.Depth);
+        overlay.Start();
+        overlay.Initiate(new Vector3(0f, 0f, 10f), worldCamera, hudCamera, new Vector4(0f, 0f, 100f, 100f), 800f, 600f, 0f, false);
+        Assert.Single(depths);
+        Assert.Equal(10f, depths[0], 3);
+    }
+
+    [Fact]
+    public void GarageStatsWritesThePerkPercentageToThePerkLabelOnTheFinalSignal()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("GarageStats");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageStats_Component>();
+        c.PerkBase = Label("PerkBase");
+        go.SetActive(true);
+        Host.Run(1);
+        c.PerkBase.GetComponent<UILabel>().text = "";
+        new uScriptAct_SendSignal().SendSignal(go, "Final");
+        Assert.Equal("0%", c.PerkBase.GetComponent<UILabel>().text);
+    }
 }
 
