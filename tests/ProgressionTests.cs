@@ -602,6 +602,186 @@ public class ProgressionTests
         Assert.Equal(new[] { "MenuOpen", "MenuOpen", "Enable GarageMenu" }, heard);
     }
 
+    // part 7: score, ticker, overlay and garage upgrade graphs
+    static void SaveStringIn(string collection, string key, string value) => new uScriptAct_SetPersistentDataString().In(key, collection, PersistentData.DataType.Persistent, value);
+
+    [Fact]
+    public void ScaledFloatAccumulationReportsTheScaledSumAndKeepsAccumulatingWhileItScalesToZero()
+    {
+        Host.Reset();
+        var go = new GameObject("PinchZoom");
+        var acc = new ScaledFloatAccumulation();
+        acc.SetParent(go);
+        acc.Awake();
+        var done = new List<float>();
+        acc.Done += (o, e) => done.Add(e.Scaled_Delta);
+        acc.Start();
+        acc.Initiate(2f, 3f);
+        acc.Initiate(1f, 0f);
+        acc.Initiate(1f, 3f);
+        Assert.Equal(new[] { 6f, 0f, 6f }, done);
+    }
+
+    [Fact]
+    public void NumberTickerShowsTheStartValueThenTicksTheLabelToTheEndValueAndFinishes()
+    {
+        Host.Reset();
+        var go = new GameObject("Summary");
+        var label = Label("Coins");
+        var ticker = new NumberTicker();
+        ticker.SetParent(go);
+        ticker.Awake();
+        var finished = new List<float>();
+        ticker.Finished += (o, e) => finished.Add(e.EndFlt);
+        ticker.Start();
+        float start = 0f, end = 0f;
+        ticker.Initiate(false, true, 10, 50, ref start, ref end, 0.2f, 0f, label, false);
+        Assert.Equal("10", label.GetComponent<UILabel>().text);
+        Host.Run(1);
+        ticker.Update();
+        Assert.Empty(finished);
+        for (int i = 0; i < 20; i++) { Host.Run(1); ticker.Update(); }
+        Assert.Equal("50", label.GetComponent<UILabel>().text);
+        Assert.Equal(new[] { 50f }, finished);
+    }
+
+    [Fact]
+    public void GameplayPointsDisplayWritesThePointsSignalledToItsCurrentLabel()
+    {
+        Host.Reset();
+        var go = new GameObject("PointsDisplay");
+        go.SetActive(false);
+        var c = go.AddComponent<GameplayPointsDisplay_Component>();
+        var first = Label("Pts0");
+        var second = Label("Pts1");
+        c.ExposedVariables.Labels = new[] { first, second };
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignalInt().SendSignal(go, "PointsLabelValue", 25);
+        Assert.Equal("25", first.GetComponent<UILabel>().text);
+        Assert.NotEqual("25", second.GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void GarageUpgradeOpensOnTheSavedVariantOfTheGarageModelAndShowsItsUserFileName()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        new uScriptAct_SetPersistentDataString().In("GarageModel", "Default", PersistentData.DataType.Temporary, "Hover1");
+        new uScriptAct_SetPersistentDataBool().In("GarageModelUser", "Default", PersistentData.DataType.Temporary, true);
+        SaveStringIn("Hover1", "SelectedVariant", "Hover1Red");
+        SaveStringIn("Hover1Red", "FileName", "My Hover");
+        SaveStringIn("Hover1", "FileName", "Wrong Hover");
+        var go = new GameObject("GarageUpgrade");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageUpgrade_Component>();
+        c.Name = Label("Name");
+        c.Preview = new GameObject("Preview");
+        go.SetActive(true);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpen");
+        Assert.Equal("My Hover", c.Name.GetComponent<UILabel>().text);
+    }
+
+    [Fact]
+    public void ScoreTrackingAwardsAKillIntoTheInstanceCollectionItWasGiven()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("ScoreTracking");
+        var st = new ScoreTracking();
+        st.Kills = 3;
+        st.SetParent(go);
+        st.Awake();
+        st.OnEnable();
+        st.Start();
+        new uScriptAct_SendSignalString().SendSignal(go, "SetInstanceCollection", "Player1");
+        new uScriptAct_SendSignal().SendSignal(go, "AwardKill");
+        Assert.Equal(4, SavedIntIn("Player1", "Kills"));
+    }
+
+    static int SavedIntIn(string collection, string key)
+    {
+        new uScriptAct_GetPersistentDataInt().In(key, collection, PersistentData.DataType.Temporary, -1, out int value);
+        return value;
+    }
+
+    [Fact]
+    public void GameSummarySnapshotsAsksTheSnapshotManagerToCleanUpBothShotsWhenTold()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var summary = new GameObject("GameSummary");
+        var manager = new GameObject("SnapshotManager");
+        var heard = new List<string>();
+        manager.AddComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        var go = new GameObject("GameSummarySnapshots");
+        go.SetActive(false);
+        var c = go.AddComponent<GameSummarySnapshots_Component>();
+        c.ExposedVariables.GameSummary = summary;
+        c.ExposedVariables.SnapshotManager = manager;
+        go.SetActive(true);
+        Host.Run(1);
+        heard.Clear();
+        new uScriptAct_SendSignal().SendSignal(summary, "CleanUpShots");
+        Assert.Equal(new[] { "CleanUpGameplayShots 1", "CleanUpGameplayShots 2" }, heard);
+    }
+
+    [Fact]
+    public void UpgradePurchaseSendsTheMenuHudToTheBankWhenThePopUpIsAnsweredYes()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var hud = new GameObject("MenuHUD");
+        var heard = new List<string>();
+        hud.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        var go = new GameObject("UpgradePurchase");
+        go.SetActive(false);
+        var c = go.AddComponent<UpgradePurchase_Component>();
+        c.ExposedVariables.MenuHUD = hud;
+        go.SetActive(true);
+        Host.Run(1);
+        heard.Clear();
+        new uScriptAct_SendSignal().SendSignal(go, "PopUp Positive");
+        Assert.Equal(new[] { "OpenBank" }, heard);
+    }
+
+    [Fact]
+    public void GameplayOverlayReportsTheTargetsDepthInFrontOfTheWorldCamera()
+    {
+        Host.Reset();
+        var host = new GameObject("PointsDisplay");
+        var worldCamera = new GameObject("WorldCamera");
+        worldCamera.AddComponent<Camera>();
+        var hudCamera = new GameObject("HUDCamera");
+        hudCamera.AddComponent<Camera>();
+        var overlay = new GameplayOverlay();
+        overlay.SetParent(host);
+        overlay.Awake();
+        var depths = new List<float>();
+        overlay.Done += (o, e) => depths.Add(e.Depth);
+        overlay.Start();
+        overlay.Initiate(new Vector3(0f, 0f, 10f), worldCamera, hudCamera, new Vector4(0f, 0f, 100f, 100f), 800f, 600f, 0f, false);
+        Assert.Single(depths);
+        Assert.Equal(10f, depths[0], 3);
+    }
+
+    [Fact]
+    public void GarageStatsWritesThePerkPercentageToThePerkLabelOnTheFinalSignal()
+    {
+        Host.Reset();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var go = new GameObject("GarageStats");
+        go.SetActive(false);
+        var c = go.AddComponent<GarageStats_Component>();
+        c.PerkBase = Label("PerkBase");
+        go.SetActive(true);
+        Host.Run(1);
+        c.PerkBase.GetComponent<UILabel>().text = "";
+        new uScriptAct_SendSignal().SendSignal(go, "Final");
+        Assert.Equal("0%", c.PerkBase.GetComponent<UILabel>().text);
+    }
+
     // p7: GarageMenuCameraControl, LoadoutCameraControl, LoadoutPreviewItem, MarketItemSelector, SeasonReward, AchievementHandler, AchievementButton, GiftChance
     [Fact]
     public void MarketItemSelectorOnRecheckFindsTheCardsSavedPrizeUnderItsCategoryAndSetsIt()
