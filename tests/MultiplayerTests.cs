@@ -308,4 +308,27 @@ public class MultiplayerTests
 
         Assert.Equal(3, players);
     }
+    [Fact]
+    public void AServerBuildConfigurationMarksTheDeviceReducedAndSilentThenSaysItIsDone()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var graph = new ServerBuildConfiguration();
+        graph.SetParent(new GameObject("ServerInit"));
+        graph.Awake();
+        graph.Start();
+        graph.OnEnable();
+        bool done = false;
+        graph.Done += (o, e) => done = true;
+
+        graph.Configure();
+
+        Assert.True(done);
+        Assert.True(PersistentData.Instance.GetBool("LowMemoryDevice", "Settings", (PersistentData.DataType)1));
+        Assert.True(PersistentData.Instance.GetBool("ReducedFeaturesDevice", "Settings", (PersistentData.DataType)1));
+        Assert.True(PersistentData.Instance.GetBool("music_off", "Default", (PersistentData.DataType)0));
+        Assert.True(PersistentData.Instance.GetBool("sfx_off", "Default", (PersistentData.DataType)0));
+    }
 }
