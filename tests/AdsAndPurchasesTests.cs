@@ -190,4 +190,25 @@ public class AdsAndPurchasesTests
         Assert.Contains("IAP Handler - Product Transaction: False", Host.Log);
         Assert.DoesNotContain("IAP Handler - Product Transaction: True", Host.Log);
     }
+    [Fact]
+    public void TheStaticCompanyPickerNamesUnityWhenItsPlacementForTheLocationHasAnAdReady()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        new uScriptAct_SetPersistentDataString().In("MainMenuiOS", "Unity", (PersistentData.DataType)1, "menu-static");
+        var picker = new AdsStaticCoPicker();
+        picker.SetParent(new GameObject("AdsPrioritySystemStatic"));
+        picker.Start();
+        var heard = new List<string>();
+        picker.Available += (o, e) => heard.Add("available " + e.StaticCo);
+        picker.Unavailable += (o, e) => heard.Add("unavailable " + e.StaticCo);
+
+        picker.In(new object[] { "MainMenu" }, "Unity");
+        Advertisement.SetReady("menu-static", true);
+        picker.In(new object[] { "MainMenu" }, "Unity");
+
+        Assert.Equal(new[] { "unavailable ", "available Unity" }, heard);
+    }
 }
