@@ -211,4 +211,27 @@ public class AdsAndPurchasesTests
 
         Assert.Equal(new[] { "unavailable ", "available Unity" }, heard);
     }
+    [Fact]
+    public void AdsInitializationMarksTheAdsInitializedAndReportsItsMediationWhenDone()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var ads = new AdsInitialization();
+        ads.SetParent(new GameObject("Load"));
+        ads.Awake();
+        ads.Start();
+        ads.OnEnable();
+        int done = 0;
+        ads.Done += (o, e) => done++;
+
+        ads.Initialize();
+        Host.Run(2);
+
+        Assert.Equal(1, done);
+        Assert.True(PersistentData.Instance.GetBool("AdsInitialized", "Ads", (PersistentData.DataType)1));
+        Assert.False(PersistentData.Instance.GetBool("SupersonicEnabled", "Ads", (PersistentData.DataType)1));
+        Assert.Contains("Ad Initialization - Completed. Supersonic Mediation: False", Host.Log);
+    }
 }
