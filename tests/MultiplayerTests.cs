@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.StandIn;
@@ -330,5 +331,30 @@ public class MultiplayerTests
         Assert.True(PersistentData.Instance.GetBool("ReducedFeaturesDevice", "Settings", (PersistentData.DataType)1));
         Assert.True(PersistentData.Instance.GetBool("music_off", "Default", (PersistentData.DataType)0));
         Assert.True(PersistentData.Instance.GetBool("sfx_off", "Default", (PersistentData.DataType)0));
+    }
+    [Fact]
+    public void APlayerPositionMarkerAnswersWithTheTargetItWasSetUntilThatTargetShutsDown()
+    {
+        Host.Reset();
+        var hovercraft = new GameObject("Hovercraft");
+        var asker = new GameObject("Asker");
+        var answers = new List<GameObject>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "CurrentTarget") answers.Add(e.EventData); };
+        var marker = new GameObject("MultiPlayerPosition");
+        marker.SetActive(false);
+        marker.AddComponent<MultiPlayerPosition_Component>();
+        marker.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "SetTarget", hovercraft);
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "GetTarget", asker);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(hovercraft, "Shutdown");
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "GetTarget", asker);
+        Host.Run(1);
+
+        Assert.Equal(new GameObject[] { hovercraft, null }, answers);
     }
 }
