@@ -357,4 +357,23 @@ public class MultiplayerTests
 
         Assert.Equal(new GameObject[] { hovercraft, null }, answers);
     }
+    [Fact]
+    public void ANetworkInstanceToldToConfigureASpawnSendsItItsDistanceThenItsSegment()
+    {
+        Host.Reset();
+        var spawn = new GameObject("Spawn");
+        var heard = new List<string>();
+        spawn.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        spawn.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+        var instance = new GameObject("NetworkInstanceMovement");
+        instance.SetActive(false);
+        instance.AddComponent<HovercraftNetworkInstanceMovement_Component>();
+        instance.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(instance, "ConfigureForSpawn", spawn);
+        Host.Run(1);
+
+        Assert.Equal(new[] { "SetDistance 0", "SetSegment none" }, heard);
+    }
 }
