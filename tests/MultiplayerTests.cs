@@ -376,4 +376,35 @@ public class MultiplayerTests
 
         Assert.Equal(new[] { "SetDistance 0", "SetSegment none" }, heard);
     }
+    [Fact]
+    public void ALocalPlayersNetworkInstanceAnswersWithTheTeamNameItsHovercraftWasSent()
+    {
+        Host.Reset();
+        var hovercraft = new GameObject("Hovercraft");
+        var asker = new GameObject("Asker");
+        var names = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => { if (e.Signal == "TeamName") names.Add(e.EventData); };
+        var host = new GameObject("NetworkInstance");
+        var instance = new HovercraftNetworkInstance();
+        instance.SetParent(host);
+        instance.Awake();
+        instance.Start();
+        instance.OnEnable();
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(host, "SetLocalPlayer", hovercraft);
+        Host.Run(1);
+        Assert.True(NetworkServer.Listen(7777));
+        ClientScene.ConnectLocalServer();
+        Host.Run(2);
+        host.AddComponent<NetworkIdentity>();
+        Assert.True(NetworkServer.AddPlayerForConnection(NetworkServer.connections[0], host, 0));
+        Host.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(hovercraft, "SetTeamName", "Red");
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(host, "GetTeamName", asker);
+        Host.Run(1);
+
+        Assert.Equal(new[] { "Red" }, names);
+    }
 }
