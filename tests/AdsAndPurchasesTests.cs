@@ -190,4 +190,48 @@ public class AdsAndPurchasesTests
         Assert.Contains("IAP Handler - Product Transaction: False", Host.Log);
         Assert.DoesNotContain("IAP Handler - Product Transaction: True", Host.Log);
     }
+    [Fact]
+    public void TheStaticCompanyPickerNamesUnityWhenItsPlacementForTheLocationHasAnAdReady()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        new uScriptAct_SetPersistentDataString().In("MainMenuiOS", "Unity", (PersistentData.DataType)1, "menu-static");
+        var picker = new AdsStaticCoPicker();
+        picker.SetParent(new GameObject("AdsPrioritySystemStatic"));
+        picker.Start();
+        var heard = new List<string>();
+        picker.Available += (o, e) => heard.Add("available " + e.StaticCo);
+        picker.Unavailable += (o, e) => heard.Add("unavailable " + e.StaticCo);
+
+        picker.In(new object[] { "MainMenu" }, "Unity");
+        Advertisement.SetReady("menu-static", true);
+        picker.In(new object[] { "MainMenu" }, "Unity");
+
+        Assert.Equal(new[] { "unavailable ", "available Unity" }, heard);
+    }
+    [Fact]
+    public void AdsInitializationMarksTheAdsInitializedAndReportsItsMediationWhenDone()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var ads = new AdsInitialization();
+        ads.SetParent(new GameObject("Load"));
+        ads.Awake();
+        ads.Start();
+        ads.OnEnable();
+        int done = 0;
+        ads.Done += (o, e) => done++;
+
+        ads.Initialize();
+        Host.Run(2);
+
+        Assert.Equal(1, done);
+        Assert.True(PersistentData.Instance.GetBool("AdsInitialized", "Ads", (PersistentData.DataType)1));
+        Assert.False(PersistentData.Instance.GetBool("SupersonicEnabled", "Ads", (PersistentData.DataType)1));
+        Assert.Contains("Ad Initialization - Completed. Supersonic Mediation: False", Host.Log);
+    }
 }

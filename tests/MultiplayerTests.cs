@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.StandIn;
@@ -307,5 +308,103 @@ public class MultiplayerTests
         Host.Run(1);
 
         Assert.Equal(3, players);
+    }
+    [Fact]
+    public void AServerBuildConfigurationMarksTheDeviceReducedAndSilentThenSaysItIsDone()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var graph = new ServerBuildConfiguration();
+        graph.SetParent(new GameObject("ServerInit"));
+        graph.Awake();
+        graph.Start();
+        graph.OnEnable();
+        bool done = false;
+        graph.Done += (o, e) => done = true;
+
+        graph.Configure();
+
+        Assert.True(done);
+        Assert.True(PersistentData.Instance.GetBool("LowMemoryDevice", "Settings", (PersistentData.DataType)1));
+        Assert.True(PersistentData.Instance.GetBool("ReducedFeaturesDevice", "Settings", (PersistentData.DataType)1));
+        Assert.True(PersistentData.Instance.GetBool("music_off", "Default", (PersistentData.DataType)0));
+        Assert.True(PersistentData.Instance.GetBool("sfx_off", "Default", (PersistentData.DataType)0));
+    }
+    [Fact]
+    public void APlayerPositionMarkerAnswersWithTheTargetItWasSetUntilThatTargetShutsDown()
+    {
+        Host.Reset();
+        var hovercraft = new GameObject("Hovercraft");
+        var asker = new GameObject("Asker");
+        var answers = new List<GameObject>();
+        asker.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "CurrentTarget") answers.Add(e.EventData); };
+        var marker = new GameObject("MultiPlayerPosition");
+        marker.SetActive(false);
+        marker.AddComponent<MultiPlayerPosition_Component>();
+        marker.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "SetTarget", hovercraft);
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "GetTarget", asker);
+        Host.Run(1);
+        new uScriptAct_SendSignal().SendSignal(hovercraft, "Shutdown");
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(marker, "GetTarget", asker);
+        Host.Run(1);
+
+        Assert.Equal(new GameObject[] { hovercraft, null }, answers);
+    }
+    [Fact]
+    public void ANetworkInstanceToldToConfigureASpawnSendsItItsDistanceThenItsSegment()
+    {
+        Host.Reset();
+        var spawn = new GameObject("Spawn");
+        var heard = new List<string>();
+        spawn.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + e.EventData);
+        spawn.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal + " " + (e.EventData == null ? "none" : e.EventData.name));
+        var instance = new GameObject("NetworkInstanceMovement");
+        instance.SetActive(false);
+        instance.AddComponent<HovercraftNetworkInstanceMovement_Component>();
+        instance.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(instance, "ConfigureForSpawn", spawn);
+        Host.Run(1);
+
+        Assert.Equal(new[] { "SetDistance 0", "SetSegment none" }, heard);
+    }
+    [Fact]
+    public void ALocalPlayersNetworkInstanceAnswersWithTheTeamNameItsHovercraftWasSent()
+    {
+        Host.Reset();
+        var hovercraft = new GameObject("Hovercraft");
+        var asker = new GameObject("Asker");
+        var names = new List<string>();
+        asker.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => { if (e.Signal == "TeamName") names.Add(e.EventData); };
+        var host = new GameObject("NetworkInstance");
+        var instance = new HovercraftNetworkInstance();
+        instance.SetParent(host);
+        instance.Awake();
+        instance.Start();
+        instance.OnEnable();
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(host, "SetLocalPlayer", hovercraft);
+        Host.Run(1);
+        Assert.True(NetworkServer.Listen(7777));
+        ClientScene.ConnectLocalServer();
+        Host.Run(2);
+        host.AddComponent<NetworkIdentity>();
+        Assert.True(NetworkServer.AddPlayerForConnection(NetworkServer.connections[0], host, 0));
+        Host.Run(2);
+        new uScriptAct_SendSignalString().SendSignal(hovercraft, "SetTeamName", "Red");
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(host, "GetTeamName", asker);
+        Host.Run(1);
+
+        Assert.Equal(new[] { "Red" }, names);
     }
 }
