@@ -385,11 +385,7 @@ public class MultiplayerTests
         var names = new List<string>();
         asker.AddComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => { if (e.Signal == "TeamName") names.Add(e.EventData); };
         var host = new GameObject("NetworkInstance");
-        var instance = new HovercraftNetworkInstance();
-        instance.SetParent(host);
-        instance.Awake();
-        instance.Start();
-        instance.OnEnable();
+        host.AddComponent<HovercraftNetworkInstance_Component>();
         Host.Run(1);
 
         new uScriptAct_SendSignalGameObject().SendSignal(host, "SetLocalPlayer", hovercraft);

@@ -689,12 +689,10 @@ public class ProgressionTests
         Host.Reset();
         new GameObject("PersistentData").AddComponent<PersistentData>();
         var go = new GameObject("ScoreTracking");
-        var st = new ScoreTracking();
-        st.Kills = 3;
-        st.SetParent(go);
-        st.Awake();
-        st.OnEnable();
-        st.Start();
+        go.SetActive(false);
+        go.AddComponent<ScoreTracking_Component>().ExposedVariables.Kills = 3;
+        go.SetActive(true);
+        Host.Run(1);
         new uScriptAct_SendSignalString().SendSignal(go, "SetInstanceCollection", "Player1");
         new uScriptAct_SendSignal().SendSignal(go, "AwardKill");
         Assert.Equal(4, SavedIntIn("Player1", "Kills"));
