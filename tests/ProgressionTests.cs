@@ -780,7 +780,7 @@ public class ProgressionTests
         Assert.Equal("0%", c.PerkBase.GetComponent<UILabel>().text);
     }
 
-    // p7: GarageMenuCameraControl, LoadoutCameraControl, LoadoutPreviewItem, MarketItemSelector, SeasonReward, AchievementHandler, AchievementButton, GiftChance
+    // p7: GarageMenuCameraControl, LoadoutCameraControl, LoadoutPreviewItem, MarketItemSelector, SeasonReward, GiftChance
     [Fact]
     public void MarketItemSelectorOnRecheckFindsTheCardsSavedPrizeUnderItsCategoryAndSetsIt()
     {
