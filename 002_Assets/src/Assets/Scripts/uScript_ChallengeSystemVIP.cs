@@ -138,7 +138,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_Value_System_Int32 = (int)0;
       local_Name_System_String = local_275_System_String;
       
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_101.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_101.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
       this.local_Stacked_System_Int32 = (int)local_Value_System_Int32;
       bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_101.Out;
       
@@ -161,7 +161,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_Value_System_Int32 = (int)0;
       local_Name_System_String = local_134_System_String;
       
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_102.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_102.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
       this.SeasonMins = (int)local_Value_System_Int32;
       bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_102.Out;
       
@@ -627,7 +627,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_Value_System_Int32 = (int)0;
       local_Name_System_String = local_423_System_String;
       
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
       this.DailyMins = (int)local_Value_System_Int32;
       bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131.Out;
       
@@ -700,7 +700,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_Value_System_Int32 = (int)0;
       local_Name_System_String = local_359_System_String;
       
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_142.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_142.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
       this.local_Progress_System_Int32 = (int)local_Value_System_Int32;
       bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_142.Out;
       
@@ -812,7 +812,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_Value_System_Int32 = (int)0;
       local_Name_System_String = local_271_System_String;
       
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_155.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_155.In(local_Name_System_String, local_Key_System_String, local_Type_PersistentDataPersistentData_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
       this.local_Stacked_System_Int32 = (int)local_Value_System_Int32;
       bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_155.Out;
       
@@ -867,7 +867,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_values_System_StringArray_next = 0;
       if ( local_values_System_StringArray == null || local_values_System_StringArray.Length < (local_values_System_StringArray_next) ) { Array.Resize<string>(ref local_values_System_StringArray, local_values_System_StringArray_next); }
       
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_160.In(local_keys_System_StringArray, ref local_value_System_String, ref local_values_System_StringArray);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_160.In(local_keys_System_StringArray, out local_value_System_String, out local_values_System_StringArray);
       this.local_SeasonTxt_System_String = (string)local_value_System_String;
       bool local_Out_System_Boolean = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_160.Out;
       

@@ -427,7 +427,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
       int local_DefaultValue_System_Int32 = (int) 0;
       int local_Value_System_Int32 = (int) 0;
       local_String_System_String = local_627_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_635.In(local_String_System_String, local_Key_System_String, local_DataType_uScriptAct_GetPersistentDataInt_DataType, local_DefaultValue_System_Int32, ref local_Value_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_635.In(local_String_System_String, local_Key_System_String, local_DataType_uScriptAct_GetPersistentDataInt_DataType, local_DefaultValue_System_Int32, out local_Value_System_Int32);
       local_Stacked_System_Int32 = (System.Int32) local_Value_System_Int32;
       bool logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_635Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_635.Out;
       
@@ -800,7 +800,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
          local_CrateSystem_UnityEngine_GameObject_previous = local_CrateSystem_UnityEngine_GameObject;
       }
       local_Prefab_UnityEngine_GameObject = local_CrateSystem_UnityEngine_GameObject;
-      logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_670.In(local_Prefab_UnityEngine_GameObject, local_String_System_String, ref local_Transform_UnityEngine_GameObject);
+      logic_uScriptAct_FindChildTransform_uScriptAct_FindChildTransform_670.In(local_Prefab_UnityEngine_GameObject, local_String_System_String, out local_Transform_UnityEngine_GameObject);
       local_CrateManager_UnityEngine_GameObject = (UnityEngine.GameObject) local_Transform_UnityEngine_GameObject;
       if ( (local_CrateManager_UnityEngine_GameObject as Object) != (local_CrateManager_UnityEngine_GameObject_previous as Object) || !m_RegisteredForEvents )
       {

@@ -219,14 +219,14 @@ public partial class ChallengeSystemVIP : uScriptLogic
   private string local_ActiveChal_System_String = "";
   private string local_AddChalTxt_System_String = "";
   private string local_AdvSeasonTxt_System_String = "";
-  private string local_ChalResetVIP_System_String = "";
-  private string local_ChalReset_System_String = "";
-  private string local_CoreChanged_System_String = "";
-  private string local_CoreWillChange_System_String = "";
+  private string local_ChalResetVIP_System_String = "ChallengeResetVIP";
+  private string local_ChalReset_System_String = "ChallengeReset";
+  private string local_CoreChanged_System_String = "CoreSystemManagerChanged";
+  private string local_CoreWillChange_System_String = "CoreSystemManagerWillChange";
   private string local_CrateType_System_String = "";
   private string local_DTimeDelta_System_String = "";
   private string local_DailyChalTxt_System_String = "";
-  private string local_DailyTime_System_String = "";
+  private string local_DailyTime_System_String = "DailyTime";
   private string local_Data_System_String = "";
   private string local_DaysLeft_System_String = "";
   private string local_Desc_System_String = "";
@@ -238,12 +238,12 @@ public partial class ChallengeSystemVIP : uScriptLogic
   private string local_MTxt_System_String = "";
   private string local_NextChal_System_String = "";
   private string local_NextSeason_System_String = "";
-  private string local_OpenBank_System_String = "";
-  private string local_Positive_System_String = "";
+  private string local_OpenBank_System_String = "OpenBank";
+  private string local_Positive_System_String = "PopUp Positive";
   private string local_ReceiptId_System_String = "";
   private string local_STxt_System_String = "";
   private int local_SeasonDays_System_Int32 = (int)0;
-  private string local_SeasonTime_System_String = "";
+  private string local_SeasonTime_System_String = "SeasonTime";
   private string local_SeasonTxt_System_String = "";
   private string local_Sginal_System_String = "";
   private string local_Signal_System_String = "";
@@ -1257,7 +1257,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
 
     #region Action
 
-    logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_2.In(local_Name_System_String, local_Category_System_String, local_Type_ES3_DataType, local_Data_System_String, ref local_Out_System_String, local_mode_System_String, ref local_Difference_System_String, ref local_Hours_System_Int32, ref local_Minutes_System_Int32, ref local_Seconds_System_Int32);
+    logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_2.In(local_Name_System_String, local_Category_System_String, local_Type_ES3_DataType, local_Data_System_String, out local_Out_System_String, local_mode_System_String, out local_Difference_System_String, out local_Hours_System_Int32, out local_Minutes_System_Int32, out local_Seconds_System_Int32);
     local_DTimeDelta_System_String = (string)(local_Difference_System_String);
     local_DHours_System_Int32 = (int)(local_Hours_System_Int32);
     local_DMins_System_Int32 = (int)(local_Minutes_System_Int32);
@@ -1507,7 +1507,7 @@ public partial class ChallengeSystemVIP : uScriptLogic
 
     #region Action
 
-    logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_22.In(local_Text___System_String_, ref local_Line_System_String, ref local_Language_Replacement___System_String_);
+    logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_22.In(local_Text___System_String_, out local_Line_System_String, out local_Language_Replacement___System_String_);
     local_AdvSeasonTxt_System_String = (string)(local_Line_System_String);
     if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_22.Out == true)
     {
