@@ -191,6 +191,24 @@ public class AdsAndPurchasesTests
         Assert.DoesNotContain("IAP Handler - Product Transaction: True", Host.Log);
     }
     [Fact]
+    public void OnAndroidAnOwnedProductWhoseReceiptValidationRefusesIsNotGrantedInARelease()
+    {
+        Host.Reset();
+        Application.platform = RuntimePlatform.Android;
+        UnityEngine.Purchasing.UnityPurchasing.SetOwned("coins_500");
+        new GameObject("UnityPurchasing").AddComponent<UnityPurchasingEventManager>();
+        new uScriptAct_UIAP_Init().In(new[] { "coins_500" }, null, null);
+        new GameObject("IAPHandler").AddComponent<IAPHandler_Component>();
+        Host.Run(2);
+        new uScriptAct_UIAP_SetPurchaseQueuing().In(false);
+
+        new uScriptAct_UIAP_PurchaseProduct().In("coins_500");
+        Host.Run(2);
+
+        Assert.Contains("IAP Handler - Product Transaction: False", Host.Log);
+        Assert.DoesNotContain("IAP Handler - Product Transaction: True", Host.Log);
+    }
+    [Fact]
     public void TheStaticCompanyPickerNamesUnityWhenItsPlacementForTheLocationHasAnAdReady()
     {
         Host.Reset();

@@ -744,6 +744,7 @@ public class BootMenusUiTests
     public void CheatsOnTheCoinsSignalAddsAThousandPersistedCoins()
     {
         Host.Reset();
+        Debug.isDebugBuild = true;
         var data = StartPersistentData();
         data.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 50);
         Inactive<Cheats_Component>("Cheats", out var go);

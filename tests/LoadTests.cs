@@ -42,6 +42,25 @@ public class LoadTests
         Assert.Single(Host.ScenesAskedFor);
         Assert.StartsWith("Gameplay", Host.ScenesAskedFor[0]);
     }
+
+    [Fact]
+    public void OnAndroidWithSignInRefusedAReleaseLoadSavesTheDeclineAndLogsIt()
+    {
+        Host.Reset();
+        Application.platform = RuntimePlatform.Android;
+        Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+        try
+        {
+            SingletonMonoBehavior<PersistentData>.ResetInstance();
+            new GameObject("PersistentData").AddComponent<PersistentData>();
+            new GameObject("Load").AddComponent<Load_Component>();
+            Host.Run(300);
+        }
+        finally { Application.internetReachability = NetworkReachability.NotReachable; }
+
+        Assert.True(PersistentData.Instance.GetBool("GooglePlayGamesDecline", "Settings", PersistentData.DataType.Persistent));
+        Assert.Contains("Load graph - GPG Login declined.", Host.Log);
+    }
     static LoadToScene_Component StartLoadToScene(int? destinationIndex)
     {
         Host.Reset();

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.StandIn;
@@ -176,7 +177,7 @@ public class NetworkTests
         var joins = new System.Collections.Generic.List<UnityEngine.Networking.Match.MatchInfo>();
         joiner.MatchesReceivedEvent += (matches, success) => found.AddRange(matches);
         joiner.MatchJoinedEvent += (info, success) => joins.Add(success ? info : null);
-        joiner.ListMatches(0, 10, "canyon", false, 1000);
+        joiner.ListMatches(0, 10, "canyon", true, 1000);
         Host.Run(2);
         Assert.Equal("Canyon Run", Assert.Single(found).name);
 
@@ -188,6 +189,26 @@ public class NetworkTests
         new uScriptAct_ClientConnectToServer().In(null, 0, joins[1]);
         Host.Run(2);
         Assert.True(NetworkClientManager.Instance.IsConnected);
+    }
+
+    [Fact]
+    public void AMatchListRequestListsPrivateMatchesOnlyWhenAskedToIncludeThem()
+    {
+        Host.Reset();
+        var host = new GameObject("HostMatchMaking").AddComponent<NetworkRemoteMatchMaking>();
+        host.CreateMatch("Dune Derby", 4, "", 1000);
+        host.CreateMatch("Glacier Cup", 4, "secret", 1000);
+        var seeker = new GameObject("SeekerMatchMaking").AddComponent<NetworkRemoteMatchMaking>();
+        var lists = new System.Collections.Generic.List<string>();
+        seeker.MatchesReceivedEvent += (matches, success) => lists.Add(string.Join(",", matches.ConvertAll(m => m.name).OrderBy(n => n)));
+        Host.Run(2);
+
+        new uScriptAct_RemoteMatchListRequest().In(seeker.gameObject, 0, 10, 1000, "", true);
+        Host.Run(2);
+        new uScriptAct_RemoteMatchListRequest().In(seeker.gameObject, 0, 10, 1000, "", false);
+        Host.Run(2);
+
+        Assert.Equal(new[] { "Dune Derby,Glacier Cup", "Dune Derby" }, lists);
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 // Stand-in for UnityEngine.Debug: writes each message to the console and keeps it in StandIn.Host.Log.
+// isDebugBuild is a host setting: the Player is a release build (false) unless a test sets it; Host.Reset puts it back.
 using System;
 
 namespace UnityEngine
@@ -7,7 +8,8 @@ namespace UnityEngine
 
     public static partial class Debug
     {
-        public static bool isDebugBuild { get { return true; } }
+        public static bool isDebugBuild { get; set; }
+        static Debug() { StandIn.Host.ResetHooks += () => isDebugBuild = false; }
 
         static void Write(LogType type, object message)
         {

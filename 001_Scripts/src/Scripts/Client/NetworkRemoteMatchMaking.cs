@@ -81,7 +81,7 @@ public class NetworkRemoteMatchMaking : MonoBehaviour
 
 	public void ListMatches(int pageIndex, int matchesPerPage, string matchNameFilter, bool includePrivateMatches, int rank)
 	{
-		matchMaker.ListMatches(pageIndex, matchesPerPage, matchNameFilter, includePrivateMatches, rank,
+		matchMaker.ListMatches(pageIndex, matchesPerPage, matchNameFilter, !includePrivateMatches, rank,
 			requestDomain, OnRemoteMatchList);
 	}
 
