@@ -42,6 +42,7 @@ public class uScriptAct_NGUI_SetUITweeners : uScriptLogic
 
                 if (setAndSample)
                 {
+                    tween.tweenFactor = tweenFactor;
                     tween.Sample(tweenFactor, false);
                 }
                 else
