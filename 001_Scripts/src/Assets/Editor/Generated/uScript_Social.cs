@@ -344,11 +344,15 @@ public class uScriptAct_GC_GetProfilePicWithId : uScriptLogic {
             if (!string.IsNullOrEmpty(id)) {
                 OnDisable();
                 immediateOut = requestInitiated = true;
+                if (GameCenterDataManager.Instance == null) {
+                    completionHandled = true;
+                } else {
                 GameCenterDataManager.Instance.Data.GetProfilePicWithId(id, out cachedProfilePic);
                 if (cachedProfilePic != null) {
                     completionHandled = true;
                 } else {
                     GameCenterDataManager.Instance.RequestProfilePic(id, OnPicRequestComplete);
+                }
                 }
             }
         }
