@@ -160,7 +160,7 @@ public class AdColonyManager : SingletonMonoBehavior<AdColonyManager>
                 		if (!DataConsent)
                 		{
                     			options.GdprRequired = true;
-                   			options.GdprConsentString = "1";
+                   			options.GdprConsentString = "0";
                 		}
 
 				Ads.Configure(appId, options, zoneIdsForConfiguration.ToArray());
