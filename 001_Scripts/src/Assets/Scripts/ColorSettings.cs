@@ -94,7 +94,9 @@ public class ColorSettings : MonoBehaviour
 
 		this.phaseTime += Time.deltaTime;
 
-		while ( this.flashPhase != FlashPhase.Idle && this.phaseTime >= PhaseLength( this.flashPhase ) )
+		float cycleLength = this.flashTransitionOn + this.flashOnInterval + this.flashTransitionOff + this.flashOffInterval;
+		int steps = 0;
+		while ( this.flashPhase != FlashPhase.Idle && this.phaseTime >= PhaseLength( this.flashPhase ) && ( cycleLength > 0f || steps++ < 4 ) )
 		{
 			this.phaseTime -= PhaseLength( this.flashPhase );
 			this.flashPhase = NextPhase( this.flashPhase );
