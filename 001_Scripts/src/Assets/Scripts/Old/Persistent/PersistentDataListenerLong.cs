@@ -144,7 +144,7 @@ public sealed class PersistentDataListenerLong : PersistentDataListenerGeneric<l
 		}
 		
 		// subscribed
-		data.Initial = data.Current = SingletonMonoBehavior<PersistentData>.Instance.GetInt(data.stringKey, data.collection, data.type, 0);
+		data.Initial = data.Current = SingletonMonoBehavior<PersistentData>.Instance.GetLong(data.stringKey, data.collection, data.type, 0L);
 		data.Subscribed = true;
 	}
 
