@@ -64,6 +64,9 @@ public class SceneRenderSettings : MonoBehaviour {
 			if(RenderSettings.fogEndDistance != fogEndDistance){
 				RenderSettings.fogEndDistance = Mathf.Lerp(RenderSettings.fogEndDistance, fogEndDistance, interpolation);
 			}
+			if(mainLightInstance != null && mainLightInstance.color != mainLightColor){
+				mainLightInstance.color = Color.Lerp(mainLightInstance.color, mainLightColor, interpolation);
+			}
 
 		}
 	}
