@@ -761,8 +761,6 @@ public class AudienceNetworkAdsManager : SingletonMonoBehavior<AudienceNetworkAd
 	/// </summary>
 	public void HandleInterstitialAdDidClick(string placementId)
 	{
-		DisposeAdReference(placementId, true);
-
 		if(InterstitialAdDidClickEvent != null)
 		{
 			InterstitialAdDidClickEvent.Invoke(placementId);
@@ -774,8 +772,6 @@ public class AudienceNetworkAdsManager : SingletonMonoBehavior<AudienceNetworkAd
 	/// </summary>
 	public void HandleRewardedAdDidClick(string placementId)
 	{
-		DisposeAdReference(placementId, true);
-
 		if(RewardedAdDidClickEvent != null)
 		{
 			RewardedAdDidClickEvent.Invoke(placementId);
