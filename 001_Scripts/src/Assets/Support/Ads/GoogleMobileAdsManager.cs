@@ -304,7 +304,7 @@ public class GoogleMobileAdsManager : SingletonMonoBehavior<GoogleMobileAdsManag
             adReferences.Add(adUnitId, adInterstitialRef);
         }
 
-        if(adInterstitialRef.IsInterstitialLoaded == false)
+        if(adInterstitialRef.interstitial != null && adInterstitialRef.IsInterstitialLoaded == false)
         {
             adInterstitialRef.interstitial.LoadAd(ConfigureRequest(adUnitId));
         }
@@ -331,7 +331,7 @@ public class GoogleMobileAdsManager : SingletonMonoBehavior<GoogleMobileAdsManag
             adReferences.Add(adUnitId, adRewardedRef);
         }
 
-        if (adRewardedRef.IsRewardedLoaded == false)
+        if (adRewardedRef.rewarded != null && adRewardedRef.IsRewardedLoaded == false)
         {
             adRewardedRef.rewarded.LoadAd(ConfigureRequest(adUnitId));
         }
