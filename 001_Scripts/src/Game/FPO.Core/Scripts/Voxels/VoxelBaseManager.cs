@@ -747,6 +747,8 @@ public sealed class VoxelBaseManager : MonoBehaviour
             }
         }
 
+        if(!rootState) { return; }
+
         rootNodeList = group;
 
         if(got && rootState)
@@ -954,7 +956,7 @@ public sealed class VoxelBaseManager : MonoBehaviour
         searchList.Clear();
 
         if(!positionIsLocal && voxelWorldRoot != null)
-        { position = voxelWorldRoot.transform.InverseTransformDirection(position); }
+        { position = voxelWorldRoot.transform.InverseTransformPoint(position); }
 
         FindVoxelsWithRadius(position, radius, searchList);
 
