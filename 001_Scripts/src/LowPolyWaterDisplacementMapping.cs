@@ -359,7 +359,7 @@ public class LowPolyWaterDisplacementMapping : MonoBehaviour
             mesh.Refresh();
 
             // do a quick cull of meshes that don't touch the map camera bounds
-            if (mesh.meshRenderer != null && !mapCameraBounds.Intersects(mesh.meshRenderer.bounds))
+            if (setBoundsFromCameraFrustum && mesh.meshRenderer != null && !mapCameraBounds.Intersects(mesh.meshRenderer.bounds))
             {
                 // Replace cached vertices if mesh was modified bythe renderer
                 if (mesh.modified)
