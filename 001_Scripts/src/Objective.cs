@@ -385,7 +385,7 @@ public class Objective : MonoBehaviour
 		{
 			for (int i = 0; i < requirements.Length; i++)
 			{
-				requirements[i].dataTarget.SubscribeToAllData();
+				requirements[i].dataTarget.UnsubscribeToAllData();
 			}
 		}
 	} // eof UnsubscribeRequirements
