@@ -14,6 +14,7 @@ public class PersistentDataConstantData : MonoBehaviour
 {
     #region Public Classes
 
+    [Serializable]
     public class ConstantData
     {
         public string key;
