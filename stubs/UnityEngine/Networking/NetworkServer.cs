@@ -45,6 +45,12 @@ namespace UnityEngine.Networking
         public static List<NetworkConnection> localConnections { get { return s_LocalConnections; } }
         internal static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return s_Objects; } }
 
+        public static GameObject FindLocalObject(NetworkInstanceId netId)
+        {
+            if (s_Objects.TryGetValue(netId, out NetworkIdentity identity) && identity != null) return identity.gameObject;
+            return null;
+        }
+
         public static bool Configure(ConnectionConfig config, int maxConnections)
         {
             s_Config = config;

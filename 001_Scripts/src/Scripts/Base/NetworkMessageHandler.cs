@@ -73,7 +73,7 @@ public abstract class NetworkMessageHandler : MonoBehaviour
 	{
 		if (reader != null)
 		{
-			if (position < reader.Position)
+			if (position <= reader.Position)
 			{
 				reader.SeekZero();
 			}
@@ -203,6 +203,10 @@ public abstract class NetworkMessageHandler : MonoBehaviour
 			if (targetedCustomMsg == null)
 			{
 				return;
+			}
+			else if (!targetedCustomMsg.instanceId.IsEmpty() && NetworkServer.active)
+			{
+				targetGameObject = NetworkServer.FindLocalObject(targetedCustomMsg.instanceId);
 			}
 			else if (!targetedCustomMsg.instanceId.IsEmpty() && ClientScene.objects != null)
 			{
