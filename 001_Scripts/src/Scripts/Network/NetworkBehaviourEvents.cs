@@ -257,6 +257,12 @@ public class NetworkBehaviourEvents : NetworkBehaviour
         
 
 
+        // the deserializer reads a mask whenever it has listeners, so write an empty one when nothing was serialized
+        if (wroteContent == false && SerializeEvent != null)
+        {
+            writer.WritePackedUInt32(0);
+        }
+
         // reset our serialization state
         if (wroteContent == true)
         {
