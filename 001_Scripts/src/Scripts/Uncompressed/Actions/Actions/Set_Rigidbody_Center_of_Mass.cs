@@ -30,6 +30,6 @@ public class uScriptAct_SetRigidbodyCenterOfMass : uScriptLogic
             return;
         }
 
-        rigidbody.centerOfMass = worldSpace ? CenterOfMass - Target.transform.position : CenterOfMass;
+        rigidbody.centerOfMass = worldSpace ? Target.transform.InverseTransformPoint(CenterOfMass) : CenterOfMass;
     }
 }
