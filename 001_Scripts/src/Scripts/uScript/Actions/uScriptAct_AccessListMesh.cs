@@ -49,7 +49,7 @@ public class uScriptAct_AccessListMesh : uScriptLogic
 		{
 			uScriptDebug.Log( "[Access List (Mesh)] You are trying to use an index number that is out of range for this list variable. Index 0 was returned instead.", uScriptDebug.Type.Error );
 			
-			Value = List[0];
+			Value = List.Length > 0 ? List[0] : null;
 		}
 		else
 		{
