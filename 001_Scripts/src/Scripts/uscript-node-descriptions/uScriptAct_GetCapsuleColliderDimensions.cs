@@ -46,7 +46,7 @@ public class uScriptAct_GetCapsuleColliderDimensions : uScriptLogic
 
             center = Vector3.Scale( scale, center );
             height *= scale[direction];
-            radius *= scale[direction];
+            radius *= Mathf.Max( scale[(direction + 1) % 3], scale[(direction + 2) % 3] );
         }
     }
 }
