@@ -26,11 +26,11 @@ public static class NetworkPingUtility
 			{
 				if (pingCompletionHandler != null)
 				{
-					getHostEntryAsyncResult = Dns.BeginGetHostEntry(host, GetHostEntryCallback, pingCompletionHandler);
+					StoreHostEntryAsyncResult(Dns.BeginGetHostEntry(host, GetHostEntryCallback, pingCompletionHandler));
 				}
 				else if (resolveCompletionHandler != null)
 				{
-					getHostEntryAsyncResult = Dns.BeginGetHostEntry(host, GetHostEntryCallback, resolveCompletionHandler);
+					StoreHostEntryAsyncResult(Dns.BeginGetHostEntry(host, GetHostEntryCallback, resolveCompletionHandler));
 				}
 			}
 			catch (SocketException)
@@ -47,21 +47,32 @@ public static class NetworkPingUtility
 		}
 	}
 
+	private static void StoreHostEntryAsyncResult(IAsyncResult asyncResult)
+	{
+		lock (hostEntryLock)
+		{
+			if (completedHostEntryAsyncResult != asyncResult)
+			{
+				getHostEntryAsyncResult = asyncResult;
+			}
+		}
+	}
+
 	private static void GetHostEntryCallback(IAsyncResult asyncResult)
 	{
-		if (getHostEntryAsyncResult != null)
+		if (asyncResult != null)
 		{
 			bool flag = false;
 			IPHostEntry ipHostEntry = null;
 			try
 			{
-				ipHostEntry = Dns.EndGetHostEntry(getHostEntryAsyncResult);
+				ipHostEntry = Dns.EndGetHostEntry(asyncResult);
 			}
 			catch (SocketException)
 			{
 			}
-			Action<bool, string> action = getHostEntryAsyncResult.AsyncState as Action<bool, string>;
-			Action<bool, int> action2 = getHostEntryAsyncResult.AsyncState as Action<bool, int>;
+			Action<bool, string> action = asyncResult.AsyncState as Action<bool, string>;
+			Action<bool, int> action2 = asyncResult.AsyncState as Action<bool, int>;
 			if (ipHostEntry != null && ipHostEntry.AddressList != null && ipHostEntry.AddressList.Length > 0)
 			{
 				foreach (IPAddress ipaddress in ipHostEntry.AddressList)
@@ -81,7 +92,11 @@ public static class NetworkPingUtility
 					}
 				}
 			}
-			getHostEntryAsyncResult = null;
+			lock (hostEntryLock)
+			{
+				completedHostEntryAsyncResult = asyncResult;
+				getHostEntryAsyncResult = null;
+			}
 			if (!flag)
 			{
 				if (action != null)
@@ -163,6 +178,10 @@ public static class NetworkPingUtility
 	private static byte[] buffer = new byte[32];
 
 	private static IAsyncResult getHostEntryAsyncResult = null;
+
+	private static readonly object hostEntryLock = new object();
+
+	private static IAsyncResult completedHostEntryAsyncResult = null;
 
 	private static Ping currentPing = null;
 }
