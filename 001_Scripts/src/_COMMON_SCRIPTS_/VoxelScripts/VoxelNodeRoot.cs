@@ -35,7 +35,7 @@ public class VoxelNodeRoot : MonoBehaviour
         }
 
         // if time is flowing, then update the node connections
-        if (Time.timeScale > 0.0f)
+        if (this.rootNode != null && Time.timeScale > 0.0f)
         {
             this.rootNode.ConnectedRootUpdate();
         }
