@@ -50,9 +50,9 @@ public class uScriptAct_EmitParticlesAtPositions : uScriptLogic
 		}
 		
 		int positionCount = (positionObjects != null ? positionObjects.Length : 0);
-		if( (positionCount > 0) && (startIndex > -1) && (startIndex < positionCount) && (startIndex < finalIndex) )
+		if( (positionCount > 0) && (startIndex > -1) && (startIndex < positionCount) && ((finalIndex < 0) || (startIndex <= finalIndex)) )
 		{
-			positionCount = Mathf.Min(positionCount, finalIndex + 1);
+			positionCount = (finalIndex < 0 ? positionCount : Mathf.Min(positionCount, finalIndex + 1));
 			
 			int oldParticleCount = system.particleCount;
 			system.Emit(positionCount - startIndex);
