@@ -421,7 +421,7 @@ public sealed class PersistentData : SingletonMonoBehavior<PersistentData>
 					modDate = dataBool[collection].modifiedDate;
 					backUpDate = dataBool[collection].backUpDate;
 				}
-				if (LoadDictionaryFromFile(fileName, collection, mergePolicy, AddBool, ref modDate, ref backUpDate) > 0)
+				if (LoadDictionaryFromFile(fileName, collection, mergePolicy, AddBool, ref modDate, ref backUpDate) > 0 && dataBool.ContainsKey(collection))
 				{
 					dataBool[collection].modifiedDate = modDate;
 					dataBool[collection].backUpDate = backUpDate;
