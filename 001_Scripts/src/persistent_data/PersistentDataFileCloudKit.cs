@@ -398,13 +398,13 @@ public class PersistentDataFileCloudKit:PersistentData.FileInterface
                     else
                     {
                         this.CompleteRequest();
-                        result = true;
+                        result = !this.currentRequestFailed;
                     }
                 }
                 else
                 {
                     this.CompleteRequest();
-                    result = true;
+                    result = !this.currentRequestFailed;
                 }
             }
             else if (this.currentRequest.type == RecordRequestType.Fetch)
@@ -424,7 +424,7 @@ public class PersistentDataFileCloudKit:PersistentData.FileInterface
                 else
                 {
                     this.CompleteRequest();
-                    result = true;
+                    result = !this.currentRequestFailed;
                 }
             }
         }
