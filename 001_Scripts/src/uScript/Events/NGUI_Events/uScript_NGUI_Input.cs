@@ -219,7 +219,7 @@ public class uScript_NGUI_Input : uScriptEvent
 	{
 		if(DropEvent != null)
 		{
-			TriggerEventArgs transferArgs = eventArgs.GetEventArgs().Init(false, KeyCode.None,0, Vector2.zero, string.Empty, null);
+			TriggerEventArgs transferArgs = eventArgs.GetEventArgs().Init(false, KeyCode.None,0, Vector2.zero, string.Empty, pressed);
 			DropEvent(this, transferArgs);
 			eventArgs.ReleaseEventArgs(transferArgs);
 		}
