@@ -34,7 +34,7 @@ public class uScriptAct_GetParticleStartSpeed : uScriptLogic
             return;
         }
 
-        startSpeedMin = system.main.startSpeed.Evaluate(0);
+        startSpeedMin = system.main.startSpeed.Evaluate(0, 0);
         startSpeedMax = system.main.startSpeed.Evaluate(1);
     }
 }
