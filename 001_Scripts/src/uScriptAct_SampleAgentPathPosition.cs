@@ -23,6 +23,7 @@ using System;
 		{
 			
 			navMeshHit = emptyHit;
+			hitFound = false;
 			if (targetObject == null)
 			{
 			}
