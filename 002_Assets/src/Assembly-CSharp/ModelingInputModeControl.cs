@@ -29,7 +29,7 @@ public class ModelingInputModeControl : uScriptLogic
             private float local_27_System_Single = (float) 0;
             private float local_30_System_Single = (float) 0;
             private float local_34_System_Single = (float) 0;
-            private System.Int32 local_57_System_Int32 = (int) 1;
+            private System.Int32 local_57_System_Int32 = (int) 0;
             private System.Int32 local_58_System_Int32 = (int) 0;
             private float local_66_System_Single = (float) 0;
             private float local_68_System_Single = (float) 0;
@@ -750,6 +750,10 @@ this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_195.Outpu
         System.Single local_26_Single_Single = default(System.Single);
         local_26_A_System_Single = this.local_27_System_Single;
         this.logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_26.In(local_26_A_System_Single, local_26_Single_Single);
+        if (this.logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_26.EqualTo)
+        {
+        this.Relay_In_32();
+        }
         if (this.logic_uScriptCon_CompareFloatEquality_uScriptCon_CompareFloatEquality_26.NotEqualTo)
         {
         this.Relay_In_48();
@@ -1299,6 +1303,7 @@ this.logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_195.Outpu
         local_113_Collection_System_String = this.local_InputCollection_System_String;
         local_113_Value_System_Int32 = this.local_Mode_System_Int32;
         this.logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_113.In(local_113_Key_System_String, local_113_Collection_System_String, local_113_DataType_PersistentData_DataType, local_113_Value_System_Int32);
+        this.external_202 = this.local_Mode_System_Int32;
         if (this.logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_113.Out)
         {
         this.Relay_True_160();
