@@ -440,6 +440,7 @@ public partial class CameraTransition : uScriptLogic
         UnityEngine.GameObject local_4_UnityEngine_GameObject = default(UnityEngine.GameObject);
 //  Set the target camera variable from the snapshot camera
 //
+        local_1_UnityEngine_GameObject = local_SnapShotCam_UnityEngine_GameObject;
         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_86.In(local_1_UnityEngine_GameObject, out local_4_UnityEngine_GameObject );
         local_TargetCam_UnityEngine_GameObject = local_4_UnityEngine_GameObject;
         if (local_TargetCam_UnityEngine_GameObject_previous != local_TargetCam_UnityEngine_GameObject || !m_RegisteredForEvents ){ 
