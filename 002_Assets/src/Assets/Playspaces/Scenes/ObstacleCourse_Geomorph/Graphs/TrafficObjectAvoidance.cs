@@ -693,7 +693,7 @@ public partial class TrafficObjectAvoidance : uScriptLogic
 
 
         logic_uScriptAct_MathConstants_uScriptAct_MathConstants_433.In(out zero, out half, out one, out two, out pi);
-        local_DegToRad_System_Single = zero;
+        local_DegToRad_System_Single = pi / 180.0f;
     }
 
     private void Relay_In_438()
