@@ -457,7 +457,7 @@ private void Relay_In_595()
       
       if (true == local_641_System_Boolean)
       {
-          Relay_SendSignal_630();
+          Relay_In_603();
       }
       
 }
