@@ -2675,7 +2675,7 @@ using Object = UnityEngine.Object;
                     }
                     if (False == true)
                     {
-                        Relay_In_178();
+                        Relay_In_159();
                     }
                 }
             }
