@@ -19,5 +19,6 @@ public class NavMesh_CharacterControllerAdapter : MonoBehaviour
     void Update()
     {
         character_controller.SimpleMove(agent.velocity);
+        agent.nextPosition = transform.position;
     }
 }
