@@ -852,7 +852,7 @@ void uScriptCon_ManualSwitch_Output1_20(object o, System.EventArgs e)
       }
       if ( isFalse )
       {
-         Relay_In_157();
+         Relay_In_152();
       }
    }
 
