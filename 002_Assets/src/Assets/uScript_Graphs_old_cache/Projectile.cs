@@ -485,7 +485,7 @@ public partial class Projectile : uScriptLogic
             Array.Resize(ref local_MeshList_UnityEngine_Mesh_, tempLength);
          }
       }
-      local_Index_System_Int32 = (System.Int32)local_MeshFinal_System_Int32;
+      local_Index_System_Int32 = (System.Int32)local_Variant_System_Int32;
       logic_uScriptAct_AccessListMesh_uScriptAct_AccessListMesh_250.AtIndex(local_MeshList_UnityEngine_Mesh_, local_Index_System_Int32, out local_Object_UnityEngine_Mesh);
       local_CurrentMesh_UnityEngine_Mesh = (UnityEngine.Mesh)local_Object_UnityEngine_Mesh;
       if(logic_uScriptAct_AccessListMesh_uScriptAct_AccessListMesh_250.Out)
