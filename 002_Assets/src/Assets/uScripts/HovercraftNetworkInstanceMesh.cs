@@ -1571,7 +1571,7 @@ public class HovercraftNetworkInstanceMesh : uScriptLogic
         bool uScriptAct_SetJointConnectedBody_uScriptAct_SetJointConnectedBody_101_Out = logic_uScriptAct_SetJointConnectedBody_uScriptAct_SetJointConnectedBody_101.Out;
         if (uScriptAct_SetJointConnectedBody_uScriptAct_SetJointConnectedBody_101_Out == true)
         {
-            Relay_In_127();
+            Relay_In_114();
         }
     }
     
