@@ -1217,7 +1217,7 @@ public class AttackController : uScriptLogic
       }
                                                                   if (LessThanOrEqualTo)
       {
-         Relay_False_16();
+         Relay_True_16();
       }
    }
    #endregion
