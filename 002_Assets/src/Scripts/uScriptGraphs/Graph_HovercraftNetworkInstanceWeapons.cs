@@ -569,6 +569,13 @@ public partial class HovercraftNetworkInstanceWeapons : uScriptLogic {
 			UnityEngine.GameObject uScriptAct_SendSignalGameObject_Target_UnityEngine_GameObject_133 = default(UnityEngine.GameObject );
 			System.String uScriptAct_SendSignalGameObject_Signal_System_String_133 = default(System.String );
 			UnityEngine.GameObject uScriptAct_SendSignalGameObject_arg_UnityEngine_GameObject_133 = default(UnityEngine.GameObject );
+			{
+				UnityEngine.GameObject local_LocalSignalHandler_UnityEngine_GameObject_133 = local_LocalSignalHandler_UnityEngine_GameObject;
+				if (this.local_LocalSignalHandler_UnityEngine_GameObject_previous != local_LocalSignalHandler_UnityEngine_GameObject_133 || this.m_RegisteredForEvents == false) {
+					this.local_LocalSignalHandler_UnityEngine_GameObject_previous = local_LocalSignalHandler_UnityEngine_GameObject_133;
+				}
+				uScriptAct_SendSignalGameObject_Target_UnityEngine_GameObject_133 = (UnityEngine.GameObject)local_LocalSignalHandler_UnityEngine_GameObject_133;
+			}
 			uScriptAct_SendSignalGameObject_Signal_System_String_133 = (System.String)local_SetUpdateListener_System_String;
 			{
 				UnityEngine.GameObject local_LocalHovercraft_UnityEngine_GameObject_133 = local_LocalHovercraft_UnityEngine_GameObject;
