@@ -603,7 +603,6 @@ public partial class SpawnableNPCController : uScriptLogic
         this.local_Signal_System_String = (System.String)this.event_UnityEngine_GameObject_Signal_2;
         this.local_SignalBool_System_Boolean = (System.Boolean)this.event_UnityEngine_GameObject_EventData_2;
         this.Relay_In_8();
-        this.Relay_In_67();
         this.Relay_In_89();
         return;
     }
