@@ -1349,7 +1349,7 @@ public class DragMultiTouchGestureHandling : uScriptLogic
             Relay_True_224();
         }
         
-        if (logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_59.LessThan == true)
+        if (logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_59.GreaterThan == true)
         {
             Relay_In_184();
             Relay_False_224();
