@@ -1705,6 +1705,10 @@ public class RetryHandler : uScriptLogic
       int_0 = local_KeyInt_System_Int32;
       logic_uScriptAct_SetInt_uScriptAct_SetInt_116.In(int_0, out int_1);
       local_MPValidPlayers_System_Int32 = int_1;
+      if (logic_uScriptAct_SetInt_uScriptAct_SetInt_116.Out == true)
+      {
+         Relay_In_122();
+      }
    }
    
    
