@@ -392,7 +392,7 @@ public class AudienceNetworkAdsManager : SingletonMonoBehavior<AudienceNetworkAd
 		}
 
 		// Load the interstitial
-		if(adRef != null && !adRef.IsInterstitialLoaded)
+		if(adRef != null && adRef.interstitial != null && !adRef.IsInterstitialLoaded)
 		{
 			if(!QueueAdForLoad(placementId))
 			{
@@ -422,7 +422,7 @@ public class AudienceNetworkAdsManager : SingletonMonoBehavior<AudienceNetworkAd
 		}
 
 		// Load the rewarded video
-		if(adRef != null && !adRef.IsRewardedLoaded)
+		if(adRef != null && adRef.rewarded != null && !adRef.IsRewardedLoaded)
 		{
 			if(!QueueAdForLoad(placementId))
 			{
