@@ -36,7 +36,11 @@ public class uScriptAct_ProcessCustomMessage : uScriptLogic
         bytePayload = message.rawData;
         timestamp = message.networkTimestamp;
 
-        if(!message.instanceId.IsEmpty() && ClientScene.objects != null)
+        if(!message.instanceId.IsEmpty() && NetworkServer.active)
+        {
+            targetObj = NetworkServer.FindLocalObject(message.instanceId);
+        }
+        else if(!message.instanceId.IsEmpty() && ClientScene.objects != null)
         {
             targetObj = ClientScene.FindLocalObject(message.instanceId);
         }
