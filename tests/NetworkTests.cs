@@ -262,6 +262,29 @@ public class NetworkTests
         Assert.Equal(new[] { "Red:7" }, heard);
     }
 
+    [Fact]
+    public void ATargetedCustomMessageFromAClientReachesTheServerHandlerOnItsTargetObject()
+    {
+        Host.Reset();
+        StartServer();
+        var heard = new System.Collections.Generic.List<string>();
+        var craft = new GameObject("Red");
+        craft.SetActive(false);
+        craft.AddComponent<NetworkIdentity>();
+        var handler = craft.AddComponent<NetworkMessageServerHandler>();
+        handler.messagesToHandle = new[] { new NetworkMessageHandler.MessageHandler { name = "Boost", typeName = "Highest", typeIdOffset = 6, targetedCustomMessage = true } };
+        handler.CustomNetworkMessageEvent += (id, target, payload, timestamp) => heard.Add(target.name + ":" + payload[0]);
+        craft.SetActive(true);
+        NetworkServer.Spawn(craft);
+        new GameObject("Client").AddComponent<NetworkClientManager>();
+        new uScriptAct_ClientConnectToServer().In("localhost", 7777, null);
+        Host.Run(2);
+
+        new uScriptAct_ClientSendCustomMessage().In(MsgType.Highest + 6, craft, 0, new byte[] { 8 });
+        Host.Run(2);
+        Assert.Equal(new[] { "Red:8" }, heard);
+    }
+
     // The GameLift client of 001_Scripts over the local fleet that stands behind the Lambda functions it invokes.
     [Fact]
     public void AGameSessionTakesAPlayerAndRefusesAJoinToAnUnknownSession()
