@@ -144,6 +144,33 @@ public class EngineTests
     }
 
     [Fact]
+    public void AnObjectiveResetWithItsRequirementsDisabledNoLongerHearsItsData()
+    {
+        Host.Reset();
+        var data = new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        var holder = new GameObject("Win Three Races");
+        holder.SetActive(false);
+        var listener = holder.AddComponent<PersistentDataListenerInt>();
+        listener.persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = "RacesWon", type = PersistentData.DataType.Persistent, targetValue = 3, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+        var reward = holder.AddComponent<PersistentDataModifierInt>();
+        reward.stringKey = "Coins";
+        reward.type = PersistentData.DataType.Persistent;
+        reward.targetValue = 100;
+        var objective = holder.AddComponent<Objective>();
+        objective.requirements = new[] { new Objective.Requirement { dataTarget = listener, dataTargetState = Objective.CompletionTarget.GreaterOrEqual } };
+        objective.rewards = new PersistentDataModifier[] { reward };
+        holder.SetActive(true);
+        Host.Run(1);
+
+        new uScriptAct_ResetObjective().In(new[] { holder }, true);
+        data.SetInt("RacesWon", "Default", PersistentData.DataType.Persistent, 3);
+        new uScriptAct_GetObjectiveStatus().In(holder, out float progress, out int state);
+        Assert.Equal(((int)Objective.State.Active, 0f), (state, progress));
+        Assert.Equal(0, data.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
     public void APooledEffectGivesOutItsInstancesUntilExhaustedAndTakesBackFreedOrFinishedOnes()
     {
         Host.Reset();
