@@ -432,6 +432,25 @@ public class VoxelModellingTests
     }
 
     [Fact]
+    public void ModelingInputModeControlUpdateMovesToTheNextModeWhenTheModeChangeButtonIsPressed()
+    {
+        Host.Reset();
+        var pd = new GameObject("PersistentData").AddComponent<PersistentData>();
+        var c = new GameObject("ModeControl").AddComponent<ModelingInputModeControl_Component>();
+        Host.Run(2);
+        int? updated = null;
+        c.ExposedVariables.Update_Done += (o, e) => updated = e.Mode;
+        c.ExposedVariables.Reset(true);
+        c.ExposedVariables.Change_Mode(true);
+
+        Input.ButtonsHeld.Add("Modeling Mode Change");
+        c.ExposedVariables._Update(true);
+        Input.ButtonsHeld.Remove("Modeling Mode Change");
+        Assert.Equal(2, pd.GetInt("ModelingMode", "InputSettings", PersistentData.DataType.Int, -1));
+        Assert.Equal(2, updated);
+    }
+
+    [Fact]
     public void ModelingMainMenuSavesOnlyWhenTheModelHoldsBothRequiredVoxelTypes()
     {
         Host.Reset();
