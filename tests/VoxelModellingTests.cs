@@ -94,6 +94,19 @@ public class VoxelModellingTests
         Host.Run((int)(0.5f / Host.Step));
         Assert.Equal(Color.blue, go.GetComponent<Renderer>().material.color);
     }
+
+    [Fact]
+    public void ALoopingColorSettingsFlashOfNoLengthShowsTheFlashColorWithoutHangingTheFrame()
+    {
+        Host.Reset();
+        var go = Colored("Craft");
+        var settings = go.AddComponent<ColorSettings>();
+        settings.renderers = new Renderer[] { go.GetComponent<Renderer>() };
+
+        new uScriptAct_ColorSettingsFlashColor().In(go, Color.red, 0f, 0f, 0f, 0f, false, true);
+        Assert.True(System.Threading.Tasks.Task.Run(() => Host.Run(1)).Wait(5000));
+        Assert.Equal(Color.red, go.GetComponent<Renderer>().material.color);
+    }
     [Fact]
     public void VoxelManagementPaintsTheColorDisplayVoxelWithTheColorOfASetColorSignal()
     {
