@@ -112,6 +112,37 @@ public class EngineTests
         foreach (Vector3 v in mesh.vertices) Assert.Equal(-2f, v.y, 3);
     }
     [Fact]
+    public void WaterDisplacementWithBoundsSetByHandLowersAWaterMeshAwayFromTheOrigin()
+    {
+        Host.Reset();
+        var mapCameraObject = new GameObject("MapCamera");
+        mapCameraObject.transform.position = new Vector3(20f, 10f, 20f);
+        mapCameraObject.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+        var mapCamera = mapCameraObject.AddComponent<Camera>();
+        mapCamera.clearFlags = CameraClearFlags.SolidColor;
+        mapCamera.backgroundColor = new Color(0.5f, 0f, 0f, 1f);
+        var water = new GameObject("Water");
+        water.transform.position = new Vector3(20f, 0f, 20f);
+        var mesh = new Mesh();
+        mesh.vertices = new[] { new Vector3(-1f, 0f, -1f), new Vector3(-1f, 0f, 1f), new Vector3(1f, 0f, 1f), new Vector3(1f, 0f, -1f) };
+        mesh.triangles = new[] { 0, 1, 2, 0, 2, 3 };
+        water.AddComponent<MeshFilter>().sharedMesh = mesh;
+        water.AddComponent<MeshRenderer>();
+
+        var holder = new GameObject("Displacement");
+        holder.SetActive(false);
+        var displacement = holder.AddComponent<LowPolyWaterDisplacementMapping>();
+        displacement.mapCamera = mapCamera;
+        displacement.meshObjects = new[] { water };
+        displacement.displacementScale = 4f;
+        displacement.displacementBounds = new Bounds(new Vector3(0f, 0f, 10f), new Vector3(4f, 4f, 4f));
+        holder.SetActive(true);
+        Host.Run(1);
+        RenderTexture.active = null;
+
+        foreach (Vector3 v in mesh.vertices) Assert.Equal(-2f, v.y, 3);
+    }
+    [Fact]
     public void AnObjectiveWhoseRequirementIsReachedCollectsItsRewardOnce()
     {
         Host.Reset();
