@@ -543,6 +543,18 @@ public class ProgressionTests
     }
 
     [Fact]
+    public void TimeManagementSetsHalfSpeedAtOnceOnHalfSpeedImmediate()
+    {
+        Host.Reset();
+        var go = new GameObject("TimeManagement");
+        go.AddComponent<TimeManagement_Component>();
+        Host.Run(1);
+        new uScriptAct_SendSignalFloat().SendSignal(go, "HalfSpeedImmediate", 5f);
+        Host.Run(1);
+        Assert.Equal(0.5f, Time.timeScale);
+    }
+
+    [Fact]
     public void ChallengesItemSetChallengeSavesItsNameItsStartValueAndItsQuantity()
     {
         Host.Reset();
