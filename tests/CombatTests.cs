@@ -520,6 +520,25 @@ public class CombatTests
     }
 
     [Fact]
+    public void AnAttackControllerWithAnUnlimitedFireDurationBeginsAttackingItsTarget()
+    {
+        Host.Reset();
+        var attacker = new GameObject("Attacker");
+        var controller = new AttackController();
+        controller.SetParent(attacker);
+        controller.Awake();
+        controller.OnEnable();
+        controller.Start();
+        var heard = new List<string>();
+        controller.Attacking_Begin += (o, e) => heard.Add("Attacking Begin");
+        controller.Cool_Down_Begin += (o, e) => heard.Add("Cool-Down Begin");
+        controller.Activate_Closest_Target(0f, 1f, 0f, false);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(attacker, "ClosestTarget", new GameObject("Target"));
+        Assert.Equal(new[] { "Attacking Begin" }, heard);
+    }
+
+    [Fact]
     public void ATargetingGraphWithARegisteredNodeRegistersItsCraftWithTheTargetingManager()
     {
         Host.Reset();
