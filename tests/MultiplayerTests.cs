@@ -245,6 +245,36 @@ public class MultiplayerTests
     }
 
     [Fact]
+    public void TheRetryHandlerClosesItsMultiplayerPromptWhenNoValidPlayersAreLeft()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        Host.Run(1);
+        PersistentData.Instance.SetInt("ValidPlayers", "Multiplayer", PersistentData.DataType.Temporary, 2);
+        var go = new GameObject("RetryHandler");
+        go.SetActive(false);
+        go.AddComponent<PersistentDataListenerInt>().persistentDataTargets = new[] { new PersistentDataListenerInt.TargetDataInt { stringKey = "ValidPlayers", collection = "Multiplayer", type = PersistentData.DataType.Temporary, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
+        var retry = go.AddComponent<RetryHandler_Component>();
+        var prompt = new GameObject("MPPrompt");
+        var heard = new List<string>();
+        prompt.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        retry.ExposedVariables.MPPromptRoot = prompt;
+        retry.ExposedVariables.PromptRoot = new GameObject("Prompt");
+        go.SetActive(true);
+        Host.Run(2);
+
+        new uScriptAct_SendCustomEvent().SendCustomEvent("HoverEnd", uScriptCustomEvent.SendGroup.Self, go);
+        new uScriptAct_SendSignal().SendSignal(go, "MenuOpened");
+        Host.Run(2);
+        Assert.DoesNotContain("MenuClose", heard);
+
+        PersistentData.Instance.SetInt("ValidPlayers", "Multiplayer", PersistentData.DataType.Temporary, 0);
+        Host.Run(2);
+        Assert.Contains("MenuClose", heard);
+    }
+
+    [Fact]
     public void TheSessionCoordinatorStartsAListeningServerASecondAfterItIsToldTo()
     {
         Host.Reset();
