@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 1, menus and UI: the graphs that the previous tests leave untested, each from its component in the player loop.
+// Menus and UI: the menu and UI graphs, each from its component in the player loop.
 public class BootMenusUiTests
 {
     static T Inactive<T>(string name, out GameObject go) where T : Component

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 3, combat: the weapon, projectile, damage and targeting graphs, run as the player runs them.
+// Combat: the weapon, projectile, damage and targeting graphs, run as the player runs them.
 public class CombatTests
 {
     static List<string> ListenForSignals()

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 2, hovercraft control and cameras: the graphs and the nested graphs they call, run as the Player runs them.
+// Hovercraft control and cameras: the graphs and the nested graphs they call, run as the Player runs them.
 public class HovercraftControlTests
 {
     [Fact]

@@ -4,7 +4,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 1, boot: Load (the game's boot graph) and LoadToScene (the graph of the scene that takes the game to its next
+// Boot: Load (the game's boot graph) and LoadToScene (the graph of the scene that takes the game to its next
 // scene), run through the player loop with the persisted data that the menus leave for them.
 public class LoadTests
 {

@@ -4,8 +4,8 @@ using UnityEngine.Networking;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 6 Multiplayer: the connection settings that the client and server share, the Memory Stream nodes that the
-// multiplayer graphs use to pack their messages, and the graphs of the part that run.
+// Multiplayer: the connection settings that the client and server share, the Memory Stream nodes that the
+// multiplayer graphs use to pack their messages, and the multiplayer graphs that run.
 public class MultiplayerTests
 {
     [Fact]

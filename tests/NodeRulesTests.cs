@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Issue 3, the uScript standard nodes: the rules the graphs rest on (signals reach their listener, compare nodes pick
+// The uScript standard nodes: the rules the graphs rest on (signals reach their listener, compare nodes pick
 // the branch, Delay fires over frames, persistent data set by one node is read by another, list nodes hold items),
 // each through a graph of the build as the player joins it.
 public class NodeRulesTests

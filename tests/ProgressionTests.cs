@@ -5,7 +5,7 @@ using Xunit;
 
 public class ProgressionTests
 {
-    // p7b: crate, market, garage, score and currency graphs
+    // Crate, market, garage, score and currency graphs
     static GameObject Label(string name) { var go = new GameObject(name); go.AddComponent<UILabel>(); return go; }
 
     static void SaveString(string key, string value) => new uScriptAct_SetPersistentDataString().In(key, "Default", PersistentData.DataType.Persistent, value);
@@ -490,7 +490,7 @@ public class ProgressionTests
         Assert.False(highlight.activeSelf);
     }
 
-    // p7a: SeasonPass, ScoreDisplay, ChallengeSystemVIP
+    // SeasonPass, ScoreDisplay, ChallengeSystemVIP
     [Fact]
     public void SeasonPassOnTheMainMenuMarksAnEndedVipForCheckingAndDropsTheTemporaryAdBlock()
     {
@@ -614,7 +614,7 @@ public class ProgressionTests
         Assert.Equal(new[] { "MenuOpen", "MenuOpen", "Enable GarageMenu" }, heard);
     }
 
-    // part 7: score, ticker, overlay and garage upgrade graphs
+    // Score, ticker, overlay and garage upgrade graphs
     static void SaveStringIn(string collection, string key, string value) => new uScriptAct_SetPersistentDataString().In(key, collection, PersistentData.DataType.Persistent, value);
 
     [Fact]
@@ -792,7 +792,7 @@ public class ProgressionTests
         Assert.Equal("0%", c.PerkBase.GetComponent<UILabel>().text);
     }
 
-    // p7: GarageMenuCameraControl, LoadoutCameraControl, LoadoutPreviewItem, MarketItemSelector, SeasonReward, GiftChance
+    // GarageMenuCameraControl, LoadoutCameraControl, LoadoutPreviewItem, MarketItemSelector, SeasonReward, GiftChance
     [Fact]
     public void MarketItemSelectorOnRecheckFindsTheCardsSavedPrizeUnderItsCategoryAndSetsIt()
     {

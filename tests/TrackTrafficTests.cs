@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 4: track, traffic, NPCs and pickups, run through the player loop.
+// Track, traffic, NPCs and pickups, run through the player loop.
 public class TrackTrafficTests
 {
     [Fact]

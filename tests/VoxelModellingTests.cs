@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-// Part 5, voxel modelling: the modelling graphs and the voxel base of 001_Scripts, run through the player loop.
+// Voxel modelling: the modelling graphs and the voxel base of 001_Scripts, run through the player loop.
 public class VoxelModellingTests
 {
     static GameObject Colored(string name)
