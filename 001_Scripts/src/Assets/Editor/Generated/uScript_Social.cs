@@ -347,12 +347,12 @@ public class uScriptAct_GC_GetProfilePicWithId : uScriptLogic {
                 if (GameCenterDataManager.Instance == null) {
                     completionHandled = true;
                 } else {
-                GameCenterDataManager.Instance.Data.GetProfilePicWithId(id, out cachedProfilePic);
-                if (cachedProfilePic != null) {
-                    completionHandled = true;
-                } else {
-                    GameCenterDataManager.Instance.RequestProfilePic(id, OnPicRequestComplete);
-                }
+                    GameCenterDataManager.Instance.Data.GetProfilePicWithId(id, out cachedProfilePic);
+                    if (cachedProfilePic != null) {
+                        completionHandled = true;
+                    } else {
+                        GameCenterDataManager.Instance.RequestProfilePic(id, OnPicRequestComplete);
+                    }
                 }
             }
         }
