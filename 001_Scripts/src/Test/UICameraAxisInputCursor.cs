@@ -459,12 +459,12 @@ public class UICameraAxisInputCursor:MonoBehaviour
 		if( mCurrentScrollView && mCurrentScrollView.panel && currentCamera.cachedCamera )
 		{
 			Vector3[] corners = mCurrentScrollView.panel.worldCorners;
-			Vector3 io = currentCamera.cachedCamera.WorldToScreenPoint( corners[ 0 ] );
-			Vector3 oi = currentCamera.cachedCamera.WorldToScreenPoint( corners[ 2 ] );
-			float left = io.x;
-			float right = oi.x;
-			float bottom = io.y;
-			float top = oi.y;
+			Vector3 bottomLeft = currentCamera.cachedCamera.WorldToScreenPoint( corners[ 0 ] );
+			Vector3 topRight = currentCamera.cachedCamera.WorldToScreenPoint( corners[ 2 ] );
+			float left = bottomLeft.x;
+			float right = topRight.x;
+			float bottom = bottomLeft.y;
+			float top = topRight.y;
 			float horizontalIndent = ( right - left ) * 0.1f;
 			float verticalIndent = ( top - bottom ) * 0.1f;
 			float direction = 0f;
