@@ -74,16 +74,15 @@ public static partial class IronSourceEvents
 public partial class IronSource
 {
     public const string Network = "IronSource";
-    const string InterstitialUnit = "interstitial", RewardedUnit = "rewardedvideo";
     static IronSource agent;
     public static IronSource Agent { get { return agent ?? (agent = new IronSource()); } }
 
     /// <summary>For tests only: whether an interstitial is there to load.</summary>
-    public static void SetInterstitialReady(bool ready) { AdFill.SetReady(Network, InterstitialUnit, ready); }
+    public static void SetInterstitialReady(bool ready) { AdFill.SetReady(Network, IronSourceAdUnits.INTERSTITIAL, ready); }
     /// <summary>For tests only: whether a rewarded video is available (the SDK announces the change).</summary>
     public static void SetRewardedVideoAvailable(bool available)
     {
-        AdFill.SetReady(Network, RewardedUnit, available);
+        AdFill.SetReady(Network, IronSourceAdUnits.REWARDED_VIDEO, available);
         if (Agent.initializedUnits.Contains(IronSourceAdUnits.REWARDED_VIDEO)) Later.Call(() => IronSourceEvents.RewardedAvailability(available));
     }
 
@@ -112,14 +111,14 @@ public partial class IronSource
     public void setMetaData(string key, string value) { metaData[key] = value; }
     public string getMetaData(string key) { string v; return metaData.TryGetValue(key, out v) ? v : null; }
 
-    public bool isRewardedVideoAvailable() { return initializedUnits.Contains(IronSourceAdUnits.REWARDED_VIDEO) && AdFill.IsReady(Network, RewardedUnit); }
+    public bool isRewardedVideoAvailable() { return initializedUnits.Contains(IronSourceAdUnits.REWARDED_VIDEO) && AdFill.IsReady(Network, IronSourceAdUnits.REWARDED_VIDEO); }
     public bool isInterstitialReady() { return interstitialLoaded; }
 
     public void loadInterstitial()
     {
         Later.Call(() =>
         {
-            interstitialLoaded = initializedUnits.Contains(IronSourceAdUnits.INTERSTITIAL) && AdFill.IsReady(Network, InterstitialUnit);
+            interstitialLoaded = initializedUnits.Contains(IronSourceAdUnits.INTERSTITIAL) && AdFill.IsReady(Network, IronSourceAdUnits.INTERSTITIAL);
             if (interstitialLoaded) IronSourceEvents.InterstitialReady();
             else IronSourceEvents.InterstitialLoadFailed(new IronSourceError(509, "No ads to show"));
         });
