@@ -184,6 +184,24 @@ public class MultiplayerTests
     }
 
     [Fact]
+    public void ANetworkInstanceTakesTheMeshAndMeshFadeOfTheHullItMakes()
+    {
+        Host.Reset();
+        var hull = new GameObject("Hull");
+        new GameObject("Mesh").transform.SetParent(hull.transform);
+        new GameObject("Mesh Fade").transform.SetParent(hull.transform);
+        var mesh = new GameObject("NetworkInstanceMesh").AddComponent<HovercraftNetworkInstanceMesh_Component>();
+        mesh.Mesh = new GameObject("PlaceholderMesh");
+        mesh.MeshHullPrefab = hull;
+        Host.Run(2);
+
+        Assert.Equal("Mesh", mesh.Mesh.name);
+        Assert.Equal("Hull(Clone)", mesh.Mesh.transform.parent.name);
+        Assert.Equal("Mesh Fade", mesh.MeshFade.name);
+        Assert.Same(mesh.Mesh.transform.parent, mesh.MeshFade.transform.parent);
+    }
+
+    [Fact]
     public void ANetworkInstanceBlocksDamageWhenItsOwnerIsToldTo()
     {
         Host.Reset();
