@@ -459,6 +459,31 @@ public class CombatTests
     }
 
     [Fact]
+    public void TheTargetingManagerPicksTheNearerOfTwoTargetsWithinTheAngleBias()
+    {
+        Host.Reset();
+        var managerObject = new GameObject("TargetingManager");
+        var manager = managerObject.AddComponent<GameplayTargetingManager_Component>().ExposedVariables;
+        var node = new GameObject("TargetingNode");
+        var ahead = new GameObject("Ahead");
+        ahead.transform.position = new Vector3(0f, 0f, 10f);
+        var nearer = new GameObject("Nearer");
+        nearer.transform.position = new Vector3(2f, 0f, 4f);
+        var heard = new List<string>();
+        ahead.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => heard.Add("Ahead " + e.Signal);
+        nearer.AddComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => heard.Add("Nearer " + e.Signal);
+        manager.TargetableList = new[] { ahead, nearer };
+        Host.Run(1);
+
+        new uScriptAct_SendSignalInt().SendSignal(managerObject, "SetTargetingLayerMask", 1);
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "ExplicitRefresh", node);
+        new uScriptAct_SendSignalFloat().SendSignal(managerObject, "AngleBiasCheck", 90f);
+        Host.Run(1);
+
+        Assert.Equal(new[] { "Nearer ClosestTargetAngle" }, heard);
+    }
+
+    [Fact]
     public void AnAmmoManagerTakingUpgradeValuesSetsItsTotalAmmoToTheUpgradedStatTimesTheAmmoMultiplier()
     {
         Host.Reset();
