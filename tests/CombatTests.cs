@@ -34,6 +34,26 @@ public class CombatTests
         Assert.Contains("ProjectileExpired", heard);
     }
 
+    [Fact]
+    public void AProjectileSetToAVariantShowsThatVariantsMesh()
+    {
+        Host.Reset();
+        var go = new GameObject("Projectile");
+        var projectile = go.AddComponent<Projectile_Component>();
+        var filter = new GameObject("Mesh").AddComponent<MeshFilter>();
+        var meshes = new[] { new Mesh(), new Mesh(), new Mesh() };
+        projectile.Mesh = filter.gameObject;
+        projectile.Meshes = meshes;
+        projectile.Collider = new GameObject("Collider");
+        Host.Run(1);
+
+        new uScriptAct_SendSignalGameObject().SendSignal(go, "SetPoolRoot", new GameObject("ProjectilePool"));
+        new uScriptAct_SendSignalInt().SendSignal(go, "SetVariant", 1);
+        Host.Run(1);
+
+        Assert.Same(meshes[1], filter.sharedMesh);
+    }
+
     static List<string> ManagerSignals(GameObject manager)
     {
         var heard = new List<string>();
