@@ -67,6 +67,29 @@ public class NetworkTests
         Assert.Null(target);
     }
 
+    [Fact]
+    public void ACustomMessageThatADedicatedServerProcessesNamesTheServersObjectItTargets()
+    {
+        Host.Reset();
+        var handler = StartServer(Message("Boost", "Highest", 7));
+        NetworkMessage received = null;
+        handler.NetworkMessageEvent += message => received = message;
+        var craft = new GameObject("Red");
+        craft.AddComponent<NetworkIdentity>();
+        NetworkServer.Spawn(craft);
+        new GameObject("Client").AddComponent<NetworkClientManager>();
+        new uScriptAct_ClientConnectToServer().In("localhost", 7777, null);
+        Host.Run(2);
+
+        new uScriptAct_ClientSendCustomMessage().In(handler.MessageTypeIdWithName("Boost"), craft, 0, new byte[] { 9 });
+        Host.Run(2);
+        object payload;
+        GameObject target;
+        int timestamp;
+        new uScriptAct_ProcessCustomMessage().In(received, out payload, out target, out timestamp);
+        Assert.Same(craft, target);
+    }
+
     static NetworkMessageServerHandler StartServer(params NetworkMessageHandler.MessageHandler[] messages)
     {
         var server = new GameObject("Server");
