@@ -601,6 +601,29 @@ public class VoxelModellingTests
     }
 
     [Fact]
+    public void PinchZoomGestureHandlingEndsThePinchWhenOneOfItsTwoFingersLifts()
+    {
+        Host.Reset();
+        var c = new GameObject("PinchZoom").AddComponent<PinchZoomGestureHandling_Component>();
+        Host.Run(2);
+        var screen = new GameObject("Screen");
+        var touch = UICamera.currentTouch = new UICamera.MouseOrTouch();
+        void Finger(int id, int touches, string note, object arg) { UICamera.currentTouchID = id; Input.touchCount = touches; UICamera.Notify(screen, note, arg); }
+        Finger(0, 1, "OnPress", true);
+        Finger(1, 2, "OnPress", true);
+        Finger(1, 2, "OnDragStart", null);
+        touch.delta = Vector2.left; Finger(0, 2, "OnDrag", touch.delta);
+        touch.delta = Vector2.right; Finger(1, 2, "OnDrag", touch.delta);
+        Finger(1, 1, "OnPress", false);
+
+        string told = null;
+        c.ExposedVariables.Active += (o, e) => told = "Active";
+        c.ExposedVariables.Inactive += (o, e) => told = "Inactive";
+        c.ExposedVariables._Update(30f, false, "Zoom In", "Zoom Out", 0f, 10f, 1f, 1f, new LayerMask(), false);
+        Assert.Equal("Inactive", told);
+    }
+
+    [Fact]
     public void SnapshotCaptureManagerAnswersACrashShotRequestWithFalseWhenNoneWasCaptured()
     {
         Host.Reset();
