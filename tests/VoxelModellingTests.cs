@@ -585,6 +585,32 @@ public class VoxelModellingTests
     }
 
     [Fact]
+    public void DragMultiTouchGestureHandlingAppliesATwoFingerDragWhoseFingersMoveTogether()
+    {
+        Host.Reset();
+        var c = new GameObject("DragMultiTouch").AddComponent<DragMultiTouchGestureHandling_Component>();
+        Host.Run(2);
+        var screen = new GameObject("Screen");
+        var fingers = new[] { new UICamera.MouseOrTouch(), new UICamera.MouseOrTouch() };
+        void Finger(int id, string note, object arg) { UICamera.currentTouchID = id; UICamera.currentTouch = fingers[id]; UICamera.Notify(screen, note, arg); }
+        Input.touchCount = 2;
+        Finger(0, "OnPress", true);
+        Finger(1, "OnPress", true);
+        Finger(1, "OnDragStart", null);
+        foreach (int id in new[] { 0, 1 })
+        {
+            fingers[id].pos = fingers[id].delta = new Vector2(10f, 0f);
+            Finger(id, "OnDrag", fingers[id].delta);
+        }
+
+        var active = new System.Collections.Generic.List<(bool, Vector2)>();
+        c.ExposedVariables.Active += (o, e) => active.Add((e.Gesture_Valid, e.Drag));
+        c.ExposedVariables._Update(30f, false, "Pan Horizontal", "Pan Vertical", -100f, 100f, -100f, 100f, 1f, new LayerMask(), false);
+        // The drag is the mean of the two fingers' moves, turned the other way.
+        Assert.Equal(new[] { (true, new Vector2(-10f, 0f)) }, active);
+    }
+
+    [Fact]
     public void PinchZoomGestureHandlingZoomsInAnEqualStepEachUpdateWhileTheZoomAxisIsHeld()
     {
         Host.Reset();
