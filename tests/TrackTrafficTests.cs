@@ -42,6 +42,32 @@ public class TrackTrafficTests
     }
 
     [Fact]
+    public void TrafficObjectAvoidanceOvertakesIntoALaneWhoseOnlyNeighbourIsBesideItAndLanesAway()
+    {
+        Host.Reset();
+        var car = new GameObject("Car");
+        var c = car.AddComponent<TrafficObjectAvoidance_Component>();
+        c.Owner = car;
+        c.LaneChangeDelayMin = c.LaneChangeDelayMax = 0f;
+        c.LaneChangeProbability = 10f;
+        Host.Run(1);
+        var lanes = new List<int>();
+        car.GetComponent<uScript_ReceiveSignalInt>().OnReceiveSignal += (o, e) => { if (e.Signal == "ChangeLaneIndex") lanes.Add(e.EventData); };
+        new uScriptAct_SendSignalInt().SendSignal(car, "SetLaneCount", 3);
+        new uScriptAct_SendSignalInt().SendSignal(car, "SetLaneIndex", -1);
+        new uScriptAct_SendSignalVector3().SendSignal(car, "SetLaneOffset", new Vector3(5f, 0f, 0f));
+        new uScriptAct_SendSignalBool().SendSignal(car, "ProximityUpdate", true);
+        // A slow car ahead, and one straight beside on the right, four lane offsets away: the next lane is free.
+        var ahead = new GameObject("Ahead"); ahead.transform.position = new Vector3(0f, 0f, 20f);
+        var beside = new GameObject("Beside"); beside.transform.position = new Vector3(20f, 0f, 0f);
+        new uScriptAct_SendSignalGameObject().SendSignal(car, "InProximity", ahead);
+        new uScriptAct_SendSignalGameObject().SendSignal(car, "InProximity", beside);
+        Host.Run(2);
+
+        Assert.Equal(new[] { 0 }, lanes);
+    }
+
+    [Fact]
     public void TrackSegmentManagerMakesItsShuffleIteratorOnLateStart()
     {
         Host.Reset();
