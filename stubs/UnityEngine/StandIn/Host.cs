@@ -28,12 +28,20 @@ namespace UnityEngine.StandIn
         public static bool Echo = true;
         public const float Step = 0.02f;
 
-        public static IEnumerable<GameObject> LiveObjects() { return live.Where(g => !g.destroyed).ToList(); }
+        // The engine's objects answer on the player's thread only: a finalizer, on the collector's thread, finds none
+        // (the engine refuses such calls there, and a finalizer's exception must not end this process).
+        static System.Threading.Thread playerThread;
+        public static IEnumerable<GameObject> LiveObjects()
+        {
+            if (playerThread != null && playerThread != System.Threading.Thread.CurrentThread) return new List<GameObject>();
+            return live.Where(g => !g.destroyed).ToList();
+        }
         internal static void Register(GameObject go) { live.Add(go); }
 
         /// <summary>Destroys every object, clears time, the log, scenes and stored preferences: a fresh player.</summary>
         public static void Reset()
         {
+            playerThread = System.Threading.Thread.CurrentThread;
             foreach (GameObject go in live.ToList()) if (go.transform.parent == null) DestroyNow(go);
             live.Clear(); awoken.Clear(); pendingStart.Clear(); destroyQueue.Clear(); scheduled.Clear();
             Log.Clear(); ScenesAskedFor.Clear();
@@ -57,6 +65,7 @@ namespace UnityEngine.StandIn
 
         public static void Frame()
         {
+            playerThread = System.Threading.Thread.CurrentThread;
             Time.Advance(Step);
             foreach (MonoBehaviour b in pendingStart.ToList())
             {
