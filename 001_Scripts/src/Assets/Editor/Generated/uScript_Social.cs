@@ -584,7 +584,7 @@ public class uScriptAct_GC_Login : uScriptLogic {
         if (!loginInitiated) {
             return;
         }
-        bool success = false;
+        bool success = GameCenterDataManager.Instance != null && GameCenterDataManager.Instance.LoggedIn;
         if (success) {
             if (LoginSucceed != null) {
                 LoginSucceed(this, EventArgs.Empty);

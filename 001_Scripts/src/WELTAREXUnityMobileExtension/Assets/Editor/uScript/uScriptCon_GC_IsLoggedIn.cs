@@ -17,7 +17,7 @@ public class uScriptCon_GC_IsLoggedIn : uScriptLogic
 
 	public void In()
 	{
-		m_LoggedIn = false;
+		m_LoggedIn = GameCenterDataManager.Instance != null && GameCenterDataManager.Instance.LoggedIn;
 	}	
 
 	private bool m_LoggedIn = false;
