@@ -479,6 +479,31 @@ public class CombatTests
     }
 
     [Fact]
+    public void TheTargetingManagerRunsItsTargetingCycleWhileTheTargetingEnabledSignalSaysSo()
+    {
+        Host.Reset();
+        var managerObject = new GameObject("TargetingManager");
+        managerObject.AddComponent<GameplayTargetingManager_Component>().ExposedVariables.TargetingUpdateDuringSession = false;
+        var craft = new GameObject("Craft");
+        var heard = new List<string>();
+        craft.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+        Host.Run(1);
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "RegisterForTargeting", craft);
+        new uScriptAct_SendSignalGameObject().SendSignal(managerObject, "RegisterAsTargetable", new GameObject("Target"));
+        Host.Run(60);
+        Assert.Empty(heard);
+
+        new uScriptAct_SendSignalBool().SendSignal(managerObject, "TargetingEnabled", true);
+        Host.Run(60);
+        Assert.Contains("RefreshTargeting", heard);
+
+        new uScriptAct_SendSignalBool().SendSignal(managerObject, "TargetingEnabled", false);
+        heard.Clear();
+        Host.Run(60);
+        Assert.Empty(heard);
+    }
+
+    [Fact]
     public void TheTargetingManagerPicksTheNearerOfTwoTargetsWithinTheAngleBias()
     {
         Host.Reset();

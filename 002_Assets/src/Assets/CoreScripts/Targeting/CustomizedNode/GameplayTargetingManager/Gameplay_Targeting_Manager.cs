@@ -16,7 +16,7 @@ public partial class GameplayTargetingManager : uScriptLogic
     System.String local_SweepEnvironment_System_String = "SphereSweepEnvironmentTest";
     UnityEngine.LayerMask local_SweepTestLayers_UnityEngine_LayerMask = default(UnityEngine.LayerMask);
     System.String local_Target_System_String = "RegisterAsTargetable";
-    System.String local_TargetingEnabled_System_String = "";
+    System.String local_TargetingEnabled_System_String = "TargetingEnabled";
     string local_TestFriendly_System_String = "TestFriendly";
     System.String local_UnTarget_System_String = "UnregisterAsTargetable";
     uScriptAct_CombineLayerMasks logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_414 = new uScriptAct_CombineLayerMasks( );
