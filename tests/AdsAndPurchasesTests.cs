@@ -252,4 +252,33 @@ public class AdsAndPurchasesTests
         Assert.False(PersistentData.Instance.GetBool("SupersonicEnabled", "Ads", (PersistentData.DataType)1));
         Assert.Contains("Ad Initialization - Completed. Supersonic Mediation: False", Host.Log);
     }
+
+    [Fact]
+    public void AdsInitializationLoadsAppLovinsRewardedUnitAsVideoAndItsInterstitialUnitAsStaticOnAReducedAdsDevice()
+    {
+        Host.Reset();
+        SingletonMonoBehavior<PersistentData>.ResetInstance();
+        new GameObject("PersistentData").AddComponent<PersistentData>();
+        var manager = new GameObject("AppLovin").AddComponent<AppLovinManager>();
+        var loads = new List<string>();
+        manager.OnAdRewardedLoadFailed += unit => loads.Add("rewarded " + unit);
+        manager.OnAdInterstitialLoadFailed += unit => loads.Add("interstitial " + unit);
+        Host.Run(1);
+        new uScriptAct_SetPersistentDataBool().In("ReducedAdsSupportDevice", "Ads", (PersistentData.DataType)1, true);
+        new uScriptAct_SetPersistentDataString().In("AdVideoReducedPriority", "Ads", (PersistentData.DataType)1, "Applovin");
+        new uScriptAct_SetPersistentDataString().In("AdStaticReducedPriority", "Ads", (PersistentData.DataType)1, "Applovin");
+        new uScriptAct_SetPersistentDataString().In("SDKKey", "Applovin", (PersistentData.DataType)1, "sdk-key");
+        new uScriptAct_SetPersistentDataString().In("EarnCoinsGoogle", "Applovin", (PersistentData.DataType)1, "reward-unit");
+        new uScriptAct_SetPersistentDataString().In("LoadCompleteGoogle", "Applovin", (PersistentData.DataType)1, "interstitial-unit");
+        var ads = new AdsInitialization();
+        ads.SetParent(new GameObject("Load"));
+        ads.Awake();
+        ads.Start();
+        ads.OnEnable();
+
+        ads.Initialize();
+        Host.Run(3);
+
+        Assert.Equal(new[] { "interstitial interstitial-unit", "rewarded reward-unit" }, loads);
+    }
 }

@@ -721,9 +721,9 @@ public  class AdsInitialization: uScriptLogic
 	{
 		{
 			System.String iOSSdkKey = System.String.Empty;
-			iOSSdkKey = this.local_ApploviniOSVid_System_String;
+			iOSSdkKey = this.local_ApploviniOSLoad_System_String;
 			System.String androidSdkKey = System.String.Empty;
-			androidSdkKey = this.local_ApplovinAndVid_System_String;
+			androidSdkKey = this.local_ApplovinAndLoad_System_String;
 			System.String location = System.String.Empty;
 			logic_uScriptAct_AL_PreloadInterstitialAd_uScriptAct_AL_PreloadInterstitialAd_36.In(iOSSdkKey, androidSdkKey, ref location);
 		}
@@ -733,9 +733,9 @@ public  class AdsInitialization: uScriptLogic
 	{
 		{
 			System.String iOSSdkKey = System.String.Empty;
-			iOSSdkKey = this.local_ApploviniOSLoad_System_String;
+			iOSSdkKey = this.local_ApploviniOSVid_System_String;
 			System.String androidSdkKey = System.String.Empty;
-			androidSdkKey = this.local_ApplovinAndLoad_System_String;
+			androidSdkKey = this.local_ApplovinAndVid_System_String;
 			System.String location = System.String.Empty;
 			logic_uScriptAct_AL_LoadIncentivizedInterstitialAd_uScriptAct_AL_LoadIncentivizedInterstitialAd_37.In(iOSSdkKey, androidSdkKey, ref location);
 		}
@@ -1486,7 +1486,7 @@ public  class AdsInitialization: uScriptLogic
 	
 	private void Relay_Output2_202()
 	{
-		Relay_In_638();
+		Relay_In_637();
 	}
 	
 	private void Relay_Output3_202()
@@ -1510,7 +1510,7 @@ public  class AdsInitialization: uScriptLogic
 	
 	private void Relay_Output2_203()
 	{
-		Relay_In_637();
+		Relay_In_638();
 	}
 	
 	private void Relay_Output3_203()
@@ -2055,7 +2055,7 @@ public  class AdsInitialization: uScriptLogic
 			logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_636.In(fileName, sectionName, dataType, input, ref output);
 			this.local_ApplovinAndLoad_System_String = output;
 			System.Boolean test = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_636.Out;
-			if(test){Relay_In_37();}
+			if(test){Relay_In_36();}
 		}
 	}
 	
@@ -2106,7 +2106,7 @@ public  class AdsInitialization: uScriptLogic
 			logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_639.In(fileName, sectionName, dataType, input, ref output);
 			this.local_ApplovinAndVid_System_String = output;
 			System.Boolean test = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_639.Out;
-			if(test){Relay_In_36();}
+			if(test){Relay_In_37();}
 		}
 	}
 	
